@@ -1,0 +1,106 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+[global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_精准暴击")]
+public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp.InvestBuffData
+{
+	/// <summary>
+	/// Resolves the native class and its method handles once, before any member of this wrapper can
+	/// run.
+	/// </summary>
+	static InvestBuffDataPublicStDeGeIngeOnStVoboBo12()
+	{
+		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_精准暴击");
+		// Runs the native static initializer before any method handle is looked up or any instance
+		// is made.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr);
+		// Handles are found by metadata token, so each number must match the loaded game assembly;
+		// a mismatch binds the wrong method.
+		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663789);
+		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663790);
+		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663791);
+		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663792);
+		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663793);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe override global::Il2Cpp.InvestBuff GetBuffType()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* intPtr2 = null;
+		// The virtual lookup picks the override on the native object's runtime class. The null
+		// argument array fits a method with no parameters.
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		// A native exception comes back through intPtr and is rethrown here, so the result below
+		// is never read after a failure.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// The enum comes back boxed; unboxing and dereferencing copies the value out.
+		return *(InvestBuff*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+	}
+
+	public unsafe override string Description
+	{
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 19941, XrefRangeEnd = 19943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr* intPtr2 = null;
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr3);
+		}
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 19943, XrefRangeEnd = 19947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override void OnBoardStart(global::Il2Cpp.Board board)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		// This one-slot argument array lives on the stack and is valid only for this call. The
+		// board uses the non-throwing conversion, so a null board reaches native code as a null
+		// pointer.
+		IntPtr* intPtr2 = stackalloc IntPtr[1];
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(18)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 18941, RefRangeEnd = 18959, XrefRangeStart = 18941, XrefRangeEnd = 18959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override void OnSelect(global::Il2Cpp.Board board)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* intPtr2 = stackalloc IntPtr[1];
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo12()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		IntPtr* intPtr2 = null;
+		// Constructors are not virtual, so the native constructor is invoked directly on the
+		// object just allocated by il2cpp_object_new.
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; the native constructor is not run again.
+	/// </summary>
+	public InvestBuffDataPublicStDeGeIngeOnStVoboBo12(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,80 @@
+using System;
+using Il2Cpp;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2CppAdvBuffData
+{
+	[ObfuscatedName("AdvBuffData.Shooting_战锤2")]
+	public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9 : BaseBuff<AdvBuff>
+	{
+		public override unsafe AdvBuff BuffType
+		{
+			[CallerCount(0)]
+			get
+			{
+				// Kept for its null check; the pointer it returns is thrown away.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr obj;
+				// The virtual method is found on the live object, so a native override takes
+				// precedence over this class's version.
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				// Native failures come back in obj and are rethrown here, before any result is
+				// used.
+				Il2CppException.RaiseExceptionIfNecessary(obj);
+				// Native code hands back a boxed enum; the value is read through the unboxed
+				// pointer.
+				return *(AdvBuff*)IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public override unsafe string Description
+		{
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233703, XrefRangeEnd = 233705, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr obj;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				Il2CppException.RaiseExceptionIfNecessary(obj);
+				return IL2CPP.Il2CppStringToManaged(result);
+			}
+		}
+
+		/// <summary>
+		/// A new native object of this class is allocated, then its native constructor is invoked.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233705, XrefRangeEnd = 233708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr))
+		{
+			IntPtr obj;
+			IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+			Il2CppException.RaiseExceptionIfNecessary(obj);
+		}
+
+		/// <summary>
+		/// Wraps an already existing native object and skips the native constructor.
+		/// </summary>
+		public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9()
+		{
+			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr);
+			// These lookups take the class pointer stored above, so the order of assignments here
+			// must be kept.
+			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679341);
+			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679342);
+			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679343);
+		}
+	}
+}

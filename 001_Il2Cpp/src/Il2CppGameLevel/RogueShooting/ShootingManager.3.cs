@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Il2CppGameLevel.RogueShooting
+{
+    public partial class ShootingManager : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,65 @@
+#pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
+using System;
+
+namespace Il2CppZenGarden
+{
+    public partial class GardenUnifiedData
+    {
+        [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_1")]
+        public sealed partial class __c__DisplayClass7_1 : global::Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Index i kept in native memory. This type has no method of its own;
+            /// __c__DisplayClass7_2 refers to an instance of it through
+            /// field_Public___c__DisplayClass7_1_0.
+            /// </summary>
+            public unsafe int i
+            {
+                get
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    return *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i));
+                }
+                set
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i)) = value;
+                }
+            }
+
+            /// <summary>
+            /// Allocates and wraps the native object, then runs its native constructor. Any
+            /// exception from that constructor is rethrown as a managed one.
+            /// </summary>
+            [global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0l)]
+            public __c__DisplayClass7_1() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr))
+            {
+                unsafe
+                {
+                    global::System.IntPtr exc = (System.IntPtr)0;
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                }
+            }
+
+            /// <summary>
+            /// Resolved as a nested type of GardenUnifiedData. Class init runs before the field
+            /// lookup.
+            /// </summary>
+            static __c__DisplayClass7_1()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppZenGarden.GardenUnifiedData>.NativeClassPtr, "<>c__DisplayClass7_1");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr);
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_1.NativeFieldInfoPtr_i = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr, "i");
+                // The constructor is bound by token, which must match the loaded assembly.
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_1.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr, 100678425);
+            }
+
+            public __c__DisplayClass7_1(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}
+#pragma warning restore CS0109 // Member does not hide an inherited member; new keyword is not required

@@ -1,0 +1,105 @@
+#pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
+using System;
+
+namespace Il2CppZenGarden
+{
+    public partial class GardenUnifiedData
+    {
+        [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_5")]
+        public sealed partial class __c__DisplayClass7_5 : global::Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Index j of this object, paired with the link to the __c__DisplayClass7_4 that holds
+            /// i.
+            /// </summary>
+            public unsafe int j
+            {
+                get
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    return *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_j));
+                }
+                set
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_j)) = value;
+                }
+            }
+
+            /// <summary>
+            /// Reference to the __c__DisplayClass7_4 that holds i. A zero native pointer reads back
+            /// as null.
+            /// </summary>
+            public unsafe Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_4 field_Public___c__DisplayClass7_4_0
+            {
+                get
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    global::System.IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass7_4_0));
+                    return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_4>(intPtr2);
+                }
+                set
+                {
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    // Written through the GC write barrier so the native collector tracks the
+                    // link. Null clears it.
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass7_4_0)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            /// <summary>
+            /// Allocates and wraps the native object before its native constructor runs. Failures
+            /// surface through the check below.
+            /// </summary>
+            [global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0l)]
+            public __c__DisplayClass7_5() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr))
+            {
+                unsafe
+                {
+                    global::System.IntPtr exc = (System.IntPtr)0;
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                }
+            }
+
+            /// <summary>
+            /// Native predicate over one plant, run against this object. A null plant is passed as
+            /// a zero pointer.
+            /// </summary>
+            [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+            public unsafe bool _TryAddPlantData_b__3(global::Il2CppZenGarden.GardenPlantData a)
+            {
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // One-slot stack array for the single native argument.
+                IntPtr* ptr = stackalloc global::System.IntPtr[1];
+                *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
+                global::System.IntPtr exc = (System.IntPtr)0;
+                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_5.NativeMethodInfoPtr__TryAddPlantData_b__3_Internal_Boolean_GardenPlantData_0, intPtr, (void**)ptr, out exc);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                // Unboxes the bool that the native call returns boxed.
+                return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            static __c__DisplayClass7_5()
+            {
+                // The nested type is looked up under GardenUnifiedData's class pointer. Class init
+                // comes before the lookups.
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppZenGarden.GardenUnifiedData>.NativeClassPtr, "<>c__DisplayClass7_5");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr);
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_5.NativeFieldInfoPtr_j = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr, "j");
+                // The property name differs from the native field "CS$<>8__locals2". The lookup
+                // needs the native name exactly.
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_5.NativeFieldInfoPtr_field_Public___c__DisplayClass7_4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr, "CS$<>8__locals2");
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_5.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr, 100678431);
+                // Method pointers are bound by token and must match the loaded game assembly.
+                global::Il2CppZenGarden.GardenUnifiedData.__c__DisplayClass7_5.NativeMethodInfoPtr__TryAddPlantData_b__3_Internal_Boolean_GardenPlantData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass7_5>.NativeClassPtr, 100678432);
+            }
+
+            public __c__DisplayClass7_5(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}
+#pragma warning restore CS0109 // Member does not hide an inherited member; new keyword is not required
