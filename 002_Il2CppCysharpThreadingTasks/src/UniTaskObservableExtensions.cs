@@ -2,6 +2,7 @@ using Il2CppCysharp.Threading.Tasks.CompilerServices;
 using Il2CppCysharp.Threading.Tasks.Internal;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.CompilerServices;
@@ -27,6 +28,23 @@ public static class UniTaskObservableExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_ToObservable_Public_Static_IObservable_1_AsyncUnit_UniTask_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_T_UniTask_1_T_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_AsyncUnit_UniTask_0;
+
+	/// <summary>
+	/// A static class cannot be a type argument, so its class pointer is kept here rather than in
+	/// Il2CppClassPointerStore.
+	/// </summary>
+	private static readonly IntPtr NativeClassPtr;
+
+	static UniTaskObservableExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskObservableExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_T_IObservable_1_T_Boolean_CancellationToken_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToUniTask", "Cysharp.Threading.Tasks.UniTask`1<T>", "System.IObservable`1<T>", "System.Boolean", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_ToObservable_Public_Static_IObservable_1_T_UniTask_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToObservable", "System.IObservable`1<T>", "Cysharp.Threading.Tasks.UniTask`1<T>");
+		NativeMethodInfoPtr_ToObservable_Public_Static_IObservable_1_AsyncUnit_UniTask_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToObservable", "System.IObservable`1<Cysharp.Threading.Tasks.AsyncUnit>", "Cysharp.Threading.Tasks.UniTask");
+		NativeMethodInfoPtr_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_T_UniTask_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fire", "Cysharp.Threading.Tasks.UniTaskVoid", "Cysharp.Threading.Tasks.Internal.AsyncSubject`1<T>", "Cysharp.Threading.Tasks.UniTask`1<T>");
+		NativeMethodInfoPtr_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_AsyncUnit_UniTask_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fire", "Cysharp.Threading.Tasks.UniTaskVoid", "Cysharp.Threading.Tasks.Internal.AsyncSubject`1<Cysharp.Threading.Tasks.AsyncUnit>", "Cysharp.Threading.Tasks.UniTask");
+	}
 
 	/// <summary>
 	/// Returns the native observable as a wrapper, or null when the native call yields a null
@@ -125,6 +143,24 @@ public static class UniTaskObservableExtensions
 		private static readonly IntPtr NativeMethodInfoPtr_OnError_Public_Virtual_Final_New_Void_Exception_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_0;
+
+		static ToUniTaskObserver()
+		{
+			Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "ToUniTaskObserver`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "callback");
+			NativeFieldInfoPtr_promise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "promise");
+			NativeFieldInfoPtr_disposable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "disposable");
+			NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "cancellationToken");
+			NativeFieldInfoPtr_registration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "registration");
+			NativeFieldInfoPtr_hasValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "hasValue");
+			NativeFieldInfoPtr_latestValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, "latestValue");
+			NativeMethodInfoPtr__ctor_Public_Void_UniTaskCompletionSource_1_T_SingleAssignmentDisposable_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, false, ".ctor", "System.Void", "Cysharp.Threading.Tasks.UniTaskCompletionSource`1<T>", "Cysharp.Threading.Tasks.Internal.SingleAssignmentDisposable", "System.Threading.CancellationToken");
+			NativeMethodInfoPtr_OnCanceled_Private_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, false, "OnCanceled", "System.Void", "System.Object");
+			NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, false, "OnNext", "System.Void", "T");
+			NativeMethodInfoPtr_OnError_Public_Virtual_Final_New_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, false, "OnError", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToUniTaskObserver<T>>.NativeClassPtr, false, "OnCompleted", "System.Void");
+		}
 
 		/// <summary>
 		/// Static field shared by every observer of this closed T. It is accessed through the
@@ -332,6 +368,23 @@ public static class UniTaskObservableExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_0;
 
+		static FirstValueToUniTaskObserver()
+		{
+			Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "FirstValueToUniTaskObserver`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "callback");
+			NativeFieldInfoPtr_promise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "promise");
+			NativeFieldInfoPtr_disposable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "disposable");
+			NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "cancellationToken");
+			NativeFieldInfoPtr_registration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "registration");
+			NativeFieldInfoPtr_hasValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, "hasValue");
+			NativeMethodInfoPtr__ctor_Public_Void_UniTaskCompletionSource_1_T_SingleAssignmentDisposable_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, false, ".ctor", "System.Void", "Cysharp.Threading.Tasks.UniTaskCompletionSource`1<T>", "Cysharp.Threading.Tasks.Internal.SingleAssignmentDisposable", "System.Threading.CancellationToken");
+			NativeMethodInfoPtr_OnCanceled_Private_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, false, "OnCanceled", "System.Void", "System.Object");
+			NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, false, "OnNext", "System.Void", "T");
+			NativeMethodInfoPtr_OnError_Public_Virtual_Final_New_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, false, "OnError", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FirstValueToUniTaskObserver<T>>.NativeClassPtr, false, "OnCompleted", "System.Void");
+		}
+
 		public static unsafe Action<Object> callback
 		{
 			get
@@ -470,6 +523,15 @@ public static class UniTaskObservableExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_IObserver_1_T_0;
 
+		static ReturnObservable()
+		{
+			Il2CppClassPointerStore<ReturnObservable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "ReturnObservable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReturnObservable<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReturnObservable<T>>.NativeClassPtr, "value");
+			NativeMethodInfoPtr__ctor_Public_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReturnObservable<T>>.NativeClassPtr, false, ".ctor", "System.Void", "T");
+			NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_IObserver_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReturnObservable<T>>.NativeClassPtr, false, "Subscribe", "System.IDisposable", "System.IObserver`1<T>");
+		}
+
 		public unsafe T value
 		{
 			get
@@ -512,6 +574,15 @@ public static class UniTaskObservableExtensions
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Exception_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_IObserver_1_T_0;
+
+		static ThrowObservable()
+		{
+			Il2CppClassPointerStore<ThrowObservable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "ThrowObservable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ThrowObservable<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrowObservable<T>>.NativeClassPtr, "value");
+			NativeMethodInfoPtr__ctor_Public_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowObservable<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_IObserver_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowObservable<T>>.NativeClassPtr, false, "Subscribe", "System.IDisposable", "System.IObserver`1<T>");
+		}
 
 		public unsafe Il2CppSystem.Exception value
 		{
@@ -585,6 +656,19 @@ public static class UniTaskObservableExtensions
 		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _Fire_d__3()
+		{
+			Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "<Fire>d__3`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, "task");
+			NativeFieldInfoPtr_subject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, "subject");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Fire_d__3<T>>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
 
 		/// <summary>
 		/// Read and written in place in the box. The struct-typed fields below come back as copies
@@ -710,6 +794,19 @@ public static class UniTaskObservableExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+		static _Fire_d__4()
+		{
+			Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UniTaskObservableExtensions.NativeClassPtr, "<Fire>d__4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, "task");
+			NativeFieldInfoPtr_subject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, "subject");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Fire_d__4>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		public unsafe int __1__state
 		{
 			get
@@ -801,16 +898,37 @@ public static class UniTaskObservableExtensions
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_ToUniTask_Public_Static_UniTask_1_T_IObservable_1_T_Boolean_CancellationToken_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				new Il2CppSystem.Reflection.MethodInfo(
+					IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_T_IObservable_1_T_Boolean_CancellationToken_0, NativeClassPtr))
+				.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_ToObservable_Public_Static_IObservable_1_T_UniTask_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				new Il2CppSystem.Reflection.MethodInfo(
+					IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToObservable_Public_Static_IObservable_1_T_UniTask_1_T_0, NativeClassPtr))
+				.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_T_UniTask_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				new Il2CppSystem.Reflection.MethodInfo(
+					IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Fire_Private_Static_UniTaskVoid_AsyncSubject_1_T_UniTask_1_T_0, NativeClassPtr))
+				.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
 	}
 }

@@ -1,0 +1,28 @@
+// Stand-in for the base library's proxy of System.Exception: the message lives in native memory.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem;
+
+public class Exception : Object
+{
+    private static readonly IntPtr NativeFieldInfoPtr__message;
+
+    static Exception()
+    {
+        Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+        NativeFieldInfoPtr__message = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Exception>.NativeClassPtr, "_message");
+    }
+
+    public Exception(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public unsafe Exception(string message) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Exception>.NativeClassPtr))
+    {
+        *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__message)) = IL2CPP.ManagedStringToIl2Cpp(message);
+    }
+
+    public virtual unsafe string Message =>
+        IL2CPP.Il2CppStringToManaged(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__message)));
+}
