@@ -16,6 +16,109 @@ namespace Il2Cpp
 {
 	public abstract partial class Lawnf : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_BuildBuff_Public_Static_Void_byref_Dictionary_2_T_T2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomGrid_Public_Static_Vector2_Int32_Int32_byref_Int32_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_PlantType_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_Static_List_1_Plant_PlantType_Board_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetCertainPlant_Public_Static_Plant_Int32_Int32_PlantType_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_Func_2_Plant_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantTypes_Public_Static_HashSet_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_Func_2_Zombie_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetZombiesByRows_Public_Static_List_1_Zombie_HashSet_1_Int32_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetZombiesByRow_Public_Static_List_1_Zombie_Int32_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ZombieExplode_Public_Static_Void_Vector2_Board_Boolean_Int32_DamageType_Int32_Int32_Action_1_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelUnlock_Public_Static_Boolean_TravelUnlocks_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelAdvanced_Public_Static_Boolean_AdvBuff_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HasZombie_Public_Static_Boolean_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HasTravelBuff_Public_Static_Boolean_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelUltimate_Public_Static_Boolean_UltiBuff_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelUltimateLevel_Public_Static_Int32_UltiBuff_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelInvest_Public_Static_Boolean_InvestBuff_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelDebuff_Public_Static_Boolean_TravelDebuff_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRangePlants_Public_Static_List_1_Plant_Int32_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Get3x3Plants_Public_Static_List_1_Plant_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Get1x1Plants_Public_Static_List_1_Plant_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetDroppedCard_Public_Static_DroppedCard_Vector2_PlantType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsTravelLevel_Public_Static_Boolean_LevelType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WithTravelBuff_Public_Static_Boolean_LevelType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FastBuffs_Public_Static_Void_TravelMgr_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetWaterSplat_Public_Static_Void_Vector2_Vector2_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetZombieHealth_Public_Static_Void_Zombie_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ZombieWithIron_Public_Static_Boolean_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateCard_Public_Static_CardUI_PlantType_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateZombieCardCard_Public_Static_IZECard_ZombieType_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetZombieCardPackage_Public_Static_ZombieCardPackage_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetPlantCardPackage_Public_Static_GameObject_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeCardSprite_Private_Static_Void_PlantType_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetMusic_Public_Static_Void_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetMagnetValue_Public_Static_Int32_BucketType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ConnectPlant_Public_Static_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearPlant_Public_Static_Void_PlantType_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomBox_Public_Static_Vector2Int_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomBoxes_Public_Static_List_1_Vector2Int_Board_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomFreeBoxes_Public_Static_List_1_Vector2Int_Board_Int32_Func_2_Plant_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomUltimateZombie_Public_Static_ZombieType_List_1_ZombieType_List_1_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomBungiType_Public_Static_ZombieType_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantPosition_Public_Static_Vector2_Board_Int32_Int32_PlantType_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlant_Public_Static_Plant_Int32_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ExchangePlant_Public_Static_Void_Plant_Plant_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetAward_Public_Static_PrizeMgr_Board_Vector2_Boolean_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetScaryPotNum_Public_Static_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetHappyRandomPlantType_Public_Static_PlantType_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PresentLim_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CheckPlantClass_Public_Static_Int32_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsSuperPlant_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsSecondPlant_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsLandPlant_Public_Static_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsBasicPlant_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsUltiPlant_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BannedInAbyss_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetSuperPlantCount_Public_Static_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUltiPlantCount_Public_Static_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantUpgradeCost_Public_Static_Int32_PlantType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUpgradedPlantCost_Public_Static_Int32_PlantType_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InDodgeStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TowerPlant_Public_Static_Boolean_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetMowerCount_Public_Static_Int32_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetCrackStatus_Public_Static_CrackStatus_Single_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Static_Void_Single_Single_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Static_CrackStatus_CrackStatus_Single_Single_SpriteRenderer_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_KeyCode_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetKey_Public_Static_Boolean_KeyCode_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBoxXFromColumn_Public_Static_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBoxYFromRow_Public_Static_Single_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetRowFromY_Public_Static_Int32_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetColumnFromX_Public_Static_Int32_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InLandStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InLandUpStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InNotWudiStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InUpStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ThrowLandStatus_Public_Static_Boolean_ZombieStatus_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UnlockRandomTravelBuff_Public_Static_Boolean_Board_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NearPlant3x3_Public_Static_Boolean_Plant_Vector2Int_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAirProjectile_Public_Static_AirProjectile_Vector2_Single_LayerMask_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAirProjectiles_Public_Static_List_1_AirProjectile_Vector2_Single_LayerMask_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Public_Static_Zombie_Board_Vector2_Func_2_Zombie_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetMostHealthZombie_Public_Static_Zombie_Board_Func_2_Zombie_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetZombieY_Public_Static_Single_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetName_Public_Static_String_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetName_Public_Static_String_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetPlantsByRow_Public_Static_List_1_Plant_Board_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetCertainZombies_Public_Static_List_1_Zombie_Board_ZombieType_0;
+
 		/// <summary>
 		/// Runs once, before Lawnf is first used. It resolves the native class, runs its class
 		/// initializer, and then caches one method pointer per native method. Every static wrapper
@@ -536,6 +639,13 @@ namespace Il2Cpp
 		[global::System.Serializable]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__55_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__72_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetHappyRandomPlantType_b__55_0_Internal_Boolean_PlantType_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetUltimatePlants_b__72_0_Internal_Boolean_PlantType_0;
+
 			static __c()
 			{
 				// The nested type is found by its native name under Lawnf's class pointer, so
@@ -641,6 +751,11 @@ namespace Il2Cpp
 		[global::System.Serializable]
 		public sealed partial class __c__0<T, T2> : global::Il2CppSystem.Object where T : global::System.Enum
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__BuildBuff_b__0_0_Internal_Boolean_Type_0;
+
 			static __c__0()
 			{
 				// Closes the open nested generic type over the native classes of T and T2. Both
@@ -735,6 +850,8 @@ namespace Il2Cpp
 
 		private sealed partial class MethodInfoStoreGeneric_BuildBuff_Public_Static_Void_byref_Dictionary_2_T_T2_0<T, T2>
 		{
+			internal static IntPtr Pointer;
+
 			static MethodInfoStoreGeneric_BuildBuff_Public_Static_Void_byref_Dictionary_2_T_T2_0()
 			{
 				// Builds a callable BuildBuff once for each T and T2 pair. The open native method
@@ -753,6 +870,10 @@ namespace Il2Cpp
 		[ObfuscatedName("Lawnf+<>c__DisplayClass46_0")]
 		public sealed partial class __c__DisplayClass46_0 : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_excludeTypes;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__GetRandomUltimateZombie_b__0_Internal_Boolean_ZombieType_0;
+
 			static __c__DisplayClass46_0()
 			{
 				// Resolves the nested type that holds excludeTypes for GetRandomUltimateZombie's
@@ -808,6 +929,11 @@ namespace Il2Cpp
 		[ObfuscatedName("Lawnf+<>c__DisplayClass92_0")]
 		public sealed partial class __c__DisplayClass92_0 : global::Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_centerPlant;
+			private static readonly IntPtr NativeFieldInfoPtr_plantType;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0;
+
 			static __c__DisplayClass92_0()
 			{
 				// Resolves the nested type that carries centerPlant and plantType into the

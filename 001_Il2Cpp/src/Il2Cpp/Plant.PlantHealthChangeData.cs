@@ -8,6 +8,19 @@ namespace Il2Cpp
     {
         public sealed partial class PlantHealthChangeData : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_plant;
+            private static readonly IntPtr NativeFieldInfoPtr_value;
+            private static readonly IntPtr NativeFieldInfoPtr_real;
+
+            static PlantHealthChangeData()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Plant.PlantHealthChangeData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.Plant>.NativeClassPtr, "PlantHealthChangeData");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Plant.PlantHealthChangeData>.NativeClassPtr);
+                Plant.PlantHealthChangeData.NativeFieldInfoPtr_plant = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Plant.PlantHealthChangeData>.NativeClassPtr, "plant");
+                Plant.PlantHealthChangeData.NativeFieldInfoPtr_value = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Plant.PlantHealthChangeData>.NativeClassPtr, "value");
+                Plant.PlantHealthChangeData.NativeFieldInfoPtr_real = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Plant.PlantHealthChangeData>.NativeClassPtr, "real");
+            }
+
             /// <summary>
             /// Allocates a new native object of this class instead of wrapping an existing pointer,
             /// so the fields start out empty until they are set.

@@ -11,6 +11,26 @@ namespace Il2Cpp
         [StructLayout(LayoutKind.Explicit)]
         public partial struct PlantTag
         {
+            private static readonly IntPtr NativeFieldInfoPtr_flyingPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_hardLandPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_waterPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_snowPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_pumpkinPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_lanternPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_smallLanternPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_puffPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_nutPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_tallNutPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_potatoPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_caltropPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_tanglekelpPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_magnetPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_potPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_doubleBoxPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_spickRockPlant;
+            private static readonly IntPtr NativeFieldInfoPtr_icePlant;
+            private static readonly IntPtr NativeFieldInfoPtr_firePlant;
+
             /// <summary>
             /// This is an explicit-layout struct, so every flag's native field handle must be
             /// resolved before any offset is used. The order matters: first the class, then its

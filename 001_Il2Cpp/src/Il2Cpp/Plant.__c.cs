@@ -8,6 +8,23 @@ namespace Il2Cpp {
         [Serializable]
         [ObfuscatedName("Plant+<>c")]
         public sealed partial class __c : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__117_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__119_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__125_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__128_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__129_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__141_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__148_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Recover_b__117_0_Internal_Boolean_Zombie_0;
+            private static readonly IntPtr NativeMethodInfoPtr__InsteadRecover_b__119_0_Internal_Boolean_Plant_0;
+            private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__125_0_Internal_Single_Zombie_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetDamage_b__128_0_Internal_Boolean_Zombie_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Instead_b__129_0_Internal_Boolean_Plant_0;
+            private static readonly IntPtr NativeMethodInfoPtr__PlantUpdate_b__141_0_Internal_Boolean_Plant_0;
+            private static readonly IntPtr NativeMethodInfoPtr__WheatUpdate_b__148_0_Internal_Boolean_PlantType_0;
+
             /// <summary>
             /// Resolves the nested native class by its exact name inside Plant, runs its
             /// initializer, then fetches handles. Fields are fetched by name and methods by

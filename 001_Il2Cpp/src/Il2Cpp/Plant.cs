@@ -12,6 +12,117 @@ namespace Il2Cpp;
 
 public partial class Plant : Entity
 {
+	private static readonly IntPtr NativeFieldInfoPtr_snakeNext;
+	private static readonly IntPtr NativeFieldInfoPtr_snakePre;
+	private static readonly IntPtr NativeFieldInfoPtr_rb;
+	private static readonly IntPtr NativeFieldInfoPtr_connectPlant;
+	private static readonly IntPtr NativeFieldInfoPtr_jalapuff;
+	private static readonly IntPtr NativeFieldInfoPtr_skinType;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantMaxHealth;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantHealth;
+	private static readonly IntPtr NativeFieldInfoPtr_theShieldHealth;
+	private static readonly IntPtr NativeFieldInfoPtr_attackDamage;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantColumn;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantRow;
+	private static readonly IntPtr NativeFieldInfoPtr_magnetCount;
+	private static readonly IntPtr NativeFieldInfoPtr_theLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_wheatType;
+	private static readonly IntPtr NativeFieldInfoPtr_disableCount;
+	private static readonly IntPtr NativeFieldInfoPtr_attributeCount;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingCurse;
+	private static readonly IntPtr NativeFieldInfoPtr_killCount;
+	private static readonly IntPtr NativeFieldInfoPtr_puffPlace;
+	private static readonly IntPtr NativeFieldInfoPtr_baseLayer;
+	private static readonly IntPtr NativeFieldInfoPtr_currentLightLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_butterP;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantStage;
+	private static readonly IntPtr NativeFieldInfoPtr_freezeLevel;
+	private static readonly IntPtr NativeFieldInfoPtr_defence;
+	private static readonly IntPtr NativeFieldInfoPtr_moveSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantAttackInterval;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantProduceInterval;
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantSpeed;
+	private static readonly IntPtr NativeMethodInfoPtr_StarUp_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMix_Public_Virtual_New_Void_Plant_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateCannonTarget_Protected_Void_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_AttributeCountdownMaximum_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_AttributeCountdown_Public_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Active_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BoxType_Public_get_BoxType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Timers_Public_get_Il2CppStructArray_1_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SameUpper_Public_get_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0;
+
+	static Plant()
+	{
+		Il2CppClassPointerStore<Plant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Plant>.NativeClassPtr);
+		NativeFieldInfoPtr_snakeNext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "snakeNext");
+		NativeFieldInfoPtr_snakePre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "snakePre");
+		NativeFieldInfoPtr_rb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "rb");
+		NativeFieldInfoPtr_connectPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "connectPlant");
+		NativeFieldInfoPtr_jalapuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "jalapuff");
+		NativeFieldInfoPtr_skinType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "skinType");
+		NativeFieldInfoPtr_thePlantMaxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantMaxHealth");
+		NativeFieldInfoPtr_thePlantHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantHealth");
+		NativeFieldInfoPtr_theShieldHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theShieldHealth");
+		NativeFieldInfoPtr_attackDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackDamage");
+		NativeFieldInfoPtr_thePlantColumn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantColumn");
+		NativeFieldInfoPtr_thePlantRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantRow");
+		NativeFieldInfoPtr_magnetCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "magnetCount");
+		NativeFieldInfoPtr_theLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theLevel");
+		NativeFieldInfoPtr_wheatType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "wheatType");
+		NativeFieldInfoPtr_disableCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "disableCount");
+		NativeFieldInfoPtr_attributeCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attributeCount");
+		NativeFieldInfoPtr_shootingLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "shootingLevel");
+		NativeFieldInfoPtr_shootingCurse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "shootingCurse");
+		NativeFieldInfoPtr_killCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "killCount");
+		NativeFieldInfoPtr_puffPlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "puffPlace");
+		NativeFieldInfoPtr_baseLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "baseLayer");
+		NativeFieldInfoPtr_currentLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "currentLightLevel");
+		NativeFieldInfoPtr_butterP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "butterP");
+		NativeFieldInfoPtr_thePlantStage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantStage");
+		NativeFieldInfoPtr_freezeLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "freezeLevel");
+		NativeFieldInfoPtr_defence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "defence");
+		NativeFieldInfoPtr_moveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "moveSpeed");
+		NativeFieldInfoPtr_thePlantAttackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantAttackInterval");
+		NativeFieldInfoPtr_thePlantProduceInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantProduceInterval");
+		NativeFieldInfoPtr_thePlantSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "thePlantSpeed");
+		NativeMethodInfoPtr_StarUp_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "StarUp", "System.Void");
+		NativeMethodInfoPtr_OnStarUp_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnStarUp", "System.Boolean");
+		NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByIceShroom", "System.Void");
+		NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByBigsnow", "System.Void");
+		NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InfluenceByJalapeno", "System.Void");
+		NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnClicked", "System.Boolean", "Mouse");
+		NativeMethodInfoPtr_OnMix_Public_Virtual_New_Void_Plant_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnMix", "System.Void", "Plant", "Plant");
+		NativeMethodInfoPtr_CreateCannonTarget_Protected_Void_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CreateCannonTarget", "System.Void", "Mouse");
+		NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetTargetByMouse", "System.Void", "Mouse");
+		NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnEat", "System.Boolean", "Zombie");
+		NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_PreviewType", "PlantType");
+		NativeMethodInfoPtr_get_AttributeCountdownMaximum_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_AttributeCountdownMaximum", "System.Single");
+		NativeMethodInfoPtr_get_AttributeCountdown_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_AttributeCountdown", "System.Single");
+		NativeMethodInfoPtr_get_Active_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_Active", "System.Boolean");
+		NativeMethodInfoPtr_get_BoxType_Public_get_BoxType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_BoxType", "BoxType");
+		NativeMethodInfoPtr_get_Timers_Public_get_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_Timers", "System.Single[]");
+		NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_LimDamage", "System.Int32");
+		NativeMethodInfoPtr_get_SameUpper_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameUpper", "Plant");
+		NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameLower", "Plant");
+		NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameLeft", "Plant");
+		NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameRight", "Plant");
+	}
+
 	/// <summary>
 	/// These attributes are scan metadata read by the interop runtime, not game logic. RefRangeEnd
 	/// minus RefRangeStart equals the caller count, here 69944 - 69928 = 16.
