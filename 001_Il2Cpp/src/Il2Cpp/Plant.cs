@@ -124,6 +124,13 @@ public partial class Plant : Entity
 	}
 
 	/// <summary>
+	/// Wraps an existing native plant; no native constructor runs. Subclass proxies chain here.
+	/// </summary>
+	public Plant(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	/// <summary>
 	/// These attributes are scan metadata read by the interop runtime, not game logic. RefRangeEnd
 	/// minus RefRangeStart equals the caller count, here 69944 - 69928 = 16.
 	/// </summary>
