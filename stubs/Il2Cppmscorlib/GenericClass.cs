@@ -32,3 +32,22 @@ internal static class NativeState<TState> where TState : class, new()
         }
     }
 }
+
+// Reads and writes a field of generic type T in a native object.
+internal static unsafe class FieldSlot
+{
+    public static IntPtr Of(IntPtr obj, IntPtr field) => obj + (int)IL2CPP.il2cpp_field_get_offset(field);
+
+    public static T Read<T>(IntPtr obj, IntPtr field) => IL2CPP.PointerToValueGeneric<T>(Of(obj, field), true, false);
+
+    public static void Write<T>(IntPtr obj, IntPtr field, T value)
+    {
+        IntPtr slot = Of(obj, field);
+        if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)slot, value);
+        else if (value is string s) *(IntPtr*)slot = IL2CPP.ManagedStringToIl2Cpp(s);
+        else if (value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase o && Il2CppInterop.Runtime.Runtime.NativeRuntime.IsValueTypeClass(typeof(T)))
+            System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(o.Pointer), (void*)slot,
+                Il2CppInterop.Runtime.Runtime.NativeRuntime.ClassOfObject(o.Pointer).DataSize, Il2CppInterop.Runtime.Runtime.NativeRuntime.ClassOfObject(o.Pointer).DataSize);
+        else *(IntPtr*)slot = value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase r ? r.Pointer : IntPtr.Zero;
+    }
+}
