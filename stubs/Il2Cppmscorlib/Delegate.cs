@@ -16,6 +16,26 @@ public class Delegate : Object
     public Delegate(IntPtr pointer) : base(pointer)
     {
     }
+
+    // Combines the managed delegates that two native delegates were made from into a new native delegate of a's class.
+    public static Delegate Combine(Delegate a, Delegate b)
+    {
+        if (a == null) return b;
+        if (b == null) return a;
+        return Made(a, System.Delegate.Combine(ManagedOf(a), ManagedOf(b)));
+    }
+
+    public static Delegate Remove(Delegate source, Delegate value)
+    {
+        if (source == null || value == null) return source;
+        return Made(source, System.Delegate.Remove(ManagedOf(source), ManagedOf(value)));
+    }
+
+    private static System.Delegate ManagedOf(Delegate d) =>
+        NativeRuntime.ManagedDelegate(d.Pointer) ?? throw new Il2CppException(NativeRuntime.NewException("NotSupportedException: only delegates made from managed ones can be combined"));
+
+    private static Delegate Made(Delegate like, System.Delegate managed) =>
+        managed == null ? null : new Delegate(NativeRuntime.NewDelegate(NativeRuntime.ClassOfObject(like.Pointer).Handle, managed));
 }
 
 public class MulticastDelegate : Delegate
