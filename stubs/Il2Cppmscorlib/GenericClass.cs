@@ -51,3 +51,18 @@ internal static unsafe class FieldSlot
         else *(IntPtr*)slot = value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase r ? r.Pointer : IntPtr.Zero;
     }
 }
+
+// Equality as the native runtime sees it: two proxies are equal when they wrap the same native object.
+internal sealed class NativeEquality<T> : System.Collections.Generic.IEqualityComparer<T>
+{
+    public static readonly NativeEquality<T> Instance = new();
+
+    public bool Equals(T a, T b)
+    {
+        if (a is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase x && b is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase y) return x.Pointer == y.Pointer;
+        return System.Collections.Generic.EqualityComparer<T>.Default.Equals(a, b);
+    }
+
+    public int GetHashCode(T value) =>
+        value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase o ? o.Pointer.GetHashCode() : value == null ? 0 : value.GetHashCode();
+}

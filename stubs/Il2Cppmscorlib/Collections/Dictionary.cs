@@ -7,7 +7,7 @@ namespace Il2CppSystem.Collections.Generic;
 
 internal sealed class Entries<TKey, TValue>
 {
-    public System.Collections.Generic.Dictionary<TKey, TValue> Map = new();
+    public System.Collections.Generic.Dictionary<TKey, TValue> Map = new(NativeEquality<TKey>.Instance);
 }
 
 internal sealed class Pair<TKey, TValue>

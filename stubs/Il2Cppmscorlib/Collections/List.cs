@@ -62,12 +62,19 @@ public class List<T> : Object
     }
 
     public void Insert(int index, T item) => Items.Insert(index, item);
-    public bool Remove(T item) => Items.Remove(item);
+    public bool Remove(T item)
+    {
+        int i = IndexOf(item);
+        if (i < 0) return false;
+        Items.RemoveAt(i);
+        return true;
+    }
+
     public void RemoveAt(int index) => Items.RemoveAt(index);
     public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
     public int RemoveAll(Predicate<T> match) => Items.RemoveAll(x => match.Invoke(x));
-    public bool Contains(T item) => Items.Contains(item);
-    public int IndexOf(T item) => Items.IndexOf(item);
+    public bool Contains(T item) => IndexOf(item) >= 0;
+    public int IndexOf(T item) => Items.FindIndex(x => NativeEquality<T>.Instance.Equals(x, item));
     public void Clear() => Items.Clear();
     public void Reverse() => Items.Reverse();
     public void Sort(Comparison<T> comparison) => Items.Sort((a, b) => comparison.Invoke(a, b));

@@ -7,7 +7,7 @@ namespace Il2CppSystem.Collections.Generic;
 
 internal sealed class SetItems<T>
 {
-    public System.Collections.Generic.HashSet<T> Set = new();
+    public System.Collections.Generic.HashSet<T> Set = new(NativeEquality<T>.Instance);
 }
 
 internal sealed class QueueItems<T>
