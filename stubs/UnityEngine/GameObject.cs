@@ -299,6 +299,10 @@ public class Component : Object
     {
     }
 
+    public Component() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Component>.NativeClassPtr))
+    {
+    }
+
     public GameObject gameObject => GameObject.OwnerOf(Pointer);
 
     public Transform transform => gameObject?.transform;
@@ -356,6 +360,10 @@ public class Behaviour : Component
     {
     }
 
+    public Behaviour() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Behaviour>.NativeClassPtr))
+    {
+    }
+
     public bool enabled
     {
         get => NativeState.Get(Pointer, true);
@@ -373,6 +381,10 @@ public class MonoBehaviour : Behaviour
     }
 
     public MonoBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public MonoBehaviour() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
     {
     }
 

@@ -18,6 +18,26 @@ public class UIBehaviour : MonoBehaviour
     }
 
     public virtual bool IsActive() => isActiveAndEnabled;
+
+    public virtual void Awake()
+    {
+    }
+
+    public virtual void OnEnable()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void OnDisable()
+    {
+    }
+
+    public virtual void OnDestroy()
+    {
+    }
 }
 
 public class EventSystem : UIBehaviour

@@ -126,6 +126,8 @@ public class UnityEvent : UnityEventBase
 
     public void RemoveListener(UnityAction call) => Remove(call);
 
+    public void AddListener(System.Action call) => Add(DelegateSupport.ConvertDelegate<UnityAction>(call));
+
     public void Invoke()
     {
         foreach (var p in Listeners.ToArray()) new UnityAction(p).Invoke();
@@ -150,6 +152,8 @@ public class UnityEvent<T0> : UnityEventBase
     public void AddListener(UnityAction<T0> call) => Add(call);
 
     public void RemoveListener(UnityAction<T0> call) => Remove(call);
+
+    public void AddListener(System.Action<T0> call) => Add(DelegateSupport.ConvertDelegate<UnityAction<T0>>(call));
 
     public void Invoke(T0 arg0)
     {
