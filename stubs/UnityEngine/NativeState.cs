@@ -73,6 +73,15 @@ internal static class NativeState
     public static Il2CppObjectBase New(Type type)
     {
         IntPtr cls = NativeRuntime.ClassPointerOf(type);
+        var wrap = type.GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, new[] { typeof(IntPtr) });
+        if (cls == IntPtr.Zero || wrap == null)
+        {
+            // A managed class written against a proxy: its own constructor makes the native object,
+            // which then leads back to the managed object.
+            var managed = (Il2CppObjectBase)Activator.CreateInstance(type, true);
+            NativeRuntime.RegisterManaged(managed.Pointer, managed);
+            return managed;
+        }
         IntPtr ptr = IL2CPP.il2cpp_object_new(cls);
         var obj = (Il2CppObjectBase)Il2CppObjectPool.Get(type, ptr);
         if (NativeRuntime.Class(cls).IsInjected) NativeRuntime.RegisterManaged(ptr, obj);
@@ -84,6 +93,7 @@ internal static class NativeState
     public static bool Is(IntPtr obj, Type type)
     {
         if (obj == IntPtr.Zero) return false;
+        if (NativeRuntime.ManagedObject(obj) is { } managed && type.IsInstanceOfType(managed)) return true;
         var of = NativeRuntime.ClassOfObject(obj);
         IntPtr cls = type.IsInterface ? IntPtr.Zero : NativeRuntime.ClassPointerOf(type);
         if (cls != IntPtr.Zero && of.IsSubclassOf(NativeRuntime.Class(cls))) return true;

@@ -81,7 +81,17 @@ public class Object : Il2CppSystem.Object
     public static T Instantiate<T>(T original) where T : Object
     {
         if (!Alive(original)) throw new ArgumentException("The Object you want to instantiate is null.");
-        IntPtr copy = original.NativeClone();
+        IntPtr copy;
+        if (original is not GameObject && NativeState.Is<Component>(original.Pointer) && GameObject.OwnerOf(original.Pointer) is GameObject owner)
+        {
+            // A component is copied with its whole game object; the copy's matching component is returned.
+            int index = Array.IndexOf(owner.ComponentPointers(), original.Pointer);
+            var goCopy = new GameObject(owner.NativeClone());
+            goCopy.name = owner.name + "(Clone)";
+            copy = goCopy.ComponentPointers()[index];
+            return Il2CppObjectPool.Get<T>(copy);
+        }
+        copy = original.NativeClone();
         var obj = Il2CppObjectPool.Get<T>(copy);
         obj.name = original.name + "(Clone)";
         return obj;
