@@ -53,7 +53,30 @@ internal static class NativeState
             var bag = Of(from, false);
             if (bag == null) return;
             var copy = Of(to, true);
-            foreach (var kv in bag) copy[kv.Key] = kv.Value;
+            foreach (var kv in bag) copy[kv.Key] = CopyValue(kv.Value);
+        }
+    }
+
+    /// <summary>A copy owns its own arrays, lists and events; other values are shared as stored.</summary>
+    private static object CopyValue(object value)
+    {
+        switch (value)
+        {
+            case Array a:
+                return a.Clone();
+            case List<IntPtr> list:
+                return new List<IntPtr>(list);
+            case IntPtr p when p != IntPtr.Zero && NativeRuntime.IsObject(p) && Is(p, typeof(Events.UnityEventBase)):
+                IntPtr e = IL2CPP.il2cpp_object_new(IL2CPP.il2cpp_object_get_class(p));
+                var bag = Of(p, false);
+                if (bag != null)
+                {
+                    var target = Of(e, true);
+                    foreach (var kv in bag) target[kv.Key] = CopyValue(kv.Value);
+                }
+                return e;
+            default:
+                return value;
         }
     }
 
