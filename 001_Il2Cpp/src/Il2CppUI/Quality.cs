@@ -1,0 +1,9 @@
+// No file states a number: members in order of first appearance (RogueShooting/UltimateHypnoDoom.cs).
+namespace Il2CppUI;
+
+[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "UI", "Quality")]
+public enum Quality
+{
+    Gold,
+    Orange,
+}
