@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+// Base of the kernel throwers; they add no member of their own that a file calls.
+[OriginalName("Assembly-CSharp.dll", "", "Cornpult")]
+public class Cornpult : Thrower
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static Cornpult()
+    {
+        Il2CppClassPointerStore<Cornpult>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Cornpult");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cornpult>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cornpult>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe Cornpult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cornpult>.NativeClassPtr))
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public Cornpult(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+// Base of the pumpkin plants; they add no member of their own that a file calls.
+[OriginalName("Assembly-CSharp.dll", "", "Pumpkin")]
+public class Pumpkin : Plant
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static Pumpkin()
+    {
+        Il2CppClassPointerStore<Pumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Pumpkin");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe Pumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr))
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public Pumpkin(IntPtr pointer) : base(pointer) { }
+}
