@@ -22,6 +22,7 @@ public class Bullet : UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_New_Void_Plant_0;
     private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_JumpLand_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Vector3_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_Ignore_Protected_Virtual_New_get_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -42,6 +43,7 @@ public class Bullet : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_HitPlant_Protected_Virtual_New_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "HitPlant", "System.Void", "Plant");
         NativeMethodInfoPtr_HitLand_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "HitLand", "System.Void");
         NativeMethodInfoPtr_JumpLand_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "JumpLand", "System.Void");
+        NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "SetPenetrationTime", "System.Void");
         NativeMethodInfoPtr_Attack_Public_Void_Vector3_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "Attack", "System.Void", "UnityEngine.Vector3", "Zombie");
         NativeMethodInfoPtr_get_Ignore_Protected_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, "get_Ignore", "System.Boolean");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet>.NativeClassPtr, false, ".ctor", "System.Void");
@@ -141,6 +143,12 @@ public class Bullet : UnityEngine.MonoBehaviour
     public virtual unsafe void JumpLand()
     {
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JumpLand_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public virtual unsafe void SetPenetrationTime()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

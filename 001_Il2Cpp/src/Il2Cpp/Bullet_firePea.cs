@@ -1,0 +1,28 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "Bullet_firePea")]
+public class Bullet_firePea : Bullet
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static Bullet_firePea()
+    {
+        Il2CppClassPointerStore<Bullet_firePea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_firePea");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_firePea>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_firePea>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe Bullet_firePea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_firePea>.NativeClassPtr))
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public Bullet_firePea(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,28 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "Bullet_pea")]
+public class Bullet_pea : Bullet
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static Bullet_pea()
+    {
+        Il2CppClassPointerStore<Bullet_pea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_pea");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_pea>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pea>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe Bullet_pea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_pea>.NativeClassPtr))
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public Bullet_pea(IntPtr pointer) : base(pointer) { }
+}
