@@ -7,6 +7,18 @@ namespace Il2Cpp;
 
 public partial class BoardAction : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeMethodInfoPtr_SetDoom_Public_Crater_Int32_Int32_Boolean_Boolean_Vector2_Int32_Int32_Action_1_Zombie_Boolean_PlantType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetSmallDoom_Public_Void_Vector2_Int32_Team_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFreeze_Public_Void_Vector2_Single_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFireLineVision_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFireLine_Public_Void_Int32_Int32_Boolean_Boolean_Boolean_Action_1_Zombie_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FireLineDamage_Private_IEnumerator_Int32_Int32_Boolean_Action_1_Zombie_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFireAnim_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FirePeas_Public_Bullet_Bullet_Plant_Int32_BulletType_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPit_Public_Crater_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateCherryExplode_Public_BombCherry_Vector2_Int32_CherryBombType_Int32_PlantType_Action_1_Zombie_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe Board board
 	{
 		get
@@ -80,6 +92,12 @@ public partial class BoardAction : Il2CppSystem.Object
 	[ObfuscatedName("BoardAction+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetDoom_b__1_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__SetSmallDoom_b__2_0_Internal_Boolean_Plant_0;
 		public static unsafe BoardAction.__c __9
 		{
 			get
@@ -195,6 +213,21 @@ public partial class BoardAction : Il2CppSystem.Object
 	[ObfuscatedName("BoardAction+<FireLineDamage>d__6")]
 	public sealed partial class _FireLineDamage_d__6 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_damage;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_theFireRow;
+		private static readonly IntPtr NativeFieldInfoPtr_fromType;
+		private static readonly IntPtr NativeFieldInfoPtr_fix;
+		private static readonly IntPtr NativeFieldInfoPtr_action;
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		public unsafe int __1__state
 		{
 			get

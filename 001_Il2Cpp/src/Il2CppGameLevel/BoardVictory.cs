@@ -13,6 +13,19 @@ namespace Il2CppGameLevel;
 
 public partial class BoardVictory : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr__VictoryType_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Victiory_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__CheckCount_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_VictoryType_Public_Virtual_New_set_Void_VictoryType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Victiory_Public_get_Action_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Victiory_Public_set_Void_Action_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CheckCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CheckCount_Public_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Check_Protected_Virtual_New_Boolean_Board_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Win_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 	/// <summary>
 	/// Reads the rule kind through the runtime's virtual lookup, so a subclass override on the
 	/// native object answers even when this wrapper is typed as the base.
