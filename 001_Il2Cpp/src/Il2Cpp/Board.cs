@@ -81,6 +81,11 @@ public partial class Board : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_maxShieldPlant;
 	private static readonly IntPtr NativeFieldInfoPtr_controledPlant;
 	private static readonly IntPtr NativeFieldInfoPtr_background;
+	private static readonly IntPtr NativeFieldInfoPtr_bucketTrigger;
+	private static readonly IntPtr NativeFieldInfoPtr_bucketParent;
+	private static readonly IntPtr NativeFieldInfoPtr_zombies;
+	private static readonly IntPtr NativeFieldInfoPtr_mTZombieTypeList;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSummonLane_Public_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SeedRainUpdate_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_InitSeedPool_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_NewZombieUpdate_Private_Void_0;
@@ -188,6 +193,11 @@ public partial class Board : MonoBehaviour
 		NativeFieldInfoPtr_maxShieldPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "maxShieldPlant");
 		NativeFieldInfoPtr_controledPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "controledPlant");
 		NativeFieldInfoPtr_background = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "background");
+		NativeFieldInfoPtr_bucketTrigger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bucketTrigger");
+		NativeFieldInfoPtr_bucketParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "bucketParent");
+		NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "zombies");
+		NativeFieldInfoPtr_mTZombieTypeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "mTZombieTypeList");
+		NativeMethodInfoPtr_GetSummonLane_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "GetSummonLane", "System.Int32");
 		NativeMethodInfoPtr_SeedRainUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SeedRainUpdate", "System.Void");
 		NativeMethodInfoPtr_InitSeedPool_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InitSeedPool", "System.Void");
 		NativeMethodInfoPtr_NewZombieUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "NewZombieUpdate", "System.Void");
@@ -515,5 +525,66 @@ public partial class Board : MonoBehaviour
 		IntPtr ptr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUltimateMateorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
+	}
+	public unsafe int GetSummonLane()
+	{
+		IntPtr intPtr;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Board.NativeMethodInfoPtr_GetSummonLane_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe int bucketTrigger
+	{
+		get
+		{
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bucketTrigger));
+		}
+		set
+		{
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bucketTrigger)) = value;
+		}
+	}
+
+	public unsafe Transform bucketParent
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bucketParent));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_bucketParent), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<global::Il2Cpp.Zombie> zombies
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombies));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Il2Cpp.Zombie>>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<ZombieType> mTZombieTypeList
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_mTZombieTypeList));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ZombieType>>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_mTZombieTypeList), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -118,6 +118,7 @@ namespace Il2Cpp
 		private static readonly IntPtr NativeMethodInfoPtr_GetName_Public_Static_String_ZombieType_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetPlantsByRow_Public_Static_List_1_Plant_Board_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetCertainZombies_Public_Static_List_1_Zombie_Board_ZombieType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WithinRange_Public_Static_Boolean_Int32_Int32_Int32_0;
 
 		/// <summary>
 		/// Runs once, before Lawnf is first used. It resolves the native class, runs its class
@@ -236,6 +237,7 @@ namespace Il2Cpp
 			Lawnf.NativeMethodInfoPtr_GetName_Public_Static_String_ZombieType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100677484);
 			Lawnf.NativeMethodInfoPtr_GetPlantsByRow_Public_Static_List_1_Plant_Board_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100677485);
 			Lawnf.NativeMethodInfoPtr_GetCertainZombies_Public_Static_List_1_Zombie_Board_ZombieType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, 100677486);
+			Lawnf.NativeMethodInfoPtr_WithinRange_Public_Static_Boolean_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lawnf>.NativeClassPtr, false, "WithinRange", "System.Boolean", "System.Int32", "System.Int32", "System.Int32");
 		}
 
 		[CallerCount(92)]
@@ -625,6 +627,18 @@ namespace Il2Cpp
 			// A zero pointer, such as no matching zombie, maps to null. Otherwise a pooled wrapper
 			// is returned.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr2);
+		}
+
+		public unsafe static bool WithinRange(int value, int min, int max)
+		{
+			IntPtr exc;
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = (IntPtr)(&value);
+			args[1] = (IntPtr)(&min);
+			args[2] = (IntPtr)(&max);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_WithinRange_Public_Static_Boolean_Int32_Int32_Int32_0, IntPtr.Zero, (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
