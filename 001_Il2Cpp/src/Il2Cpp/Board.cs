@@ -587,4 +587,10 @@ public partial class Board : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_mTZombieTypeList), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	// No file names a member of this enum; HypnoEmperor.cs only aliases it.
+	[OriginalName("Assembly-CSharp.dll", "", "Board/Stage")]
+	public enum Stage
+	{
+	}
 }
