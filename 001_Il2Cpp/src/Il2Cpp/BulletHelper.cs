@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public unsafe partial class BulletHelper : UnityEngine.MonoBehaviour
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_bullet;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Passes the collider as the only argument. Any exception raised on the native side is
     /// rethrown here as a managed exception once the call returns.

@@ -4,6 +4,15 @@ namespace Il2Cpp;
 
 public unsafe partial class BulletMovement : Il2CppSystem.Object
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_bullet;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_CanHit_Public_Boolean_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_CanSearch_Public_Boolean_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetMovement_Public_Static_BulletMovement_BulletMoveWay_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The override is looked up on the native object's actual class before invoking. A
     /// BulletMovement wrapper around a subclass instance therefore still runs that subclass's

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_butter : global::Il2Cpp.Bullet_cabbage
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native object that already exists, so no native constructor runs. The pointer must
     /// refer to a live Bullet_butter or a subclass of it.

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_butterMelon : global::Il2Cpp.Bullet_melon
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Adopts an existing native object without calling any native constructor. The pointer must
     /// already be a Bullet_butterMelon or a subclass.

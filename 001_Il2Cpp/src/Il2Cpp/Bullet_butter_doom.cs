@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_butter_doom : global::Il2Cpp.Bullet_butter
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds to an existing native instance and never runs a native constructor. The pointer must
     /// point at a Bullet_butter_doom or a derived object.

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_butter_ice : global::Il2Cpp.Bullet_butter
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps an existing native object only. The pointer must be a Bullet_butter_ice or a subclass,
     /// since no native constructor is called.

@@ -11,6 +11,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_butter_jala : Bullet_cabbage
     {
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards a ground hit to the native HitLand. The virtual-method lookup resolves against
         /// the object's actual native class, so a native override further down still runs.

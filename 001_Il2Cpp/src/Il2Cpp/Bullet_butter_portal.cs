@@ -12,6 +12,11 @@ namespace Il2Cpp
 {
     public partial class Bullet_butter_portal : Bullet_butter
     {
+        private static readonly IntPtr NativeFieldInfoPtr_holePrefab;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Reads and writes the native field in place at its runtime offset. The value is not
         /// cached on the managed side.

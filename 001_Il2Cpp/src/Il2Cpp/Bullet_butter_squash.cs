@@ -12,6 +12,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_butter_squash : Bullet_squashMelon
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_Void_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttackZombies_Protected_Virtual_Void_Vector2_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards the splash side effect for obj through virtual dispatch. A null obj goes to
         /// native code as a zero pointer.
@@ -59,6 +62,9 @@ namespace Il2Cpp
         [ObfuscatedName("Bullet_butter_squash+<>c__DisplayClass0_0")]
         public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_obj;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0;
             /// <summary>
             /// Holds the obj field of the nested native type. Reads and writes go straight to
             /// native memory at the field's offset.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_butter_ulti : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34947, XrefRangeEnd = 34961, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HitZombie(Zombie zombie)

@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbageMelon : Bullet_sunCabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackOtherZombie_Protected_Void_Zombie_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Looks up the native class by assembly and name, with an empty namespace, once per type
     /// before any member here is used.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbage_doom : Bullet_cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Bullet_cabbage_doom()
     {
         // Class lookup must come before the token lookups below, which all read this pointer.

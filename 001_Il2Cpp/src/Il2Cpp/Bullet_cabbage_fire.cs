@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbage_fire : Bullet_cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Bullet_cabbage_fire()
     {
         // Class pointer first; the class initializer and every token lookup below depend on it.

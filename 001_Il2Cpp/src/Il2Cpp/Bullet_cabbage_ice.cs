@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbage_ice : Bullet_sunCabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Dispatches through the object's runtime class, so a native subclass's override runs instead
 	/// of this class's method.

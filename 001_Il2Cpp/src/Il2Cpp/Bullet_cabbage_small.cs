@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbage_small : Bullet_sunCabbage
 {
+	private static readonly IntPtr NativeFieldInfoPtr_smallEffect;
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Reads and writes the native field in place at its runtime offset. Nothing is kept on the
 	/// managed side, so a change made by native code shows at once.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_cabbage_three : Bullet_cabbage
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__0_0_Private_Boolean_Zombie_0;
 	/// <summary>
 	/// Dispatches through the runtime class, so an override in a native subclass runs instead.
 	/// </summary>

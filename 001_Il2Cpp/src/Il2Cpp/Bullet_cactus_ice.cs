@@ -9,6 +9,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_cactus_ice : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_cactus_ice()
 	{
 		Il2CppClassPointerStore<Bullet_cactus_ice>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_cactus_ice");

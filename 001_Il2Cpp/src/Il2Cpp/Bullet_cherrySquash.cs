@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_cherrySquash : Bullet_squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Wraps a native object that already exists; the native constructor is not run again.
 	/// </summary>

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_cornMelon : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Adopts an existing native object without running the native constructor.
 	/// </summary>

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_corn_ulti : Bullet_garlicKernal
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public Bullet_corn_ulti(IntPtr pointer)
 		: base(pointer)
 	{

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_corn_ulti2 : Bullet_corn_ulti
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Used to wrap an object the game already created.
 	/// </summary>

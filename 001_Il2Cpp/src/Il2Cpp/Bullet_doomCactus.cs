@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_doomCactus : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and method handles once, before any member of this wrapper runs.
 	/// Every call below depends on these pointers being set.

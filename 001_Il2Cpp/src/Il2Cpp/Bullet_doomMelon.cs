@@ -7,6 +7,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_doomMelon : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_doomMelon()
 	{
 		// Tokens below must match this class in the loaded assembly, or the method lookups fail.

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class Bullet_doom_throw : Bullet
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Forwards to the native Update. The first call throws if this wrapper has no native object,
 	/// before any native work starts.

@@ -11,9 +11,19 @@ namespace Il2Cpp;
 
 public partial class Bullet_doom_ulti : Bullet_doom
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_ActionOnZombie_Public_Static_Void_Zombie_Bullet_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AttackZombies_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
 	[ObfuscatedName("Bullet_doom_ulti+<>c__DisplayClass3_0")]
 	public sealed partial class __c__DisplayClass3_0 : Object
 	{
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_plant;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__HitPlant_b__0_Internal_Void_0;
 		/// <summary>
 		/// Each property reads or writes a native field at the offset of the handle found in the
 		/// static constructor.

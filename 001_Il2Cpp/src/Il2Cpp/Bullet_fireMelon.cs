@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_fireMelon : Il2Cpp.Bullet_melon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Bullet_fireMelon()
     {
         // The class pointer must be resolved first, because every method lookup below is made

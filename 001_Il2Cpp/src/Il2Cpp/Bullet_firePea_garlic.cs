@@ -10,6 +10,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_firePea_garlic : Bullet_firePea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// HitZombie is resolved against the native object's own class, so an override there runs
 	/// instead of only this class's body.

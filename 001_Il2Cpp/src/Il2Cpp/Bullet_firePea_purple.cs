@@ -10,6 +10,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_firePea_purple : Bullet_firePea
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetEmbered_Private_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 36576, XrefRangeEnd = 36603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void HitZombie(Zombie zombie)

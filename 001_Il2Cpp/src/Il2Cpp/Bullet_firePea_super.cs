@@ -12,6 +12,13 @@ namespace Il2Cpp;
 
 public partial class Bullet_firePea_super : Bullet_pierce
 {
+	private static readonly IntPtr NativeFieldInfoPtr_anim;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFire_Public_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe Animator anim
 	{
 		get

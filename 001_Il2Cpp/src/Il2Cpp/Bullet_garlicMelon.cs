@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_garlicMelon : Bullet_melon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 36817, XrefRangeEnd = 36832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void HitLand()

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_goldSquashKelp : Bullet_squashKelp
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 36851, XrefRangeEnd = 36869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void AttackZombie()

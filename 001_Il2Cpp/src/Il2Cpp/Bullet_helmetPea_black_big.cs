@@ -16,6 +16,11 @@ namespace Il2Cpp;
 #nullable enable
 public partial class Bullet_helmetPea_black_big : Bullet_pierce
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs the native override found on the object's actual runtime class, so a native subclass's
     /// version wins over this one.

@@ -16,6 +16,9 @@ namespace Il2Cpp;
 #nullable enable
 public partial class Bullet_hypnoPea : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Same pattern as the other hooks: the method is looked up on the object's runtime class, and
     /// the zombie is the only argument. A null zombie reaches native code as a zero pointer.

@@ -16,6 +16,8 @@ namespace Il2Cpp;
 #nullable enable
 public partial class Bullet_hypnoPea_fire : Bullet_firePea
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// The method is resolved per object, so a native class deriving from this one gets its own
     /// HitZombie. A null zombie is forwarded as a zero pointer.

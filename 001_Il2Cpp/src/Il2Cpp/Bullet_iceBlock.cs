@@ -16,6 +16,9 @@ namespace Il2Cpp;
 #nullable enable
 public partial class Bullet_iceBlock : Bullet_cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Dispatches through the runtime class, so overrides in native subclasses of this type still
     /// run. A null zombie goes through as a zero pointer.

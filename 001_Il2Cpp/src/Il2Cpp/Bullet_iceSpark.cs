@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceSpark : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_iceSpark()
 	{
 		// The class pointer must be set and initialised before the method lookups below, because

@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_iceTrack : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_iceTrack()
 	{
 		// The class must be found and initialised before the four method tokens below can be

@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_ironPea_air : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Bomb_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_ironPea_air()
 	{
 		Il2CppClassPointerStore<Bullet_ironPea_air>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_ironPea_air");

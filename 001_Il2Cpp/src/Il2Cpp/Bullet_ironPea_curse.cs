@@ -7,6 +7,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_ironPea_curse : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_ironPea_curse()
 	{
 		// All lookups below read this class pointer, so it is stored before them.

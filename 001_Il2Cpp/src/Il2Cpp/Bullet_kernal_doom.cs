@@ -13,6 +13,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_kernal_doom : Bullet_kernal
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37560, XrefRangeEnd = 37567, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void HitZombie(Zombie zombie)

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_kernal_ice : Bullet_kernal
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_kernal_ice()
 	{
 		// The class pointer has to be set and the class initialised first, because both method

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_kernal_squash : Bullet_squashMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_kernal_squash()
 	{
 		// Must come before the lookups below, which resolve method tokens against this pointer.
@@ -45,6 +47,9 @@ public partial class Bullet_kernal_squash : Bullet_squashMelon
 	[ObfuscatedName("Bullet_kernal_squash+<>c__DisplayClass0_0")]
 	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_obj;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0;
 		static __c__DisplayClass0_0()
 		{
 			// Resolved under the outer class's pointer, so that pointer must already be set.

@@ -7,6 +7,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_magicTrack_hypno : Bullet_magicTrack
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_trails;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Native List of trail particle systems, read and written directly in the native object's
     /// memory at this field's offset.

@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_magnetStar : Bullet_star
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AttackIronArmor_Private_Int32_Zombie_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37848, XrefRangeEnd = 37857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void HitZombie(Zombie zombie)

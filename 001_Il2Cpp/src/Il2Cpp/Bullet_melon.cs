@@ -13,6 +13,13 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon : Bullet_cabbage
 {
+    private static readonly IntPtr NativeFieldInfoPtr_sharedCols;
+    private static readonly IntPtr NativeFieldInfoPtr_zombies;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_New_Void_Zombie_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackOtherZombie_Public_Void_Zombie_MelonSputterType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Static array on the native class, shared by every melon shot, so a write here replaces it
     /// for all instances at once.

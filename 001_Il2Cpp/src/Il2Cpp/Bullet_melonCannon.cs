@@ -12,6 +12,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_melonCannon : Bullet_cannon
 {
+    private static readonly IntPtr NativeFieldInfoPtr_rotateSpeed;
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Float stored inline in the native object, read and written directly at the field's offset
     /// with no call into native code.

@@ -13,6 +13,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_melonCannon2 : Bullet_cannon
 {
+    private static readonly IntPtr NativeFieldInfoPtr_subMelonPrefab;
+    private static readonly IntPtr NativeMethodInfoPtr_CannonEffect_Protected_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Reference field on the native object; a zero pointer reads back as null.
     /// </summary>

@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_hypno : Bullet_melon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Uses this class's own method pointer rather than the one on Bullet_melon, so the hypno body
     /// is resolved.

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_iron : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Zombie_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Looks up HitLand on the native object's runtime class, so an override in a native subclass
 	/// runs instead of this one.

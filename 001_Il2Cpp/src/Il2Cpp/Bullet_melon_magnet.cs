@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_magnet : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Zombie_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the virtual slot on the native object's actual class, then calls it with the zombie
 	/// as the only argument.

@@ -7,10 +7,18 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_portal : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Attack_Private_Void_Int32_0;
 	[Serializable]
 	[ObfuscatedName("Bullet_melon_portal+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Attack_b__2_0_Internal_Boolean_Zombie_0;
 		public unsafe static Bullet_melon_portal.__c __9
 		{
 			get

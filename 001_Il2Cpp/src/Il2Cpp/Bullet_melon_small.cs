@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_small : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Calls the native HitZombie of the object's real native class, so a native override in a
 	/// subclass still runs.

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_melon_ulti : Bullet_melon_small
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The method is resolved on the native object, so calling this on a Bullet_melon_ulti2 runs
 	/// the ulti2 native code, not this class's.

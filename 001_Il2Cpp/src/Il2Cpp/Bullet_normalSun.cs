@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_normalSun : Bullet_smallSun
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38301, XrefRangeEnd = 38315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void HitZombie(Zombie zombie)

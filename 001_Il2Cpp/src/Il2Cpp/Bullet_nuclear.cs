@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_nuclear : Bullet_pierce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Takes no arguments. The piercing time is set by the native override of the object's real
 	/// class.

@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_pickaxeStar : Bullet_star
     {
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs the native HitZombie chosen by this object's runtime type, so a native subclass
         /// override takes precedence.

@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_pierce : Bullet
     {
+        private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs the native InitData override that matches this object's runtime type.
         /// </summary>

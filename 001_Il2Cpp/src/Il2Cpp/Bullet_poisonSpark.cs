@@ -7,6 +7,11 @@ namespace Il2Cpp
 {
 	public partial class Bullet_poisonSpark : Bullet_pierce
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttackZombies_Private_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Binds this wrapper to its native class once per process. Every member below depends on
 		/// the pointers set here.

@@ -7,6 +7,9 @@ namespace Il2Cpp
 {
 	public partial class Bullet_potato_explode : Bullet
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Resolves this class in the native runtime and caches its method handles before the type
 		/// is first used.

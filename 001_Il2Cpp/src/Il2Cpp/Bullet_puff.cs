@@ -7,6 +7,9 @@ namespace Il2Cpp
 {
 	public partial class Bullet_puff : Bullet
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The class pointer and method pointers must be set here before any instance is made or
 		/// any override is called.

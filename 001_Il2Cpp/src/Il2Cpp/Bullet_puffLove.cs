@@ -10,6 +10,11 @@ namespace Il2Cpp
 {
 	public partial class Bullet_puffLove : global::Il2Cpp.Bullet
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TrySetMindControl_Private_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Bullet_puffLove()
 		{
 			Il2CppClassPointerStore<Bullet_puffLove>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_puffLove");

@@ -10,6 +10,9 @@ namespace Il2Cpp
 {
 	public partial class Bullet_puffPotato : global::Il2Cpp.Bullet
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Bullet_puffPotato()
 		{
 			Il2CppClassPointerStore<Bullet_puffPotato>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_puffPotato");

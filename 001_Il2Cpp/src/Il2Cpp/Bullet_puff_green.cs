@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_puff_green : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Ignore_Protected_Virtual_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Calls through the native vtable, so an override further down the native hierarchy runs
     /// instead of this class's own body.

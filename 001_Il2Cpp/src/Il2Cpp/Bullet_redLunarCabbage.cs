@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_redLunarCabbage : Bullet_cabbage
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Dispatched through the native vtable. The zombie pointer goes in a single stack slot and,
     /// unlike this, is not null-checked.

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_seaStar : Bullet_star
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static Bullet_seaStar()
 	{
 		Il2CppClassPointerStore<Bullet_seaStar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_seaStar");

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_silverCoin : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class pointer must be stored before the token lookups below, which search that class.
 	/// </summary>

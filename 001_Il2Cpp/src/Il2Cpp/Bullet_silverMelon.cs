@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_silverMelon : Bullet_melon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Class init runs the native static setup before any method here is invoked.
 	/// </summary>

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_smallButter : Bullet_butter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Token lookups need the class pointer, so it is stored and initialised first.
 	/// </summary>

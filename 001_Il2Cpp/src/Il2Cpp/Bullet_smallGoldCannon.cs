@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_smallGoldCannon : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class pointer is stored and initialised before the token lookups that search it.
 	/// </summary>

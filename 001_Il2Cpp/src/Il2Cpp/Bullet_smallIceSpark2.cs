@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_smallIceSpark2 : Bullet_iceSpark
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Must run before any binding below is used, since the lookups depend on the stored class
 	/// pointer.

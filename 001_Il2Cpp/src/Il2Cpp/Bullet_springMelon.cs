@@ -4,6 +4,11 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_springMelon : Bullet_fireMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraDamage_Private_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RotateUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this wrapper to the native class of the same name; all native calls below go through
 	/// it.

@@ -4,6 +4,8 @@ namespace Il2Cpp;
 
 public unsafe partial class Bullet_springMelon_obsidian : Bullet_springMelon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Only HitLand and the constructor are bound here; HitZombie, ExtraDamage and RotateUpdate
 	/// come from Bullet_springMelon.

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_spruce_bamboo : Bullet_spruce
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39964, XrefRangeEnd = 39972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void HitZombie(Zombie zombie)

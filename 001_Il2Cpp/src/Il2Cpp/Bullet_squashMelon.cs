@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class Bullet_squashMelon : Bullet
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_New_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombies_Protected_Virtual_New_Void_Vector2_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Hands the hit to the native HitZombie. The method is resolved against this object's runtime
 	/// class, so a native override in a subclass runs instead of this class's body. A null zombie
@@ -106,6 +111,13 @@ public partial class Bullet_squashMelon : Bullet
 	[ObfuscatedName("Bullet_squashMelon+<>c__DisplayClass2_0")]
 	public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_obj;
+		private static readonly IntPtr NativeFieldInfoPtr_row;
+		private static readonly IntPtr NativeFieldInfoPtr_dmg;
+		private static readonly IntPtr NativeFieldInfoPtr_melonSputter;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0;
 		/// <summary>
 		/// Each property asks the runtime for the field offset on every access and works on the
 		/// native object's memory. Nothing is cached in the wrapper.

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_squash_bigDoom : Bullet_squash_doom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Hands the hit to the native HitZombie. It is resolved against this object's runtime class,
 	/// so any further native override wins. A null hit is passed as a zero pointer, and native

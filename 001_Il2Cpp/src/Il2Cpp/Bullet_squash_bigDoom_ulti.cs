@@ -10,6 +10,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_squash_bigDoom_ulti : Bullet_squash_doom_ulti
 {
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Forwards the hit to the native HitZombie through a virtual lookup on this object's runtime
 	/// class. A null hit becomes a zero pointer, and a native exception surfaces as a managed

@@ -9,6 +9,13 @@ using UnityEngine;
 
 namespace Il2Cpp {
 	 public partial class Bullet_sunCabbage : global::Il2Cpp.Bullet_pierce {
+		private static readonly IntPtr NativeFieldInfoPtr_spriteObject;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Reads and writes the native spriteObject field directly in the native object's memory,
 		/// at an offset resolved once in the static constructor.

@@ -7,6 +7,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2Cpp {
 	 public partial class Bullet_sunSpike : global::Il2Cpp.Bullet_iceSpark {
+		private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Wraps an existing native object pointer; no native constructor runs.
 		/// </summary>

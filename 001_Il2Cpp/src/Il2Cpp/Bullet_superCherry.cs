@@ -7,6 +7,10 @@ namespace Il2Cpp
 {
     public partial class Bullet_superCherry : Bullet
     {
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40675L, XrefRangeEnd = 40686L)]
         public override unsafe void HitZombie(Zombie zombie)

@@ -7,6 +7,11 @@ namespace Il2Cpp
 {
     public partial class Bullet_superStar : Bullet_star
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TrackUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40760, XrefRangeEnd = 40772, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Update()

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateKernal : Bullet
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this wrapper to the native Bullet_ultimateKernal class and caches its method pointers
     /// once, before first use of the type.

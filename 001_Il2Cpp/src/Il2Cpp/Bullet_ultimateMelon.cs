@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateMelon : Bullet_superMelon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// These method pointers are resolved against this class pointer, so they name
     /// Bullet_ultimateMelon's methods, not those of Bullet_superMelon.

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimatePuff : Bullet_ultimateMelon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Split_Protected_Void_BulletType_BulletType_BulletType_BulletType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Lookups use this class pointer, so they name Bullet_ultimatePuff's overrides rather than
     /// Bullet_ultimateMelon's.

@@ -12,6 +12,14 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateStar_lunar : Bullet_ultimateStar
 {
+	private static readonly IntPtr NativeFieldInfoPtr_damageTimer;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateMoveWay_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DamageZombie_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	// Methods
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41212, XrefRangeEnd = 41239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
@@ -160,6 +168,18 @@ public partial class Bullet_ultimateStar_lunar : Bullet_ultimateStar
 	[ObfuscatedName("Bullet_ultimateStar_lunar+<BulletUpdate>d__3")]
 	public sealed partial class _BulletUpdate_d__3 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr_bullet;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__startPosition_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__angle_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__radius_5__4;
+		private static readonly IntPtr NativeFieldInfoPtr__radiusSpeed_5__5;
+		private static readonly IntPtr NativeFieldInfoPtr__rotateSpeed_5__6;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _BulletUpdate_d__3()
 		{
 			// The nested type is found by name inside the outer class's native class pointer.

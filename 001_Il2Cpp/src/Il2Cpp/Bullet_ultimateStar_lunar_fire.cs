@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateStar_lunar_fire : Bullet_ultimateStar_lunar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before the type is first used and fills the class pointer and the three method
     /// handles that every member below depends on.

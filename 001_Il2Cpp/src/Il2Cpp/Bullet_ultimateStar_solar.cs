@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateStar_solar : Bullet_ultimateStar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateMoveWay_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class by assembly and name, then the four method handles by token. Every
     /// call below uses these handles, so they must be set first.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_ultimateStar_solar_fire : Bullet_ultimateStar_solar
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Bullet_ultimateStar_solar_fire()
     {
         Il2CppClassPointerStore<Bullet_ultimateStar_solar_fire>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_ultimateStar_solar_fire");

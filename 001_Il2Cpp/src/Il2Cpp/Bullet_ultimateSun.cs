@@ -9,6 +9,14 @@ namespace Il2Cpp
 {
     public partial class Bullet_ultimateSun : Bullet_pierce
     {
+        private static readonly IntPtr NativeFieldInfoPtr_tail;
+        private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_Vector2_Int32_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Each member forwards to the native Bullet_ultimateSun code. This method takes no
         /// arguments, so a null argument array is passed.

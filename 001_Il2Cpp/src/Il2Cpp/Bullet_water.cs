@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_water : Bullet_cabbage
     {
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards the zombie hit to the native Bullet_water code. Virtual dispatch lets the
         /// object's actual native type pick the override. A null zombie is passed on as a null

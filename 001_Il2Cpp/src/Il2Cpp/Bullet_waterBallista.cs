@@ -8,6 +8,8 @@ namespace Il2Cpp
 {
     public partial class Bullet_waterBallista : Bullet_spruceBallista
     {
+        private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards the zombie hit to native code through the object's virtual table, so its actual
         /// native type decides which override runs.

@@ -8,6 +8,14 @@ namespace Il2Cpp;
 
 public partial class Bullet_winterMelon_ultimate : Bullet_cabbage
 {
+    private static readonly IntPtr NativeFieldInfoPtr_existBlackHole;
+    private static readonly IntPtr NativeFieldInfoPtr_theBlackHole;
+    private static readonly IntPtr NativeFieldInfoPtr_holePrefab;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Bullet_winterMelon_ultimate()
     {
         // The class pointer must be set and the class initialized before the lookups below,
@@ -169,6 +177,10 @@ public partial class Bullet_winterMelon_ultimate : Bullet_cabbage
     [Serializable]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__HitZombie_b__6_0_Internal_Boolean_Zombie_0;
         static __c()
         {
             // Resolved as a nested type under the outer class's pointer rather than by name in the

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class Bullet_zombieBlock : Bullet_nut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Like the winter-melon bullet, the class pointer is set and initialized before any method
     /// lookup that depends on it.
