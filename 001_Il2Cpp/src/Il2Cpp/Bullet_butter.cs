@@ -5,6 +5,7 @@ public partial class Bullet_butter : global::Il2Cpp.Bullet_cabbage
     private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Boolean_Zombie_0;
     /// <summary>
     /// Wraps a native object that already exists, so no native constructor runs. The pointer must
     /// refer to a live Bullet_butter or a subclass of it.
@@ -56,9 +57,20 @@ public partial class Bullet_butter : global::Il2Cpp.Bullet_cabbage
         // because they all read it.
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_butter");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Bullet_butter>.NativeClassPtr);
+        // Overridden by Bullet_butter_portal; no commit gives its token, so it is resolved by name.
+        NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Boolean_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, false, "CheckZombie", "System.Boolean", "Zombie");
         // These tokens are tied to the loaded game assembly's metadata and must match it exactly.
         NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, 100664809);
         NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, 100664810);
         NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, 100664811);
+    }
+
+    public virtual unsafe bool CheckZombie(global::Il2Cpp.Zombie zombie)
+    {
+        void** __args = stackalloc void*[1];
+        __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        var __ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Boolean_Zombie_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__ret);
     }
 }

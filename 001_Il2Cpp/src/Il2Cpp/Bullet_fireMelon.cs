@@ -8,12 +8,15 @@ public unsafe partial class Bullet_fireMelon : Il2Cpp.Bullet_melon
     private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0;
     static Bullet_fireMelon()
     {
         // The class pointer must be resolved first, because every method lookup below is made
         // against it.
         Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_fireMelon");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr);
+        // Overridden by Bullet_springMelon; no commit gives its token, so it is resolved by name.
+        NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr, false, "RotateUpdate", "System.Void");
         // These metadata tokens must match the game's compiled assembly. A mismatch binds the
         // wrong method or none.
         NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr, 0x6000686);
@@ -64,5 +67,11 @@ public unsafe partial class Bullet_fireMelon : Il2Cpp.Bullet_melon
         // rather than through a virtual lookup.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    public virtual unsafe void RotateUpdate()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

@@ -11,6 +11,9 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnFire_Public_Virtual_New_Void_Plant_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0;
         /// <summary>
         /// Runs the native InitData override that matches this object's runtime type.
         /// </summary>
@@ -64,9 +67,33 @@ namespace Il2Cpp
             // Set first, because class init and the three lookups below depend on it.
             Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_pierce");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr);
+            // Overridden by the subclasses; no commit gives these methods' tokens, so they are resolved by name.
+            NativeMethodInfoPtr_OnFire_Public_Virtual_New_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "OnFire", "System.Void", "Plant");
+            NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "OnDeath", "System.Void");
+            NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "HitBlock", "System.Void");
             Bullet_pierce.NativeMethodInfoPtr_InitData_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, 100665217);
             Bullet_pierce.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, 100665218);
             Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, 100665219);
+        }
+
+        public virtual unsafe void OnFire(Plant torch)
+        {
+            void** __args = stackalloc void*[1];
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(torch);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFire_Public_Virtual_New_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        public virtual unsafe void OnDeath()
+        {
+            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        public virtual unsafe void HitBlock()
+        {
+            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
 }

@@ -6,6 +6,9 @@ namespace Il2Cpp
 {
     public partial class Bullet_water_big : Bullet
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41581, XrefRangeEnd = 41591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void HitZombie(Zombie zombie)
@@ -74,6 +77,9 @@ namespace Il2Cpp
 
     public partial class Bullet_winterMelon : Bullet_melon
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41605, XrefRangeEnd = 41619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void HitLand()

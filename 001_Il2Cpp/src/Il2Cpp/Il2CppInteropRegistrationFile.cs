@@ -7,6 +7,10 @@ using UnityEngine;
 namespace Il2Cpp;
 
 public partial class Bullet_smallIceSpark_sp : Bullet_iceSpark {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once per type. It binds the native class by assembly and name, runs its class
     /// initializer, then resolves each method by metadata token. The tokens must match the loaded
@@ -81,6 +85,8 @@ public partial class Bullet_smallIceSpark_sp : Bullet_iceSpark {
 
 
 public partial class Bullet_smallIceSpark_sp2 : Bullet_smallIceSpark_sp {
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Only HitZombie and the constructor are bound for this class. HitLand and SetPenetrationTime
     /// come from the parent wrapper, whose virtual lookup still reaches any native override on this
@@ -118,6 +124,13 @@ public partial class Bullet_smallIceSpark_sp2 : Bullet_smallIceSpark_sp {
 }
 
 public partial class Bullet_smallSun : Bullet_pea {
+    private static readonly IntPtr NativeFieldInfoPtr_Animator;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
     static Bullet_smallSun() {
         Il2CppClassPointerStore<Bullet_smallSun>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_smallSun");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_smallSun>.NativeClassPtr);
