@@ -6,6 +6,10 @@ namespace Il2Cpp
 {
     public partial class MoveWay_track : BaseBulletMovement
     {
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Wraps the native MoveWay_track. Each override forwards to the native method of the same
 		/// name, and all three update methods are overridden.
@@ -94,6 +98,9 @@ namespace Il2Cpp
 
     public partial class MoveWay_fly : BulletMovement
     {
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// MoveWay_fly derives from BulletMovement, not BaseBulletMovement. It overrides only
 		/// PositionUpdate and UpdateHitFilter, so ShadowUpdate is not routed through a MoveWay_fly
@@ -145,6 +152,8 @@ namespace Il2Cpp
 
     public partial class MoveWay_left : BulletMovement
     {
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Only PositionUpdate is overridden, so shadow and hit-filter calls go to BulletMovement's
 		/// members.
@@ -183,6 +192,9 @@ namespace Il2Cpp
 
     public partial class MoveWay_stable : BaseBulletMovement
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// There is no PositionUpdate override here, so position updates come from
 		/// BaseBulletMovement; only shadow and hit-filter calls reach MoveWay_stable's native
@@ -232,6 +244,10 @@ namespace Il2Cpp
 
     public partial class MoveWay_superGatling : BaseBulletMovement
     {
+        private static readonly IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShadowUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Like MoveWay_track, this overrides all three updates on the same BaseBulletMovement
 		/// base.

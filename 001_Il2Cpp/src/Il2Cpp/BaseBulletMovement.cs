@@ -4,6 +4,8 @@ namespace Il2Cpp;
 
 public unsafe partial class BaseBulletMovement : global::Il2Cpp.BulletMovement
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetShadowBelowBullet_Protected_Void_Single_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     /// <summary>
     /// Allocates using this class's own pointer, so the native object is a BaseBulletMovement. It
     /// then runs the protected native constructor. BulletMovement's parameterless constructor is

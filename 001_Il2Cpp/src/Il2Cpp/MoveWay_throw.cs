@@ -4,6 +4,9 @@ namespace Il2Cpp;
 
 public unsafe partial class MoveWay_throw : global::Il2Cpp.BulletMovement
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_UpdateHitFilter_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_PositionUpdate_Public_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Overrides the managed virtual, yet the call still uses virtual lookup on the native object.
     /// An override in a further native subclass would therefore take precedence.
