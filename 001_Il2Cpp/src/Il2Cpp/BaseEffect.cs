@@ -12,6 +12,7 @@ public class BaseEffect : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_New_get_EffectType_0;
 
     static BaseEffect()
@@ -22,6 +23,7 @@ public class BaseEffect : Il2CppSystem.Object
         NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnStart", "System.Void");
         NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnUpdate", "System.Void");
         NativeMethodInfoPtr_OnRemove_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnRemove", "System.Void");
+        NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnFixedUpdate", "System.Void");
         NativeMethodInfoPtr_get_EffectType_Public_Virtual_New_get_EffectType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "get_EffectType", "EffectType");
     }
 
@@ -52,6 +54,12 @@ public class BaseEffect : Il2CppSystem.Object
     public virtual unsafe void OnRemove()
     {
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemove_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public virtual unsafe void OnFixedUpdate()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

@@ -42,6 +42,8 @@ namespace Il2Cpp
 
 		private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0;
+
 		static LostMachine()
 		{
 			// The class pointer must be resolved and the class initialized before any lookup
@@ -66,6 +68,8 @@ namespace Il2Cpp
 			LostMachine.NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672611);
 			LostMachine.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672612);
 			LostMachine.NativeMethodInfoPtr___n__0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672613);
+			// No commit gives this method's token, so it is resolved by name and signature.
+			LostMachine.NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "BodyTakeDamage", "System.Void", "System.Int32");
 		}
 
 		[CallerCount(0)]
@@ -153,6 +157,15 @@ namespace Il2Cpp
 			IntPtr exc;
 			// Invoked directly, like OnBigSnow, because this member is not virtual.
 			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr___n__0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		protected unsafe virtual void BodyTakeDamage(int Damage = 1)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&Damage);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LostMachine.NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

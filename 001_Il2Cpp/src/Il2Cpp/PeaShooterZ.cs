@@ -11,6 +11,7 @@ namespace Il2Cpp;
 public class PeaShooterZ : Zombie
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_New_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static PeaShooterZ()
@@ -19,6 +20,7 @@ public class PeaShooterZ : Zombie
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeaShooterZ>.NativeClassPtr);
         // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterZ>.NativeClassPtr, false, "GetBulletDamage", "System.Int32");
+        NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterZ>.NativeClassPtr, false, "GetBulletType", "BulletType");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooterZ>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
@@ -35,5 +37,12 @@ public class PeaShooterZ : Zombie
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(__ret);
+    }
+
+    public virtual unsafe BulletType GetBulletType()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(BulletType*)IL2CPP.il2cpp_object_unbox(__ret);
     }
 }

@@ -1167,5 +1167,11 @@ namespace Il2Cpp
                 }
             }
         }
+
+        // No file names a member of this enum or states a number for one: only the type is used.
+        [global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "BossStatus")]
+        public enum BossStatus
+        {
+        }
     }
 }
