@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public partial class BucketZombieDuck : global::Il2Cpp.BucketZombie
 {
+    // The pointers the static constructor binds were never declared in any piece of this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Only Start is overridden here, and other behaviour comes through the BucketZombie wrapper.
     /// Dispatch is virtual, so the native runtime class decides which Start body runs.
