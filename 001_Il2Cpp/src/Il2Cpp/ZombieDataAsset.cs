@@ -20,6 +20,20 @@ namespace Il2Cpp
 {
     public partial class ZombieDataAsset : ScriptableObject
     {
+        // The handles the static constructor binds were never declared in any piece of this class.
+        private static readonly IntPtr NativeFieldInfoPtr_hasStats;
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+        private static readonly IntPtr NativeFieldInfoPtr_notes;
+        private static readonly IntPtr NativeFieldInfoPtr_categories;
+        private static readonly IntPtr NativeFieldInfoPtr_waterForm;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Notes_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Categories_Public_get_IReadOnlyList_1_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_WaterForm_Public_get_ZombieType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateRuntimeData_Public_ZombieData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Plain bool field in the native object. It is read and written straight from memory at
         /// the field's offset, and no write barrier is needed because it holds no object reference.

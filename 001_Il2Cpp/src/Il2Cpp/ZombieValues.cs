@@ -23,6 +23,19 @@ namespace Il2Cpp
         [Serializable]
         public partial class ZombieValues : Il2CppSystem.Object
         {
+            // The handles the static constructor binds were never declared in any piece of this class.
+            private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
+            private static readonly IntPtr NativeFieldInfoPtr_theAttackDamage;
+            private static readonly IntPtr NativeFieldInfoPtr_theMaxHealth;
+            private static readonly IntPtr NativeFieldInfoPtr_theFirstArmorMaxHealth;
+            private static readonly IntPtr NativeFieldInfoPtr_theSecondArmorMaxHealth;
+            private static readonly IntPtr NativeFieldInfoPtr_cost;
+            private static readonly IntPtr NativeFieldInfoPtr_summonLevel;
+            private static readonly IntPtr NativeFieldInfoPtr_summonWeight;
+            private static readonly IntPtr NativeFieldInfoPtr_armor;
+            private static readonly IntPtr NativeFieldInfoPtr_cd;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Stored as a string, unlike the ZombieType enum returned by the asset's ZombieType
             /// getter.
