@@ -14,6 +14,31 @@ namespace Il2Cpp;
 
 public partial class ArmedGargantuar : Gargantuar
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_eyeType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_head;
+    private static readonly System.IntPtr NativeFieldInfoPtr_headSprites;
+    private static readonly System.IntPtr NativeFieldInfoPtr_helmet;
+    private static readonly System.IntPtr NativeFieldInfoPtr_helmetSprites;
+    private static readonly System.IntPtr NativeFieldInfoPtr_full1;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimCrash_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimCrash2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPoison_Public_Virtual_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetEyeType_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native class once per process. Every field and method handle below
     /// is looked up from this class pointer, so it must be stored first.

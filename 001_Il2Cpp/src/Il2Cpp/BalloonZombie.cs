@@ -7,6 +7,18 @@ namespace Il2Cpp;
 
 public unsafe partial class BalloonZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_fall;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Fall_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the class, the fall field and each method once. Every lookup reads the class
     /// pointer, so it is set first.

@@ -6,6 +6,15 @@ namespace Il2Cpp;
 
 public partial class BlackFlagFootball : FlagFootball
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Start_b__0_0_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Start_b__0_1_Private_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native BlackFlagFootball class on first use of the type. The class
     /// pointer is stored and initialised before the method lookups, because each lookup by metadata

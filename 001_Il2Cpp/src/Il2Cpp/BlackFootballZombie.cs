@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public partial class BlackFootballZombie : TallNutFootballZ
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its four methods by metadata token. The class pointer has to
     /// be stored first, because each lookup reads it back.

@@ -19,6 +19,16 @@ namespace Il2Cpp
 {
 	public partial class BombThrower : KirovAirship
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr_patels1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_patels2;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CreateBomb_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Looked up on the object's own virtual table, so a further override in the native class
 		/// runs rather than this one. All virtual members here dispatch the same way.

@@ -19,6 +19,12 @@ namespace Il2Cpp
 {
 	public partial class BucketNutZ : WallNutZombie
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Dispatched through the native virtual table, so the native class's own override is the
 		/// one that runs. A native error is rethrown as a managed exception.

@@ -4,6 +4,15 @@ namespace Il2Cpp;
 
 public partial class BucketPaper : global::Il2Cpp.PaperZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AngrySound_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePaper_Private_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120795, XrefRangeEnd = 120797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Start()

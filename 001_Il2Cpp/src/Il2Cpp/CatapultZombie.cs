@@ -8,6 +8,23 @@ namespace Il2Cpp;
 
 public partial class CatapultZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_shooting;
+    private static readonly System.IntPtr NativeFieldInfoPtr__target;
+    private static readonly System.IntPtr NativeFieldInfoPtr_basketballNum;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieAndExplde_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchPlantUpdate_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, field and method handles once per process. Every member below
 	/// reads these handles, so the class pointer must be set before the field and method lookups

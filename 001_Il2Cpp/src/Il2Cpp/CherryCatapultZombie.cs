@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class CherryCatapultZombie : CatapultZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Initialises this type's own class and handles. Inherited members keep using the base type's
 	/// handles.

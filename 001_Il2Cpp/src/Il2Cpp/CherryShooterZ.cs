@@ -9,6 +9,11 @@ namespace Il2Cpp;
 
 public partial class CherryShooterZ : PeaShooterZ
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Same order as the other proxies: store the class pointer, run class init, then resolve the
 	/// methods by metadata token.

@@ -10,6 +10,18 @@ namespace Il2Cpp;
 
 public partial class CherrySubmarine : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_body1;
+    private static readonly System.IntPtr NativeFieldInfoPtr_body2;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetKelped_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Also resolves two field handles by name. The body1 and body2 accessors take the field
 	/// offsets from these handles.

@@ -12,6 +12,16 @@ namespace Il2Cpp;
 
 public partial class DoomPaper : ElitePaperZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_head;
+    private static readonly System.IntPtr NativeFieldInfoPtr_head_angry;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Awake_b__2_0_Private_Void_0;
+
     /// <summary>
     /// Wraps the native head object reference. The getter reads the field in place and the setter
     /// writes it in place, so nothing is cached on the managed side.

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class DoomZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 122232, XrefRangeEnd = 122236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Awake()

@@ -10,6 +10,17 @@ using UnityEngine;
 
 public unsafe partial class DoorZombie : ArmorZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_hand1;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hand2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hand3;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetHand_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DestoryHand_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Backed directly by the native field hand1. hand2 and hand3 follow the same pattern with
     /// their own fields.

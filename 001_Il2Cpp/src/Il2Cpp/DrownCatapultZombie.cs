@@ -12,6 +12,25 @@ namespace Il2Cpp;
 
 public partial class DrownCatapultZombie : CatapultZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_weapons;
+    private static readonly System.IntPtr NativeFieldInfoPtr_weapons2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damaged;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DestoryWeapon2_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimRelodeOver_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static DrownCatapultZombie()
     {
         // Resolves the native class by assembly and name, then runs its static initialiser. Every

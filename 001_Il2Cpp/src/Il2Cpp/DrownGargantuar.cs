@@ -12,6 +12,18 @@ namespace Il2Cpp
 {
     public unsafe partial class DrownGargantuar : Gargantuar
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr_weapons;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Void_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InWater_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static DrownGargantuar()
         {
             // The class pointer is stored first because class init and every field and method

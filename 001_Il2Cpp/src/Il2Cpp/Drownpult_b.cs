@@ -12,6 +12,12 @@ namespace Il2Cpp
 {
     public unsafe partial class Drownpult_b : DrownCatapultZombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Drownpult_b()
         {
             // The class pointer has to be set before class init, since every lookup below reads

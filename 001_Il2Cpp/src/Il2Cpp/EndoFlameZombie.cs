@@ -11,6 +11,10 @@ namespace Il2Cpp
 {
 	public partial class EndoFlameZombie : global::Il2Cpp.Zombie
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Wraps an existing native object without running the native constructor, so use it for
 		/// pointers the game already owns.
@@ -65,6 +69,12 @@ namespace Il2Cpp
 		[ObfuscatedName("EndoFlameZombie+<>c")]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
+			// The handles the static constructor binds were never declared in this class.
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__0_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Start_b__0_0_Internal_Boolean_Vector2Int_0;
+
 			/// <summary>
 			/// The nested class is found by name under this class's native pointer. Its two static
 			/// fields and two methods are then cached.

@@ -11,6 +11,13 @@ namespace Il2Cpp
 {
 	public partial class EternalZombie_a : global::Il2Cpp.Zombie
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttackPlants_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe EternalZombie_a(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -13,6 +13,32 @@ namespace Il2Cpp;
 
 public partial class FootballBoss : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_flag1;
+    private static readonly System.IntPtr NativeFieldInfoPtr_flag2;
+    private static readonly System.IntPtr NativeFieldInfoPtr_flag3;
+    private static readonly System.IntPtr NativeFieldInfoPtr_roll;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombies;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimJump_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FlagUpdate_Private_Void_Transform_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimFlagLand_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimCloud_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_Int32_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EatGarlic_Public_Virtual_Void_Plant_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and caches field and method handles once per process. Every member
     /// below reads these handles.
@@ -303,6 +329,17 @@ public partial class FootballBoss : Zombie
     [ObfuscatedName("FootballBoss+<FlagUpdate>d__8")]
     public sealed partial class _FlagUpdate_d__8 : Il2CppSystem.ValueType
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_row;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_flag;
+        private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _FlagUpdate_d__8()
         {
             // The nested type is found inside the outer class's handle, so this lookup depends on

@@ -9,6 +9,13 @@ namespace Il2Cpp
 {
     public partial class FootballDrown : DrownZombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FindLeader_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Wraps an existing native object without running a native constructor.
         /// </summary>

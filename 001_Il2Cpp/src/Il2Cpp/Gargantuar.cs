@@ -17,6 +17,24 @@ namespace Il2Cpp;
 
 public partial class Gargantuar : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_sharedCols;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimThrow_Protected_Virtual_New_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimCrash_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crashable_Private_Boolean_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_New_Void_Plant_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlayFallSound_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlayDieSound_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetLadder_Protected_Virtual_Boolean_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCols_Protected_Virtual_New_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__AnimCrash_b__7_0_Private_Boolean_Plant_0;
+
     static Gargantuar()
     {
         // Every lookup below needs this class pointer, so it must be resolved and the class
@@ -243,6 +261,12 @@ public partial class Gargantuar : Zombie
     [ObfuscatedName("Gargantuar+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__7_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AnimCrash_b__7_1_Internal_Boolean_Plant_0;
+
         static __c()
         {
             // The nested type "<>c" is looked up under Gargantuar's class pointer, so that pointer

@@ -12,6 +12,12 @@ namespace Il2Cpp
 {
     public unsafe partial class GatlingPaperZombie_b : GatlingPaperZombie_a
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124459, XrefRangeEnd = 124460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void Awake()

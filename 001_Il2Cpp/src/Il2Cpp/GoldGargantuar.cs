@@ -9,10 +9,48 @@ namespace Il2Cpp;
 
 public partial class GoldGargantuar : Gargantuar
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_purified;
+	private static readonly System.IntPtr NativeFieldInfoPtr_pardoded;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bigCrash;
+	private static readonly System.IntPtr NativeFieldInfoPtr_wudi;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombies;
+	private static readonly System.IntPtr NativeFieldInfoPtr_r;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bigger;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PurifyDebuffs_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartBigger_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_EndABigger_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Bigger_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimRise_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckDie_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimCrash_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPoison_Public_Virtual_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetEmbered_Public_Virtual_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("GoldGargantuar+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckDie_b__17_0_Internal_Boolean_Zombie_0;
+
 		static __c()
 		{
 			// The nested type is found through GoldGargantuar's native class pointer, so that
@@ -120,6 +158,17 @@ public partial class GoldGargantuar : Gargantuar
 	[ObfuscatedName("GoldGargantuar+<Bigger>d__15")]
 	public sealed partial class _Bigger_d__15 : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Binding for the nested native type &lt;Bigger&gt;d__15. Its fields are read and written
 		/// in place, while MoveNext, Current, Reset and Dispose call into native code.
@@ -278,6 +327,18 @@ public partial class GoldGargantuar : Gargantuar
 	[ObfuscatedName("GoldGargantuar+<CheckDie>d__17")]
 	public sealed partial class _CheckDie_d__17 : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Binding for the nested native type &lt;CheckDie&gt;d__17. Compared with the Bigger
 		/// binding, it adds the float field &lt;timer&gt;5__2.

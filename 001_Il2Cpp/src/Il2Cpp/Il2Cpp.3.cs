@@ -7,6 +7,11 @@ namespace Il2Cpp;
 
 public partial class ZombieBoss2 : ZombieBoss
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimRv_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140912, XrefRangeEnd = 140932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void AnimRv()
@@ -59,6 +64,10 @@ public partial class ZombieBoss2 : ZombieBoss
 
 public partial class ZombieDuck : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140932, XrefRangeEnd = 140946, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Start()
@@ -97,6 +106,12 @@ public partial class ZombieDuck : Zombie
 
 public partial class ZombieFootball : ArmorZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 140964, RefRangeEnd = 140965, XrefRangeStart = 140950, XrefRangeEnd = 140964, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void FirstArmorBroken()

@@ -17,6 +17,23 @@ namespace Il2Cpp
 {
     public partial class UltimateImpKing : BoatImp
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDodge_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetReason_Protected_Virtual_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetKelped_Public_Virtual_Void_Single_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimPop_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static UltimateImpKing()
         {
             // The class pointer must be set before anything else. Every method lookup below is
@@ -149,6 +166,14 @@ namespace Il2Cpp
         [ObfuscatedName("UltimateImpKing+<DieEvent>d__12")]
         public sealed partial class _DieEvent_d__12 : Il2CppSystem.ValueType
         {
+            // The handles the static constructor binds were never declared in this class.
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             static _DieEvent_d__12()
             {
                 // The nested type is looked up by name under the outer class pointer. It stays

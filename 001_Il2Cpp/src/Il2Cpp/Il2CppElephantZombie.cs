@@ -5,6 +5,11 @@ namespace Il2Cpp;
 
 public partial class ElephantZombie_a : ElephantZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Metadata: Il2Cpp.ElephantZombie_a.KnockOthers()
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123264, XrefRangeEnd = 123276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -61,6 +66,10 @@ public partial class ElephantZombie_a : ElephantZombie
 
 public partial class ElephantZombie_b : ElephantZombie_a
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Metadata: Il2Cpp.ElephantZombie_b.PlayEatSound2()
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123276, XrefRangeEnd = 123280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -99,6 +108,11 @@ public partial class ElephantZombie_b : ElephantZombie_a
 
 public partial class ElephantZombie_c : ElephantZombie_a
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Metadata: Il2Cpp.ElephantZombie_c.PlayEatSound2()
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123280, XrefRangeEnd = 123284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

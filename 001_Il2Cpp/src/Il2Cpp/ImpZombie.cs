@@ -9,6 +9,29 @@ namespace Il2Cpp;
 
 public partial class ImpZombie : Zombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_fromRow;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Vy;
+	private static readonly System.IntPtr NativeFieldInfoPtr_realShadow;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Vx;
+	private static readonly System.IntPtr NativeFieldInfoPtr_coroutine;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BeSmall_Public_Virtual_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableSprites_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartLand_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IAdjustPosition_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Land_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Thrown_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This runs once, before the type is first used, and fills every pointer the members below
 	/// rely on. A failed lookup here leaves that member without a valid native target.
@@ -326,6 +349,17 @@ public partial class ImpZombie : Zombie
 	[ObfuscatedName("ImpZombie+<EnableSprites>d__8")]
 	public sealed partial class _EnableSprites_d__8 : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _EnableSprites_d__8()
 		{
 			// The nested type is looked up under ImpZombie's native class, so ImpZombie's class
@@ -495,6 +529,19 @@ public partial class ImpZombie : Zombie
 	[ObfuscatedName("ImpZombie+<IAdjustPosition>d__11")]
 	public sealed partial class _IAdjustPosition_d__11 : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__currentY_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__targetY_5__3;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// The setup follows the same steps as _EnableSprites_d__8, but under its own nested type
 		/// name and tokens.

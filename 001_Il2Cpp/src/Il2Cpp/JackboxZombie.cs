@@ -8,6 +8,28 @@ namespace Il2Cpp;
 
 public partial class JackboxZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_audioSource;
+    private static readonly System.IntPtr NativeFieldInfoPtr_audioSourcePlaying;
+    private static readonly System.IntPtr NativeFieldInfoPtr_popCountDown;
+    private static readonly System.IntPtr NativeFieldInfoPtr_originalCountDown;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PopUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Pop_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimExplode_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Unfreezing_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnButtered_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AvaliableToPlay_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, its fields and its methods once, before any wrapper member runs.
     /// Every member below depends on these pointers.

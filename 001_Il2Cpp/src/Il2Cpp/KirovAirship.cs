@@ -5,6 +5,30 @@ namespace Il2Cpp;
 
 public partial class KirovAirship : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_existBomb;
+    private static readonly System.IntPtr NativeFieldInfoPtr__CurrentCount_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_CurrentCount_Public_Virtual_Final_New_set_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCrash_Public_Virtual_Final_New_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlayMachineSound_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PositionUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BombUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateBomb_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReplaceBomb_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CrashEvent_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Wrapper over a native KirovAirship object. Every member works on the runtime object through
   /// the pointer held by the Zombie base, and the static constructor must finish before any member

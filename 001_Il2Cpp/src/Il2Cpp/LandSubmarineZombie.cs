@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class LandSubmarineZombie : SubmarineZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The class pointer is resolved and the native class initialised first, because every method
 	/// lookup below reads from that pointer.

@@ -11,6 +11,18 @@ namespace Il2Cpp;
 
 public partial class LegionSniperZombie : Zombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeRow_Public_Virtual_Void_Int32_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Each method is found by metadata token, so every token must match the loaded
 	/// Assembly-CSharp.dll. The class must be initialised before these lookups.
@@ -132,6 +144,12 @@ public partial class LegionSniperZombie : Zombie
 	[ObfuscatedName("LegionSniperZombie+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__AnimShoot_b__4_0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Looked up as a nested type under LegionSniperZombie's class pointer, so that pointer
 		/// must already be set.

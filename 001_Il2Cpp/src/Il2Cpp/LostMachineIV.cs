@@ -11,6 +11,17 @@ namespace Il2Cpp
 {
     public partial class LostMachineIV : global::Il2Cpp.LostMachine
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr_red;
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsBroken_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBreakDown_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static LostMachineIV()
         {
             // The class pointer must be stored before anything else here, because every field and
@@ -180,6 +191,14 @@ namespace Il2Cpp
         [ObfuscatedName("LostMachineIV+<OnBreakDown>d__8")]
         public sealed partial class _OnBreakDown_d__8 : global::Il2CppSystem.ValueType
         {
+            // The handles the static constructor binds were never declared in this class.
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// The nested type is resolved through its parent's class pointer, so the parent's
             /// static constructor must have run first.

@@ -9,6 +9,17 @@ namespace Il2Cpp
 {
     public partial class LostSnowMonster : Zombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsBroken_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBreakDown_Public_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before any member is used and resolves every native handle this wrapper needs.
         /// The class pointer has to be stored first because each later field and method lookup
@@ -98,6 +109,14 @@ namespace Il2Cpp
         [ObfuscatedName("LostSnowMonster+<OnBreakDown>d__8")]
         public sealed partial class _OnBreakDown_d__8 : Il2CppSystem.ValueType
         {
+            // The handles the static constructor binds were never declared in this class.
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// The state machine is a nested type, so it is looked up through the outer class
             /// pointer. That pointer must already be resolved.

@@ -10,6 +10,19 @@ namespace Il2Cpp;
 
 public partial class NormalZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_duck;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hash_inWater;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveWaterUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterWater_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ExitWater_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps a native object that already exists; the native constructor is not run again.
     /// </summary>

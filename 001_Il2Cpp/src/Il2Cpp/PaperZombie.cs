@@ -7,6 +7,15 @@ namespace Il2Cpp;
 
 public unsafe partial class PaperZombie : ArmorZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AngrySound_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Angry_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PaperZombie()
     {
         // Resolves the native class by assembly, empty namespace and type name. Every method

@@ -6,6 +6,14 @@ namespace Il2Cpp;
 
 public unsafe partial class PeaDolphinriderZombie : SnowDolphinrider
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_New_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PeaDolphinriderZombie()
     {
         // Resolves the native class by assembly, empty namespace and type name; the method lookups

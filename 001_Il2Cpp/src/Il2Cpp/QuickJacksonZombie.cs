@@ -15,6 +15,19 @@ namespace Il2Cpp
 {
     public partial class QuickJacksonZombie : ZombieJackson
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr_particle;
+        private static readonly System.IntPtr NativeFieldInfoPtr_particleGroup;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieType_Protected_Virtual_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StopMoonWalk_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Every wrapper below follows the same order. It first checks that this wrapper still
         /// holds a native object, then finds the override for the object's actual native class,

@@ -15,6 +15,10 @@ namespace Il2Cpp
 {
     public partial class RandomPlusZombie : RandomZombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeMethodInfoPtr_RandomEvent_Protected_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(14040)]
         [CachedScanResults(RefRangeStart = 2258L, RefRangeEnd = 16298L, XrefRangeStart = 2258L, XrefRangeEnd = 16298L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void RandomEvent(Zombie zombie)

@@ -7,6 +7,18 @@ namespace Il2Cpp;
 
 public partial class RandomZombie : NormalZombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_summoned;
+	private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRandomZombie_Protected_Virtual_New_Zombie_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetEveZombie_Private_Zombie_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RandomEvent_Protected_Virtual_New_Void_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, its fields and its methods once, and the rest of the wrapper
 	/// depends on them. Every accessor below reads these handles, so the lookups must stay here, in
@@ -127,6 +139,14 @@ public partial class RandomZombie : NormalZombie
 	[ObfuscatedName("RandomZombie+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetRandomZombie_b__5_0_Internal_Boolean_ZombieType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetRandomZombie_b__5_1_Internal_Boolean_ZombieType_0;
+
 		static __c()
 		{
 			// The nested type is looked up under the outer class pointer, so that pointer must

@@ -9,6 +9,23 @@ namespace Il2Cpp;
 
 public partial class SnowShieldZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_bulletLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bounding;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReboundUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCollider2Ds_Private_Il2CppReferenceArray_1_Collider2D_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetReboundCenter_Private_Vector2_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimRebound_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member of this
     /// wrapper can run. Every lookup below takes the class pointer, so it must be stored first.

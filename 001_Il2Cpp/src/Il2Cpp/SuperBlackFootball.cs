@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public partial class SuperBlackFootball : BlackFlagFootball
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRoll_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Forwards to the native FirstArmorBroken through virtual lookup on this object, so a native
 	/// subclass override still runs instead of this class's body.

@@ -15,6 +15,28 @@ namespace Il2Cpp;
 
 public partial class SuperHorse : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_summoned;
+    private static readonly System.IntPtr NativeFieldInfoPtr_attackEnergys;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimFlagUp_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorTakeDamage_Public_Virtual_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BulletType_Protected_Virtual_New_get_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimRevive_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReviveZombie_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Start_b__3_0_Private_Void_SortingGroup_0;
+
     /// <summary>
     /// Reads and writes go straight to native memory. A plain store is enough here because a bool
     /// holds no object reference for the collector to track.

@@ -10,6 +10,13 @@ namespace Il2Cpp;
 
 public partial class SuperPolevaulter : PolevaulterZombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_moreSpeed;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JumpFail_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JumpOver_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The value is read and written in the native object's memory, so the game's own code sees
 	/// changes at once. The field offset is looked up on every access.

@@ -13,6 +13,34 @@ namespace Il2Cpp;
 
 public partial class TrainingDummy : Zombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_lastDamage;
+	private static readonly System.IntPtr NativeFieldInfoPtr_currentSecondDamage;
+	private static readonly System.IntPtr NativeFieldInfoPtr_last10SecondDamages;
+	private static readonly System.IntPtr NativeFieldInfoPtr_dpsUpdateTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CurrentDPS_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Average10SecDPS_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr_totalDamage;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentDPS_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_CurrentDPS_Private_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Average10SecDPS_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Average10SecDPS_Private_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LastDamage_Public_get_Int64_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardWaveAdd_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateDPSRecords_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateHealthText_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPortaled_Public_Virtual_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__TakeDamage_b__17_0_Private_Boolean_Zombie_0;
+
 	public unsafe float CurrentDPS
 	{
 		[CallerCount(0)]
@@ -315,6 +343,12 @@ public partial class TrainingDummy : Zombie
 	[ObfuscatedName("TrainingDummy+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__TakeDamage_b__17_1_Internal_Int64_Zombie_0;
+
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()

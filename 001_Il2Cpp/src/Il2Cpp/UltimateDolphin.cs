@@ -12,6 +12,27 @@ namespace Il2Cpp
 {
     public partial class UltimateDolphin : Zombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr_angrySprites;
+        private static readonly System.IntPtr NativeFieldInfoPtr_normalSprites;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nextStageTimer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_jumping;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Private_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Landing_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Angry_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Peace_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.SpriteRenderer> angrySprites
         {
             get

@@ -14,6 +14,43 @@ namespace Il2Cpp;
 
 public partial class UltimateEndoflameZombie : Zombie
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombieFertilize;
+    private static readonly System.IntPtr NativeFieldInfoPtr_z;
+    private static readonly System.IntPtr NativeFieldInfoPtr_p;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stems;
+    private static readonly System.IntPtr NativeFieldInfoPtr_budTimer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombieTimer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_blockCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_x;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimOpenFire_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimOpenFire2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ZombieUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateColor_Public_Virtual_Void_ZombieColor_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_1;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetKnockBack_Private_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Virtual dispatch: the native override for the object's actual class is looked up, so a
     /// native subclass's version runs, not necessarily this class's.

@@ -2,10 +2,42 @@ namespace Il2Cpp;
 
 public partial class UltimateHorse : Zombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_shootable;
+	private static readonly System.IntPtr NativeFieldInfoPtr_startRunTimer;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimDestoryHorse_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimRevive_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ExplodeCurse_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Awake_b__2_0_Private_Void_0;
+
 	[global::System.Serializable]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UltimateHorse+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnTriggerStay2D_b__8_0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Allocates a fresh native "&lt;&gt;c" object, then runs its native constructor on it.
 		/// Without the invoke, the native object would exist but its constructor would never run.

@@ -12,6 +12,33 @@ namespace Il2Cpp;
 
 public partial class UltimateSnowZombie : Zombie
 {
+	// The handles the static constructor binds were never declared in this class.
+	private static readonly System.IntPtr NativeFieldInfoPtr_shoots;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bigSnowBall;
+	private static readonly System.IntPtr NativeFieldInfoPtr_boss;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bossTimer;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchPlant_Private_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot1_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimGetSword_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot3_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Buttered_Public_Virtual_Void_Single_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_Int64_Int64_DamageType_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_PlantType_Boolean_DamageType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__SearchPlant_b__8_0_Private_Boolean_Plant_0;
+
 	/// <summary>
 	/// Runs once, before the wrapper is first used. It binds the native class, its four fields and
 	/// its methods, so every member below depends on it finishing.
@@ -314,6 +341,18 @@ public partial class UltimateSnowZombie : Zombie
 	[ObfuscatedName("UltimateSnowZombie+<AnimShoot3>d__12")]
 	public sealed partial class _AnimShoot3_d__12 : Il2CppSystem.ValueType
 	{
+		// The handles the static constructor binds were never declared in this class.
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__x_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__round_5__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr__count_5__4;
+		private static readonly System.IntPtr NativeFieldInfoPtr__i_5__5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Wrapper over the native value type `&lt;AnimShoot3&gt;d__12` nested in
 		/// UltimateSnowZombie. It holds the state of the AnimShoot3 routine, which is advanced

@@ -10,6 +10,23 @@ namespace Il2Cpp
 {
     public partial class VoodooDollZombie : Zombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr__v;
+        private static readonly System.IntPtr NativeFieldInfoPtr_preview;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rate;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_VoodooZombieType_Public_get_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_VoodooZombieType_Public_set_Void_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateColor_Public_Virtual_Void_ZombieColor_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+
         /// <summary>
         /// This wraps an existing native object and runs no native constructor. The object pool
         /// uses it to build wrappers for pointers it hands back.
@@ -166,6 +183,12 @@ namespace Il2Cpp
         [ObfuscatedName("VoodooDollZombie+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            // The handles the static constructor binds were never declared in this class.
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__TakeDamage_b__8_0_Internal_Boolean_Zombie_0;
+
             /// <summary>
             /// __c wraps the nested native type "&lt;&gt;c". Its static __9 holds an instance, and
             /// __9__8_0 holds a Func&lt;Zombie, bool&gt; stored next to the _TakeDamage_b__8_0
@@ -256,6 +279,14 @@ namespace Il2Cpp
         [ObfuscatedName("VoodooDollZombie+<Start>d__7")]
         public sealed partial class _Start_d__7 : Il2CppSystem.ValueType
         {
+            // The handles the static constructor binds were never declared in this class.
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// _Start_d__7 wraps a native value type. This wrapper holds a boxed copy, so state
             /// changes made through it stay in that box.

@@ -8,6 +8,12 @@ namespace Il2Cpp
 {
     public partial class Zombie9527 : Zombie
     {
+        // The handles the static constructor binds were never declared in this class.
+        private static readonly System.IntPtr NativeFieldInfoPtr_changeRow;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140177, XrefRangeEnd = 140186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public override unsafe void ChangeArmSpirte(GameObject arm)
