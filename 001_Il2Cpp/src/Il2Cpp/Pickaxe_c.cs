@@ -75,7 +75,7 @@ public class Pickaxe_c : Pickaxe_b
             var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the native garbage collector sees the new
             // reference; a plain store could let the list be collected.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer: intPtr, fieldPtr: (IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieTypes)), targetPointer: Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieTypes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     

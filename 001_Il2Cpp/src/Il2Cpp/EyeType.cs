@@ -1,0 +1,8 @@
+// No file names a member of this enum or states a number for one: only the type is used
+// (ArmedGargantuar.eyeType stores one inline).
+namespace Il2Cpp;
+
+[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "EyeType")]
+public enum EyeType
+{
+}
