@@ -11,6 +11,16 @@ namespace Il2Cpp;
 [Serializable]
 public partial class ColdEffect : ZombieEffect
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_coldSpeed;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member of this
     /// type is used. Every accessor below depends on these handles being set.

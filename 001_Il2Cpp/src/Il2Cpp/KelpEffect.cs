@@ -7,6 +7,16 @@ namespace Il2Cpp;
 [Serializable]
 public partial class KelpEffect : ZombieEffect
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_kelp;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Binding order matters: class pointer first, then native static init, then the field and
     /// method lookups that all need that pointer.

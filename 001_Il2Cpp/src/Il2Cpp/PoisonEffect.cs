@@ -7,6 +7,15 @@ namespace Il2Cpp;
 [global::System.Serializable]
 public partial class PoisonEffect : ZombieEffect
 {
+    // The handles the static constructor binds were never declared in this class.
+    private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Binds two float fields and four methods. OnFixedUpdate is not bound or overridden here, so
     /// that call resolves to ZombieEffect's.
