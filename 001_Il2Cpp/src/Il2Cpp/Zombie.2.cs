@@ -188,4 +188,11 @@ public partial class Zombie : Entity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		InvokeNative(NativeMethodInfoPtr_FindJaw_Private_Void_0, null);
 	}
+
+	public unsafe bool isAlive()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = InvokeNative(NativeMethodInfoPtr_isAlive_Public_Boolean_0, null);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

@@ -148,6 +148,7 @@ public unsafe partial class Zombie : Entity
     private static readonly IntPtr NativeMethodInfoPtr__Start_b__138_1_Private_Boolean_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__175_0_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0;
+    private static readonly IntPtr NativeMethodInfoPtr_isAlive_Public_Boolean_0;
 
     static Zombie()
     {
@@ -294,6 +295,8 @@ public unsafe partial class Zombie : Entity
         NativeMethodInfoPtr__Start_b__138_1_Private_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<Start>b__138_1", "System.Boolean", "Zombie");
         NativeMethodInfoPtr__TakeDamage_b__175_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<TakeDamage>b__175_0", "System.Void");
         NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<AttackUpdate>b__193_0", "System.Boolean", "IDamageable");
+        // JumpSun calls isAlive; no commit gives its token, so it is resolved by name.
+        NativeMethodInfoPtr_isAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isAlive", "System.Boolean");
     }
 
     /// <summary>
