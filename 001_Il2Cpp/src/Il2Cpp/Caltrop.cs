@@ -15,6 +15,8 @@ public class Caltrop : Plant
     private static readonly IntPtr NativeMethodInfoPtr_OnAttack_Protected_Virtual_New_Void_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Cols_Protected_Virtual_New_get_Il2CppReferenceArray_1_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_New_Void_0;
 
     static Caltrop()
     {
@@ -26,6 +28,8 @@ public class Caltrop : Plant
         NativeMethodInfoPtr_OnAttack_Protected_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Caltrop>.NativeClassPtr, false, "OnAttack", "System.Void", "Zombie");
         NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Caltrop>.NativeClassPtr, false, "SearchUniqueZombie", "System.Boolean", "Zombie");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Caltrop>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_get_Cols_Protected_Virtual_New_get_Il2CppReferenceArray_1_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Caltrop>.NativeClassPtr, false, "get_Cols", "UnityEngine.Collider2D[]");
+        NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Caltrop>.NativeClassPtr, false, "ReadyToAttack", "System.Void");
     }
 
     public unsafe Caltrop() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Caltrop>.NativeClassPtr))
@@ -63,5 +67,21 @@ public class Caltrop : Plant
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+    }
+
+    public virtual unsafe Il2CppReferenceArray<UnityEngine.Collider2D> Cols
+    {
+        get
+        {
+            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Cols_Protected_Virtual_New_get_Il2CppReferenceArray_1_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Collider2D>>(__ret);
+        }
+    }
+
+    public virtual unsafe void ReadyToAttack()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

@@ -11,7 +11,7 @@ namespace Il2Cpp
         /// <summary>
         /// Empty override, so blocking a zombie skips the base class's block effect.
         /// </summary>
-        protected override void BlockEffect(Il2Cpp.Zombie zombie)
+        public override void BlockEffect(Il2Cpp.Zombie zombie)
         {
             return;
         }

@@ -12,6 +12,7 @@ public class LittleFly : Plant
     private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetZombie_Public_Virtual_New_Zombie_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_New_Void_0;
 
     static LittleFly()
     {
@@ -21,6 +22,7 @@ public class LittleFly : Plant
         NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, "AnimShoot", "System.Void");
         NativeMethodInfoPtr_GetZombie_Public_Virtual_New_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, "GetZombie", "Zombie");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_Die_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, "Die", "System.Void");
     }
 
     public unsafe LittleFly() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LittleFly>.NativeClassPtr))
@@ -42,5 +44,11 @@ public class LittleFly : Plant
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetZombie_Public_Virtual_New_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(__ret);
+    }
+
+    public virtual unsafe void Die()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Die_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 }

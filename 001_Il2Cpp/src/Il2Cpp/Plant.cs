@@ -64,6 +64,26 @@ public partial class Plant : Entity
 	private static readonly IntPtr NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSpriteRenderers_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCrash_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0;
 
 	static Plant()
 	{
@@ -121,6 +141,26 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameLower", "Plant");
 		NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameLeft", "Plant");
 		NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "get_SameRight", "Plant");
+		NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Start", "System.Void");
+		NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "FixedUpdate", "System.Void");
+		NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnUpdate", "System.Void");
+		NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnFixedUpdate", "System.Void");
+		NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttributeEvent", "System.Void");
+		NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnAfterInitText", "System.Void");
+		NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ReplaceSprite", "System.Void");
+		NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AnimSuperShoot", "System.Void");
+		NativeMethodInfoPtr_GetSpriteRenderers_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetSpriteRenderers", "System.Void");
+		NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpdateAttackCountDown", "System.Void");
+		NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "PlantShootUpdate", "System.Void");
+		NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Charge", "System.Void");
+		NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ProducerUpdate", "System.Void");
+		NativeMethodInfoPtr_OnCrash_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnCrash", "System.Boolean");
+		NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shootable", "System.Boolean");
+		NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "DetactiveEnermy", "System.Boolean");
+		NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SuperSkill", "System.Boolean");
+		NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SearchZombie", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetUniqueText", "System.String");
 	}
 
 	/// <summary>
@@ -423,5 +463,131 @@ public partial class Plant : Entity
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(result);
 		}
+	}
+
+	public virtual unsafe void Start()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void Update()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void FixedUpdate()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void OnUpdate()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void OnFixedUpdate()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void AttributeEvent()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void OnAfterInitText()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void ReplaceSprite()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void AnimSuperShoot()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void GetSpriteRenderers()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSpriteRenderers_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void UpdateAttackCountDown()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void PlantShootUpdate()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void Charge()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe void ProducerUpdate()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public virtual unsafe bool OnCrash()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCrash_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+	}
+
+	public virtual unsafe bool Shootable()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+	}
+
+	public virtual unsafe bool DetactiveEnermy()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+	}
+
+	public virtual unsafe bool SuperSkill()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+	}
+
+	public virtual unsafe UnityEngine.GameObject SearchZombie()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__ret);
+	}
+
+	public virtual unsafe string GetUniqueText()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return IL2CPP.Il2CppStringToManaged(__ret);
 	}
 }

@@ -12,6 +12,7 @@ public class SuperKelp : Plant
     private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_GrabUpdate_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0;
 
     static SuperKelp()
     {
@@ -21,6 +22,7 @@ public class SuperKelp : Plant
         NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperKelp>.NativeClassPtr, false, "AnimShoot", "System.Void");
         NativeMethodInfoPtr_GrabUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperKelp>.NativeClassPtr, false, "GrabUpdate", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperKelp>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperKelp>.NativeClassPtr, false, "Moving", "System.Collections.IEnumerator");
     }
 
     public unsafe SuperKelp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuperKelp>.NativeClassPtr))
@@ -41,5 +43,12 @@ public class SuperKelp : Plant
     {
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GrabUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public virtual unsafe Il2CppSystem.Collections.IEnumerator Moving()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__ret);
     }
 }
