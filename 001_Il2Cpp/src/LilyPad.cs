@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
+using Il2Cpp;
 using UnityEngine;
 
 public partial class LilyPad : Plant

@@ -7,6 +7,7 @@ namespace Il2Cpp;
 
 public partial class Attacker(IntPtr ptr) : Plant(ptr)
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static Attacker()
     {
         // Resolves the native class by assembly and name, then runs its static initialisation

@@ -1,5 +1,5 @@
 using System;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using static UnityEngine.UI.GridLayoutGroup;
 

@@ -10,9 +10,29 @@ namespace Il2Cpp;
 
 public partial class PlantDataAsset : ScriptableObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr_hasStats;
+	private static readonly IntPtr NativeFieldInfoPtr_data;
+	private static readonly IntPtr NativeFieldInfoPtr_notes;
+	private static readonly IntPtr NativeFieldInfoPtr_layer;
+	private static readonly IntPtr NativeFieldInfoPtr_categories;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlantType_Public_get_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Notes_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Layer_Public_get_Layer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Categories_Public_get_IReadOnlyList_1_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateRuntimeData_Public_PlantData_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[Serializable]
 	public partial class PlantValues : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+		private static readonly IntPtr NativeFieldInfoPtr_attackInterval;
+		private static readonly IntPtr NativeFieldInfoPtr_produceInterval;
+		private static readonly IntPtr NativeFieldInfoPtr_attackDamage;
+		private static readonly IntPtr NativeFieldInfoPtr_maxHealth;
+		private static readonly IntPtr NativeFieldInfoPtr_cd;
+		private static readonly IntPtr NativeFieldInfoPtr_cost;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe string thePlantType
 		{
 			get

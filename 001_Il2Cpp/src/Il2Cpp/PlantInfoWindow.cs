@@ -9,6 +9,12 @@ namespace Il2Cpp
 {
 	public partial class PlantInfoWindow : BaseWindow
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitText_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeFieldInfoPtr_equipment;
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 181981, XrefRangeEnd = 181983)]
 		public override unsafe void Start()

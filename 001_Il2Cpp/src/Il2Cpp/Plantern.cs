@@ -11,6 +11,15 @@ namespace Il2Cpp
 {
     public partial class Plantern : Plant
     {
+        private static readonly IntPtr NativeFieldInfoPtr_lanternLight;
+        private static readonly IntPtr NativeFieldInfoPtr_lightPos;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetLight_Protected_Virtual_New_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Wraps a native object that already exists; no native constructor runs.
         /// </summary>
