@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Il2CppCysharp.Threading.Tasks;
 using Il2Cpp;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 public partial class LilyPad : Plant
@@ -13,6 +14,17 @@ public partial class LilyPad : Plant
     public float growTime;
 
     public float growSpeed;
+
+    public Sprite doomSprite;
+
+    public LilyPad() : base(ClassInjector.DerivedConstructorPointer<LilyPad>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
+    public LilyPad(IntPtr pointer) : base(pointer)
+    {
+    }
 
     public override void Awake()
     {

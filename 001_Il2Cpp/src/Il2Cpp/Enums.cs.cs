@@ -178,5 +178,11 @@ public enum PlantType
     LightCruiser = 302,
     MusicCollaboration = 307,
     RebarThorn = 308,
-    IXE = 309
+    IXE = 309,
+    // No file states these numbers; they follow the highest one in order.
+    Lilypad = 311,
+    TanglekelpPlant = 312,
+    Firecracker = 313,
+    Jalapeno = 314,
+    Other = 315
 }

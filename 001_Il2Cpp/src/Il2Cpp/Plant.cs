@@ -84,6 +84,19 @@ public partial class Plant : Entity
 	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0;
+	private static readonly IntPtr NativeFieldInfoPtr_plantType;
+	private static readonly IntPtr NativeFieldInfoPtr_plantRow;
+	private static readonly IntPtr NativeFieldInfoPtr_isDestroyed;
+	private static readonly IntPtr NativeFieldInfoPtr_isPreview;
+	private static readonly IntPtr NativeFieldInfoPtr_isBurnt;
+	private static readonly IntPtr NativeFieldInfoPtr_shootRange;
+	private static readonly IntPtr NativeFieldInfoPtr_grid;
+	private static readonly IntPtr NativeFieldInfoPtr_lilypadEaten;
+	private static readonly IntPtr NativeFieldInfoPtr_planting;
+	private static readonly IntPtr NativeFieldInfoPtr_oriPlanting;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckGravestone_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Void_PlantType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0;
 
 	static Plant()
 	{
@@ -161,6 +174,19 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SuperSkill", "System.Boolean");
 		NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SearchZombie", "UnityEngine.GameObject");
 		NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetUniqueText", "System.String");
+		NativeFieldInfoPtr_plantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantType");
+		NativeFieldInfoPtr_plantRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantRow");
+		NativeFieldInfoPtr_isDestroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "isDestroyed");
+		NativeFieldInfoPtr_isPreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "isPreview");
+		NativeFieldInfoPtr_isBurnt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "isBurnt");
+		NativeFieldInfoPtr_shootRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "shootRange");
+		NativeFieldInfoPtr_grid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "grid");
+		NativeFieldInfoPtr_lilypadEaten = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "lilypadEaten");
+		NativeFieldInfoPtr_planting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "planting");
+		NativeFieldInfoPtr_oriPlanting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "oriPlanting");
+		NativeMethodInfoPtr_CheckGravestone_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CheckGravestone", "System.Void");
+		NativeMethodInfoPtr_ChangeSprite_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ChangeSprite", "System.Void", "PlantType");
+		NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "LawnPlayPlantAnim", "System.Void", "System.Int32", "System.Single");
 	}
 
 	/// <summary>
@@ -589,5 +615,120 @@ public partial class Plant : Entity
 		var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUniqueText_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return IL2CPP.Il2CppStringToManaged(__ret);
+	}
+
+	public unsafe PlantType plantType
+	{
+		get => *(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType));
+		set => *(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+	}
+
+	public unsafe int plantRow
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantRow));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantRow)) = value;
+	}
+
+	public unsafe bool isDestroyed
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDestroyed));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDestroyed)) = value;
+	}
+
+	public unsafe bool isPreview
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPreview));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPreview)) = value;
+	}
+
+	public unsafe bool isBurnt
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurnt));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isBurnt)) = value;
+	}
+
+	public unsafe float shootRange
+	{
+		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootRange));
+		set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootRange)) = value;
+	}
+
+	public unsafe BoardGrid grid
+	{
+		get
+		{
+			IntPtr __value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid));
+			return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BoardGrid>(__value);
+		}
+		set
+		{
+			IntPtr __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.GameObject lilypadEaten
+	{
+		get
+		{
+			IntPtr __value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lilypadEaten));
+			return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
+		}
+		set
+		{
+			IntPtr __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lilypadEaten)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Zombie planting
+	{
+		get
+		{
+			IntPtr __value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_planting));
+			return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(__value);
+		}
+		set
+		{
+			IntPtr __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_planting)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Zombie oriPlanting
+	{
+		get
+		{
+			IntPtr __value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriPlanting));
+			return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(__value);
+		}
+		set
+		{
+			IntPtr __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriPlanting)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void CheckGravestone()
+	{
+		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGravestone_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public unsafe void ChangeSprite(PlantType type)
+	{
+		void** __args = stackalloc void*[1];
+		__args[0] = &type;
+		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeSprite_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	public unsafe void LawnPlayPlantAnim(int anim, float time)
+	{
+		void** __args = stackalloc void*[2];
+		__args[0] = &anim;
+		__args[1] = &time;
+		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 }
