@@ -13,6 +13,12 @@ namespace Il2Cpp
 {
     public partial class AdvancedFurnuce : PineFurnace
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_type;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0;
         /// <summary>
         /// Reads and writes the native field in place, at the offset the runtime reports for
         /// "type". The offset is looked up on every access. Throws before touching memory if this
@@ -106,8 +112,12 @@ namespace Il2Cpp
         
         [ObfuscatedName("AdvancedFurnuce+<>c")]
         [Serializable]
-        public sealed partial class __c : Il2CppSystem.Object
+        public sealed unsafe partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__2_0_Internal_Boolean_Plant_0;
             /// <summary>
             /// A zero native field maps to null. Any other value maps to a pooled wrapper, so
             /// repeated reads can share one managed object.

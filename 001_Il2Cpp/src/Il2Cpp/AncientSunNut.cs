@@ -13,6 +13,14 @@ namespace Il2Cpp
 {
     public partial class AncientSunNut : WallNut
     {
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__1_0_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SummonAndRecover_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static AncientSunNut()
         {
             // Resolve and initialise the class before any method lookup that uses its pointer.

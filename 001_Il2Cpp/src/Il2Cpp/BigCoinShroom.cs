@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class BigCoinShroom : Producer
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 99916, XrefRangeEnd = 99930, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ProduceSun()

@@ -4,6 +4,29 @@ namespace Il2Cpp;
 
 public partial class BigSpikeRock : Il2Cpp.SpikeRock
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_spikeCount;
+    private static readonly IntPtr NativeFieldInfoPtr_spikeRecoverTime;
+    private static readonly IntPtr NativeFieldInfoPtr_spikeHitTime;
+    private static readonly IntPtr NativeFieldInfoPtr_spikeAnimationTime;
+    private static readonly IntPtr NativeFieldInfoPtr_spikeShootState;
+    private static readonly IntPtr NativeFieldInfoPtr_spikes;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Cols_Protected_Virtual_get_Il2CppReferenceArray_1_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_bigSpikePrefab;
+    private static readonly IntPtr NativeMethodInfoPtr_CanSpikeTarget_Private_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindSpikeTarget_Private_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartSpike_Private_Void_SpikeState_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_KillCar_Private_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SampleSpikeAnimation_Private_Void_SpikeState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopSpike_Private_Void_SpikeState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateSpikes_Private_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
     /// <summary>
     /// Wraps a native object that already exists. No native constructor runs, so the fields stay as
     /// the native side left them.
@@ -424,6 +447,16 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
     public sealed partial class SpikeState : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_instance;
+        private static readonly IntPtr NativeFieldInfoPtr_animator;
+        private static readonly IntPtr NativeFieldInfoPtr_sortingGroup;
+        private static readonly IntPtr NativeFieldInfoPtr_target;
+        private static readonly IntPtr NativeFieldInfoPtr_position;
+        private static readonly IntPtr NativeFieldInfoPtr_recoverCountdown;
+        private static readonly IntPtr NativeFieldInfoPtr_elapsed;
+        private static readonly IntPtr NativeFieldInfoPtr_attacking;
+        private static readonly IntPtr NativeFieldInfoPtr_hit;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Wraps an existing native SpikeState pointer without running its constructor.
         /// </summary>

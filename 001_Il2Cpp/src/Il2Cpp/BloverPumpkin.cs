@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class BloverPumpkin : global::Il2Cpp.Pumpkin
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs the native Start. The method is looked up on the object's own runtime class, so an
     /// override in a native subclass runs instead.

@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class BucketPlant : global::Il2Cpp.Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Looked up on the object's runtime class, so a native subclass override of ReplaceSprite is
     /// the one that runs.

@@ -13,6 +13,13 @@ namespace Il2Cpp;
 
 public partial class CabbageCaltrop : global::Il2Cpp.Caltrop
 {
+    private static readonly IntPtr NativeFieldInfoPtr_bulletData;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBulletHitLand_Private_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimSupply_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__AnimSupply_b__3_0_Private_Boolean_Zombie_0;
     /// <summary>
     /// Dispatched on the object's runtime class, so a native override of Start takes precedence.
     /// </summary>
@@ -132,6 +139,8 @@ public partial class CabbageCaltrop : global::Il2Cpp.Caltrop
     [StructLayout(LayoutKind.Explicit)]
     public partial struct BulletData
     {
+        private static readonly IntPtr NativeFieldInfoPtr_BulletType;
+        private static readonly IntPtr NativeFieldInfoPtr_damage;
         static BulletData()
         {
             // The nested type is found through the outer class pointer, so CabbageCaltrop's class

@@ -6,6 +6,8 @@ namespace Il2Cpp
 {
     public partial class CabbageNut : MelonNut
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SaveDamage_Protected_Virtual_Void_Int32_0;
         /// <summary>
         /// The class pointer is stored first because class init and the method lookups both read
         /// it.

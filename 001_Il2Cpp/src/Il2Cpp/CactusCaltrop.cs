@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public unsafe partial class CactusCaltrop : Caltrop
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static CactusCaltrop()
     {
         // The class pointer must be set before the initialisation and token lookups that read it.

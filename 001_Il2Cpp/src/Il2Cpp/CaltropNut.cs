@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class CaltropNut : WallNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>
@@ -46,6 +49,10 @@ public partial class CaltropNut : WallNut
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeMethodInfoPtr__GetDamage_b__0_0_Internal_Boolean_Plant_0;
 		public __c(nint pointer) : base(pointer)
 		{
 		}

@@ -16,6 +16,10 @@ namespace Il2Cpp;
 
 public partial class CaltropPumpkin : Pumpkin
 {
+	private static readonly IntPtr NativeFieldInfoPtr_crashedFrame;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe bool crashedFrame
 	{
 		get

@@ -16,6 +16,13 @@ namespace Il2Cpp;
 
 public partial class CaltropTorch : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_count;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonCaltrop_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FireUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonFire_Private_Void_0;
 	public unsafe int count
 	{
 		get

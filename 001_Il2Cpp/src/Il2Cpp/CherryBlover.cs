@@ -10,6 +10,17 @@ namespace Il2Cpp;
 
 public partial class CherryBlover : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttackUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly IntPtr NativeFieldInfoPtr_head;
+    private static readonly IntPtr NativeFieldInfoPtr_headOriginalPosition;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public unsafe Transform head
     {
         get

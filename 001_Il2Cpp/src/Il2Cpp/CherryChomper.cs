@@ -9,6 +9,8 @@ namespace Il2Cpp
 {
     public partial class CherryChomper : global::Il2Cpp.Chomper
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The class pointer is stored and the native class initialized before the method lookups,
         /// because both lookups read that stored pointer.

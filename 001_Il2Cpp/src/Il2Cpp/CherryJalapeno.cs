@@ -19,6 +19,14 @@ namespace Il2Cpp
 {
 	public partial class CherryJalapeno : Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
 		/// <summary>
 		/// Runs once, before any member of this type is used. The class is found by name in
 		/// Assembly-CSharp.dll with an empty namespace, so renaming it in the game breaks every

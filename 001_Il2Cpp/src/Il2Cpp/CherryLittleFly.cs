@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class CherryLittleFly : UltimateLittleFly
 {
+    private static readonly IntPtr NativeFieldInfoPtr_dmg;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public unsafe int dmg
     {
         get

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class CherryMine : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Binds this wrapper to the native CherryMine class. The class pointer must be stored before
 	/// the token lookups below, because they read it.

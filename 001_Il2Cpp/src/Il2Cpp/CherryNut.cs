@@ -9,6 +9,8 @@ namespace Il2Cpp
 {
     public partial class CherryNut : global::Il2Cpp.WallNut
     {
+        private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The class pointer is stored and initialized before the method lookups read it. Lookups
         /// go by token, so they follow the native class's own metadata.

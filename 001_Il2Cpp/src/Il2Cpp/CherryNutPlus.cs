@@ -9,6 +9,7 @@ namespace Il2Cpp
 {
     public partial class CherryNutPlus : global::Il2Cpp.CherryNut
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The base class's static setup runs independently. This class resolves its own class
         /// pointer and constructor by token.

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class CherryPot : Pot
 {
+	private static readonly IntPtr NativeMethodInfoPtr_RecoverAll_Public_Virtual_New_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native CherryPot class and runs its static initialisation before any method
 	/// pointer is looked up by token.

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class CherryPumpkin : Pumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ChargeByCherry_Public_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class pointer is set first, then the class is initialised, then the tokens are looked
 	/// up. The lookups depend on the stored pointer.

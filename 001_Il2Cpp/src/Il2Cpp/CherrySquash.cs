@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class CherrySquash : Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static unsafe CherrySquash()
 	{
 		Il2CppClassPointerStore<CherrySquash>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CherrySquash");

@@ -10,6 +10,12 @@ namespace Il2Cpp;
 
 public partial class CherryTorch : SquashTorch
 {
+	private static readonly IntPtr NativeFieldInfoPtr_cherryFlyPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_cherryLittleFlies;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Field pointers are looked up by name and methods by token, all against the class pointer
 	/// stored first.

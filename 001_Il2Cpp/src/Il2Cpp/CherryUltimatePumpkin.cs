@@ -9,6 +9,9 @@ namespace Il2Cpp;
 
 public partial class CherryUltimatePumpkin : UltimatePumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetFly_Protected_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class and runs its static initialisation. The three method pointers are
 	/// then looked up by token against it.

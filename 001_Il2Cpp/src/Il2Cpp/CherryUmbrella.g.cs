@@ -4,6 +4,11 @@ namespace Il2Cpp;
 
 public unsafe partial class CherryUmbrella : global::Il2Cpp.CornUmbrella
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0;
     static CherryUmbrella()
     {
         Il2CppClassPointerStore<CherryUmbrella>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CherryUmbrella");

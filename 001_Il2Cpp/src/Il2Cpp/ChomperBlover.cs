@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public unsafe partial class ChomperBlover : Chomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_ChompRange_Public_Virtual_set_Void_Single_0;
     public override float ChompRange
     {
         [CallerCount(0)]

@@ -4,6 +4,11 @@ namespace Il2Cpp;
 
 public partial class ChomperSquash : Squash
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateZombieList_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
     /// <summary>
     /// Range is read from the native object on every access. The getter is looked up on the
     /// object's runtime class, so a native override of it is the one that runs.

@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public partial class Chrysantheautumn : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimLight_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 78913, RefRangeEnd = 78914, XrefRangeStart = 78911, XrefRangeEnd = 78913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Awake()

@@ -7,6 +7,17 @@ namespace Il2Cpp;
 
 public partial class CobCannon : global::Il2Cpp.Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShootSound_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoop_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_avaliable;
+	private static readonly IntPtr NativeFieldInfoPtr_firstLoad;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FirstLoad_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
 	/// <summary>
 	/// Mirrors the native field of the same name; there is no managed backing field, so the value
 	/// lives only in the native object.

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class CoinShroom : SunShroom
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 100004, XrefRangeEnd = 100012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ProduceSun()

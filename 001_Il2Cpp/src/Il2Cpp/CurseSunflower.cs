@@ -8,6 +8,16 @@ namespace Il2Cpp;
 
 public partial class CurseSunflower : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_curseEnergy;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ChargeBySun_Public_Virtual_Final_New_Void_CoinSun_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ChargeBySun_b__6_0_Private_Void_Int32_0;
     /// <summary>
     /// Resolves the native class first because every field and method lookup below takes this class
     /// pointer. Running the native class initialiser before any static field is read means
@@ -136,6 +146,10 @@ public partial class CurseSunflower : Plant
     [ObfuscatedName("CurseSunflower+<>c")] 
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__7_0_Internal_String_0;
         static __c()
         {
             // The nested type is found through the outer class pointer, so the outer class must

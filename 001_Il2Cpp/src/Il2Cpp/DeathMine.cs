@@ -21,6 +21,12 @@ namespace Il2Cpp
 {
 	public partial class DeathMine : PotatoMine
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Explode_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Killing_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetVo_Public_Static_Void_Plant_Vector2_0;
 		/// <summary>
 		/// Runs once, before members are used. DeathMine is found by name in Assembly-CSharp.dll
 		/// with an empty namespace, and its method handles by token, which must match the loaded
@@ -93,6 +99,10 @@ namespace Il2Cpp
 		[ObfuscatedName("DeathMine+<>c")]
 		public sealed partial class __c : Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__SetVo_b__4_0_Internal_Int64_Zombie_0;
 			static __c()
 			{
 				// The nested class is found by the exact name "<>c" inside DeathMine's native

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class DoomFume : Il2Cpp.Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102289, XrefRangeEnd = 102293, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void AttributeEvent()

@@ -16,6 +16,9 @@ namespace Il2Cpp
 {
 	public partial class DoomJalapeno : Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Finds DoomJalapeno by name in Assembly-CSharp.dll and runs its static initialiser. It
 		/// then fetches method handles by token, and these tokens must match the loaded game

@@ -10,6 +10,8 @@ namespace Il2Cpp
 {
 	public partial class DoomKelp : Tanglekelp
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 		/// <summary>
 		/// Allocates a fresh native DoomKelp, then runs its native parameterless constructor on it.
 		/// A native exception is rethrown here as a managed one.

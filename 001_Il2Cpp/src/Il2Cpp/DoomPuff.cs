@@ -10,6 +10,11 @@ namespace Il2Cpp
 {
 	public partial class DoomPuff : Plant
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_exploded;
+		private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Explode_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 		/// <summary>
 		/// Maps one byte of the native object. Reads treat any nonzero byte as true.
 		/// </summary>

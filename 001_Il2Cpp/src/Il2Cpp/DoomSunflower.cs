@@ -8,6 +8,8 @@ namespace Il2Cpp;
 
 public partial class DoomSunflower : SunFlower
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Only the class and two methods are resolved. DoomSunflower declares no fields of its own
     /// here, so its state comes from SunFlower.

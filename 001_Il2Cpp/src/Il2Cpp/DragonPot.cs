@@ -9,6 +9,27 @@ namespace Il2Cpp;
 
 public unsafe partial class DragonPot : CherryPot
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_head;
+    private static readonly IntPtr NativeFieldInfoPtr_moreAdds;
+    private static readonly IntPtr NativeFieldInfoPtr_addTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_addPlants;
+    private static readonly IntPtr NativeFieldInfoPtr_nomalAdd;
+    private static readonly IntPtr NativeFieldInfoPtr_moreAdd;
+    private static readonly IntPtr NativeFieldInfoPtr_damageUpdater;
+    private static readonly IntPtr NativeFieldInfoPtr_jalaCD;
+    private static readonly IntPtr NativeFieldInfoPtr_cherryCD;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PierdUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateDamage_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RecoverAll_Public_Virtual_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddSpeed_Private_Void_Plant_Single_Int32_0;
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member of this
     /// wrapper can run. The class pointer must be stored first, because every later lookup takes it
@@ -304,6 +325,10 @@ public unsafe partial class DragonPot : CherryPot
     [ObfuscatedName("DragonPot+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__15_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__UpdateDamage_b__15_0_Internal_Boolean_Plant_0;
         static __c()
         {
             // This type is nested, so it is found through DragonPot's class pointer. That means
@@ -398,6 +423,14 @@ public unsafe partial class DragonPot : CherryPot
     [ObfuscatedName("DragonPot+<AddSpeed>d__19")]
     public sealed partial class _AddSpeed_d__19 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr_during;
+        private static readonly IntPtr NativeFieldInfoPtr_plant;
+        private static readonly IntPtr NativeFieldInfoPtr_value;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         static _AddSpeed_d__19()
         {
             Il2CppClassPointerStore<_AddSpeed_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DragonPot>.NativeClassPtr, "<AddSpeed>d__19");
@@ -540,6 +573,12 @@ public unsafe partial class DragonPot : CherryPot
     [ObfuscatedName("DragonPot+<PierdUpdate>d__14")]
     public sealed partial class _PierdUpdate_d__14 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         static _PierdUpdate_d__14()
         {
             // Nested lookup through DragonPot's class pointer, so it depends on DragonPot's static

@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public partial class EmeraldUmbrella : SuperUmbrella
 {
+    private static readonly IntPtr NativeMethodInfoPtr_UmbrellaSearchZombie_Protected_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConvertUpdate_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ConvertZombie_Protected_Virtual_Void_Zombie_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AdjustBulletSpeed_Private_Void_Bullet_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetEmeraldUmbrella_Private_Plant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceBullet_Private_Void_Bullet_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
     static EmeraldUmbrella()
     {
         Il2CppClassPointerStore<EmeraldUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EmeraldUmbrella");

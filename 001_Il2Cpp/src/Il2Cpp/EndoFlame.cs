@@ -13,6 +13,20 @@ namespace Il2Cpp;
 
 public partial class EndoFlame : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnFire_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__12_0_Private_String_0;
+	private static readonly IntPtr NativeFieldInfoPtr_fertilizePrefab;
+	private static readonly IntPtr NativeFieldInfoPtr__zombieType;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ZombieType_Public_set_Void_ZombieType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FireBullets_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 	static EndoFlame()
 	{
 		// The class pointer has to be resolved and initialised first, because every field and

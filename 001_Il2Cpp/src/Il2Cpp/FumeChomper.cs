@@ -15,6 +15,11 @@ namespace Il2Cpp;
 
 public partial class FumeChomper : PeaChomper
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Bullet_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Attack_Private_Void_0;
 	static FumeChomper()
 	{
 		// The class pointer must be stored first, because every lookup below reads it.
@@ -30,6 +35,12 @@ public partial class FumeChomper : PeaChomper
 	[ObfuscatedName("FumeChomper+<Attack>d__3")]
 	public sealed partial class _Attack_d__3 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		static _Attack_d__3()
 		{
 			// The nested type is found through the outer class pointer, so it depends on that

@@ -12,6 +12,11 @@ namespace Il2Cpp;
 
 public partial class FumePumpkin : Pumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimPreShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80955, XrefRangeEnd = 80977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AnimPreShoot()

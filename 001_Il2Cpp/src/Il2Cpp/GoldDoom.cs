@@ -10,6 +10,8 @@ namespace Il2Cpp
 {
 	public partial class GoldDoom : Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Dispatches on the object's native class, so an override further down the hierarchy is
 		/// the one invoked.

@@ -15,6 +15,11 @@ namespace Il2Cpp;
 
 public partial class HypnoChomper : global::Il2Cpp.Chomper
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 81741, XrefRangeEnd = 81753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()

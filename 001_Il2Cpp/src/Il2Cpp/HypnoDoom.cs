@@ -10,6 +10,7 @@ namespace Il2Cpp
 {
 	public partial class HypnoDoom : Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Allocates a native HypnoDoom and runs its native parameterless constructor on it. Any
 		/// native exception is rethrown here.

@@ -10,6 +10,10 @@ namespace Il2Cpp
 {
 	public partial class HypnoJalapeno : Jalapeno
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AnimExplode_b__0_0_Private_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
 		/// <summary>
 		/// Resolves the override on the object's actual native class before invoking, so subclasses
 		/// keep their own explosion.

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public unsafe partial class HypnoSquash : Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_Void_Zombie_0;
 	/// <summary>
 	/// Allocates, wraps, then runs the native constructor. An exception thrown by the native
 	/// constructor surfaces here.

@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public unsafe partial class HypnoTorch : TorchWood
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFirePea_Private_Void_Int32_0;
 	/// <summary>
 	/// Allocates the native object, wraps it, then runs the native constructor. A native exception
 	/// from that constructor is rethrown here.

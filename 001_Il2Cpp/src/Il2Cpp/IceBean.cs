@@ -6,10 +6,17 @@ namespace Il2Cpp;
 
 public unsafe partial class IceBean : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
 	[Serializable]
 	[ObfuscatedName("IceBean+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__1_0_Internal_Boolean_Plant_0;
 		/// <summary>
 		/// Reads the native static field &lt;&gt;9 on every access and keeps no copy here. A zero
 		/// field gives null, so callers must handle null.

@@ -6,6 +6,13 @@ namespace Il2Cpp
 {
     public partial class IceLotus : Plant
     {
+        private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__4_0_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimRecover_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static IceLotus()
         {
             // The class pointer must be resolved first, because every method lookup below searches

@@ -7,6 +7,11 @@ namespace Il2Cpp;
 
 public partial class HypnoNut : global::Il2Cpp.WallNut
 {
+    private static readonly IntPtr NativeFieldInfoPtr_hyponos;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Runs once before first use. It binds this wrapper to the native HypnoNut class, then caches
     /// the field and method handles that every member below relies on.

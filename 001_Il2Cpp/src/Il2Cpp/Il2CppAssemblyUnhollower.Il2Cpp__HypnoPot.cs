@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public partial class HypnoPot : global::Il2Cpp.Pot
 {
+    private static readonly IntPtr NativeFieldInfoPtr_a;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this wrapper to the native HypnoPot class and caches the handles for field a and its
     /// methods.

@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public partial class HypnoPumpkin : global::Il2Cpp.Pumpkin
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_mushes;
+    private static readonly IntPtr NativeFieldInfoPtr_m_zombie;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
     /// <summary>
     /// Binds to the native HypnoPumpkin class and caches every field and method handle. The method
     /// tokens only hold for the game assembly this was generated from.

@@ -5,6 +5,8 @@ namespace Il2Cpp;
 
 public partial class ImitateWheat : Plant
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public ImitateWheat(System.IntPtr pointer) : base(pointer) { }
 
     /// <summary>

@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public partial class Imitater : Present
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_star;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimExplode_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
     public Imitater(System.IntPtr pointer) : base(pointer) { }
 
     /// <summary>
@@ -108,6 +114,10 @@ public partial class Imitater : Present
     [ObfuscatedName("Imitater+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__AnimExplode_b__3_0_Internal_Void_Plant_0;
         public __c(System.IntPtr pointer) : base(pointer) { }
 
         static __c()

@@ -5,6 +5,8 @@ namespace Il2Cpp;
 
 public partial class JackboxPumpkin : MagnetPumpkin
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public JackboxPumpkin(System.IntPtr pointer) : base(pointer) { }
 
     /// <summary>

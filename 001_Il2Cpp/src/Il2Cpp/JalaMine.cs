@@ -5,6 +5,8 @@ namespace Il2Cpp;
 
 public partial class JalaMine : Plant
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public JalaMine(System.IntPtr pointer) : base(pointer) { }
 
     /// <summary>

@@ -11,9 +11,24 @@ namespace Il2Cpp;
 
 public partial class JalaPot : CherryPot
 {
+    private static readonly IntPtr NativeFieldInfoPtr_addTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_jalaCD;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddSpeed_Private_Void_Plant_Single_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [ObfuscatedName("JalaPot+<AddSpeed>d__5")]
     public sealed partial class _AddSpeed_d__5 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr_plant;
+        private static readonly IntPtr NativeFieldInfoPtr_value;
+        private static readonly IntPtr NativeFieldInfoPtr_during;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         static _AddSpeed_d__5()
         {
             // The nested type is looked up through the JalaPot class pointer, so that pointer must

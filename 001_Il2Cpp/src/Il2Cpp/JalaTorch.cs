@@ -10,6 +10,9 @@ namespace Il2Cpp
 {
 	public partial class JalaTorch : TorchWood
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 		/// <summary>
 		/// Hands the collision to the game's native handler; a null collision is passed on as a
 		/// zero pointer.

@@ -11,6 +11,13 @@ namespace Il2Cpp
 {
 	public partial class KelpNut : Plant
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_arm2;
+		private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_crack;
+		private static readonly IntPtr NativeFieldInfoPtr_arm1;
+		private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
 		public KelpNut(IntPtr pointer) : base(pointer)
 		{
 		}

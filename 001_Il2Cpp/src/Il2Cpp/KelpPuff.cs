@@ -12,6 +12,13 @@ namespace Il2Cpp;
 
 public partial class KelpPuff : Plant
 {
+	private static readonly IntPtr NativeFieldInfoPtr_r;
+	private static readonly IntPtr NativeFieldInfoPtr_gold;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCrash_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	public unsafe SpriteRenderer r
 	{
 		get

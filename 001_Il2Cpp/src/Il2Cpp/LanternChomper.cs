@@ -9,6 +9,9 @@ namespace Il2Cpp
 {
 	public partial class LanternChomper : Chomper
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SwallowEvent_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83396, XrefRangeEnd = 83399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void Chomp(Zombie zombie)

@@ -12,6 +12,15 @@ namespace Il2Cpp;
 
 public partial class LanternNut : WallNut
 {
+    private static readonly IntPtr NativeFieldInfoPtr_lanternLight;
+    private static readonly IntPtr NativeFieldInfoPtr_lightPos;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Binds this class to the native LanternNut class and runs once, before any member is used.
     /// </summary>

@@ -11,6 +11,12 @@ namespace Il2Cpp
 {
 	public partial class LanternPumpkin : Pumpkin
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
 		/// <summary>
 		/// Runs the native Start through the native vtable, so a subclass's native override of
 		/// Start runs instead of this class's body.

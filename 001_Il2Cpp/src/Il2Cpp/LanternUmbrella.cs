@@ -11,6 +11,24 @@ namespace Il2Cpp
 {
 	public partial class LanternUmbrella : CornUmbrella
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_par;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RecoverEnergyUpdate_Protected_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__15_0_Private_String_0;
+		private static readonly IntPtr NativeFieldInfoPtr_recoverEnergyTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_maxEnergy;
+		private static readonly IntPtr NativeFieldInfoPtr_lanternLight;
+		private static readonly IntPtr NativeFieldInfoPtr_lightPos;
+		private static readonly IntPtr NativeMethodInfoPtr_UseEnergy_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
 		/// <summary>
 		/// Read and written directly in native memory at the field's offset, which is looked up on
 		/// every access. There is no range check, so any float is stored as given.

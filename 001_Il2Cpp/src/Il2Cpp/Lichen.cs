@@ -8,6 +8,12 @@ namespace Il2Cpp;
 
 public unsafe partial class Lichen : Plant
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_weapon;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void Awake()
@@ -126,6 +132,15 @@ public unsafe partial class Lichen : Plant
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Lichen+<SummonWeapon>d__3")]
     public sealed partial class _SummonWeapon_d__3 : global::Il2CppSystem.ValueType
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_zombie;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr__copy_5__2;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr__timer_5__3;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84331, XrefRangeEnd = 84410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void MoveNext()

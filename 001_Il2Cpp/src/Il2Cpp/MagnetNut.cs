@@ -7,6 +7,17 @@ namespace Il2Cpp
 {
     public partial class MagnetNut : WallNut
     {
+        private static readonly IntPtr NativeFieldInfoPtr_gets;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Full_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SearchBullet_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_bullets;
+        private static readonly IntPtr NativeFieldInfoPtr_R;
+        private static readonly IntPtr NativeFieldInfoPtr_V;
+        private static readonly IntPtr NativeFieldInfoPtr_maxBulletCount;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
         /// <summary>
         /// Resolves the native class, then every field and method handle, once per process. Every
         /// member below reads these handles, so this must finish before any member is used.

@@ -7,6 +7,9 @@ namespace Il2Cpp
 {
     public partial class MagnetPumpkin : Pumpkin
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and its three method handles once. Start, AttributeEvent and
         /// the constructor all depend on them.

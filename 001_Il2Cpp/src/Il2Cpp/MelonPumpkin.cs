@@ -11,6 +11,7 @@ namespace Il2Cpp
 {
     public partial class MelonPumpkin : global::Il2Cpp.Pumpkin
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and constructor handle once per process. The constructor below
         /// needs the handle set first.
@@ -19,7 +20,7 @@ namespace Il2Cpp
         {
             Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MelonPumpkin");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr);
-            MelonPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr, 100668488U);
+            MelonPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr, 100668488);
         }
 
         [CallerCount(41)]

@@ -12,6 +12,10 @@ namespace Il2Cpp
 {
     public partial class MixBomb : global::Il2Cpp.Plant
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_Recipe;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
         /// <summary>
         /// Sets the class pointer the nested type below looks itself up through. It also resolves
         /// the static Recipe field and three method handles.
@@ -21,9 +25,9 @@ namespace Il2Cpp
             Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MixBomb");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr);
             MixBomb.NativeFieldInfoPtr_Recipe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, "Recipe");
-            MixBomb.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668492U);
-            MixBomb.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668493U);
-            MixBomb.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668494U);
+            MixBomb.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668492);
+            MixBomb.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668493);
+            MixBomb.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668494);
         }
 
         [CallerCount(0)]
@@ -102,6 +106,10 @@ namespace Il2Cpp
         [ObfuscatedName("MixBomb+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_plant;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0;
+            private static readonly IntPtr NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0;
             static __c__DisplayClass1_0()
             {
                 // Found through MixBomb's class pointer, so that pointer must already be set when
@@ -109,9 +117,9 @@ namespace Il2Cpp
                 Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, "<>c__DisplayClass1_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr);
                 global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeFieldInfoPtr_plant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, "plant");
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668496U);
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668497U);
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668498U);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668496);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668497);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668498);
             }
 
             [CallerCount(1888)]

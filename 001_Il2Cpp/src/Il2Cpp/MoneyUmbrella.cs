@@ -9,6 +9,13 @@ namespace Il2Cpp
 {
     public unsafe partial class MoneyUmbrella : CornUmbrella
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ConvertZombie_Protected_Virtual_New_Void_Zombie_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86458, XrefRangeEnd = 86470, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void Block(global::Il2Cpp.Bullet bullet)

@@ -12,6 +12,11 @@ namespace Il2Cpp
 {
 	public partial class NuclearDoomCherry : Plant
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_radiationPrefab;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Runs once before any member is used. Every wrapper below reads the class, field and
 		/// method handles stored here, so these lookups must all succeed first.

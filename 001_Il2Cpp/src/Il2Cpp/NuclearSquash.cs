@@ -10,6 +10,11 @@ namespace Il2Cpp
 {
 	public partial class NuclearSquash : Squash
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_radiationPrefab;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static NuclearSquash()
 		{
 			// Resolves the class and its method handles once. Every wrapper below depends on them,

@@ -13,6 +13,10 @@ namespace Il2Cpp;
 
 public partial class NutPumpkin : Pumpkin
 {
+	private static readonly IntPtr NativeFieldInfoPtr_nut;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Wraps the native nut field. Reads and writes go straight to the field at its native offset
 	/// inside the object.

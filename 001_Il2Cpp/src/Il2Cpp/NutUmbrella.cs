@@ -12,6 +12,10 @@ namespace Il2Cpp;
 
 public partial class NutUmbrella : CornUmbrella
 {
+	private static readonly IntPtr NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86669, XrefRangeEnd = 86675, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void BlockEffect(Zombie zombie)

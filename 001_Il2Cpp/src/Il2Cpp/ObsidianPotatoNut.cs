@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class ObsidianPotatoNut : UltimateTallNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_storgedDamage;
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Storge_Private_Void_Int32_0;
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 76781, RefRangeEnd = 76783, XrefRangeStart = 76781, XrefRangeEnd = 76783, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ObsidianPotatoNut()

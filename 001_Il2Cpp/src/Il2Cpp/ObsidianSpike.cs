@@ -11,6 +11,11 @@ namespace Il2Cpp
 {
     public partial class ObsidianSpike : SpikeRock
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAttack_Protected_Virtual_Void_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86765, XrefRangeEnd = 86767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Awake()

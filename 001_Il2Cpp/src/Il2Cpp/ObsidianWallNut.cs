@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public partial class ObsidianWallNut : WallNut
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
         public override unsafe int LimDamage
         {
             [CallerCount(0)]
@@ -113,6 +120,10 @@ namespace Il2Cpp
         [Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GetDamage_b__4_0_Internal_Boolean_Plant_0;
             static __c()
             {
                 // "<>c" is looked up as a nested type of ObsidianWallNut. This only resolves once

@@ -8,6 +8,11 @@ namespace Il2Cpp
 {
     public partial class PeaChomper : Chomper
     {
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Bullet_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ChompBack_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         public override unsafe void OnUpdate()
         {

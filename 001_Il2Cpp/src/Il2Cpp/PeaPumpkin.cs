@@ -12,6 +12,11 @@ namespace Il2Cpp
 {
     public partial class PeaPumpkin : Il2Cpp.Pumpkin
     {
+        private static readonly IntPtr NativeFieldInfoPtr_PeaPlant;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Runs once before the type is first used. Every binding below reads the pointers it fills
         /// in.

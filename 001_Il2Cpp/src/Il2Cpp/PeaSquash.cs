@@ -8,6 +8,8 @@ namespace Il2Cpp
 {
     public partial class PeaSquash : Il2Cpp.Squash
     {
+        private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the class and method pointers once. The class pointer must come first, since
         /// both token lookups take it.

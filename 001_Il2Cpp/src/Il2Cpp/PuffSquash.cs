@@ -7,6 +7,22 @@ namespace Il2Cpp;
 
 public partial class PuffSquash : Plant
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_jumpTargetPosition;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_col;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_shadow;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_status;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_back;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_speed;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_NextStatus_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimJump_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SearchZombie_Private_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimCrash_Private_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public unsafe Transform shadow
     {
         get

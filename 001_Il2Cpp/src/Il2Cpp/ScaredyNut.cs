@@ -20,6 +20,16 @@ using IntPtr = System.IntPtr;
 namespace Il2Cpp
 {
     public partial class ScaredyNut : Plant {
+      private static readonly IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+      private static readonly IntPtr NativeFieldInfoPtr_head;
+      private static readonly IntPtr NativeFieldInfoPtr_timer;
+      private static readonly IntPtr NativeFieldInfoPtr_timer2;
+      private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+      private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
+      private static readonly IntPtr NativeMethodInfoPtr_Action_Private_Void_0;
       /// <summary>
       /// Binds this wrapper to the native class ScaredyNut in Assembly-CSharp.dll, which has an
       /// empty namespace. Every field and method pointer below is looked up through this class

@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class ScaredySun : Producer
 {
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106636, XrefRangeEnd = 106647, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void FixedUpdate()

@@ -12,8 +12,16 @@ using Il2CppSystem.Runtime.CompilerServices;
 
 namespace Il2Cpp;
 
-public partial class SeaChomper : Chomper
+public unsafe partial class SeaChomper : Chomper
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ChompRange_Public_Virtual_set_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Swallow_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateScale_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
 	public override unsafe float ChompRange
 	{
 		[CallerCount(0)]

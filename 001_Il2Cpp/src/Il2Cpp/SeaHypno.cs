@@ -5,8 +5,11 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
 
-public partial class SeaHypno : Plant
+public unsafe partial class SeaHypno : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Eat_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimEat_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 88965L, RefRangeEnd = 88966L, XrefRangeStart = 88961L, XrefRangeEnd = 88965L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void Eat()

@@ -6,6 +6,14 @@ namespace Il2Cpp;
 
 public unsafe partial class SeaLantern : Plantern
 {
+	private static readonly IntPtr NativeFieldInfoPtr_isGrowen;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Grow_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
 	/// <summary>
 	/// Reads and writes go straight to the native object's memory at the field's runtime offset, so
 	/// the pointer type must match the native bool field.

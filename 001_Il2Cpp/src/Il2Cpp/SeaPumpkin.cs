@@ -11,6 +11,7 @@ namespace Il2Cpp;
 
 public partial class SeaPumpkin : global::Il2Cpp.Pumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static SeaPumpkin()
 	{
 		Il2CppClassPointerStore<global::Il2Cpp.SeaPumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SeaPumpkin");

@@ -11,6 +11,7 @@ namespace Il2Cpp;
 
 public partial class SeaSquash : global::Il2Cpp.Squash
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static SeaSquash()
 	{
 		// Every allocation and method lookup for this type reads the class pointer set here, so it

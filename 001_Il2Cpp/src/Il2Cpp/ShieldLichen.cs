@@ -11,6 +11,12 @@ namespace Il2Cpp;
 
 public partial class ShieldLichen : Lichen
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_zhanhou;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
     static ShieldLichen()
     {
         // The class pointer must be stored before the field and method lookups below, since they
@@ -121,6 +127,12 @@ public partial class ShieldLichen : Lichen
     [ObfuscatedName("ShieldLichen+<AnimShoot>d__4")]
     public sealed partial class _AnimShoot_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         /// <summary>
         /// This type is found through ShieldLichen's class pointer, so that pointer must already be
         /// set when this runs.
@@ -254,6 +266,15 @@ public partial class ShieldLichen : Lichen
     [ObfuscatedName("ShieldLichen+<SummonWeapon>d__3")]
     public sealed partial class _SummonWeapon_d__3 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_zombie;
+        private static readonly IntPtr NativeFieldInfoPtr__copy_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         /// <summary>
         /// State machine behind SummonWeapon. Besides the state, builder and owner, it keeps the
         /// zombie argument, a GameObject and a float timer across awaits.

@@ -7,6 +7,8 @@ namespace Il2Cpp;
 
 public partial class SmallIceShroom : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native object that already exists. The native constructor is not run again for it.
     /// </summary>

@@ -7,6 +7,11 @@ namespace Il2Cpp;
 
 public partial class SmallUmbrella : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimBlock_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native SmallUmbrella that already exists, without calling its native constructor.
     /// </summary>

@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class SniperLily : LilyPad
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MixUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnPlantShoot_Private_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native SniperLily that already exists. Its native constructor is not run again.
     /// </summary>

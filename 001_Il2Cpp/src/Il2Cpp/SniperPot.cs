@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class SniperPot : PeaPot
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnPlantShoot_Protected_Virtual_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Wraps a native SniperPot that already exists, without running its native constructor.
     /// </summary>

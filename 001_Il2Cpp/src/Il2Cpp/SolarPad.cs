@@ -13,6 +13,13 @@ namespace Il2Cpp
 {
     public partial class SolarPad : LilyPad
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Bright_Protected_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MixUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Produce_Private_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89832, XrefRangeEnd = 89839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Produce()
@@ -108,6 +115,16 @@ namespace Il2Cpp
         [ObfuscatedName("SolarPad+<Bright>d__3")]
         public sealed partial class _Bright_d__3 : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89820, XrefRangeEnd = 89827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()

@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class SolarPot : MoneyPot
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Produce_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MarigoldUpdate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static SolarPot()
     {
         // Resolves the native class by assembly and type name, with an empty namespace. Class init

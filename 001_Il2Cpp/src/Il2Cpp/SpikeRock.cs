@@ -9,6 +9,13 @@ namespace Il2Cpp
 {
     public partial class SpikeRock : Caltrop
     {
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_KillCar_Protected_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_OnAttack_Protected_Virtual_Void_Zombie_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Blood_Private_UniTask_Zombie_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_SpriteUpdate_Private_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
         static SpikeRock()
         {
             // Resolve the native class first: every method and nested-type lookup below uses this
@@ -120,6 +127,16 @@ namespace Il2Cpp
         [ObfuscatedName("SpikeRock+<Blood>d__2")]
         public sealed partial class _Blood_d__2 : Il2CppSystem.ValueType
         {
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_zombie;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__dmg_5__2;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__pt_5__3;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr__maker_5__4;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             static _Blood_d__2()
             {
                 // The nested type is found by its compiler-given name under SpikeRock, so renaming
@@ -152,8 +169,8 @@ namespace Il2Cpp
                 {
                     // The offset is fetched from the runtime on every access instead of being
                     // fixed at compile time.
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)@field;
                 }
 
                 set
@@ -168,8 +185,8 @@ namespace Il2Cpp
                 {
                     // Boxing copies the struct, so changes made through the returned builder never
                     // reach this state machine. This is also why there is no setter.
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, field));
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, @field));
                 }
             }
 
@@ -177,8 +194,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    nint value = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    nint value = *(nint*)@field;
                     // A zero pointer maps to null, so no wrapper is created for an empty field.
                     return value == 0 ? null : Il2CppObjectPool.Get<SpikeRock>(value);
                 }
@@ -197,8 +214,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
-                    nint value = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
+                    nint value = *(nint*)@field;
                     return value == 0 ? null : Il2CppObjectPool.Get<Zombie>(value);
                 }
 
@@ -213,8 +230,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dmg_5__2));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dmg_5__2));
+                    return *(int*)@field;
                 }
 
                 set
@@ -227,8 +244,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pt_5__3));
-                    return *(PlantType*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pt_5__3));
+                    return *(PlantType*)@field;
                 }
 
                 set
@@ -241,8 +258,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maker_5__4));
-                    nint value = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maker_5__4));
+                    nint value = *(nint*)@field;
                     return value == 0 ? null : Il2CppObjectPool.Get<SpikeRock>(value);
                 }
 
@@ -257,9 +274,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // Like the builder, this is a boxed copy of the awaiter, read-only in effect.
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, field));
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, @field));
                 }
             }
 

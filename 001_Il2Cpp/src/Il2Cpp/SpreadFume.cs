@@ -9,6 +9,8 @@ namespace Il2Cpp;
 
 public partial class SpreadFume : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static SpreadFume()
     {
         // The class pointer must be stored first; class init and both method lookups below read

@@ -9,6 +9,8 @@ namespace Il2Cpp;
 
 public partial class SpreadScaredyShroom : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static SpreadScaredyShroom()
     {
         Il2CppClassPointerStore<SpreadScaredyShroom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpreadScaredyShroom");

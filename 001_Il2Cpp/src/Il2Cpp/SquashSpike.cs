@@ -2,6 +2,8 @@ namespace Il2Cpp;
 
 public partial class SquashSpike : Il2Cpp.Caltrop
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public SquashSpike(global::System.IntPtr pointer) : base(pointer)
     {
     }

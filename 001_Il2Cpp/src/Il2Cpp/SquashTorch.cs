@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class SquashTorch : Il2Cpp.TorchWood
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_fireTimes;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public SquashTorch(global::System.IntPtr pointer) : base(pointer)
     {
     }

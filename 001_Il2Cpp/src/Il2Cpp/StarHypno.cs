@@ -10,6 +10,8 @@ namespace Il2Cpp;
 
 public partial class StarHypno : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 66266, XrefRangeEnd = 66287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool OnEat(Zombie zombie)
@@ -67,6 +69,10 @@ public partial class StarHypno : Plant
 	[ObfuscatedName("StarHypno+<>c__DisplayClass0_0")]
 	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_pt;
+		private static readonly IntPtr NativeFieldInfoPtr_at;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_zombie;
 		/// <summary>
 		/// State shared between OnEat and its callback. zombie is a reference field, while pt and
 		/// at hold values.
@@ -148,6 +154,10 @@ public partial class StarHypno : Plant
 	[ObfuscatedName("StarHypno+<>c__DisplayClass0_1")]
 	public sealed partial class __c__DisplayClass0_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_k;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnEat_b__0_Internal_Void_0;
 		/// <summary>
 		/// Per-callback state object. Its k lives alongside a link to the shared state.
 		/// </summary>

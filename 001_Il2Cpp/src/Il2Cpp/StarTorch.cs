@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class StarTorch : TorchWood
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FireStar_Private_Void_Bullet_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Resolves the native class and its method handles once, before any instance exists. Every
     /// wrapper below reads these fields.

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class SunCaltrop : Caltrop
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 70938L, RefRangeEnd = 70942L, XrefRangeStart = 70938L, XrefRangeEnd = 70942L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SunCaltrop()

@@ -10,6 +10,11 @@ namespace Il2Cpp;
 
 public partial class SunChomper : Chomper
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Swallow_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Produce_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SunBright_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75912, XrefRangeEnd = 75916)]
 	public override unsafe void Swallow()
@@ -96,6 +101,16 @@ public partial class SunChomper : Chomper
 	[ObfuscatedName("SunChomper+<SunBright>d__2")]
 	public sealed partial class _SunBright_d__2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		[CallerCount(14040)]
 		[CachedScanResults(RefRangeStart = 2258, RefRangeEnd = 16298, XrefRangeStart = 2258, XrefRangeEnd = 16298)]
 		public unsafe void System_IDisposable_Dispose()

@@ -7,6 +7,12 @@ namespace Il2Cpp
 {
 	public partial class SunMine : PotatoMine
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SunBright_Private_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static SunMine()
 		{
 			// The class pointer must be set and the class initialised before the token lookups

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class SunStar : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_New_Void_Transform_BulletMoveWay_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static SunStar()
     {
         Il2CppClassPointerStore<SunStar>.NativeClassPtr =

@@ -11,6 +11,17 @@ namespace Il2Cpp
 {
     public partial class SuperPumpkin : BloverPumpkin
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_littleFly;
+        private static readonly IntPtr NativeFieldInfoPtr_littleFly2;
+        private static readonly IntPtr NativeFieldInfoPtr_littleFly3;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DelaySummon_Public_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateFly_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetFly_Protected_Virtual_New_GameObject_0;
         /// <summary>
         /// Native class, field and method handles are resolved once, before the type is first used.
         /// </summary>

@@ -8,7 +8,7 @@ namespace Il2Cpp;
 /// Wraps a native TallIceNut. On top of TallNutFootball it adds only the ice-shroom reaction and
 /// constructors.
 /// </summary>
-public class TallIceNut : TallNutFootball
+public unsafe class TallIceNut : TallNutFootball
 {
 	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
 

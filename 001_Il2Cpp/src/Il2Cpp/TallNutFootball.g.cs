@@ -5,6 +5,7 @@ namespace Il2Cpp;
 
 public unsafe partial class TallNutFootball : WallNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static TallNutFootball()
     {
         Il2CppClassPointerStore<TallNutFootball>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TallNutFootball");

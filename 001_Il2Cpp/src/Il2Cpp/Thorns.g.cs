@@ -5,6 +5,10 @@ namespace Il2Cpp;
 
 public unsafe partial class Thorns : Plant
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimExplode_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnCrash_Protected_Virtual_Boolean_0;
     static Thorns()
     {
         Il2CppClassPointerStore<Thorns>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Thorns");
@@ -68,6 +72,10 @@ public unsafe partial class Thorns : Plant
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Thorns+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__Start_b__0_0_Internal_Boolean_Plant_0;
         static __c()
         {
             Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Thorns>.NativeClassPtr, "<>c");

@@ -11,6 +11,8 @@ namespace Il2Cpp
 {
     public partial class ThornsBamboo : Bamboo
     {
+        private static readonly IntPtr NativeMethodInfoPtr_CrashWithZombie_Protected_Virtual_Void_Zombie_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ThornsBamboo()
         {
             // The class pointer must be resolved and initialised before the method lookups below,

@@ -11,6 +11,9 @@ namespace Il2Cpp
 {
     public partial class ThornsLotus : IceLotus
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimRecover_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static ThornsLotus()
         {
             // The class is looked up and initialised before its method tokens are resolved against

@@ -7,6 +7,11 @@ namespace Il2Cpp
 {
 	public partial class TorchMine : TorchWood
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SummonMine_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72351, XrefRangeEnd = 72359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void OnTriggerEnter2D(Collider2D collision)

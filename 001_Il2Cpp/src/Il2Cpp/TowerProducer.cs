@@ -10,9 +10,24 @@ namespace Il2Cpp;
 
 public partial class TowerProducer : TowerPlant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SunBright_Protected_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	[ObfuscatedName("TowerProducer+<SunBright>d__3")]
 	public sealed partial class _SunBright_d__3 : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		/// <summary>
 		/// The generic and non-generic Current each call their own native getter; both map a zero
 		/// result to null.

@@ -11,6 +11,15 @@ namespace Il2Cpp;
 
 public partial class Tower_squashNut : TowerNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimCrash_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_collider2Ds;
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SearchZombieUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartJump_Private_Void_0;
 	/// <summary>
 	/// Runs once before the type is first used. The class pointer must be stored before the lookups
 	/// below, because each of them reads it.

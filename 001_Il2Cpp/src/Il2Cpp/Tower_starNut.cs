@@ -8,6 +8,11 @@ namespace Il2Cpp;
 
 public partial class Tower_starNut : TowerNut
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetBullet_Private_Void_BulletMoveWay_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// The class pointer must be stored first, because every handle lookup below reads it.
 	/// </summary>

@@ -13,6 +13,24 @@ namespace Il2Cpp;
 
 public partial class Tower_threeMine : TowerPlant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_shooting;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_shootingCD;
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
 	/// <summary>
 	/// Reads and writes the native field in place with no managed copy. Every read sees the current
 	/// native state, and every write is seen by native code at once. The field offset is looked up

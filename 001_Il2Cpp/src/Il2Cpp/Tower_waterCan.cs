@@ -9,6 +9,12 @@ namespace Il2Cpp;
 
 public partial class Tower_waterCan : TowerPlant
 {
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Upgrade_Public_Virtual_Void_TowerUpgradeType_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114895, XrefRangeEnd = 114907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnTriggerEnter2D(Collider2D collision)

@@ -8,10 +8,25 @@ namespace Il2Cpp
 {
 	public partial class TreasureMine : Plant
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AnimGive_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DropResources_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DropCard_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DropZombie_Private_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_timer;
+		private static readonly IntPtr NativeFieldInfoPtr_flashTimer;
+		private static readonly IntPtr NativeFieldInfoPtr_restPlant;
+		private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
 		[Serializable]
 		[ObfuscatedName("TreasureMine+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9;
+			private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+			private static readonly IntPtr NativeMethodInfoPtr__DropCard_b__7_0_Internal_Boolean_PlantType_0;
 			[CallerCount(1888)]
 			[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))

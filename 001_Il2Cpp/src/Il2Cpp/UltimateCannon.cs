@@ -7,6 +7,13 @@ namespace Il2Cpp
 {
     public partial class UltimateCannon : CobCannon
     {
+        private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FirstLoad_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SubShootUpdate_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimSubShoot_Protected_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93455, XrefRangeEnd = 93461, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void StartShoot()

@@ -11,6 +11,11 @@ namespace Il2Cpp;
 
 public partial class UltimateExplodeCannon : CobCannon
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadySuperShoot_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot2_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	static UltimateExplodeCannon()
 	{
 		// The class pointer must be set before the lookups below, because each method handle is

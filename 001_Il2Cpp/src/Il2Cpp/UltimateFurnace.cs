@@ -7,6 +7,20 @@ namespace Il2Cpp;
 
 public partial class UltimateFurnace : SuperFurnace
 {
+	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_es1;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_es2;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr_es3;
+	private static readonly global::System.IntPtr NativeFieldInfoPtr__essenceCount;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_get_EssenceCount_Private_get_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_set_EssenceCount_Private_set_Void_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_Near_Protected_Virtual_Void_Int32_Int32_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_EssenceUpdate_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_DropEssence_Private_Void_0;
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
 	/// <summary>
 	/// Reads the count through the native getter. The method takes no arguments, so a null argument
 	/// array is passed.

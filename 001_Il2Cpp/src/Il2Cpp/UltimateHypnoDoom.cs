@@ -15,9 +15,20 @@ namespace Il2Cpp;
 
 public partial class UltimateHypnoDoom : Plant
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShootingSummon_Private_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_mouse;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
 	[ObfuscatedName("UltimateHypnoDoom+<>c__DisplayClass3_0")]
 	public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ShootingSummon_b__0_Internal_Void_Zombie_0;
 		static __c__DisplayClass3_0()
 		{
 			// The nested class pointer must be stored before the field and method lookups below,

@@ -13,6 +13,21 @@ namespace Il2Cpp;
 
 public partial class UltimateHypnoPumpkin : HypnoPumpkin
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__12_0_Private_String_0;
+	private static readonly IntPtr NativeFieldInfoPtr_c1;
+	private static readonly IntPtr NativeFieldInfoPtr_c2;
+	private static readonly IntPtr NativeFieldInfoPtr_hypnoTimer;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HypnoUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HypnoZombie_Private_Void_Int32_Int32_Single_Vector2_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetEnergy_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
 	static UltimateHypnoPumpkin()
 	{
 		// Every later field and method lookup here uses this class pointer, so it has to be
@@ -231,6 +246,8 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 	[ObfuscatedName("UltimateHypnoPumpkin+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_adder;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass7_0()
 		{
 			// Found as a nested type of the outer class, so the outer class pointer must already
@@ -276,6 +293,10 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 	[ObfuscatedName("UltimateHypnoPumpkin+<>c__DisplayClass7_1")]
 	public sealed partial class __c__DisplayClass7_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_plant;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass7_0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__HypnoZombie_b__0_Internal_Void_0;
 		static __c__DisplayClass7_1()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass7_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UltimateHypnoPumpkin>.NativeClassPtr, "<>c__DisplayClass7_1");

@@ -8,6 +8,16 @@ namespace Il2Cpp;
 
 public partial class UltimateLittleFly : LittleFly
 {
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Protected_Boolean_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeFieldInfoPtr_layerMask;
+    private static readonly IntPtr NativeFieldInfoPtr_small;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombie_Protected_Virtual_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetFlyingZombie_Private_Zombie_0;
     static UltimateLittleFly()
     {
         Il2CppClassPointerStore<UltimateLittleFly>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateLittleFly");
@@ -122,13 +132,13 @@ public partial class UltimateLittleFly : LittleFly
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
-            return *(LayerMask*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
+            return *(LayerMask*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
-            *(LayerMask*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
+            *(LayerMask*)@field = value;
         }
     }
 
@@ -136,13 +146,13 @@ public partial class UltimateLittleFly : LittleFly
     {
         get
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_small);
-            return *(bool*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_small);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_small);
-            *(bool*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_small);
+            *(bool*)@field = value;
         }
     }
 }

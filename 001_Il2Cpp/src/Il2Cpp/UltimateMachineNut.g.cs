@@ -6,6 +6,13 @@ namespace Il2Cpp;
 
 public partial class UltimateMachineNut : WallNut
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnPlantRecover_Private_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     static UltimateMachineNut()
     {
         Il2CppClassPointerStore<UltimateMachineNut>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateMachineNut");

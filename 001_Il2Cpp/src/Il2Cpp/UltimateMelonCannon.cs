@@ -10,6 +10,9 @@ using UnityEngine;
 namespace Il2Cpp;
 public partial class UltimateMelonCannon : MelonCannon
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     [CallerCount(0)]
 	public unsafe override BulletType GetBulletType()
 	{

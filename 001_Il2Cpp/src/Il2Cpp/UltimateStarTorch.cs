@@ -10,6 +10,14 @@ namespace Il2Cpp;
 
 public partial class UltimateStarTorch : UltimateTorch
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr__TorchDic_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TorchDic_Protected_Virtual_get_Dictionary_2_BulletType_ValueTuple_4_Int32_Int32_BulletType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_TorchDic_Protected_Virtual_set_Void_Dictionary_2_BulletType_ValueTuple_4_Int32_Int32_BulletType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FireStar_Private_Void_Bullet_0;
 	/// <summary>
 	/// Runs once, before the type is first used. It resolves the native class and every field and
 	/// method handle that the members below invoke.

@@ -8,6 +8,14 @@ namespace Il2Cpp;
 
 public partial class UltimateSunflower : Producer
 {
+	private static readonly IntPtr NativeFieldInfoPtr_blink;
+	private static readonly IntPtr NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProduceSun_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SunAction_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__5_0_Private_String_0;
 	/// <summary>
 	/// The order is the same as in the torch wrapper: class pointer, class init, then the field and
 	/// method handles. Every member below depends on these being set.

@@ -9,6 +9,15 @@ namespace Il2Cpp;
 
 public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetUltimateTallNuts_Private_List_1_Plant_0;
 	static UltimateTallNut()
 	{
 		// Every lookup below uses this class pointer, so it must be resolved first. The class is
@@ -135,6 +144,14 @@ public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 	[ObfuscatedName("UltimateTallNut+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_1;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__5_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetUltimateTallNuts_b__7_0_Internal_Boolean_Plant_0;
+		private static readonly IntPtr NativeMethodInfoPtr__GetUltimateTallNuts_b__7_1_Internal_Boolean_Plant_0;
 		static __c()
 		{
 			// The nested type is found under the outer class pointer, so that pointer must already

@@ -8,6 +8,18 @@ namespace Il2Cpp
 {
     public partial class UltimateTorch : SquashTorch
     {
+        private static readonly IntPtr NativeMethodInfoPtr_set_TorchDic_Protected_Virtual_New_set_Void_Dictionary_2_BulletType_ValueTuple_4_Int32_Int32_BulletType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr__TorchDic_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_cherryBoosts;
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCherryBoost_Private_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_TorchDic_Protected_Virtual_New_get_Dictionary_2_BulletType_ValueTuple_4_Int32_Int32_BulletType_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
         public unsafe List<Il2CppSystem.ValueTuple<float, float>> cherryBoosts
         {
             get

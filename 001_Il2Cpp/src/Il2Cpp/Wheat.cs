@@ -9,6 +9,9 @@ namespace Il2Cpp
 {
 	public partial class Wheat : Plant
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_recover;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Plain bool read and written directly at the field offset. Because it is a value rather
 		/// than a reference, no write barrier is needed.

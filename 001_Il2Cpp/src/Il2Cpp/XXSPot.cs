@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
 	public partial class XXSPot : Pot
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static XXSPot()
 		{
 			// Class resolution and initialisation come first, because the token lookups below need

@@ -11,6 +11,9 @@ namespace Il2Cpp
 {
     public partial class DoomPlantern : IcePlantern
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ChargeByLight_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Resolves the native class and every method pointer once, before the first use of the
         /// type.

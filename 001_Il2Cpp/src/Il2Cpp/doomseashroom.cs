@@ -12,6 +12,10 @@ namespace Il2Cpp
 {
     public partial class DoomSeaShroom : Plant
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Eat_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static DoomSeaShroom()
         {
             // The class pointer comes first; the init call and the lookups below all depend on it.
