@@ -1,5 +1,5 @@
 using System;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using static UnityEngine.UI.GridLayoutGroup;
 
@@ -11,7 +11,7 @@ namespace Il2Cpp
         /// <summary>
         /// Empty override, so blocking a zombie skips the base class's block effect.
         /// </summary>
-        protected override void BlockEffect(Il2Cpp.Zombie zombie)
+        public override void BlockEffect(Il2Cpp.Zombie zombie)
         {
             return;
         }
