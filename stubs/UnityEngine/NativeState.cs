@@ -8,6 +8,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
+// The TextMeshPro stand-in keeps its values in the same tables.
+[assembly: InternalsVisibleTo("Unity.TextMeshPro")]
+
 namespace UnityEngine;
 
 internal static class NativeState

@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine.Events;
 
 namespace Il2Cpp;

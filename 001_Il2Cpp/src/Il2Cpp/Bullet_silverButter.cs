@@ -14,8 +14,8 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using Il2CppSpine;
 using Il2CppSpine.Unity;
 using Il2CppSystem.Reflection;
-using Il2CppUnityEngine;
-using Il2CppUnityEngine.UI;
+using UnityEngine;
+using UnityEngine.UI;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.Linq;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
@@ -25,11 +25,11 @@ using Il2CppSystem.IO;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Net;
 using Il2CppTMPro;
-using Il2CppUnityEngine.Audio;
-using Il2CppUnityEngine.LowLevel;
-using Il2CppUnityEngine.Playables;
-using Il2CppUnityEngine.SceneManagement;
-using Il2CppUnityEngine.U2D;
+using UnityEngine.Audio;
+using UnityEngine.LowLevel;
+using UnityEngine.Playables;
+using UnityEngine.SceneManagement;
+using UnityEngine.U2D;
 namespace Il2Cpp;
 
 /// <summary>

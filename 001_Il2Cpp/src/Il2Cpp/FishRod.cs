@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using TMPro;
+using Il2CppTMPro;
 
 public partial class FishRod : global::UnityEngine.MonoBehaviour
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;
 using Newtonsoft.Json;
-using TMPro;
+using Il2CppTMPro;
 namespace Il2Cpp
 {
     public class PlayerShootingMenu : BaseMenu

@@ -9,7 +9,7 @@ using UnityEngine.EventSystems;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.IO;
-using TMPro;
+using Il2CppTMPro;
 
 namespace Il2Cpp
 {

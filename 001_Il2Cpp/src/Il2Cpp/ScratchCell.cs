@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.U2D;
 using UnityEngine.UI;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using Newtonsoft.Json;
 using SimpleFileBrowser;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -14,7 +14,7 @@ using UnityEngine.Rendering;
 using UnityEngine.Video;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using TMPro;
+using Il2CppTMPro;
 using Il2CppGameLevel;
 #pragma warning disable CS0109
 

@@ -12,7 +12,7 @@ using Core.Affection;
 using Core.Battles;
 using Core.Battles.AttackAnimation;
 using System.Linq;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.Events;
 

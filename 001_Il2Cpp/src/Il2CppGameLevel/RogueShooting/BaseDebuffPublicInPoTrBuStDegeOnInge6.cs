@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using TMPro;
+using Il2CppTMPro;
 using Il2Cpp;
 using System.Reflection;
 using Il2CppInterop.Common.Attributes;
