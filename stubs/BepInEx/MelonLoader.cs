@@ -1,10 +1,7 @@
-// Stand-in for the other mod loader's namespace (MelonLoader): files import it only; its logger
-// writes to the console.
-using System;
-
+// Stand-in for the other mod loader's namespace (MelonLoader): files import it without using a
+// member of it, so one empty type, named after the library's own, makes the namespace exist.
 namespace MelonLoader;
 
 public static class MelonLogger
 {
-    public static void Msg(string txt) => Console.WriteLine(txt);
 }

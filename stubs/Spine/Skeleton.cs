@@ -1,5 +1,5 @@
-// Stand-in for the Spine runtime's Skeleton proxy (Il2CppSpine). Files import the namespace only,
-// so it has no members of its own yet.
+// Stand-in for the Spine runtime's Skeleton proxy (Il2CppSpine). Files import the namespace without
+// using a member of it.
 using System;
 using Il2CppInterop.Runtime;
 

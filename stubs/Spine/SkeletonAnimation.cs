@@ -1,5 +1,5 @@
 // Stand-in for the Spine runtime's SkeletonAnimation proxy (Il2CppSpine.Unity). Files import the
-// namespace only, so it has no members of its own yet.
+// namespace without using a member of it.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;

@@ -76,3 +76,67 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Object
     {
     }
 }
+
+namespace Il2CppInterop.Common.Maps
+{
+    public abstract class MethodAddressToTokenMapBase
+    {
+    }
+}
+
+namespace Il2CppInterop.Common.Host
+{
+    public abstract class BaseHost
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime
+{
+    // Files name it through a using alias only.
+    public static class Il2CppType
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly
+{
+    public interface INativeAssemblyStruct
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerArray
+{
+    public interface INativePointerArrayStruct
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerData
+{
+    public interface INativePointerDataStruct
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MonoType
+{
+    public interface INativeMonoTypeStruct
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MonoClass
+{
+    public interface INativeMonoClassStruct
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecificBehaviours
+{
+    public interface IVersionSpecificBehaviour
+    {
+    }
+}

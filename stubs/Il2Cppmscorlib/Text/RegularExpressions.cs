@@ -1,4 +1,4 @@
-// Stand-in for the base library's proxies of System.Text.RegularExpressions.Match and Regex.
+// Stand-in for the base library's proxies of System.Text.RegularExpressions.Match, Regex and MatchEvaluator.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -37,6 +37,18 @@ public class Regex : Object
     }
 
     public Regex(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public sealed class MatchEvaluator : MulticastDelegate
+{
+    static MatchEvaluator()
+    {
+        Il2CppClassPointerStore<MatchEvaluator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text.RegularExpressions", "MatchEvaluator");
+    }
+
+    public MatchEvaluator(IntPtr pointer) : base(pointer)
     {
     }
 }
