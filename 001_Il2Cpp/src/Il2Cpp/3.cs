@@ -11,6 +11,12 @@ namespace Il2Cpp
 {
     public partial class ThreePlantern : Plantern
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_shoot3;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// This wraps an existing native object and never runs the native constructor.
         /// </summary>
@@ -73,6 +79,11 @@ namespace Il2Cpp
     }
     public partial class ThreePumpkin : Pumpkin
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// This wraps an existing native object and never runs the native constructor.
         /// </summary>
@@ -131,6 +142,15 @@ namespace Il2Cpp
     }
     public partial class ThreePot : Pot
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_effectPlants;
+        private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantShoot_Private_Void_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Check_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         unsafe public Il2CppSystem.Collections.Generic.HashSet<Plant> effectPlants
         {
             get

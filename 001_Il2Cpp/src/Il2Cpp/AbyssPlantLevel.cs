@@ -7,6 +7,10 @@ namespace Il2Cpp;
 [Serializable]
 public partial class AbyssPlantLevel : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_level;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Creates a new native record and runs its native parameterless constructor, which may set
     /// values other than zero.

@@ -6,6 +6,21 @@ namespace Il2Cpp;
 
 public partial class AbyssSwordStar : SwordStarfruit
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bigSwords;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bigSwordPrefab;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetStatus_Public_Void_PlantStatus_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetSwords_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckStatus_Public_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Awake, Start, PlantShootUpdate, OnFixedUpdate and Shoot1 are looked up on the object's own
     /// class before each call. A native subclass override then runs instead of this class's body.
@@ -183,6 +198,19 @@ public partial class AbyssSwordStar : SwordStarfruit
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AbyssSwordStar+<BulletUpdate>d__12")]
     public sealed partial class _BulletUpdate_d__12 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bullet;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr__startPosition_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__angle_5__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr__radius_5__4;
+        private static readonly System.IntPtr NativeFieldInfoPtr__radiusSpeed_5__5;
+        private static readonly System.IntPtr NativeFieldInfoPtr__rotateSpeed_5__6;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// The state machine is a value type held in boxed form. MoveNext and SetStateMachine
         /// receive a pointer to the unboxed data, which is what the native methods on a struct

@@ -12,7 +12,6 @@ namespace Il2Cpp
 {
     public partial class AdvZombie : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

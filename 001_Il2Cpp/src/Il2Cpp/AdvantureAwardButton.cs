@@ -10,6 +10,13 @@ namespace Il2Cpp
 {
     public partial class AdvantureAwardButton : TheButton
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_level;
+        private static readonly System.IntPtr NativeFieldInfoPtr_result;
+        private static readonly System.IntPtr NativeFieldInfoPtr_textMesh;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static AdvantureAwardButton()
         {
             // Every lookup below depends on this class pointer, so it has to be stored first.

@@ -8,10 +8,37 @@ namespace Il2Cpp;
 
 public partial class AdvantureConfig : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_data;
+	private static readonly System.IntPtr NativeFieldInfoPtr__levelStrategies;
+	private static readonly System.IntPtr NativeFieldInfoPtr_unlockLevels;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitializeStrategies_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Advanture2Setting_Public_Static_Void_Board_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MixLimit_Public_Static_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomPlantTypes_Public_Static_List_1_PlantType_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PreSelectCard_Public_Static_Void_InitBoard_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetRandomZombieTypes_Public_Static_Boolean_AdvantureLevel_byref_List_1_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMission_Private_Static_AdvantureMission_Board_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxWave_Public_Static_Int32_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieTypes_Public_Static_List_1_ZombieType_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetConveyPlants_Public_Static_List_1_PlantType_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBasicPlantType_Public_Static_PlantType_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSceneType_Public_Static_SceneType_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SubmitPlantConfig_Public_Static_Void_AdvantureMission_PlantType_Int32_MissionResult_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetMissionDescription_Public_Static_Void_AdvantureMission_AdvantureLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckPlantUnlock_Public_Static_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadData_Public_Static_Void_AdvantureData_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsAutoChess_Public_Static_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("AdvantureConfig+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__InitializeStrategies_b__2_0_Internal_Boolean_Type_0;
+
 		static __c()
 		{
 			// The outer class pointer must already be set, because the nested type is looked up
@@ -113,6 +140,12 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 	[ObfuscatedName("AdvantureConfig+<>c__DisplayClass15_0")]
 	public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_needType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_mission;
+		private static readonly System.IntPtr NativeFieldInfoPtr_result;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SubmitPlantConfig_b__0_Internal_ValueTuple_2_MissionResult_Int32_0;
+
 		static __c__DisplayClass15_0()
 		{
 			// Resolved by its native nested-type name under AdvantureConfig.

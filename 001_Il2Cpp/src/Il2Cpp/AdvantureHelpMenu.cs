@@ -11,6 +11,12 @@ namespace Il2Cpp
 {
     public partial class AdvantureHelpMenu : BaseMenu
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_sampleText;
+        private static readonly System.IntPtr NativeFieldInfoPtr_contant;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitText_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe TextMeshProUGUI sampleText
         {
             get

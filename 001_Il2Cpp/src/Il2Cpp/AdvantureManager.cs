@@ -9,6 +9,20 @@ namespace Il2Cpp;
 
 public partial class AdvantureManager : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_award;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_mission;
+    private static readonly System.IntPtr NativeFieldInfoPtr_level;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hardMode;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LevelComplete_Public_Void_AdvantureLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Void_AdvantureLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGameStart_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object; only the pointer is stored and no native constructor runs,
 	/// unlike the parameterless constructor.

@@ -14,6 +14,20 @@ namespace Il2Cpp;
 
 public partial class AllPeater : global::Il2Cpp.Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeType_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootType3_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootType2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootType1_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before first use of the type, and fills every native pointer the wrappers below
     /// rely on.

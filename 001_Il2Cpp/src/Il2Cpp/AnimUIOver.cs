@@ -9,6 +9,15 @@ namespace Il2Cpp;
 
 public partial class AnimUIOver : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OppsiteConfig_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowText_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die1_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieHugeWave_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs the native Start on this object's native counterpart. It takes no arguments and returns
     /// nothing, so the invoke result is ignored.
@@ -148,6 +157,13 @@ public partial class AnimUIOver : MonoBehaviour
     [ObfuscatedName("AnimUIOver+<OppsiteConfig>d__3")]
     public sealed partial class _OppsiteConfig_d__3 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// State machine of the async OppsiteConfig method, held as a native value type. MoveNext
         /// advances it by one step.

@@ -14,7 +14,6 @@ namespace Il2Cpp;
 
 public partial class ArmedGargantuar : Gargantuar
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_eyeType;
     private static readonly System.IntPtr NativeFieldInfoPtr_head;
     private static readonly System.IntPtr NativeFieldInfoPtr_headSprites;

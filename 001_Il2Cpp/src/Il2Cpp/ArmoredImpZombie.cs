@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public unsafe partial class ArmoredImpZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_BeSmall_Public_Virtual_Void_Single_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -5,6 +5,11 @@ namespace Il2Cpp
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_养精蓄锐")]
     public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo34 : global::Il2Cpp.InvestBuffData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds this proxy to its native class once per process. The native class name string must
         /// match the game's class exactly, or every native call below fails.
@@ -91,6 +96,10 @@ namespace Il2Cpp
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_藏一手")]
     public partial class InvestBuffDataPublicStDeGeIngeVoSt6 : global::Il2Cpp.InvestBuffData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// This class declares no OnSelect override, so choosing it falls through to the base
         /// InvestBuffData behaviour.

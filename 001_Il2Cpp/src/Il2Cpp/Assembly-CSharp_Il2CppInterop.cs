@@ -6,6 +6,11 @@ namespace Il2Cpp
     [ObfuscatedName("Invest_恢复生机")]
     public unsafe partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo5 : InvestBuffData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Dispatches through the native object's virtual slot, so the bonus kind comes from the
         /// runtime type of the wrapped native object rather than from this wrapper's type.
@@ -113,6 +118,10 @@ namespace Il2Cpp
     [ObfuscatedName("Invest_简单模式")]
     public unsafe partial class InvestBuffDataPublicStDeGeIngeVoSt0 : InvestBuffData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Same dispatch and unbox order as the revival bonus. The virtual slot is looked up again
         /// on every call.
@@ -193,6 +202,10 @@ namespace Il2Cpp
     [ObfuscatedName("Invest_难度修改器")]
     public unsafe partial class InvestBuffDataPublicStDeGeIngeVoSt1 : InvestBuffData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolved through the virtual slot on each call, so the result follows the wrapped
         /// object's native type.

@@ -14,6 +14,9 @@ using Il2CppTMPro;
 
 public partial class AutoBugSpray : global::Il2Cpp.GardenEquipment
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native AutoBugSpray class, looked up by name with an empty
     /// namespace.

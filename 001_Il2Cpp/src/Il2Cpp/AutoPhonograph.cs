@@ -14,6 +14,9 @@ using Il2CppTMPro;
 
 public partial class AutoPhonograph : global::Il2Cpp.GardenEquipment
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_TimeUp_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static AutoPhonograph ()
     {
       // Ties this wrapper to the native AutoPhonograph class; the lookups below depend on this

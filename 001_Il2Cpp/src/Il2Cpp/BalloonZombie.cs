@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public unsafe partial class BalloonZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_fall;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;

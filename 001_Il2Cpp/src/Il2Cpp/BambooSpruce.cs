@@ -14,6 +14,10 @@ namespace Il2Cpp;
 
 public partial class BambooSpruce : global::Il2Cpp.SpruceShooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CrashWithZombie_Public_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and method pointers once, before first use. The tokens must match
     /// the loaded game assembly.

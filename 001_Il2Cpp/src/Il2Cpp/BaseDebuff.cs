@@ -5,6 +5,12 @@ namespace Il2Cpp;
 
 public partial class BaseDebuff : BaseBuff<TravelDebuff>
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__ZombieType_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Point_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	public virtual unsafe ZombieType ZombieType
 	{
 		[CallerCount(0)]

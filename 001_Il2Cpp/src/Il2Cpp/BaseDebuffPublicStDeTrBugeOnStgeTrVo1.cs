@@ -8,6 +8,12 @@ namespace Il2Cpp
     [ObfuscatedName("Debuff_适应之力")]
     public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo1 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicStDeTrBugeOnStgeTrVo1()
         {
             // Class pointer must be resolved and the class initialized before any method lookup
@@ -129,6 +135,11 @@ namespace Il2Cpp
         [ObfuscatedName("Debuff_适应之力+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__5_0_Internal_Void_DamageInfo_0;
+
             static __c()
             {
                 // Resolved through the outer class pointer, so the outer static constructor runs

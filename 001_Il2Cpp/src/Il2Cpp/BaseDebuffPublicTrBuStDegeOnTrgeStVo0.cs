@@ -5,6 +5,12 @@ namespace Il2Cpp;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_急行军")]
 public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo0 : global::Il2Cpp.BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before the first use of this type. The class pointer must be set first, because
     /// every method lookup below resolves against it.

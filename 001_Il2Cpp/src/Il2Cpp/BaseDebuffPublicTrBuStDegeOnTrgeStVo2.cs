@@ -19,6 +19,11 @@ namespace Il2Cpp;
 [ObfuscatedName("Debuff_信息封锁I")]
 public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo2 : BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads the debuff type from the native object. The value comes back boxed and is unboxed
 	/// below.

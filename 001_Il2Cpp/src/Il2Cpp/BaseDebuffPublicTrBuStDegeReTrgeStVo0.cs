@@ -5,6 +5,11 @@ namespace Il2Cpp;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_领袖强化")]
 public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before the first use of this type. The class pointer must be stored before the
     /// method tokens below are resolved against it.

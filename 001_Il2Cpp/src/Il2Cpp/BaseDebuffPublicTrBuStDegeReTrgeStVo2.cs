@@ -8,6 +8,11 @@ namespace Il2Cpp
     [ObfuscatedName("Debuff_空军强化")]
     public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo2 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before first use. Every pointer below is looked up against the class pointer,
         /// so the class must be found by name and initialised first.

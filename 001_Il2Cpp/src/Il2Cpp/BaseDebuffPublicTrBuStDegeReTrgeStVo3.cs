@@ -8,6 +8,11 @@ namespace Il2Cpp
     [ObfuscatedName("Debuff_全民皆兵")]
     public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo3 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicTrBuStDegeReTrgeStVo3()
         {
             // Resolves the class by name in the empty namespace. The initialisation and the token

@@ -7,6 +7,18 @@ namespace Il2Cpp;
 
 public partial class BaseTool : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_toolType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_take;
+    private static readonly System.IntPtr NativeFieldInfoPtr_col;
+    private static readonly System.IntPtr NativeFieldInfoPtr_parent;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Use_Public_Void_GardenEquipment_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Use_Public_Void_BigGardenPlant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Take_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PutDown_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     #pragma warning disable CS0169
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 147233, XrefRangeEnd = 147241, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

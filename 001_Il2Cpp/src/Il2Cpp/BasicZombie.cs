@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public unsafe partial class BasicZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static BasicZombie()

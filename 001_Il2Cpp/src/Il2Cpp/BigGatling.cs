@@ -6,6 +6,16 @@ namespace Il2Cpp;
 
 public partial class BigGatling : Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_attackSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_multiplier;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shootCount;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ModifyAttackSpeed_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Raised_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before this wrapper is first used. It resolves the native class, then the field
     /// and method handles that every member below depends on.

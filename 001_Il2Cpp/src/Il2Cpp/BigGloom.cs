@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class BigGloom : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and runs its static initialisation, then looks up the method
     /// handles used below. The class pointer must be set before those lookups.

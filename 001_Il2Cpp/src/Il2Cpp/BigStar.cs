@@ -9,6 +9,28 @@ namespace Il2Cpp;
 
 public partial class BigStar : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_g;
+    private static readonly System.IntPtr NativeFieldInfoPtr_speedX;
+    private static readonly System.IntPtr NativeFieldInfoPtr_speedY;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isLand;
+    private static readonly System.IntPtr NativeFieldInfoPtr_minY;
+    private static readonly System.IntPtr NativeFieldInfoPtr_type;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_baseDamage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bulletDamage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_skinType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_sun;
+    private static readonly System.IntPtr NativeFieldInfoPtr_fromType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_speedMutiplier;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetStar_Public_Static_Void_BigStarType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ZombieCrash_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crash_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateStars_Private_Void_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class, field and method handles once, before any member of this wrapper
 	/// is used.

@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public partial class BlackFlagFootball : FlagFootball
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_AttackEffect_Protected_Virtual_Void_Plant_0;

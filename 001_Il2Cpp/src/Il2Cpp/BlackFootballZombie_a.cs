@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public partial class BlackFootballZombie_a : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_r;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;

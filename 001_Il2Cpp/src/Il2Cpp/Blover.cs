@@ -15,6 +15,12 @@ namespace Il2Cpp;
 
 public partial class Blover : Plant
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayDie_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlowZombie_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once per process. The class pointer must be stored first, because class init and every
     /// method lookup below read it.

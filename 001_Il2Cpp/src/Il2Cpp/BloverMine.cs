@@ -15,6 +15,11 @@ namespace Il2Cpp;
 
 public partial class BloverMine : Plant
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantDeath_Private_Void_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same order as the other plants: class pointer first, then class init, then the method
     /// lookups that read it.

@@ -16,9 +16,20 @@ namespace Il2Cpp;
 
 public partial class BloverPot : Pot
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+
     [ObfuscatedName("BloverPot+<Start>d__0")]
     public sealed partial class _Start_d__0 : global::Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// State machine for BloverPot.Start, a native value type handled here only in boxed form.
         /// It is found as a nested type of BloverPot, so BloverPot's class pointer must already be

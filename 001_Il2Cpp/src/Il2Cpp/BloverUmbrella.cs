@@ -12,6 +12,10 @@ namespace Il2Cpp;
 
 public partial class BloverUmbrella : global::Il2Cpp.Plant
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Block_Public_Void_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlockBungi_Public_Void_BungiZombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The bullet is passed as the one native argument, in a single-slot stack buffer. The method
     /// is called through its fixed handle, so no per-object override lookup happens.

@@ -4,6 +4,17 @@ namespace Il2Cpp;
 
 public unsafe partial class Blow : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_blowType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_blowTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ironBalloonZombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_bombThrower;
+    private static readonly System.IntPtr NativeFieldInfoPtr_vision;
+    private static readonly System.IntPtr NativeFieldInfoPtr_blowForce;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its members once per process. Class lookup and runtime init
     /// must come before any field or method lookup, because every later call takes the class

@@ -19,7 +19,6 @@ namespace Il2Cpp
 {
 	public partial class BombThrower : KirovAirship
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr_patels1;
 		private static readonly System.IntPtr NativeFieldInfoPtr_patels2;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;

@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class BubbleGameDeadLine : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BubbleGameDeadLine()
     {
         Il2CppClassPointerStore<BubbleGameDeadLine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BubbleGameDeadLine");

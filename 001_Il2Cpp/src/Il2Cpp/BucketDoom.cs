@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class BucketDoom(IntPtr ptr) : DoomShroom(ptr)
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimExplode_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ExplodeAction_Private_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BucketDoom()
     {
         Il2CppClassPointerStore<BucketDoom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BucketDoom");

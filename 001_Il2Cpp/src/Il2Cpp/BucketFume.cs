@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class BucketFume : FumeShroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its method handles once, before first use. The class pointer
     /// must be stored before the token lookups read it.

@@ -4,7 +4,6 @@ namespace Il2Cpp;
 
 public partial class BucketPaper : global::Il2Cpp.PaperZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;

@@ -8,6 +8,13 @@ namespace Il2Cpp
 {
     public partial class CabbageCannon : Thrower
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPositon_Protected_Vector2_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before the type is first used. The class pointer must be stored first because
         /// class init and every method lookup below read it.

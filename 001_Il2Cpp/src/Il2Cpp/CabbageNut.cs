@@ -6,6 +6,8 @@ namespace Il2Cpp
 {
     public partial class CabbageNut : MelonNut
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
         private static readonly IntPtr NativeMethodInfoPtr_SaveDamage_Protected_Virtual_Void_Int32_0;
         /// <summary>

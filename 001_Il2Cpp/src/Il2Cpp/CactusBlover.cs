@@ -9,6 +9,12 @@ namespace Il2Cpp;
 
 public unsafe partial class CactusBlover : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlowZombie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer is stored first, because the class initialisation and the token lookups
     /// below all read it.

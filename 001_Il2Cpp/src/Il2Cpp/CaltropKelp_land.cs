@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class CaltropKelp_land(IntPtr ptr) : Caltrop(ptr)
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the class and its methods once, so every later call reuses the same handles.
     /// </summary>

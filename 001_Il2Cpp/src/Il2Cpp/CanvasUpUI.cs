@@ -7,6 +7,9 @@ namespace Il2Cpp
 {
 	public partial class CanvasUpUI : MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static CanvasUpUI()
 		{
 			// Must be set before the token lookups below, which all use it.

@@ -17,6 +17,63 @@ namespace Il2Cpp
 {
     public partial class CardUI : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_theSeedType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_theSeedCost;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isSelected;
+        private static readonly System.IntPtr NativeFieldInfoPtr_theNumberInCardSort;
+        private static readonly System.IntPtr NativeFieldInfoPtr_thePlantLevel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_parent;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isAvailable;
+        private static readonly System.IntPtr NativeFieldInfoPtr_CD;
+        private static readonly System.IntPtr NativeFieldInfoPtr_fullCD;
+        private static readonly System.IntPtr NativeFieldInfoPtr_usedTimes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_maxUsedTimes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_preSelected;
+        private static readonly System.IntPtr NativeFieldInfoPtr_safe;
+        private static readonly System.IntPtr NativeFieldInfoPtr_fromSystem;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isPickUp;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isExtra;
+        private static readonly System.IntPtr NativeFieldInfoPtr_disabled;
+        private static readonly System.IntPtr NativeFieldInfoPtr_onCardBank;
+        private static readonly System.IntPtr NativeFieldInfoPtr_snowAddCost;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nightAddCost;
+        private static readonly System.IntPtr NativeFieldInfoPtr_slider;
+        private static readonly System.IntPtr NativeFieldInfoPtr_text;
+        private static readonly System.IntPtr NativeFieldInfoPtr_textBg;
+        private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_theZombieType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cardBgType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_sprites;
+        private static readonly System.IntPtr NativeFieldInfoPtr_onDestroy;
+        private static readonly System.IntPtr NativeFieldInfoPtr_plantAction;
+        private static readonly System.IntPtr NativeFieldInfoPtr_p_plant;
+        private static readonly System.IntPtr NativeFieldInfoPtr_p_card;
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeFieldInfoPtr_data;
+        private static readonly System.IntPtr NativeFieldInfoPtr_useLimited;
+        private static readonly System.IntPtr NativeFieldInfoPtr_mixAnim;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Durability;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxDurability;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MushroomExtraCost_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LevelLim_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CDUpdate_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseDown_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PickUp_Public_Virtual_New_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PutDown_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetLevel_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetImage_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetImage_Public_Void_CardBgType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChangeCardSprite_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_UseOnce_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once per process before any member of this type is used. The class pointer is
         /// stored first because every later field and method lookup reads it back from the store.

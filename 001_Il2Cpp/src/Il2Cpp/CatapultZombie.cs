@@ -8,7 +8,6 @@ namespace Il2Cpp;
 
 public partial class CatapultZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_shooting;
     private static readonly System.IntPtr NativeFieldInfoPtr__target;
     private static readonly System.IntPtr NativeFieldInfoPtr_basketballNum;

@@ -9,6 +9,9 @@ namespace Il2Cpp;
 
 public partial class Charred : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and its two method handles. The class pointer must be set first
 	/// because both lookups use it.

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class CheckAdv2 : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and method handles once, before any proxy use.
     /// </summary>

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class CheckNewAdv : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static CheckNewAdv()
     {
         // The class is found by assembly and name in the empty namespace; everything below depends

@@ -8,7 +8,6 @@ namespace Il2Cpp;
 
 public partial class CherryCatapultZombie : CatapultZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -11,6 +11,28 @@ namespace Il2Cpp;
 
 public partial class CherryMagnet : Magnetshroom
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_attrackCenter;
+	private static readonly System.IntPtr NativeFieldInfoPtr_gravitationalForce;
+	private static readonly System.IntPtr NativeFieldInfoPtr_minDistance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackPosition;
+	private static readonly System.IntPtr NativeFieldInfoPtr_targetRow;
+	private static readonly System.IntPtr NativeFieldInfoPtr_attackCount;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetItemUseable_Protected_Virtual_Bucket_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttrackItem_Protected_Virtual_Bucket_GameObject_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetCounterClockwiseVector_Private_Vector2_Vector2_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeLayer_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Boolean_BucketType_Bucket_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetAndGetRigidbody2D_Private_Rigidbody2D_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TargetItemUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttackUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveObject_Protected_Virtual_IEnumerator_GameObject_Vector2_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBucketColor_Private_Void_Transform_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// CherryMagnet is a managed proxy over a native object. Every member reads, writes or invokes
 	/// through the native pointer this wrapper holds.
@@ -313,6 +335,15 @@ public partial class CherryMagnet : Magnetshroom
 	[ObfuscatedName("CherryMagnet+<MoveObject>d__17")]
 	public sealed partial class _MoveObject_d__17 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// The iterator behind MoveObject. Its members forward to the native enumerator methods.
 		/// </summary>

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class CherryShooterZ : PeaShooterZ
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

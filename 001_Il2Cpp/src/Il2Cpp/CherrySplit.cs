@@ -8,6 +8,11 @@ namespace Il2Cpp
 {
     public partial class CherrySplit : SplitPea
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds the native Awake. The call goes through the object's runtime class, so if a native
         /// subclass overrides Awake, that override runs.

@@ -10,7 +10,6 @@ namespace Il2Cpp;
 
 public partial class CherrySubmarine : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_body1;
     private static readonly System.IntPtr NativeFieldInfoPtr_body2;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

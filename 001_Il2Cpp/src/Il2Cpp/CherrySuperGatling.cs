@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
     public partial class CherrySuperGatling : SuperGatling
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The native result arrives boxed, and the bullet type is copied out of it by unboxing.
         /// </summary>

@@ -8,6 +8,9 @@ namespace Il2Cpp
 {
     public partial class CherryThreePeater : ThreePeater
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Dispatched through the runtime class. The boxed native result is unboxed into a
         /// BulletType copy.

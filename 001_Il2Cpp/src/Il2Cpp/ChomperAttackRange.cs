@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class ChomperAttackRange(IntPtr ptr) : MonoBehaviour(ptr)
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_chomper;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ChomperAttackRange()
     {
         Il2CppClassPointerStore<ChomperAttackRange>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChomperAttackRange");

@@ -9,6 +9,12 @@ namespace Il2Cpp
 {
     public partial class ChomperScaredy : ScaredyShroom
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_stomach;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AnimScared_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Reads and writes the stomach reference directly in the native object's memory, at the
         /// field's runtime offset.

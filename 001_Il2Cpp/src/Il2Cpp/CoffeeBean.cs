@@ -10,6 +10,11 @@ namespace Il2Cpp;
 
 public partial class CoffeeBean : Plant
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimDie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 78984, XrefRangeEnd = 78985, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void Awake()
@@ -64,6 +69,11 @@ public partial class CoffeeBean : Plant
     [ObfuscatedName("CoffeeBean+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__2_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AnimDie_b__2_1_Internal_Void_CardUI_0;
+
         static __c()
         {
             // The nested type is found through CoffeeBean's class pointer, so that pointer must be
@@ -159,6 +169,10 @@ public partial class CoffeeBean : Plant
     [ObfuscatedName("CoffeeBean+<>c__DisplayClass2_0")]
     public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_item;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AnimDie_b__0_Internal_Boolean_CardUI_0;
+
         static __c__DisplayClass2_0()
         {
             Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CoffeeBean>.NativeClassPtr, "<>c__DisplayClass2_0");

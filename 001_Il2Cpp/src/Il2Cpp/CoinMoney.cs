@@ -12,6 +12,23 @@ namespace Il2Cpp
 {
     public partial class CoinMoney : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_theCoinType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_theMoveType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_moneyPrice;
+        private static readonly System.IntPtr NativeFieldInfoPtr_target;
+        private static readonly System.IntPtr NativeFieldInfoPtr_moveSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isLand;
+        private static readonly System.IntPtr NativeFieldInfoPtr_horizontalSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_verticalSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gravity;
+        private static readonly System.IntPtr NativeFieldInfoPtr_velocity;
+        private static readonly System.IntPtr NativeFieldInfoPtr_startPosition;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveToPosition_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class, its fields and its methods once per process. Every accessor
         /// and call below depends on these handles.

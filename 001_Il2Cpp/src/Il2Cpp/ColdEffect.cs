@@ -11,7 +11,6 @@ namespace Il2Cpp;
 [Serializable]
 public partial class ColdEffect : ZombieEffect
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_duration;
     private static readonly System.IntPtr NativeFieldInfoPtr_coldSpeed;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;

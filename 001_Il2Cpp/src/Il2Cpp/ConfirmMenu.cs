@@ -3,6 +3,11 @@ namespace Il2Cpp;
 
 public partial class ConfirmMenu : BaseMenu
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_title;
+    private static readonly System.IntPtr NativeFieldInfoPtr_activeButton;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTitle_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ConfirmMenu()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfirmMenu>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfirmMenu");

@@ -10,6 +10,13 @@ namespace Il2Cpp;
 
 public partial class ConfrimBtn : UIBtn
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_plant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_gardenTool;
+    private static readonly System.IntPtr NativeFieldInfoPtr_yes;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buy;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 148859, XrefRangeEnd = 148947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnMouseUpAsButton()

@@ -2,6 +2,18 @@ namespace Il2Cpp;
 
 public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_theColumn;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theRow;
+    private static readonly System.IntPtr NativeFieldInfoPtr_next;
+    private static readonly System.IntPtr NativeFieldInfoPtr_jump;
+    private static readonly System.IntPtr NativeFieldInfoPtr_turn;
+    private static readonly System.IntPtr NativeFieldInfoPtr_road;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPosition_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDirection_Public_Static_Towards_Corner_Corner_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps a native object that already exists; no native constructor runs.
     /// </summary>

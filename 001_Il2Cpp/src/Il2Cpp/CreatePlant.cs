@@ -7,6 +7,47 @@ namespace Il2Cpp;
 
 public partial class CreatePlant : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_board;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_bulletLayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_canStarUp;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPlantInGarden_Public_Static_GardenPlant_Int32_Int32_PlantType_Transform_Boolean_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DestoryParticle_Private_Static_Void_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreatePlantPreview_Public_Static_GameObject_PlantType_Color_Transform_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPlantInAlmamac_Public_Static_GameObject_Vector3_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant_Public_Plant_Int32_Int32_PlantType_Plant_Vector2_Boolean_Boolean_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreatePlantParticle_Private_Void_Int32_Int32_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AdjustLightLevel_Public_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddToList_Private_Void_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckBox_Public_Boolean_Int32_Int32_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasDoubleBoxPlant_Private_Static_Boolean_BoardGrid_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DoubleBoxCheck_Private_Boolean_Int32_Int32_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FindNeedPlants_Private_Il2CppReferenceArray_1_Plant_Int32_Int32_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckDoubleBoxGrid_Private_Static_Boolean_BoardGrid_PlantType_Boolean_byref_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PotCheck_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckFlying_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHardLand_Public_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckPuff_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckMix_Private_Plant_Int32_Int32_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MixFail_Private_Boolean_Int32_Int32_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PumpkinCheck_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasWaterPumpkinSupport_Private_Static_Boolean_IReadOnlyList_1_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PresentCheck_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MixBombCheck_Private_Boolean_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetLayer_Public_Void_Plant_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPlantAttributes_Private_Void_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetTransform_Private_Void_Plant_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPuffTransform_Public_Void_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPuffLayer_Public_Void_GameObject_Boolean_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Lim_Private_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LimTravel_Public_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MixEvent_Private_Void_PlantType_Plant_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UniqueEvent_Private_Void_PlantType_Plant_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPuff_Public_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InTheSameBox_Public_Boolean_Plant_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe Board board
 	{
 		get
@@ -278,6 +319,43 @@ public partial class CreatePlant : MonoBehaviour
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("CreatePlant+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__7_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__13_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__16_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__16_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__22_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__22_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__22_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__22_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_4;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__23_6;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CreatePlantPreview_b__7_0_Internal_Int32_SpriteRenderer_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckBox_b__13_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__HasDoubleBoxPlant_b__14_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__HasDoubleBoxPlant_b__14_1_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__FindNeedPlants_b__16_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__FindNeedPlants_b__16_1_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckMix_b__22_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckMix_b__22_1_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckMix_b__22_2_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckMix_b__22_3_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_1_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_2_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_3_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_4_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_5_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MixFail_b__23_6_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Static reference field of the nested class, read and written through the runtime's
 		/// static-field API. Zero maps to null in both directions.
@@ -885,6 +963,10 @@ public partial class CreatePlant : MonoBehaviour
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("CreatePlant+<>c__DisplayClass9_0")]
 	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_p;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetPlant_b__0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Plant field on the native object, with the same zero-to-null mapping as the board field.
 		/// </summary>

@@ -5,6 +5,23 @@ namespace Il2Cpp;
 
 public partial class CustomMenuPage_shooting : CustomMenu_page
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_input_plantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_samplePlantInfo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_scollContent;
+    private static readonly System.IntPtr NativeFieldInfoPtr_config;
+    private static readonly System.IntPtr NativeFieldInfoPtr_currentType;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchAllRoute_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchRoute_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateRoute_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateStage_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteRoute_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SaveCurent_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckInput_Private_Boolean_byref_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreatePlantInfoEditor_Private_Void_PlantType_StageConfig_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ClearShow_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static CustomMenuPage_shooting()
     {
         // Every later field and method lookup in this constructor uses this class pointer, so it
@@ -262,6 +279,10 @@ public partial class CustomMenuPage_shooting : CustomMenu_page
     [Il2CppInterop.Common.Attributes.ObfuscatedName("CustomMenuPage_shooting+<>c__DisplayClass10_0")]
     public sealed partial class __c__DisplayClass10_0 : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputType;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__DeleteRoute_b__0_Internal_Boolean_PlantConfigEntry_0;
+
         /// <summary>
         /// This is a native helper object that carries inputType for the PlantConfigEntry test
         /// _DeleteRoute_b__0.
@@ -329,6 +350,12 @@ public partial class CustomMenuPage_shooting : CustomMenu_page
     [Il2CppInterop.Common.Attributes.ObfuscatedName("CustomMenuPage_shooting+<>c__DisplayClass9_0")]
     public sealed partial class __c__DisplayClass9_0 : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__CreateStage_b__0_Internal_Boolean_PlantConfigEntry_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__CreateStage_b__1_Internal_Boolean_StageConfig_0;
+
         /// <summary>
         /// This is a native helper object that links a page (&lt;&gt;4__this) with a plant-type
         /// string (thePlantType) for the tests _CreateStage_b__0 and _CreateStage_b__1.

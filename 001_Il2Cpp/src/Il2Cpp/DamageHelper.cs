@@ -15,6 +15,9 @@ namespace Il2Cpp;
 
 public partial class DamageHelper : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPriority_Public_Static_Int32_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static DamageHelper()
 	{
 		Il2CppClassPointerStore<DamageHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DamageHelper");

@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public sealed partial class DamageInfo : Il2CppSystem.ValueType
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damage;
+
     static DamageInfo()
     {
         // The class pointer must be resolved first, because the class init and every field lookup

@@ -13,6 +13,14 @@ namespace Il2Cpp;
 
 public partial class DarkManager : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_isEnter;
+    private static readonly System.IntPtr NativeFieldInfoPtr_r;
+    private static readonly System.IntPtr NativeFieldInfoPtr_color;
+    private static readonly System.IntPtr NativeFieldInfoPtr_existTime;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its field and method handles once per process. Every member
     /// below depends on these handles.

@@ -7,6 +7,18 @@ namespace Il2Cpp
 {
 	public partial class DoomCorn : Cornpult
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieDeath_Private_Void_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CopyShoot_Private_Void_Bullet_Int32_Int32_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102206, XrefRangeEnd = 102207, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void Awake()
@@ -149,6 +161,11 @@ namespace Il2Cpp
 		[ObfuscatedName("DoomCorn+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__7_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__CopyShoot_b__7_0_Internal_Boolean_Plant_0;
+
 			[CallerCount(1888)]
 			[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c()

@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class DoomGatling : Il2Cpp.Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_doomTimes;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102343, XrefRangeEnd = 102367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override Il2Cpp.Bullet Shoot1()

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class DoomMelon : Il2Cpp.Melonpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     public unsafe override Il2Cpp.BulletType GetBulletType()
     {

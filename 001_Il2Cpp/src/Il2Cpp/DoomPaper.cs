@@ -12,7 +12,6 @@ namespace Il2Cpp;
 
 public partial class DoomPaper : ElitePaperZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_head;
     private static readonly System.IntPtr NativeFieldInfoPtr_head_angry;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

@@ -13,6 +13,10 @@ namespace Il2Cpp
 {
     public unsafe partial class DoomSquash : Squash
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public override Vector2 Range
         {
             [CallerCount(0)]

@@ -13,6 +13,12 @@ namespace Il2Cpp
 {
     public unsafe partial class DoomTorch : TorchWood
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Charge_Public_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static DoomTorch()
         {
             // Stored first because every lookup below reads this class pointer.

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 
 public partial class DoomZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -10,7 +10,6 @@ using UnityEngine;
 
 public unsafe partial class DoorZombie : ArmorZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_hand1;
     private static readonly System.IntPtr NativeFieldInfoPtr_hand2;
     private static readonly System.IntPtr NativeFieldInfoPtr_hand3;

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class DoubleCherry : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Resolves the native class and runs its class initializer before any method lookup, so the
   /// handles below belong to an initialized class.

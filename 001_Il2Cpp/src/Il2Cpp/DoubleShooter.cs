@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class DoubleShooter : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_BulletMoveWay_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Class lookup and initialization come first; every method handle here is found by token inside
   /// that class pointer.

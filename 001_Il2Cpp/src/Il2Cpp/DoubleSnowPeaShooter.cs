@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class DoubleSnowPeaShooter : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// Runs once per wrapper type before first use, so the class pointer and handles are set before
   /// any call.

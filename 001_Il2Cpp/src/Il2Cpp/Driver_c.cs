@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public partial class Driver_c : Driver_b
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -12,7 +12,6 @@ namespace Il2Cpp;
 
 public partial class DrownCatapultZombie : CatapultZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_weapons;
     private static readonly System.IntPtr NativeFieldInfoPtr_weapons2;
     private static readonly System.IntPtr NativeFieldInfoPtr_damaged;

@@ -12,7 +12,6 @@ namespace Il2Cpp
 {
     public unsafe partial class DrownGargantuar : Gargantuar
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr_weapons;
         private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0;

@@ -11,6 +11,22 @@ namespace Il2Cpp;
 
 public partial class DrownProjectile : AirProjectile
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_land;
+    private static readonly System.IntPtr NativeFieldInfoPtr_existTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hit;
+    private static readonly System.IntPtr NativeFieldInfoPtr_targetPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_horizontal;
+    private static readonly System.IntPtr NativeFieldInfoPtr_free;
+    private static readonly System.IntPtr NativeFieldInfoPtr_big;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cold;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Public_Void_Vector2_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PositionUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once per process, before the first use of the type. Every lookup below depends on the
 	/// class pointer set on the next line, so that assignment has to come first.

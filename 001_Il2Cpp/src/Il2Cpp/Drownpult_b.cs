@@ -12,7 +12,6 @@ namespace Il2Cpp
 {
     public unsafe partial class Drownpult_b : DrownCatapultZombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_CataUpdate_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 [Serializable]
 public partial class EmberEffect : ZombieEffect
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;

@@ -9,6 +9,12 @@ namespace Il2Cpp
 {
     public partial class EndlessData : UnityEngine.MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_round;
+        private static readonly System.IntPtr NativeFieldInfoPtr_SandZombiePool;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Test_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSandZombieTypes_Public_Static_List_1_ZombieType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
          static unsafe EndlessData()
          {
              // Every lookup below goes through this class pointer, so it must be set first. A
@@ -103,6 +109,10 @@ namespace Il2Cpp
         [Il2CppInterop.Common.Attributes.ObfuscatedName("EndlessData+<>c__DisplayClass2_0")]
         public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_maxLevel;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__GetSandZombieTypes_b__0_Internal_Boolean_KeyValuePair_2_ZombieType_Int32_0;
+
              static unsafe __c__DisplayClass2_0()
              {
                  // Resolved through EndlessData's class pointer, so that pointer must already be

@@ -13,6 +13,10 @@ namespace Il2Cpp;
 
 public partial class EndlessMgr : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_theLevel;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, the theLevel field and the two method handles once, before any
     /// member is used.

@@ -11,7 +11,6 @@ namespace Il2Cpp
 {
 	public partial class EndoFlameZombie : global::Il2Cpp.Zombie
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -69,7 +68,6 @@ namespace Il2Cpp
 		[ObfuscatedName("EndoFlameZombie+<>c")]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
-			// The handles the static constructor binds were never declared in this class.
 			private static readonly System.IntPtr NativeFieldInfoPtr___9;
 			private static readonly System.IntPtr NativeFieldInfoPtr___9__0_0;
 			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -12,6 +12,32 @@ namespace Il2Cpp;
 
 public partial class EndoflameShip : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_sortingGroup;
+	private static readonly System.IntPtr NativeFieldInfoPtr_anim;
+	private static readonly System.IntPtr NativeFieldInfoPtr_line;
+	private static readonly System.IntPtr NativeFieldInfoPtr_shoot;
+	private static readonly System.IntPtr NativeFieldInfoPtr_board;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hitZombie;
+	private static readonly System.IntPtr NativeFieldInfoPtr_targetZombie;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hits;
+	private static readonly System.IntPtr NativeFieldInfoPtr_lineEndPos;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombieLayer;
+	private static readonly System.IntPtr NativeFieldInfoPtr_row;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombies;
+	private static readonly System.IntPtr NativeFieldInfoPtr_mainTargets;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LineUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LineCheckUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRow_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetZombie_Private_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShootStart_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRefractCount_Private_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ExtraHit_Private_Void_Vector2_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static EndoflameShip()
 	{
 		// The class pointer must be stored before any lookup below, because each of them reads it
@@ -406,6 +432,17 @@ public partial class EndoflameShip : MonoBehaviour
 	[ObfuscatedName("EndoflameShip+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__16_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__16_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRow_b__16_0_Internal_Boolean_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRow_b__16_1_Internal_Single_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetZombie_b__17_0_Internal_Boolean_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetZombie_b__17_1_Internal_Single_Zombie_0;
+
 		static __c()
 		{
 			// The nested type is looked up under the outer class pointer, so EndoflameShip's class
@@ -583,6 +620,16 @@ public partial class EndoflameShip : MonoBehaviour
 	[ObfuscatedName("EndoflameShip+<ExtraHit>d__21")]
 	public sealed partial class _ExtraHit_d__21 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_start;
+		private static readonly System.IntPtr NativeFieldInfoPtr__line_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The handles for the state-machine fields and for MoveNext and SetStateMachine are all
 		/// resolved against the nested type, not against EndoflameShip.

@@ -11,7 +11,6 @@ namespace Il2Cpp
 {
 	public partial class EternalZombie_a : global::Il2Cpp.Zombie
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_DestoryZombie_Public_Virtual_Void_0;

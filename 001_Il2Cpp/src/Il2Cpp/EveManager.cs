@@ -9,9 +9,51 @@ namespace Il2Cpp;
 
 public partial class EveManager : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_newEve;
+	private static readonly System.IntPtr NativeFieldInfoPtr_board;
+	private static readonly System.IntPtr NativeFieldInfoPtr_SceneOrder;
+	private static readonly System.IntPtr NativeFieldInfoPtr_newEveData;
+	private static readonly System.IntPtr NativeFieldInfoPtr_gameUpdate;
+	private static readonly System.IntPtr NativeFieldInfoPtr_cyclicTimers;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartEveMode_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Limit_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartNewEveMode_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartEveGame_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SaveThePlant_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadPlants_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AutoGame_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowPlantCards_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SaveCustomIZ_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeMap_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetNextSceneType_Private_SceneType_SceneType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantType_Public_Static_PlantType_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_WantSelect_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SelectTeam_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SelectConfirm_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LookBuff_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GameStart_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RoundOver_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMaxPointIndex_Private_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetPlant_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GameOver_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RandomZombieBuff_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GameUpdate_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRandomZombies_Private_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnGameStart_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	public partial class CyclicTimer : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_interval;
+		private static readonly System.IntPtr NativeFieldInfoPtr_action;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_Action_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+
 		/// <summary>
 		/// Wrapper over the native nested type CyclicTimer, which holds timer, interval and action.
 		/// Every member reads or calls into native memory, so the wrapper must point at a live
@@ -128,6 +170,21 @@ public partial class EveManager : MonoBehaviour
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33_12;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33_13;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33_16;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33_17;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33_18;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetPlantType_b__17_0_Internal_Boolean_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__33_12_Internal_Int32_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__33_13_Internal_Int32_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__33_16_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__33_17_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__33_18_Internal_Void_0;
+
 		/// <summary>
 		/// Wrapper for the native nested type "&lt;&gt;c". It holds the shared instance __9 and the
 		/// static delegate fields below. This constructor allocates a native object and runs its
@@ -362,6 +419,10 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<>c__DisplayClass27_0")]
 	public sealed partial class __c__DisplayClass27_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_maxValue;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetMaxPointIndex_b__0_Internal_Boolean_Int32_0;
+
 		/// <summary>
 		/// Wrapper for the native nested type "&lt;&gt;c__DisplayClass27_0", which carries one int,
 		/// maxValue. Its method taking an int and returning a bool is bound by token in the static
@@ -413,6 +474,10 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<>c__DisplayClass32_0")]
 	public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_i;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetRandomZombies_b__0_Internal_Boolean_Brain_0;
+
 		/// <summary>
 		/// Wrapper for the native nested type "&lt;&gt;c__DisplayClass32_0", which carries the int
 		/// i. This member calls the native method with one Brain argument and unboxes its bool
@@ -477,6 +542,23 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<>c__DisplayClass33_0")]
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_theRow;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__0_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__1_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__2_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__3_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__4_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__5_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__6_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__7_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__8_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__9_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__11_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__14_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__15_Internal_Void_0;
+
 		/// <summary>
 		/// Wrapper for the native nested type "&lt;&gt;c__DisplayClass33_0". It carries theRow and
 		/// __4__this, a reference to an EveManager. Each parameterless method below forwards to one
@@ -701,6 +783,10 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<>c__DisplayClass33_1")]
 	public sealed partial class __c__DisplayClass33_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_temp;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__10_Internal_Void_0;
+
 		/// <summary>
 		/// Wrapper for the native nested type "&lt;&gt;c__DisplayClass33_1", which carries one
 		/// Plant, temp. _OnGameStart_b__10 forwards to its native method with no arguments.
@@ -763,6 +849,16 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<GameOver>d__29")]
 	public sealed partial class _GameOver_d__29 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Wrapper for the native enumerator type "&lt;GameOver&gt;d__29", with state, current and
 		/// owner fields. Dispose, MoveNext, Reset and both Current getters each invoke the matching
@@ -916,6 +1012,18 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<GameUpdate>d__31")]
 	public sealed partial class _GameUpdate_d__31 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__totalTime_5__3;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Wrapper for the native enumerator type "&lt;GameUpdate&gt;d__31". It mirrors the
 		/// GameOver enumerator and adds two float fields, timer and totalTime.
@@ -1088,6 +1196,13 @@ public partial class EveManager : MonoBehaviour
 	[ObfuscatedName("EveManager+<Limit>d__5")]
 	public sealed partial class _Limit_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Wrapper over a native value type. The wrapper's pointer refers to a box, and each member
 		/// either unboxes it for a call or reads fields at offsets inside it.

@@ -9,6 +9,29 @@ namespace Il2Cpp
 {
 	public abstract partial class EventManager : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_enableLog;
+		private static readonly System.IntPtr NativeFieldInfoPtr_enumEventDictionary;
+		private static readonly System.IntPtr NativeFieldInfoPtr_enumEventWithDataDictionary;
+		private static readonly System.IntPtr NativeFieldInfoPtr_onZombieTakeDamage;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dontDestroyListeners;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dontDestroyListenersWithData;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TriggerEventOnZombieTakeDamage_Public_Static_Void_DamageInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddListenerOnZombieTakeDamage_Public_Static_Void_Action_1_DamageInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveListenerOnZombieTakeDamage_Public_Static_Void_Action_1_DamageInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddListener_Public_Static_Void_GameEvent_Action_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddListener_obj_Public_Static_Void_GameEvent_Action_1_Object_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveListener_Public_Static_Void_GameEvent_Action_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RemoveListener_Public_Static_Void_GameEvent_Action_1_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddListenerOnce_Public_Static_Void_GameEvent_Action_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Log_Private_Static_Void_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ClearAllEvents_Public_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetListenerCount_Public_Static_Int32_GameEvent_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_HasListener_Public_Static_Boolean_GameEvent_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ForceClearAllEvents_Public_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetDontDestroyListenerCount_Public_Static_Int32_0;
+
 		public unsafe static bool enableLog
 		{
 			get
@@ -279,6 +302,12 @@ namespace Il2Cpp
 		[ObfuscatedName("EventManager+<>c__DisplayClass13_0")]
 		public sealed partial class __c__DisplayClass13_0 : global::Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_listener;
+			private static readonly System.IntPtr NativeFieldInfoPtr_eventName;
+			private static readonly System.IntPtr NativeFieldInfoPtr_wrapper;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__AddListenerOnce_b__0_Internal_Void_0;
+
 			/// <summary>
 			/// Reference fields of this instance are read at their runtime-resolved offset from the
 			/// object's start.

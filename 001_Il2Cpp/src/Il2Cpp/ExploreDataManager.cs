@@ -14,6 +14,13 @@ namespace Il2Cpp
 {
     public partial class ExploreDataManager : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_levelDataDic;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadData_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadFile_Private_Static_Void_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetLevelData_Public_Static_LevelData_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetExploreData_Public_Static_LevelData_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ExploreDataManager()
         {
             // Every lookup below needs this class pointer, so it has to be resolved first.

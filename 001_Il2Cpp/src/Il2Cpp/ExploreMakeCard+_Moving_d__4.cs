@@ -16,6 +16,17 @@ public partial class ExploreMakeCard
 	[ObfuscatedName("ExploreMakeCard+<Moving>d__4")]
 	public sealed partial class _Moving_d__4 : Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr_rectTransform;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		public unsafe int __1__state
 		{
 			get

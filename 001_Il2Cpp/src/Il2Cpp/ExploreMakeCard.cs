@@ -16,6 +16,13 @@ namespace Il2Cpp;
 
 public partial class ExploreMakeCard : TheCard
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+    private static readonly System.IntPtr NativeFieldInfoPtr_selected;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dying;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Moving_Private_IEnumerator_RectTransform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe ExploreMakeMenu menu
 	{
 		get

@@ -12,6 +12,13 @@ namespace Il2Cpp;
 [Serializable]
 public partial class FastShootEffect : PlantEffect
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_during;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Abstract_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Runs once, before first use. All members below rely on the pointers it fills in.
     /// </summary>
@@ -114,6 +121,9 @@ public partial class FastShootEffect : PlantEffect
 
 public partial class CherryFastShoot : FastShootEffect
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
     /// <summary>
     /// Only the constructor and EffectType are resolved for this class. OnStart, OnUpdate and
     /// OnRemove come from FastShootEffect.
@@ -153,6 +163,9 @@ public partial class CherryFastShoot : FastShootEffect
 
 public partial class LotusFastShoot : FastShootEffect
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+
     /// <summary>
     /// Like CherryFastShoot, this class resolves only the constructor and EffectType. The lifecycle
     /// methods are inherited.

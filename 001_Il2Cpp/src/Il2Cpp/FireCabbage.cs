@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class FireCabbage : Cabbage
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// The class pointer and the two method handles are set once, before first use of the type; the
   /// class is initialized before the lookups.

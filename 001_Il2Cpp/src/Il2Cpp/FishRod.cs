@@ -14,6 +14,10 @@ using Il2CppTMPro;
 
 public partial class FishRod : global::UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the native FishRod class and its Start, Update and constructor handles once.
     /// </summary>

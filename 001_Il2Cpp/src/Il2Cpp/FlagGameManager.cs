@@ -12,6 +12,13 @@ namespace Il2Cpp;
 
 public partial class FlagGameManager : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_flags;
+    private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static FlagGameManager()
 	{
 		// Every later lookup uses this class pointer, so it must be resolved first.

@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class FlagZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_flag;
     private static readonly System.IntPtr NativeFieldInfoPtr_flagHand;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

@@ -12,6 +12,14 @@ namespace Il2Cpp;
 
 public partial class FlashEffect : global::Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_flashTimer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteRenderers;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_SpriteRenderer_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Main_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBrightness_Private_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_New_Void_0;
+
 	static FlashEffect()
 	{
 		// The class pointer must be stored before the field and method lookups below, which all

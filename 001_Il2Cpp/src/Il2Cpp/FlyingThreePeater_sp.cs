@@ -9,9 +9,26 @@ namespace Il2Cpp;
 
 public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("FlyingThreePeater_sp+<DieEvent>d__2")]
 	public sealed partial class _DieEvent_d__2 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__x_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__damage_5__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr__plantType_5__4;
+		private static readonly System.IntPtr NativeFieldInfoPtr__board_5__5;
+		private static readonly System.IntPtr NativeFieldInfoPtr__cnt_5__6;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

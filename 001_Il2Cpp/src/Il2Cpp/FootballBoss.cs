@@ -13,7 +13,6 @@ namespace Il2Cpp;
 
 public partial class FootballBoss : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_flag1;
     private static readonly System.IntPtr NativeFieldInfoPtr_flag2;
     private static readonly System.IntPtr NativeFieldInfoPtr_flag3;
@@ -329,7 +328,6 @@ public partial class FootballBoss : Zombie
     [ObfuscatedName("FootballBoss+<FlagUpdate>d__8")]
     public sealed partial class _FlagUpdate_d__8 : Il2CppSystem.ValueType
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
         private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
         private static readonly System.IntPtr NativeFieldInfoPtr_row;

@@ -9,7 +9,6 @@ namespace Il2Cpp
 {
     public partial class FootballDolphin : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;

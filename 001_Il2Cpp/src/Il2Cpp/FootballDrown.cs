@@ -9,7 +9,6 @@ namespace Il2Cpp
 {
     public partial class FootballDrown : DrownZombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;

@@ -12,6 +12,24 @@ namespace Il2Cpp;
 
 public partial class FruitObject : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_scoreValue;
+    private static readonly System.IntPtr NativeFieldInfoPtr_slicedPrefab;
+    private static readonly System.IntPtr NativeFieldInfoPtr_fruitType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_manager;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rb;
+    private static readonly System.IntPtr NativeFieldInfoPtr_split;
+    private static readonly System.IntPtr NativeFieldInfoPtr_baseDamage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isSliced;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Team_Public_Virtual_Final_New_get_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Team_Public_Virtual_Final_New_set_Void_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Slice_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SliceEvent_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Final_New_Boolean_IDamageable_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public virtual unsafe Team Team
 	{
 		[CallerCount(74)]

@@ -13,6 +13,14 @@ namespace Il2Cpp;
 
 public partial class GameSpeedMgr : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_slider;
+    private static readonly System.IntPtr NativeFieldInfoPtr_tmp;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Gears;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetGearIndex_Private_Int32_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Each read wraps whatever object the native field holds at that moment, so nothing is cached
     /// on the managed side.

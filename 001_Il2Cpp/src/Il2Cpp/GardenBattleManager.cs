@@ -12,6 +12,15 @@ namespace Il2Cpp;
 
 public partial class GardenBattleManager : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_progress;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAvaliablePlants_Private_Queue_1_GardenPlantData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BattleUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Supply_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This is a Unity message hook that only forwards to the native Awake.
 	/// </summary>

@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class GardenBox : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_column;
+    private static readonly System.IntPtr NativeFieldInfoPtr_row;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Allocates a new native object and runs its native constructor.
 	/// </summary>

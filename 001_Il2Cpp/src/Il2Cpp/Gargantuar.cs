@@ -17,7 +17,6 @@ namespace Il2Cpp;
 
 public partial class Gargantuar : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_sharedCols;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_SetWeapon_Protected_Virtual_New_Void_0;
@@ -261,7 +260,6 @@ public partial class Gargantuar : Zombie
     [ObfuscatedName("Gargantuar+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr___9;
         private static readonly System.IntPtr NativeFieldInfoPtr___9__7_1;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

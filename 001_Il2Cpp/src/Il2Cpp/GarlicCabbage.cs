@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class GarlicCabbage : Il2Cpp.Cabbage
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native GarlicCabbage class once. Every member below uses the
     /// pointers cached here.

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class GarlicCorn : Il2Cpp.Cornpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the native class and method pointers. The class pointer is stored first because each
     /// lookup reads it.

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class GarlicFume : Il2Cpp.FumeShroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the class pointer first. The Attack, Shoot1 and constructor lookups all read it.
     /// </summary>

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class GarlicMelon : Il2Cpp.Melonpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Stores the class pointer before initialising the class and looking up its methods, since
     /// both need it.

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class GarlicPea : Il2Cpp.PeaShooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the class pointer before the Awake, GetBulletType and constructor lookups that read
     /// it.

@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class GarlicSniper : Il2Cpp.SniperPea
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_Int32_DamageType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Caches the class pointer and then the method pointers, which are looked up against it.
     /// </summary>

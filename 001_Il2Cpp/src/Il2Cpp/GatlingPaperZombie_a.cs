@@ -13,7 +13,6 @@ namespace Il2Cpp
 {
     public unsafe partial class GatlingPaperZombie_a : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr_head_default;
         private static readonly System.IntPtr NativeFieldInfoPtr_head_angry;
         private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

@@ -10,6 +10,20 @@ namespace Il2Cpp
 {
     public partial class GodManager : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_godData;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly System.IntPtr NativeFieldInfoPtr_custom;
+        private static readonly System.IntPtr NativeFieldInfoPtr_toggle;
+        private static readonly System.IntPtr NativeFieldInfoPtr_currentPlants;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cardBaseTypes;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClickCard_Public_Void_CardUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdated_Private_Void_CardUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryGetEvolvedPlant_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class once and caches every field and method handle used below. The
         /// class must be found in Assembly-CSharp.dll under an empty namespace before any member

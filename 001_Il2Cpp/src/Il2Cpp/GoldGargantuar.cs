@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class GoldGargantuar : Gargantuar
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_purified;
 	private static readonly System.IntPtr NativeFieldInfoPtr_pardoded;
 	private static readonly System.IntPtr NativeFieldInfoPtr_bigCrash;
@@ -45,7 +44,6 @@ public partial class GoldGargantuar : Gargantuar
 	[ObfuscatedName("GoldGargantuar+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -158,7 +156,6 @@ public partial class GoldGargantuar : Gargantuar
 	[ObfuscatedName("GoldGargantuar+<Bigger>d__15")]
 	public sealed partial class _Bigger_d__15 : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
@@ -327,7 +324,6 @@ public partial class GoldGargantuar : Gargantuar
 	[ObfuscatedName("GoldGargantuar+<CheckDie>d__17")]
 	public sealed partial class _CheckDie_d__17 : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

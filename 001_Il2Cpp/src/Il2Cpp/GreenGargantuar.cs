@@ -7,7 +7,6 @@ namespace Il2Cpp
 {
     public partial class GreenGargantuar : Gargantuar
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_CrashPlant_Protected_Virtual_Void_Plant_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

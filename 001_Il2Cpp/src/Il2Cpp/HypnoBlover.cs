@@ -14,6 +14,12 @@ namespace Il2Cpp;
 
 public partial class HypnoBlover : global::Il2Cpp.Blover
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_dragSpeed;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DragZombieUpdate_Private_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 81681, XrefRangeEnd = 81697, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AnimBlow()

@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public unsafe partial class HypnoQueen : HypnoEmperor
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Summon_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object that already exists and does not run the native constructor. Use it
 	/// only for objects already built on the native side.

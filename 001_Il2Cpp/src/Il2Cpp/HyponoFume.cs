@@ -8,6 +8,11 @@ namespace Il2Cpp;
 
 public partial class HyponoFume : global::Il2Cpp.FumeShroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TrySetMindControl_Private_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HyponoFume()
 	{
 		// Every method below uses these pointers, so the class and its methods are looked up once,

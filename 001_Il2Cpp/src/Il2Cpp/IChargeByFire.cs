@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public unsafe partial class IChargeByFire : Il2CppObjectBase
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChargeByFire_Public_Abstract_Virtual_New_Void_Int32_0;
+
     /// <summary>
     /// Wraps an existing native object through this interface type; no native object is created or
     /// initialized here.

@@ -14,6 +14,10 @@ namespace Il2Cpp;
 
 public partial class IDamageMaker : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Team_Public_Abstract_Virtual_New_set_Void_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Abstract_Virtual_New_Boolean_IDamageable_0;
+
 	static IDamageMaker()
 	{
 		Il2CppClassPointerStore<IDamageMaker>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IDamageMaker");

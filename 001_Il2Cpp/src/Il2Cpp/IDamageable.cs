@@ -14,6 +14,10 @@ namespace Il2Cpp;
 
 public partial class IDamageable : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Team_Public_Abstract_Virtual_New_get_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Team_Public_Abstract_Virtual_New_set_Void_Team_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Abstract_Virtual_New_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+
 	static IDamageable()
 	{
 		Il2CppClassPointerStore<IDamageable>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IDamageable");

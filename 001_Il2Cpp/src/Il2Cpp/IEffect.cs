@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class IEffect : Il2CppObjectBase
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Abstract_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Abstract_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Main_Public_Abstract_Virtual_New_Void_0;
+
 	static IEffect()
 	{
 		Il2CppClassPointerStore<IEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IEffect");

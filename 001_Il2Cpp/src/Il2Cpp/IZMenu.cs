@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public partial class IZMenu : BaseMenu
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_firstWindow;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gridLayout;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_IEnumerator_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitWindows_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds this wrapper to the native IZMenu class once per process. The class pointer must
         /// be stored first, because every field and method lookup below is made against it.
@@ -175,6 +182,11 @@ namespace Il2Cpp
         [ObfuscatedName("IZMenu+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__InitWindows_b__4_0_Internal_Void_0;
+
             /// <summary>
             /// Binds the nested native type &lt;&gt;c. It holds the static __9 instance, the static
             /// UnityAction __9__4_0 and the handler _InitWindows_b__4_0.
@@ -280,6 +292,10 @@ namespace Il2Cpp
         [ObfuscatedName("IZMenu+<>c__DisplayClass4_0")]
         public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_levelNumber;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__InitWindows_b__1_Internal_Void_0;
+
             static __c__DisplayClass4_0()
             {
                 // Binds the nested type that carries one levelNumber per instance and the handler
@@ -333,6 +349,16 @@ namespace Il2Cpp
         [ObfuscatedName("IZMenu+<Start>d__3")]
         public sealed partial class _Start_d__3 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             static _Start_d__3()
             {
                 // Binds the native start-up coroutine type: its state integer, its current value,

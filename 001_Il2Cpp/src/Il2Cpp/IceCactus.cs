@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class IceCactus : global::Il2Cpp.Cactus
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The bullet type is looked up in the native virtual table, so an override in the object's
     /// actual native class is the one that answers.

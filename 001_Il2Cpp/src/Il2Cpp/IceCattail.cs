@@ -2,6 +2,9 @@ namespace Il2Cpp;
 
 public partial class IceCattail : global::Il2Cpp.CattailPlant
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Shoots through the native override chosen by the object's actual native class.
     /// </summary>

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class IceDoomFume : global::Il2Cpp.Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Dispatches through the native virtual table, so the override in the object's actual native
     /// class runs.

@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class IceFumeShroom : global::Il2Cpp.FumeShroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Forwards the attack to the native override chosen by the object's actual native class.
     /// </summary>

@@ -2,9 +2,27 @@ namespace Il2Cpp
 {
     public partial class IceStar
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("IceStar+<BulletUpdate>d__1")]
         public sealed partial class _BulletUpdate_d__1 : global::Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr_bullet;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr__startPosition_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr__angle_5__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__radius_5__4;
+            private static readonly System.IntPtr NativeFieldInfoPtr__radiusSpeed_5__5;
+            private static readonly System.IntPtr NativeFieldInfoPtr__rotateSpeed_5__6;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 103823, XrefRangeStart = 103772)]
             public unsafe void MoveNext()

@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public partial class ZombieBoss2 : ZombieBoss
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_AnimRv_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -64,7 +63,6 @@ public partial class ZombieBoss2 : ZombieBoss
 
 public partial class ZombieDuck : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -106,7 +104,6 @@ public partial class ZombieDuck : Zombie
 
 public partial class ZombieFootball : ArmorZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;

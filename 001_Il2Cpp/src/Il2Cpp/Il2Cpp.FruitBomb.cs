@@ -14,6 +14,14 @@ namespace Il2Cpp;
 
 public partial class FruitBomb : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_explosionPrefab;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rb;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBecameInvisible_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24886, XrefRangeEnd = 24890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()

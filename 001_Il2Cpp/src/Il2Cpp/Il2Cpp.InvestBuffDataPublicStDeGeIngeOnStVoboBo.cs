@@ -12,6 +12,11 @@ namespace Il2Cpp
 	[ObfuscatedName("Invest_免费刷新")]
 	public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo9 : InvestBuffData
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Calls through the native virtual table, so the native class's own override supplies the
 		/// card type. The enum comes back boxed and is unboxed and copied out.

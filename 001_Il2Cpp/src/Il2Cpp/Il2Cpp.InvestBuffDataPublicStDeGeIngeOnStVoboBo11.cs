@@ -12,6 +12,11 @@ namespace Il2Cpp
 	[ObfuscatedName("Invest_降本增效")]
 	public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo11 : InvestBuffData
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Native virtual dispatch picks the native class's override. The boxed enum result is
 		/// unboxed and copied out.

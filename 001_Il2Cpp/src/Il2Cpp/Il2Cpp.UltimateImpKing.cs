@@ -17,7 +17,6 @@ namespace Il2Cpp
 {
     public partial class UltimateImpKing : BoatImp
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_OnDodge_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
@@ -166,7 +165,6 @@ namespace Il2Cpp
         [ObfuscatedName("UltimateImpKing+<DieEvent>d__12")]
         public sealed partial class _DieEvent_d__12 : Il2CppSystem.ValueType
         {
-            // The handles the static constructor binds were never declared in this class.
             private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
             private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
             private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

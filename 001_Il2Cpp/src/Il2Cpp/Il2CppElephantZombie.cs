@@ -5,7 +5,6 @@ namespace Il2Cpp;
 
 public partial class ElephantZombie_a : ElephantZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -66,7 +65,6 @@ public partial class ElephantZombie_a : ElephantZombie
 
 public partial class ElephantZombie_b : ElephantZombie_a
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -108,7 +106,6 @@ public partial class ElephantZombie_b : ElephantZombie_a
 
 public partial class ElephantZombie_c : ElephantZombie_a
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_KnockOthers_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

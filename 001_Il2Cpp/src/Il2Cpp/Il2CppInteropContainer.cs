@@ -24,6 +24,35 @@ namespace Il2Cpp
 
     public partial class UIMgr : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterGame_Public_Static_Void_LevelType_Int32_Int32_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_LevelType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSceneType_Public_Static_SceneType_LevelType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterIZGame_Public_Static_Void_Int32_String_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BackToMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterClassicTravel_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTreasureMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterTowerMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterIZMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MenuNormalSettings_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterPauseMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EVEAuto_Public_Static_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BackToGame_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterOtherMenu_Public_Static_OtherMenu_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterAlmanac_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterZuma_Public_Static_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds the wrapper to the native class once, before any static member or constructor of
         /// this wrapper runs.

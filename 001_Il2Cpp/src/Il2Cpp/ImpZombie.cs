@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class ImpZombie : Zombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_fromRow;
 	private static readonly System.IntPtr NativeFieldInfoPtr_Vy;
 	private static readonly System.IntPtr NativeFieldInfoPtr_realShadow;
@@ -349,7 +348,6 @@ public partial class ImpZombie : Zombie
 	[ObfuscatedName("ImpZombie+<EnableSprites>d__8")]
 	public sealed partial class _EnableSprites_d__8 : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
@@ -529,7 +527,6 @@ public partial class ImpZombie : Zombie
 	[ObfuscatedName("ImpZombie+<IAdjustPosition>d__11")]
 	public sealed partial class _IAdjustPosition_d__11 : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

@@ -7,6 +7,14 @@ namespace Il2Cpp;
 
 public unsafe partial class InGame_openBag : UIButton
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_col;
+	private static readonly System.IntPtr NativeFieldInfoPtr_busy;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowCards_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// This wraps an object that already exists natively. No native constructor runs.
 	/// </summary>
@@ -108,6 +116,14 @@ public unsafe partial class InGame_openBag : UIButton
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("InGame_openBag+<ShowCards>d__5")]
 	public sealed partial class _ShowCards_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__buttom_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// MoveNext advances the native state of the ShowCards run by one step.
 		/// </summary>

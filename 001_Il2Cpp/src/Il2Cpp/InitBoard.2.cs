@@ -17,6 +17,17 @@ public partial class InitBoard : MonoBehaviour
 	[ObfuscatedName("InitBoard+<HideSeedBank>d__18")]
 	public sealed partial class _HideSeedBank_d__18 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__seedRect_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__seedStartPos_5__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__4;
+		private static readonly System.IntPtr NativeFieldInfoPtr__during_5__5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Binds this wrapper to the native state machine of InitBoard's HideSeedBank animation.
 		/// Every accessor and method below depends on the pointers resolved here, so they are all

@@ -11,6 +11,12 @@ namespace Il2Cpp;
 
 public partial class InputButton : UIButton
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_keyCode;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseDown_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUp_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe KeyCode keyCode
 	{
 		get

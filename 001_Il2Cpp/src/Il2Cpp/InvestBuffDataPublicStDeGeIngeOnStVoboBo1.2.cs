@@ -11,6 +11,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_气氛组+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardEnd_b__3_0_Internal_PlantType_Plant_0;
+
         
         static __c()
         {

@@ -10,6 +10,10 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_气氛组+<>c__DisplayClass3_0")]
     public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardEnd_b__1_Internal_Boolean_PlantType_0;
+
         static __c__DisplayClass3_0()
         {
             // Looked up as a nested type of the outer class, so the outer class pointer is needed

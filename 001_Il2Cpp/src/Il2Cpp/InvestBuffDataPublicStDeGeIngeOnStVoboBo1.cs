@@ -7,6 +7,11 @@ namespace Il2Cpp;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_气氛组")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per process; every member below depends on the pointers set
     /// here.

@@ -6,6 +6,12 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_精准暴击")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and its method handles once, before any member of this wrapper can
 	/// run.

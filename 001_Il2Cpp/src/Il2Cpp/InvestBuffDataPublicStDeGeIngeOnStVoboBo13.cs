@@ -6,6 +6,12 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_百花齐放")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this wrapper to its native class by name in Assembly-CSharp.dll, with an empty
 	/// namespace, once per process.

@@ -11,6 +11,12 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_榜样的力量II")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo14 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static InvestBuffDataPublicStDeGeIngeOnStVoboBo14()
 	{
 		// Resolve the native class first; every method lookup below needs this pointer, and class

@@ -8,6 +8,12 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_绕口令")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardLateStart_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static InvestBuffDataPublicStDeGeIngeOnStVoboBo16()
 	{
 		// Every pointer below is resolved against this native class handle, so this lookup must
@@ -109,6 +115,13 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 	[ObfuscatedName("Invest_绕口令+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardLateStart_b__3_0_Internal_Int32_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardLateStart_b__3_1_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// The nested type is looked up under the outer class handle, so the outer static

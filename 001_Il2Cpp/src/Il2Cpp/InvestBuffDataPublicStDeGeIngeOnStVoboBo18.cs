@@ -3,6 +3,12 @@ namespace Il2Cpp;
 [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_打通上下游")]
 public unsafe partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo18 : Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo18()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo18>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_打通上下游");

@@ -9,6 +9,12 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_固定理财")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : global::Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo20()
     {
         // The native class is looked up by its unmangled name in Assembly-CSharp.dll with an empty

@@ -12,10 +12,21 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_星变")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [ObfuscatedName("Invest_星变+<>c")]
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// Found through the outer class pointer, so it relies on that pointer already being

@@ -3,6 +3,12 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_超光速提拔")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Order matters here. The class pointer must be stored first, because the class init and every
     /// method lookup below read it back from the store.
@@ -109,6 +115,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo28 : global::Il2Cpp
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_超光速提拔+<>c")]
     public sealed partial class __c : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0;
+
         static __c()
         {
             // The nested class is found through the outer class pointer, so that pointer must

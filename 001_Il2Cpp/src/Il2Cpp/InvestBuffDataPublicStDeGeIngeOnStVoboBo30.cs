@@ -5,6 +5,12 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_积分大使飘飘")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo30()
     {
         Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_积分大使飘飘");

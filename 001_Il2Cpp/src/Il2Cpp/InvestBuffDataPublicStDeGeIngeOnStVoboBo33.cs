@@ -9,6 +9,12 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_星辉模仿卡")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo33()
     {
         // The class pointer must be set and the class initialised before the lookups below,
@@ -111,6 +117,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
     [ObfuscatedName("Invest_星辉模仿卡+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_Plant_0;
+
         static __c()
         {
             // The nested type is looked up through the outer class pointer, so that pointer has to

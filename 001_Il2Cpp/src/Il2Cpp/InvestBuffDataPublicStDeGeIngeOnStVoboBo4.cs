@@ -10,10 +10,20 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_究极支援")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [global::System.Serializable]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_究极支援+<>c")]
     public sealed partial class __c : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__3_0_Internal_Boolean_PlantType_0;
+
         static __c()
         {
             // Resolved from the outer class's pointer, so that pointer must already be set when

@@ -10,6 +10,11 @@ namespace Il2Cpp
         [ObfuscatedName("Invest_恢复生机+<>c")]
         public sealed unsafe partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_Object_0;
+
             /// <summary>
             /// Creates a new native instance and runs its native constructor. The shared instance
             /// is read separately through the static field below.

@@ -10,10 +10,22 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_当头一棒")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [ObfuscatedName("Invest_当头一棒+<>c")]
     [System.Serializable]
     public sealed partial class __c : Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_1_Internal_Int64_Zombie_0;
+
         /// <summary>
         /// Reads a static field of the native class on each access; nothing is cached on the
         /// managed side.

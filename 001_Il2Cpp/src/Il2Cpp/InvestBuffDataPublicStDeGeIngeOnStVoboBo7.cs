@@ -8,6 +8,12 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_基层贡献")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static InvestBuffDataPublicStDeGeIngeOnStVoboBo7()
     {
         // Looks up the native class by assembly and native name. Every pointer below depends on
@@ -108,6 +114,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
     [ObfuscatedName("Invest_基层贡献+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_PlantType_0;
+
         static __c()
         {
             // Resolved as a nested type of the outer native class, by its native name.

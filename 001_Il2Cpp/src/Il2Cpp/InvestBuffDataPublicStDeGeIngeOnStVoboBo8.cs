@@ -3,6 +3,11 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_绝对力量奖")]
 public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo8 : InvestBuffData
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public override unsafe InvestBuff GetBuffType()
 	{
@@ -104,6 +109,11 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo8 : InvestBuffData
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_绝对力量奖+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Int32_Plant_0;
+
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo8.__c>.NativeClassPtr))

@@ -8,6 +8,10 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_榜样的力量")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt2 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     public override unsafe InvestBuff GetBuffType()
     {

@@ -3,6 +3,10 @@ namespace Il2Cpp;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_存款回报")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt3 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public override unsafe InvestBuff GetBuffType()
 	{

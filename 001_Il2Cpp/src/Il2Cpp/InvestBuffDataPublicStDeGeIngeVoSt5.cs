@@ -9,6 +9,10 @@ namespace Il2Cpp;
 [ObfuscatedName("Invest_淘宝积分")]
 public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : InvestBuffData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer must be resolved and initialised before the token lookups below, since
     /// each method pointer is found on that class.

@@ -12,6 +12,11 @@ namespace Il2Cpp
 {
     public partial class ItemManager : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_bucketPrefabs;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetBucket_Public_Bucket_Board_BucketType_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadBuckets_Private_Void_0;
+
         /// <summary>
         /// Allocates a bare native object through the pointer constructor, then runs the game's own
         /// parameterless constructor on it, so fields it sets up are filled before this returns.

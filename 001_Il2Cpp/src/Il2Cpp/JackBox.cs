@@ -7,6 +7,10 @@ namespace Il2Cpp;
 
 public partial class JackBox : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Unity calls Start on the native object itself, so calling this runs the native Start again
     /// on the same object.

@@ -8,7 +8,6 @@ namespace Il2Cpp;
 
 public partial class JackboxZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_audioSource;
     private static readonly System.IntPtr NativeFieldInfoPtr_audioSourcePlaying;
     private static readonly System.IntPtr NativeFieldInfoPtr_popCountDown;

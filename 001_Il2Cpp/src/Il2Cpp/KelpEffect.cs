@@ -7,7 +7,6 @@ namespace Il2Cpp;
 [Serializable]
 public partial class KelpEffect : ZombieEffect
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_duration;
     private static readonly System.IntPtr NativeFieldInfoPtr_kelp;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_SoftControl_Public_Virtual_get_Boolean_0;

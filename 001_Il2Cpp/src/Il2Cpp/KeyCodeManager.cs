@@ -10,6 +10,24 @@ namespace Il2Cpp
 {
     public abstract partial class KeyCodeManager : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Shovel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Glove;
+        private static readonly System.IntPtr NativeFieldInfoPtr_SlowTrigger;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Hammer;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Wheel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ShowPlantHealth;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ShowZombieHealth;
+        private static readonly System.IntPtr NativeFieldInfoPtr_UseGoldBean;
+        private static readonly System.IntPtr NativeFieldInfoPtr_CheckPlantAlmanac;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ShowBulletDamage;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ZombieGlove;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LookPlantData;
+        private static readonly System.IntPtr NativeFieldInfoPtr_FullScreen;
+        private static readonly System.IntPtr NativeFieldInfoPtr_NormalScreen;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Ra2Sound;
+        private static readonly System.IntPtr NativeFieldInfoPtr_DevalopMode;
+        private static readonly System.IntPtr NativeFieldInfoPtr_HideUI;
+
         /// <summary>
         /// Runs once before any key is read. The class pointer is resolved and the native class
         /// initialised before the field handles are taken, so the static key fields hold the game's

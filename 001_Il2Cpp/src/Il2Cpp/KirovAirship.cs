@@ -5,7 +5,6 @@ namespace Il2Cpp;
 
 public partial class KirovAirship : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_existBomb;
     private static readonly System.IntPtr NativeFieldInfoPtr__CurrentCount_k__BackingField;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0;

@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public partial class Kirov_a : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr__CurrentCount_k__BackingField;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0;

@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public partial class Kirov_b : Kirov_a
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

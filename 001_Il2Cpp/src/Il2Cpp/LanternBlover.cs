@@ -9,6 +9,9 @@ namespace Il2Cpp
 {
 	public partial class LanternBlover : Blover
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimBlow_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Starts the native blow animation through the object's own method table, so a native
 		/// override runs; it takes no arguments, so the argument pointer is null.

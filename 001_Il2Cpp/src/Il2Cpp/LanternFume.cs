@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public partial class LanternFume : Shooter
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_lightShine;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe ParticleSystem lightShine
         {
             get

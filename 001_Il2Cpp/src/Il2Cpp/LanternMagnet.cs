@@ -11,6 +11,13 @@ namespace Il2Cpp;
 
 public partial class LanternMagnet : Magnetshroom
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_lightShine;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MagnetUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetRange_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttrackItem_Protected_Virtual_Bucket_GameObject_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this class to the native LanternMagnet class and runs once, before any member is used.
     /// </summary>

@@ -6,6 +6,9 @@ namespace Il2Cpp;
 
 public partial class LanternSplit : LanternPea
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_TargetCount_Protected_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe override int TargetCount
     {
         [CallerCount(3)]

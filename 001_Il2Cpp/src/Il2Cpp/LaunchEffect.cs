@@ -7,7 +7,6 @@ namespace Il2Cpp;
 [global::System.Serializable]
 public partial class LaunchEffect : ZombieEffect
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_state;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Zombie_Single_0;

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_SnowGatlingPuff : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     public Leader_SnowGatlingPuff(IntPtr pointer)
         : base(pointer)
     {

@@ -6,6 +6,8 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_UlitmateChomper : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+
     public Leader_UlitmateChomper(IntPtr pointer)
         : base(pointer)
     {

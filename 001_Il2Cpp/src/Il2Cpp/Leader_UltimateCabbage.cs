@@ -5,6 +5,9 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_UltimateCabbage : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateSingleBox_Private_Static_Void_Int32_Int32_0;
+
     public Leader_UltimateCabbage(IntPtr pointer)
         : base(pointer)
     {

@@ -7,10 +7,18 @@ namespace Il2Cpp;
 
 public abstract partial class Leader_UltimateGatling : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLeaderBonus_Public_Static_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CountNearbyGatlings_Private_Static_Int32_Int32_Int32_0;
+
     [Serializable]
     [ObfuscatedName("Leader_UltimateGatling+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__1_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__CountNearbyGatlings_b__1_0_Internal_Boolean_Plant_0;
+
         static __c()
         {
             // The nested type is found through the outer class pointer, so that pointer must

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 
 public partial class LegionSniperZombie : Zombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_KnockBack_Public_Virtual_Void_Single_KnockBackReason_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0;
@@ -144,7 +143,6 @@ public partial class LegionSniperZombie : Zombie
 	[ObfuscatedName("LegionSniperZombie+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -10,6 +10,14 @@ namespace Il2Cpp;
 
 public partial class Leigon : Plantwalker
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Reverse_Protected_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Virtual_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimDie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 84310, XrefRangeEnd = 84313, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnFixedUpdate()

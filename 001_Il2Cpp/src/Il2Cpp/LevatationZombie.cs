@@ -6,7 +6,6 @@ namespace Il2Cpp
 {
     public partial class LevatationZombie : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;

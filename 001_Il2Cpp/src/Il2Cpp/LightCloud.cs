@@ -14,6 +14,19 @@ namespace Il2Cpp;
 
 public partial class LightCloud : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_lightPrefab;
+    private static readonly System.IntPtr NativeFieldInfoPtr_particle;
+    private static readonly System.IntPtr NativeFieldInfoPtr_main;
+    private static readonly System.IntPtr NativeFieldInfoPtr_during;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lifeTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombieLayer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_threads;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Public_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCloud_Public_Static_LightCloud_Board_Int32_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static LightCloud()
     {
         // The class pointer is resolved first because every field and method lookup below takes it
@@ -102,6 +115,11 @@ public partial class LightCloud : MonoBehaviour
 
     public partial class Thread : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_interval;
+        private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_LightCloud_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Thread()
         {
             // The nested type is resolved through LightCloud's class pointer, so that pointer must
@@ -177,6 +195,17 @@ public partial class LightCloud : MonoBehaviour
         [Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__2_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__2_2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__2_3;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnUpdate_b__2_0_Internal_Boolean_Zombie_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnUpdate_b__2_1_Internal_Single_Zombie_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnUpdate_b__2_2_Internal___f__AnonymousType0_2_Zombie_Int32_Zombie_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnUpdate_b__2_3_Internal_Zombie___f__AnonymousType0_2_Zombie_Int32_0;
+
             /// <summary>
             /// Holds static delegate slots and the instance methods behind them. By their
             /// signatures these are a filter (Zombie to bool), a float value per Zombie, a pairing
@@ -320,6 +349,10 @@ public partial class LightCloud : MonoBehaviour
         [ObfuscatedName("LightCloud+Thread+<>c__DisplayClass2_0")]
         public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_sortedZombies;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnUpdate_b__4_Internal_Int32___f__AnonymousType0_2_Zombie_Int32_0;
+
             static __c__DisplayClass2_0()
             {
                 // Resolved through Thread's class pointer, like the other nested type.

@@ -10,6 +10,12 @@ namespace Il2Cpp
 {
     public partial class LightShadowManager : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SwitchWorld_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and caches the board and timer fields plus the Update,
         /// SwitchWorld and constructor handles. Every member below depends on them.

@@ -8,6 +8,21 @@ namespace Il2Cpp
 {
 	public partial class LittleCabbageSquash : MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_row;
+		private static readonly System.IntPtr NativeFieldInfoPtr_attackDamage;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fromType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr_shoot;
+		private static readonly System.IntPtr NativeFieldInfoPtr_center;
+		private static readonly System.IntPtr NativeFieldInfoPtr_small;
+		private static readonly System.IntPtr NativeFieldInfoPtr_x;
+		private static readonly System.IntPtr NativeFieldInfoPtr_y;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dy;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Die_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class and every field and method handle once, before any member of
 		/// this wrapper is used; each accessor below depends on these handles.

@@ -13,6 +13,16 @@ namespace Il2Cpp;
 
 public partial class LoseMenuBtn : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_type;
+    private static readonly System.IntPtr NativeFieldInfoPtr_originPosition;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rectTransform;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseEnter_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseExit_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseDown_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUp_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 53331, XrefRangeEnd = 53336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()

@@ -11,7 +11,6 @@ namespace Il2Cpp
 {
     public partial class LostMachineIV : global::Il2Cpp.LostMachine
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr_red;
         private static readonly System.IntPtr NativeFieldInfoPtr__IsBroken_k__BackingField;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0;
@@ -191,7 +190,6 @@ namespace Il2Cpp
         [ObfuscatedName("LostMachineIV+<OnBreakDown>d__8")]
         public sealed partial class _OnBreakDown_d__8 : global::Il2CppSystem.ValueType
         {
-            // The handles the static constructor binds were never declared in this class.
             private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
             private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
             private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

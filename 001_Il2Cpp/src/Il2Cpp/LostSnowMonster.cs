@@ -9,7 +9,6 @@ namespace Il2Cpp
 {
     public partial class LostSnowMonster : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr__IsBroken_k__BackingField;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_IsBroken_Public_Virtual_Final_New_set_Void_Boolean_0;
@@ -109,7 +108,6 @@ namespace Il2Cpp
         [ObfuscatedName("LostSnowMonster+<OnBreakDown>d__8")]
         public sealed partial class _OnBreakDown_d__8 : Il2CppSystem.ValueType
         {
-            // The handles the static constructor binds were never declared in this class.
             private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
             private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
             private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

@@ -13,6 +13,45 @@ namespace Il2Cpp;
 
 public partial class MaLiangCanvasData : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_resolution;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Texture_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Revision_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Color;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Radius;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Eraser;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pixels;
+    private static readonly System.IntPtr NativeFieldInfoPtr_undo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_redo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_painting;
+    private static readonly System.IntPtr NativeFieldInfoPtr_previous;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hasPrevious;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shapeBase;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Texture_Public_get_Texture2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Texture_Private_set_Void_Texture2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Revision_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Revision_Private_set_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CanUndo_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CanRedo_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Begin_Public_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Paint_Public_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DrawLine_Private_Void_Vector2_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_End_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginShape_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PreviewShape_Public_Void_Vector2_Vector2_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DrawEllipse_Private_Void_Vector2_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Sample_Public_Color32_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PixelIndex_Private_Int32_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Fill_Public_Void_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Remember_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Undo_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Redo_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EncodePNG_Public_Il2CppStructArray_1_Byte_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Upload_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_byref___c__DisplayClass33_0_0;
+
 	/// <summary>
 	/// Reads and writes run the native property accessors, so any logic inside them runs too.
 	/// _Texture_k__BackingField below reads the same field with no native accessor involved.

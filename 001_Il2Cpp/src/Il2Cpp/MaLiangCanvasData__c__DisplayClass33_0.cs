@@ -12,6 +12,10 @@ public partial class MaLiangCanvasData
 	[ObfuscatedName("MaLiangCanvasData+<>c__DisplayClass33_0")]
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_source;
+		private static readonly System.IntPtr NativeFieldInfoPtr_queue;
+
 		/// <summary>
 		/// Back-reference to the owning canvas. It is written through the write barrier like any
 		/// reference field and reads as null when unset.

@@ -12,6 +12,35 @@ namespace Il2Cpp
 {
     public partial class MaLiangColorPicker : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+        private static readonly System.IntPtr NativeFieldInfoPtr_saturationValue;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hueStrip;
+        private static readonly System.IntPtr NativeFieldInfoPtr_colorMarker;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hueMarker;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hexLabel;
+        private static readonly System.IntPtr NativeFieldInfoPtr_currentColor;
+        private static readonly System.IntPtr NativeFieldInfoPtr_OnChanged;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SelectedColor_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr_colorTexture;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hueTexture;
+        private static readonly System.IntPtr NativeFieldInfoPtr_h;
+        private static readonly System.IntPtr NativeFieldInfoPtr_s;
+        private static readonly System.IntPtr NativeFieldInfoPtr_v;
+        private static readonly System.IntPtr NativeFieldInfoPtr_renderedHue;
+        private static readonly System.IntPtr NativeFieldInfoPtr_colorPixels;
+        private static readonly System.IntPtr NativeMethodInfoPtr_add_OnChanged_Public_add_Void_Action_1_Color_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnChanged_Public_rem_Void_Action_1_Color_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Interactable_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SelectedColor_Public_get_Color_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SelectedColor_Private_set_Void_Color_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MakeTexture_Private_Texture2D_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Color_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Pick_Public_Void_Vector2_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Adds a listener through the native event accessor, so the runtime combines it with
         /// existing listeners.

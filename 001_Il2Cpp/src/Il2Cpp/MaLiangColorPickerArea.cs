@@ -9,6 +9,18 @@ namespace Il2Cpp;
 
 public partial class MaLiangColorPickerArea : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_picker;
+    private static readonly System.IntPtr NativeFieldInfoPtr_hue;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rect;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pointer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Apply_Private_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static MaLiangColorPickerArea()
     {
         Il2CppClassPointerStore<MaLiangColorPickerArea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaLiangColorPickerArea");

@@ -8,6 +8,16 @@ using UnityEngine.Networking;
 namespace Il2Cpp;
 public partial class MaLiangLocalRequest : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_endpoint;
+    private static readonly System.IntPtr NativeFieldInfoPtr_request;
+    private static readonly System.IntPtr NativeFieldInfoPtr_operation;
+    private static readonly System.IntPtr NativeFieldInfoPtr_targetPlantType;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Begin_Public_Void_Il2CppStructArray_1_Byte_Nullable_1_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Read_Public_MaLiangRecognitionResult_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public static unsafe string endpoint
     {
         get

@@ -22,6 +22,15 @@ namespace Il2Cpp;
 
 public partial class MachineNut : WallNut
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_machineType;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TurnStatus_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LimHealth_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads the damage limit on the native side; the result arrives boxed and is unboxed as a
 	/// 32-bit int.

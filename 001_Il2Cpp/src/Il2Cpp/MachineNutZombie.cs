@@ -5,7 +5,6 @@ namespace Il2Cpp;
 
 public partial class MachineNutZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_machineType;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_InitType_Protected_Virtual_New_Void_0;

@@ -19,6 +19,14 @@ namespace Il2Cpp;
 
 public partial class MagnetBlover : Magnetshroom
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimBlow_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayDie_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlowZombie_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveIronItem_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombieWithIron_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Dispatched through the object's runtime class, so a native override of Start runs in its
 	/// place.

@@ -11,6 +11,27 @@ namespace Il2Cpp
 {
     public partial class Magnetshroom : Il2Cpp.Plant
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_attrackType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_targetItem;
+        private static readonly System.IntPtr NativeFieldInfoPtr_attrackRange;
+        private static readonly System.IntPtr NativeFieldInfoPtr_attrackMaxTime;
+        private static readonly System.IntPtr NativeFieldInfoPtr_rangeRow;
+        private static readonly System.IntPtr NativeFieldInfoPtr_magnetLayer;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MagnetUpdate_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombieWithIron_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryAttrackZombie_Protected_Virtual_New_Boolean_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoreAttrack_Protected_Virtual_New_Boolean_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttrackItem_Protected_Virtual_New_Bucket_GameObject_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ChangeLayer_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveIronItem_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetItemUseable_Protected_Virtual_New_Bucket_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveObject_Protected_Virtual_New_IEnumerator_GameObject_Vector2_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         
         /// <summary>
         /// Runs once, before any member of this type is first used, so every native class, field
@@ -324,6 +345,20 @@ namespace Il2Cpp
         [ObfuscatedName("Magnetshroom+<MoveObject>d__16")]
         public sealed partial class _MoveObject_d__16 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly System.IntPtr NativeFieldInfoPtr_obj;
+            private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+            private static readonly System.IntPtr NativeFieldInfoPtr_targetPosition;
+            private static readonly System.IntPtr NativeFieldInfoPtr__startPosition_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr__elapsedTime_5__3;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             
             /// <summary>
             /// Wraps the native state object of the MoveObject coroutine, which moves a pulled

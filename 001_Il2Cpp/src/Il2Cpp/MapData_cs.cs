@@ -10,6 +10,18 @@ namespace Il2Cpp;
 
 public abstract partial class MapData_cs : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_SnowMaps;
+    private static readonly System.IntPtr NativeFieldInfoPtr_SceneName;
+    private static readonly System.IntPtr NativeFieldInfoPtr_OldToNewMap;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMap_Public_Static_GameObject_SceneType_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetTravelSceneType_Public_Static_SceneType_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomTravelSceneType_Public_Static_SceneType_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRogueSceneType_Public_Static_SceneType_CampType_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SceneSettings_Public_Static_Void_Board_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSceneName_Public_Static_String_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNewSceneTypeFromOld_Public_Static_SceneType_SceneType_0;
+
 	/// <summary>
 	/// Reads the static native field into a pointer; a zero pointer yields null instead of a
 	/// wrapper, so callers must handle a null set.

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 
 public partial class MinerZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_audioSource;
     private static readonly System.IntPtr NativeFieldInfoPtr_audioSourcePlaying;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

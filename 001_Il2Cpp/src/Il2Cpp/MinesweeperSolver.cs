@@ -6,6 +6,19 @@ namespace Il2Cpp
 {
     public abstract partial class MinesweeperSolver : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsSolvable_Public_Static_Boolean_Il2CppObjectBase_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OpenCell_Private_Static_Boolean_Int32_Int32_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CascadeOpenZeroCells_Private_Static_Void_Int32_Int32_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BuildConstraintsFromRevealed_Private_Static_List_1_Constraint_GameState_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyConstraintPropagation_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyAdvancedInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyOverlapInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyTrueProbabilityInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CountSurroundingMines_Private_Static_Int32_Il2CppObjectBase_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsSubset_Private_Static_Boolean_List_1_Vector2Int_List_1_Vector2Int_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Difference_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Intersection_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0;
+
         /// <summary>
         /// Runs once per process before any member of MinesweeperSolver is used. The class pointer
         /// has to be set first, because every method lookup below, and the nested Constraint and
@@ -177,6 +190,10 @@ namespace Il2Cpp
 
         public partial class Constraint : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_variables;
+            private static readonly System.IntPtr NativeFieldInfoPtr_sum;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Vector2Int_Int32_0;
+
             static Constraint()
             {
                 // The nested lookup starts from the outer MinesweeperSolver class pointer, so that
@@ -209,6 +226,16 @@ namespace Il2Cpp
 
         public partial class GameState : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_revealed;
+            private static readonly System.IntPtr NativeFieldInfoPtr_flagged;
+            private static readonly System.IntPtr NativeFieldInfoPtr_revealedNumbers;
+            private static readonly System.IntPtr NativeFieldInfoPtr_rows;
+            private static readonly System.IntPtr NativeFieldInfoPtr_cols;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameState_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IsAllSafeCellsRevealed_Public_Boolean_Il2CppObjectBase_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GetUnrevealedSafeCount_Public_Int32_Il2CppObjectBase_0;
+
             static GameState()
             {
                 // As with Constraint, GameState is found as a nested type of MinesweeperSolver, so

@@ -13,7 +13,6 @@ namespace Il2Cpp
 {
 	public partial class MiniSnowMonster : Zombie
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_Void_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_SetCold_Public_Virtual_Void_Single_Int32_Boolean_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0;

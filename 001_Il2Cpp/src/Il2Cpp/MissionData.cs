@@ -10,6 +10,11 @@ namespace Il2Cpp;
 [Serializable]
 public partial class MissionData : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_level;
+    private static readonly System.IntPtr NativeFieldInfoPtr_result;
+    private static readonly System.IntPtr NativeFieldInfoPtr_unlockedResult;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native MissionData by pointer without running its native constructor.
 	/// </summary>

@@ -10,6 +10,27 @@ namespace Il2Cpp;
 
 public partial class MixData : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr__recipes;
+	private static readonly System.IntPtr NativeFieldInfoPtr__recipes_random;
+	private static readonly System.IntPtr NativeFieldInfoPtr__parentNodes;
+	private static readonly System.IntPtr NativeFieldInfoPtr_BaseOfUltimatePlants;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitMixData_Public_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FirstMix_Public_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PuffMix_Public_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FogPlant_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RoofPlant_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitTravel_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SubInit_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpecialPlant_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddRecipe_Private_Static_Void_PlantType_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddOrderedRecipe_Private_Static_Void_PlantType_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetMix_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetRandomMix_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRandomMix_Public_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetDisMix_Public_Static_Boolean_PlantType_byref_ValueTuple_2_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleSubUlti_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static MixData()
 	{
 		// Every later field and method lookup takes this class pointer, so it has to be resolved
@@ -232,6 +253,11 @@ public partial class MixData : Il2CppSystem.Object
 	[ObfuscatedName("MixData+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__15_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRandomMix_b__15_0_Internal_Boolean_PlantType_0;
+
 		static __c()
 		{
 			// The nested type is looked up by name inside MixData's native class, so that pointer

@@ -11,6 +11,13 @@ namespace Il2Cpp;
 
 public partial class ModularizationUI : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Path;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buildingMenu;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateUI_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateButton_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateEnter_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe BaseMenu buildingMenu
 	{
 		get

@@ -9,6 +9,13 @@ namespace Il2Cpp;
 
 public partial class MoneyCorn : Cornpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootZombie_Protected_Virtual_Bullet_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNearestZombie_Private_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override BulletType GetBulletType()
 	{

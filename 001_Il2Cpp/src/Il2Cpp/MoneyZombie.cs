@@ -13,7 +13,6 @@ namespace Il2Cpp
 {
 	public partial class MoneyZombie : Zombie
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;

@@ -8,6 +8,26 @@ namespace Il2Cpp;
 
 public partial class Mower : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_theMowerRow;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theMowerType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis;
+    private static readonly System.IntPtr NativeFieldInfoPtr_started;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_speed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rb;
+    private static readonly System.IntPtr NativeFieldInfoPtr_anim;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombieLayer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Column_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveWaterUpdate_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartMove_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe int Column
     {
         [CallerCount(0)]

@@ -10,7 +10,6 @@ namespace Il2Cpp;
 
 public partial class NormalZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_duck;
     private static readonly System.IntPtr NativeFieldInfoPtr_hash_inWater;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

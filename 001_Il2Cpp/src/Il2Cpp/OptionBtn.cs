@@ -8,6 +8,18 @@ namespace Il2Cpp;
 
 public unsafe partial class OptionBtn : global::Il2Cpp.UIBtn
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_optionType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_realReset;
+    private static readonly System.IntPtr NativeFieldInfoPtr_resetTime;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PassAdvantureLevel_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PassAllLevel_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResetAllLevel_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AdjustCameraSize_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, its three fields and its eight methods once per process. Every
     /// member below dereferences these cached pointers, so none of them can be used before this

@@ -8,6 +8,11 @@ namespace Il2Cpp;
 
 public unsafe partial class Page : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangePage_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_NextPage_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LastPage_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The order matches OptionBtn: the class pointer first, then its static initializer, then the
     /// method pointers by token. No fields are mapped for Page.

@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public unsafe partial class PeaDolphinriderZombie : SnowDolphinrider
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_AnimShoot_Private_Void_0;

@@ -6,6 +6,14 @@ namespace Il2Cpp;
 
 public partial class PeaFume : Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_fume;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartShooting_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndShooting_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native PeaFume class once per process; every member below reads
     /// the pointers cached here.

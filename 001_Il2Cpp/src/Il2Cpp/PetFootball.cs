@@ -7,6 +7,11 @@ namespace Il2Cpp
 {
 	public partial class PetFootball : MiniPet
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 59287, XrefRangeEnd = 59317, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void AnimAttack()
@@ -68,6 +73,11 @@ namespace Il2Cpp
 		[ObfuscatedName("PetFootball+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__SetTarget_b__2_0_Internal_Single_Plant_0;
+
 			[CallerCount(1888)]
 			[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PetFootball.__c>.NativeClassPtr))

@@ -6,6 +6,15 @@ namespace Il2Cpp
 {
 	public partial class PetGargantuar : MiniPet
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_emptyCount;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Skill_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnimSuper_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Reads and writes the int in place, at the native object's address plus the field offset,
 		/// on every access; it throws if the wrapper has no native object.

@@ -11,6 +11,16 @@ namespace Il2Cpp;
 
 public partial class PetHorse : MiniPet
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_horsePrefab;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetHorse_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HorseUpdate_Private_Void_GameObject_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static PetHorse()
     {
         // The class pointer has to be resolved and the class initialized first, because every
@@ -137,6 +147,16 @@ public partial class PetHorse : MiniPet
     [ObfuscatedName("PetHorse+<HorseUpdate>d__4")]
     public sealed partial class _HorseUpdate_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_horse;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_row;
+        private static readonly System.IntPtr NativeFieldInfoPtr__targetZombies_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static _HorseUpdate_d__4()
         {
             // The nested type is looked up under PetHorse's class pointer, so that pointer has to

@@ -17,6 +17,11 @@ public partial class PetImp
 	[ObfuscatedName("PetImp+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__AnimAttack_b__3_0_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// Reads the native static field on every access; a zero pointer comes back as null, and
 		/// any other value is wrapped through the object pool.

@@ -14,6 +14,14 @@ namespace Il2Cpp;
 
 public partial class PetJackbox : MiniPet
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack3_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Calls the native Start directly, with no virtual lookup, so PetJackbox's own Start always
 	/// runs.

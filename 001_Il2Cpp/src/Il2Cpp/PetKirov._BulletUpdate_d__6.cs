@@ -12,6 +12,14 @@ public partial class PetKirov
     [ObfuscatedName("PetKirov+<BulletUpdate>d__6")]
     public sealed partial class _BulletUpdate_d__6 : ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ob;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// Resolves the nested value type through PetKirov's class pointer. Fields are found by
         /// name and methods by token, so PetKirov's static setup must have run first.

@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public partial class PetKirov : MiniPet
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_target;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cnt;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackReady_Protected_Virtual_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindLeftmostZombie_Private_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTarget_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class, its fields and its methods once. The class pointer must be stored
     /// and the class initialised first, because every lookup below takes that pointer.
@@ -144,6 +154,13 @@ public partial class PetKirov : MiniPet
     [ObfuscatedName("PetKirov+<>c")]
     public sealed partial class __c : Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AnimAttack_b__5_0_Internal_Boolean_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AnimAttack_b__5_1_Internal_Single_Zombie_0;
+
         /// <summary>
         /// The nested type is resolved through PetKirov's class pointer, so that pointer must
         /// already be set.

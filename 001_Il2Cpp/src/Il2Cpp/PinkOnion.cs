@@ -6,6 +6,17 @@ namespace Il2Cpp;
 
 public partial class PinkOnion : Prismflower
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_electric;
+    private static readonly System.IntPtr NativeFieldInfoPtr_main;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMain_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombieUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackOtherZombie_Protected_Virtual_Void_Zombie_Vector2_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attacking_Private_IEnumerator_Zombie_Vector2_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamage_Private_Void_Zombie_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before any member of this wrapper is used. The class pointer must be found and the
     /// native class initialised before the field and method lookups below, which all read from that
@@ -158,6 +169,26 @@ public partial class PinkOnion : Prismflower
     [Il2CppInterop.Common.Attributes.ObfuscatedName("PinkOnion+<Attacking>d__7")]
     public sealed partial class _Attacking_d__7 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_targetZombie;
+        private static readonly System.IntPtr NativeFieldInfoPtr_center;
+        private static readonly System.IntPtr NativeFieldInfoPtr_damage;
+        private static readonly System.IntPtr NativeFieldInfoPtr__holdTimer_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__count_5__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr__attackCounts_5__4;
+        private static readonly System.IntPtr NativeFieldInfoPtr__find_5__5;
+        private static readonly System.IntPtr NativeFieldInfoPtr__zombies_5__6;
+        private static readonly System.IntPtr NativeFieldInfoPtr__unAttackedZombies_5__7;
+        private static readonly System.IntPtr NativeFieldInfoPtr__leastAttackedZombies_5__8;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _Attacking_d__7()
         {
             // Nested type lookup depends on the outer PinkOnion class pointer, so PinkOnion's

@@ -12,6 +12,13 @@ namespace Il2Cpp;
 [Serializable]
 public partial class PlantFireEffect : PlantEffect
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_blockCount;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Runs once, before the type is first used. Every native call in this class depends on the
     /// pointers it stores.

@@ -7,6 +7,41 @@ namespace Il2Cpp
 {
 	public partial class PlantMixTreeManager : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr__PlantMixTrees_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__ChildToParents_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__IsInitialized_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__Statistics_k__BackingField;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantMixTrees_Public_Static_get_Dictionary_2_PlantType_PlantMixTreeNode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_PlantMixTrees_Private_Static_set_Void_Dictionary_2_PlantType_PlantMixTreeNode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ChildToParents_Public_Static_get_Dictionary_2_PlantType_List_1_MixParentInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_ChildToParents_Private_Static_set_Void_Dictionary_2_PlantType_List_1_MixParentInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_IsInitialized_Public_Static_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_IsInitialized_Private_Static_set_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Statistics_Public_Static_get_MixTreeStatistics_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Statistics_Private_Static_set_Void_MixTreeStatistics_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Init_Public_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BuildMixRelations_Private_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_EnsureNodeExists_Private_Static_Void_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BuildAllTrees_Private_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BuildTreeIterative_Private_Static_Void_PlantMixTreeNode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddDescendantIfNeeded_Private_Static_Void_PlantMixTreeNode_PlantMixTreeNode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CalculateStatistics_Private_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetTree_Public_Static_PlantMixTreeNode_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetDirectMixablePlants_Public_Static_List_1_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetAllMixablePlants_Public_Static_List_1_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetAllMixablePlantsCombined_Public_Static_List_1_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetAllMixablePlantsCombined_Public_Static_List_1_PlantType_List_1_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CanMixInto_Public_Static_Boolean_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryGetMixResult_Public_Static_Boolean_PlantType_PlantType_byref_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetParents_Public_Static_List_1_MixParentInfo_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetRecipes_Public_Static_Dictionary_2_PlantType_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PrintTree_Public_Static_Void_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PrintAllStatistics_Public_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ExportthistFormat_Public_Static_String_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ExportNodethist_Private_Static_Void_PlantMixTreeNode_StringBuilder_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetMixPaths_Public_Static_List_1_List_1_PlantType_PlantType_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Binds this class to its native counterpart on first use. It resolves the class once and
 		/// caches pointers to its fields and methods, so each accessor below only has to invoke.
@@ -340,6 +375,11 @@ namespace Il2Cpp
 		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
 		public partial struct MixParentInfo
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_ParentA;
+			private static readonly System.IntPtr NativeFieldInfoPtr_ParentB;
+			private static readonly System.IntPtr NativeFieldInfoPtr_Result;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_PlantType_PlantType_0;
+
 			/// <summary>
 			/// Caches the native field and constructor pointers for the parent-pair value type,
 			/// covering ParentA, ParentB and Result.
@@ -359,6 +399,15 @@ namespace Il2Cpp
 
 		public partial class MixTreeStatistics : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_TotalPlantTypes;
+			private static readonly System.IntPtr NativeFieldInfoPtr_TotalMixRecipes;
+			private static readonly System.IntPtr NativeFieldInfoPtr_MaxTreeDepth;
+			private static readonly System.IntPtr NativeFieldInfoPtr_PlantWithMostChildren;
+			private static readonly System.IntPtr NativeFieldInfoPtr_MaxChildrenCount;
+			private static readonly System.IntPtr NativeFieldInfoPtr_BasicPlantCount;
+			private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			/// <summary>
 			/// Binds the statistics class and caches one field pointer per counter, which the
 			/// properties below use to find their offsets.

@@ -7,6 +7,13 @@ namespace Il2Cpp;
 [Serializable]
 public partial class PlantPortalBalloonEffect : PlantEffect
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_duration;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Plant_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0;
+
     /// <summary>
     /// Runs once before first use and binds this wrapper to the native class in
     /// Assembly-CSharp.dll, in the empty namespace. Every later lookup needs this class pointer.

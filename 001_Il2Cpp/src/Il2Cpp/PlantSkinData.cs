@@ -7,6 +7,10 @@ namespace Il2Cpp;
 [Serializable]
 public partial class PlantSkinData : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_skinIndex;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Allocates the native object, then runs its native parameterless constructor; allocation
     /// alone leaves every field zeroed.

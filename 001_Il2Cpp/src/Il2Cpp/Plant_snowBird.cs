@@ -11,6 +11,22 @@ namespace Il2Cpp;
 
 public partial class Plant_snowBird : Plantwalker
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_be;
+    private static readonly System.IntPtr NativeFieldInfoPtr_changeSprite;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Reverse_Protected_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGetTargetZombie_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TrySearchZombie_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeZombie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Every lookup below needs the class pointer, so it is resolved first. The class must also be
     /// initialised before any field offset or method is used.

@@ -8,6 +8,28 @@ namespace Il2Cpp;
 
 public partial class Plantwalker : Plant
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombies;
+    private static readonly System.IntPtr NativeFieldInfoPtr_towards;
+    private static readonly System.IntPtr NativeFieldInfoPtr_animDie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_startMove;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Reverse_Protected_Virtual_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetRotation_Private_Void_Quaternion_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RotationUpdate_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGetTargetZombie_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TrySearchZombie_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WalkerCanAttack_Protected_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimAttack_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_Int32_Int32_Int32_Int32_0;
+
     /// <summary>
     /// The field holds a reference, so it is read as a raw object pointer at the field's runtime
     /// offset. A null pointer becomes null instead of a wrapper around address zero.
@@ -285,6 +307,17 @@ public partial class Plantwalker : Plant
     [ObfuscatedName("Plantwalker+<OnMove>d__8")]
     public sealed partial class _OnMove_d__8 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_originalColumn;
+        private static readonly System.IntPtr NativeFieldInfoPtr_originalRow;
+        private static readonly System.IntPtr NativeFieldInfoPtr_newColumn;
+        private static readonly System.IntPtr NativeFieldInfoPtr_newRow;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// This is the async state of OnMove. Writing it changes where MoveNext resumes.
         /// </summary>

@@ -9,6 +9,14 @@ namespace Il2Cpp
 {
 	public partial class PlayerShootingWindow : BaseWindow
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_buffType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_weaponType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_set;
+		private static readonly System.IntPtr NativeFieldInfoPtr_plantType;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetType_Public_Void_PlayerWeaponBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 182113, XrefRangeEnd = 182122)]
 		public override unsafe void OnAnimOver()
@@ -117,6 +125,10 @@ namespace Il2Cpp
 		[ObfuscatedName("PlayerShootingWindow+<>c__DisplayClass4_0")]
 		public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr__result;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__SetType_b__0_Internal_Boolean_PlayerWeapon_0;
+
 			[CallerCount(1888)]
 			[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973)]
 			public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerShootingWindow.__c__DisplayClass4_0>.NativeClassPtr))

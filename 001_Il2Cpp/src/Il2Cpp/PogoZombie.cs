@@ -4,7 +4,6 @@ namespace Il2Cpp;
 
 public partial class PogoZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_jumpPos2;
     private static readonly System.IntPtr NativeFieldInfoPtr_range;
     private static readonly System.IntPtr NativeFieldInfoPtr_pause;

@@ -7,7 +7,6 @@ namespace Il2Cpp;
 [global::System.Serializable]
 public partial class PoisonEffect : ZombieEffect
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_duration;
     private static readonly System.IntPtr NativeFieldInfoPtr_timer;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0;

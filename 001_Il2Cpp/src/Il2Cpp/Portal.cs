@@ -14,6 +14,18 @@ namespace Il2Cpp
 {
     public partial class Portal : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_thePortalRow;
+        private static readonly System.IntPtr NativeFieldInfoPtr_next;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pre;
+        private static readonly System.IntPtr NativeFieldInfoPtr_axis;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Towards;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreatePortal_Public_Static_Portal_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 149604, XrefRangeEnd = 149611, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake()

@@ -15,7 +15,6 @@ namespace Il2Cpp;
 
 public partial class PortalBalloonZombie : IronBalloonZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_fake;
     private static readonly System.IntPtr NativeFieldInfoPtr_fakeTarget;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;

@@ -5,6 +5,13 @@ namespace Il2Cpp
 {
     public partial class PortalSniper : SniperPea
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantShoot_Private_Void_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_Int32_DamageType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static PortalSniper()
         {
             Il2CppClassPointerStore<PortalSniper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PortalSniper");

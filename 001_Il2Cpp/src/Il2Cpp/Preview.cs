@@ -8,6 +8,9 @@ namespace Il2Cpp;
 
 public partial class Preview : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe Transform axis
 	{
 		get

@@ -9,6 +9,29 @@ namespace Il2Cpp
     
     public partial class PrizeMgr : UnityEngine.MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_horizontalSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_verticalSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_gravity;
+        private static readonly System.IntPtr NativeFieldInfoPtr_velocity;
+        private static readonly System.IntPtr NativeFieldInfoPtr_startPosition;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isLand;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isClicked;
+        private static readonly System.IntPtr NativeFieldInfoPtr_selectAdv;
+        private static readonly System.IntPtr NativeFieldInfoPtr_fake;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PostionUpdate_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Click_Protected_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Clicked_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AdvantureSettings_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GoBack_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EnterNextMenu_Private_Void_LevelType_Int32_BoardTag_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveAndScaleObject_Protected_IEnumerator_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RestartBoss2_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LightOutT_Protected_IEnumerator_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__GoBack_b__15_0_Private_Void_0;
+
         static PrizeMgr()
         {
             // Order matters here. The class pointer has to be stored first, because every field
@@ -369,6 +392,21 @@ namespace Il2Cpp
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("PrizeMgr+<LightOutT>d__19")]
         public sealed partial class _LightOutT_d__19 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr__initialScale_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr__targetScale_5__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__speed_5__4;
+            private static readonly System.IntPtr NativeFieldInfoPtr__col_5__5;
+            private static readonly System.IntPtr NativeFieldInfoPtr__t_5__6;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             static _LightOutT_d__19()
             {
                 // The nested type is looked up under PrizeMgr's native class. This only resolves
@@ -621,6 +659,22 @@ namespace Il2Cpp
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("PrizeMgr+<MoveAndScaleObject>d__17")]
         public sealed partial class _MoveAndScaleObject_d__17 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr__initialPosition_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr__initialScale_5__3;
+            private static readonly System.IntPtr NativeFieldInfoPtr__targetPosition_5__4;
+            private static readonly System.IntPtr NativeFieldInfoPtr__targetScale_5__5;
+            private static readonly System.IntPtr NativeFieldInfoPtr__moveSpeed_5__6;
+            private static readonly System.IntPtr NativeFieldInfoPtr__t_5__7;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             static _MoveAndScaleObject_d__17()
             {
                 // Same order as LightOutT's state type: outer class pointer first, then this

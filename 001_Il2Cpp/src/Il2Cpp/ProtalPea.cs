@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class ProtalPea : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ProtalPea()
     {
         Il2CppClassPointerStore<ProtalPea>.NativeClassPtr =

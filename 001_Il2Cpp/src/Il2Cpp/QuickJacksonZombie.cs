@@ -15,7 +15,6 @@ namespace Il2Cpp
 {
     public partial class QuickJacksonZombie : ZombieJackson
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr_particle;
         private static readonly System.IntPtr NativeFieldInfoPtr_particleGroup;
         private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

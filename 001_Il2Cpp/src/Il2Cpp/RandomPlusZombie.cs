@@ -15,7 +15,6 @@ namespace Il2Cpp
 {
     public partial class RandomPlusZombie : RandomZombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeMethodInfoPtr_RandomEvent_Protected_Virtual_Void_Zombie_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public partial class RandomZombie : NormalZombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_summoned;
 	private static readonly System.IntPtr NativeFieldInfoPtr_buff;
 	private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_Void_0;
@@ -139,7 +138,6 @@ public partial class RandomZombie : NormalZombie
 	[ObfuscatedName("RandomZombie+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_1;

@@ -13,6 +13,14 @@ namespace Il2Cpp
 {
     public partial class RogueCrisisMenu : BaseMenu
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_zombieHead;
+        private static readonly System.IntPtr NativeFieldInfoPtr_level;
+        private static readonly System.IntPtr NativeFieldInfoPtr_refreshable;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowCrisis_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe Transform zombieHead
         {
             get

@@ -7,6 +7,17 @@ namespace Il2Cpp;
 
 public partial class RogueLeaderCard : UIButton
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+    private static readonly System.IntPtr NativeFieldInfoPtr_leaderType;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseEnter_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseExit_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Color_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantType_Private_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeSprite_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads the native field directly at its runtime offset. A zero pointer comes back as null;
 	/// anything else is wrapped through the object pool.

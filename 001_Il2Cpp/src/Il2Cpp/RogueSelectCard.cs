@@ -8,6 +8,20 @@ namespace Il2Cpp;
 
 public partial class RogueSelectCard : UIButton
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+    private static readonly System.IntPtr NativeFieldInfoPtr_weakUlti;
+    private static readonly System.IntPtr NativeFieldInfoPtr_random;
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_get;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseEnter_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseExit_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Color_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeSprite_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe RogueSelectMenu menu
 	{
 		get

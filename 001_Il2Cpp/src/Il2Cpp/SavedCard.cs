@@ -3,6 +3,10 @@ namespace Il2Cpp;
 [System.Serializable]
 public partial class SavedCard : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_extra;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SavedCard()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SavedCard>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SavedCard");

@@ -3,6 +3,10 @@ namespace Il2Cpp;
 [System.Serializable]
 public partial class SavedCardGroup : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_name;
+    private static readonly System.IntPtr NativeFieldInfoPtr_savedCards;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SavedCardGroup()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SavedCardGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SavedCardGroup");

@@ -20,6 +20,13 @@ using IntPtr = System.IntPtr;
 namespace Il2Cpp
 {
     public partial class ScaredyPotato : ScaredyShroom {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
       /// <summary>
       /// Binds this wrapper to the native class ScaredyPotato in Assembly-CSharp.dll. The method
       /// pointers below are looked up through this class pointer, so it must be set first.

@@ -8,6 +8,13 @@ namespace Il2Cpp;
 
 public partial class ScaredyShroom : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106599, XrefRangeEnd = 106605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void FixedUpdate()

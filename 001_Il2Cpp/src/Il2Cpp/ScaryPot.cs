@@ -11,6 +11,23 @@ namespace Il2Cpp;
 
 public partial class ScaryPot : GridItem
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_theZombieType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_anim;
+	private static readonly System.IntPtr NativeFieldInfoPtr_hit;
+	private static readonly System.IntPtr NativeFieldInfoPtr_iconSprite;
+	private static readonly System.IntPtr NativeFieldInfoPtr_back;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Hitted_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHitted_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AllHit_Private_IEnumerator_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetTheSprite_Public_Void_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetTheSprite_Public_Void_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSprite_Private_Void_Sprite_Single_Single_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51258, XrefRangeEnd = 51262, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
@@ -228,6 +245,15 @@ public partial class ScaryPot : GridItem
 	[ObfuscatedName("ScaryPot+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__8_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Update_b__6_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnHitted_b__8_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnHitted_b__8_1_Internal_Void_Plant_0;
+
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
@@ -381,6 +407,15 @@ public partial class ScaryPot : GridItem
 	[ObfuscatedName("ScaryPot+<AllHit>d__9")]
 	public sealed partial class _AllHit_d__9 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _AllHit_d__9()
 		{
 			// Resolved by name inside ScaryPot, like the other nested class, after the outer class

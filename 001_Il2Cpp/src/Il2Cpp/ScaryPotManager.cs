@@ -7,10 +7,26 @@ namespace Il2Cpp;
 
 public partial class ScaryPotManager : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPots_Public_Static_Void_ChallengeLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantTypes_Private_Static_Queue_1_PlantType_List_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieTypes_Private_Static_Queue_1_ZombieType_List_1_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPVPPots_Public_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomZombieType_Public_Static_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateScaryPot_Public_Static_Void_PlantType_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateScaryPot_Public_Static_Void_ZombieType_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("ScaryPotManager+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetRandomZombieType_b__4_0_Internal_Boolean_ZombieType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__GetRandomZombieType_b__4_1_Internal_Boolean_ZombieType_0;
+
 		/// <summary>
 		/// Static fields live in native memory, so each get and set goes through the runtime rather
 		/// than a managed field.

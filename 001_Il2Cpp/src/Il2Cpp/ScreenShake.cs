@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public partial class ScreenShake : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_originalPosition;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shakeDuration;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shakeMagnitude;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isShaking;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckShake_Private_Static_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TriggerShake_Public_Static_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static ScreenShake()
     {
         // The class pointer must be resolved first, because every field and method lookup below is

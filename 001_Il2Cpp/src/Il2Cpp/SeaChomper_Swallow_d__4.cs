@@ -16,6 +16,9 @@ public partial class SeaChomper
 	[ObfuscatedName("SeaChomper+<Swallow>d__4")]
 	public sealed partial class _Swallow_d__4 : global::Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___t__builder;

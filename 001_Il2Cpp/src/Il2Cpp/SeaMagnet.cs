@@ -6,6 +6,12 @@ namespace Il2Cpp;
 
 public unsafe partial class SeaMagnet : Magnetshroom
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_attractTime;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isGrown;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Grow_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Raw int read from native memory at the field offset. A write stores any value unchecked.
 	/// </summary>

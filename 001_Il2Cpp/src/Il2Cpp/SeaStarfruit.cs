@@ -4,6 +4,13 @@ namespace Il2Cpp;
 
 public unsafe partial class SeaStarfruit : StarFruit
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_growLevel;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Grow_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public int growLevel
 	{
 		get

@@ -9,6 +9,48 @@ namespace Il2Cpp;
 
 public partial class SeedLibrary : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_pageSize;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cardPagesContainer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_sampleGrid;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lastPage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_nextPage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_page;
+    private static readonly System.IntPtr NativeFieldInfoPtr_safeBox;
+    private static readonly System.IntPtr NativeFieldInfoPtr_safeMode;
+    private static readonly System.IntPtr NativeFieldInfoPtr_safeText;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buttons;
+    private static readonly System.IntPtr NativeFieldInfoPtr_savedGroupPairs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CountUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetNormalCards_Public_UniTask_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetColorfulCards_Private_UniTask_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAllCards_Private_UniTask_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeSafeMode_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStartGame_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowCards_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteCards_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HideCards_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateCardContainer_Private_Transform_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateCardPage_Private_Transform_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LateCreateCardPage_Public_Transform_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateCard_Private_CardUI_PlantType_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateNewTypeofCards_Public_UniTask_String_List_1_PlantType_Action_1_CardUI_Boolean_String_Boolean_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateNewTypeofCards_Private_Void_String_List_1_ZombieType_Boolean_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTreasureCard_Public_CardUI_TreasureCardData_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTreasureCards_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetEvolutitonCards_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetUltimateCards_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCreateUltimateCard_Private_Void_CardUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitCardGroup_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterGroupButton_Private_Void_String_SavedCardGroup_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveCardGroup_Public_Void_UIButton_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SaveCardGroup_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__SetNormalCards_b__15_0_Private_Void_CardUI_0;
+
     static SeedLibrary()
     {
         Il2CppClassPointerStore<SeedLibrary>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SeedLibrary");

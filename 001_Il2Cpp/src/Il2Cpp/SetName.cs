@@ -2,6 +2,10 @@ namespace Il2Cpp;
 
 public partial class SetName : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SetName()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SetName>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SetName");

@@ -13,6 +13,17 @@ namespace Il2Cpp;
 
 public partial class Shieldshroom : Shooter
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_awarded;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Award_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimShield_Protected_Virtual_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Award_b__2_1_Private_Boolean_CardUI_0;
+
 	public unsafe bool awarded
 	{
 		get
@@ -159,6 +170,11 @@ public partial class Shieldshroom : Shooter
 	[ObfuscatedName("Shieldshroom+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Award_b__2_0_Internal_Boolean_Plant_0;
+
 		public static unsafe __c __9
 		{
 			get
@@ -232,6 +248,13 @@ public partial class Shieldshroom : Shooter
 	[ObfuscatedName("Shieldshroom+<Start>d__1")]
 	public sealed partial class _Start_d__1 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

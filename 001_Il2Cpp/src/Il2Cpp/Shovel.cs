@@ -7,6 +7,15 @@ namespace Il2Cpp
 {
     public partial class Shovel : InGameTool
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnClick_Public_Virtual_Boolean_Mouse_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Use_Public_Virtual_Void_Mouse_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PayBackSun_Private_Void_Plant_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReturnPlantToGarden_Public_Void_Plant_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 180387, XrefRangeEnd = 180391, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake()
@@ -163,6 +172,13 @@ namespace Il2Cpp
         [ObfuscatedName("Shovel+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__4_1;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__Use_b__4_0_Internal_Boolean_Plant_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__Use_b__4_1_Internal_Boolean_Plant_0;
+
             [CallerCount(1888)]
             [CachedScanResultsAttribute(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))

@@ -14,6 +14,12 @@ namespace Il2Cpp;
 
 public partial class SimpleReflector : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_count;
+    private static readonly System.IntPtr NativeFieldInfoPtr_count2;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Test_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Test2_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs the native method on this object. A native exception is rethrown as a managed one.
 	/// </summary>

@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public unsafe partial class SmallPuff : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SmallPuff()
 	{
 		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SmallPuff>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SmallPuff");

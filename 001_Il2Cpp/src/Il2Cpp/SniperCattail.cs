@@ -11,6 +11,13 @@ namespace Il2Cpp;
 
 public partial class SniperCattail : CattailPlant
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ac;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HeadShot_Private_Void_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object without allocating or running any constructor.
 	/// </summary>
@@ -130,6 +137,15 @@ public partial class SniperCattail : CattailPlant
 	[ObfuscatedName("SniperCattail+<HeadShot>d__3")]
 	public sealed partial class _HeadShot_d__3 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+		private static readonly System.IntPtr NativeFieldInfoPtr__i_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106869, XrefRangeEnd = 106913, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void MoveNext()

@@ -13,6 +13,10 @@ namespace Il2Cpp;
 
 public partial class SniperChomper : SniperPea
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_Int32_DamageType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75872, XrefRangeEnd = 75877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Bullet Shoot1()

@@ -10,6 +10,11 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace Il2Cpp;
 public unsafe partial class SniperScaredy : SniperPea
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNearZombies_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SniperScaredy() {
         // Resolved once, before any member is used. The field and method lookups that follow need
         // this pointer to be set.

@@ -10,6 +10,10 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace Il2Cpp;
 public unsafe partial class SnowGatlingPuff : IcePuff
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_skin;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SnowGatlingPuff() {
         // Must resolve before the field and method lookups below, which all read this pointer.
         Il2CppClassPointerStore<SnowGatlingPuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SnowGatlingPuff");

@@ -8,7 +8,6 @@ namespace Il2Cpp;
 
 public partial class SnowGunZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_shooting;
     private static readonly System.IntPtr NativeFieldInfoPtr_targetPosition;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

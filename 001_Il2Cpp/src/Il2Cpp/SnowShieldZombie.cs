@@ -9,7 +9,6 @@ namespace Il2Cpp;
 
 public partial class SnowShieldZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_bulletLayer;
     private static readonly System.IntPtr NativeFieldInfoPtr_bounding;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

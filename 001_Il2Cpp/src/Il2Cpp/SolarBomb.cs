@@ -9,6 +9,17 @@ namespace Il2Cpp;
 
 public partial class SolarBomb : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_row;
+    private static readonly System.IntPtr NativeFieldInfoPtr_dmg;
+    private static readonly System.IntPtr NativeFieldInfoPtr_count;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetStartPosition_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Update_b__7_0_Private_Void_Zombie_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 66123, XrefRangeEnd = 66126)]
     public unsafe void Awake()
@@ -166,6 +177,11 @@ public partial class SolarBomb : MonoBehaviour
     [ObfuscatedName("SolarBomb+<>c")]
     public sealed partial class __c : Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__7_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Update_b__7_1_Internal_Boolean_Zombie_0;
+
         [CallerCount(1888)]
         [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))

@@ -7,6 +7,9 @@ namespace Il2Cpp;
 
 public partial class SpawnZombieConfig : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_minWaveSpawnConfig;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SpawnZombieConfig()
     {
         Il2CppClassPointerStore<SpawnZombieConfig>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpawnZombieConfig");

@@ -11,6 +11,13 @@ namespace Il2Cpp;
 
 public partial class SpiderWeapon : AirProjectile
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_isMindControl;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damageType;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Sets the class pointer first and runs the native static initialiser before any field or
 	/// method handle is fetched, because every lookup below depends on that pointer.

@@ -2,6 +2,14 @@ namespace Il2Cpp;
 
 public partial class SpriteSlider : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_value;
+    private static readonly System.IntPtr NativeFieldInfoPtr_startPosition;
+    private static readonly System.IntPtr NativeFieldInfoPtr_originalSize;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteRenderer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SpriteSlider()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.SpriteSlider>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpriteSlider");

@@ -9,6 +9,10 @@ namespace Il2Cpp;
 
 public partial class SpruceBallista : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SpruceBallista()
     {
         // Class pointer is set first because class init and each token lookup read it.

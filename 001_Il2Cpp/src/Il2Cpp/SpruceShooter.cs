@@ -9,6 +9,10 @@ namespace Il2Cpp;
 
 public partial class SpruceShooter : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SpruceShooter()
     {
         // Must come first: class init, the three lookups and object creation all use this pointer.

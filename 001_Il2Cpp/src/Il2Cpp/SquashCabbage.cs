@@ -9,6 +9,9 @@ namespace Il2Cpp;
 
 public partial class SquashCabbage : Cabbage
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Looks up SquashCabbage in the global namespace of Assembly-CSharp.dll; the lookups below
     /// depend on this pointer.

@@ -11,6 +11,8 @@ namespace Il2Cpp;
 
 public partial class Statistics : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(115)]
     [CachedScanResults(RefRangeStart = 2143, RefRangeEnd = 2258, XrefRangeStart = 2143, XrefRangeEnd = 2258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Statistics() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Statistics>.NativeClassPtr))

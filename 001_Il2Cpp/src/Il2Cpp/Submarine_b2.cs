@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public unsafe partial class Submarine_b2 : Submarine_a
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class SunGatlingPuff : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SunGatlingPuff()
     {
         Il2CppClassPointerStore<SunGatlingPuff>.NativeClassPtr =

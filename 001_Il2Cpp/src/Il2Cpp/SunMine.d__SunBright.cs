@@ -10,6 +10,17 @@ namespace Il2Cpp
 		[ObfuscatedName("SunMine+<SunBright>d__2")]
 		public sealed partial class _SunBright_d__2 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr__i_5__2;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			static _SunBright_d__2()
 			{
 				// This is looked up as a nested type of SunMine, so it depends on SunMine's class

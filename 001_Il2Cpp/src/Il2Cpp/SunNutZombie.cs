@@ -7,7 +7,6 @@ namespace Il2Cpp;
 
 public partial class SunNutZombie : WallNutZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_timer;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;

@@ -7,6 +7,12 @@ namespace Il2Cpp;
 
 public partial class SuperBall : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_velocity;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theRow;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Returns a copy of the native Vector2. To change one component, read the value, edit the copy
 	/// and assign the whole value back.

@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public partial class SuperBlackFootball : BlackFlagFootball
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Protected_Virtual_Int32_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_OnRoll_Protected_Virtual_Void_0;

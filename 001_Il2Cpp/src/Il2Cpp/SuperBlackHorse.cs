@@ -6,7 +6,6 @@ namespace Il2Cpp;
 
 public partial class SuperBlackHorse : SuperHorse
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_AnimFlagUp_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_CrashEntity_Protected_Virtual_Plant_Collider2D_Boolean_Single_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_ReviveZombie_Protected_Virtual_Void_0;

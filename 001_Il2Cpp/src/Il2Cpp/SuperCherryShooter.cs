@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public partial class SuperCherryShooter : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SuperCherryShooter()
     {
         Il2CppClassPointerStore<SuperCherryShooter>.NativeClassPtr =

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class SuperGatling : SuperSnowGatling
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static SuperGatling()
     {
         Il2CppClassPointerStore<SuperGatling>.NativeClassPtr =

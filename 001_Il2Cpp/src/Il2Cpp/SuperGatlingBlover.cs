@@ -15,9 +15,23 @@ namespace Il2Cpp;
 
 public partial class SuperGatlingBlover : SuperSnowGatling
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchUpdate_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("SuperGatlingBlover+<SearchUpdate>d__2")]
 	public sealed partial class _SearchUpdate_d__2 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

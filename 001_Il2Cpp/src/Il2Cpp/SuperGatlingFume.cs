@@ -10,6 +10,14 @@ namespace Il2Cpp;
 
 public partial class SuperGatlingFume : PeaFume
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_super;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartShooting_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndShooting_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static SuperGatlingFume()
 	{
 		Il2CppClassPointerStore<SuperGatlingFume>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperGatlingFume");

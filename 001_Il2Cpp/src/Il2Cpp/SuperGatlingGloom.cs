@@ -13,6 +13,17 @@ namespace Il2Cpp;
 
 public partial class SuperGatlingGloom : GloomShroom
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Range_Protected_Virtual_set_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxRow_Protected_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_MaxRow_Protected_Virtual_set_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_KeepOneShooting_Private_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OneShoot_Private_Void_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BulletUpdate_Private_Void_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Static_Vector2_PDM_0;
+
 	/// <summary>
 	/// Reads the native value through virtual lookup, so an override in a native subclass is the
 	/// one that runs.
@@ -162,6 +173,14 @@ public partial class SuperGatlingGloom : GloomShroom
 	[ObfuscatedName("SuperGatlingGloom+<BulletUpdate>d__9")]
 	public sealed partial class _BulletUpdate_d__9 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_bullet;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Mirrors the native BulletUpdate routine, which is a value type. Each accessor reads or
 		/// writes at the field's native offset from this wrapper's pointer.
@@ -312,6 +331,15 @@ public partial class SuperGatlingGloom : GloomShroom
 	[ObfuscatedName("SuperGatlingGloom+<KeepOneShooting>d__7")]
 	public sealed partial class _KeepOneShooting_d__7 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_count;
+		private static readonly System.IntPtr NativeFieldInfoPtr__pos_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Mirrors the native KeepOneShooting routine, using the same offset-based access as the
 		/// BulletUpdate routine.

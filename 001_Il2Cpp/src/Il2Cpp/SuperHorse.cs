@@ -15,7 +15,6 @@ namespace Il2Cpp;
 
 public partial class SuperHorse : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_summoned;
     private static readonly System.IntPtr NativeFieldInfoPtr_attackEnergys;
     private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;

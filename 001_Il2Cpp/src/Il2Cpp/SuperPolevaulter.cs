@@ -10,7 +10,6 @@ namespace Il2Cpp;
 
 public partial class SuperPolevaulter : PolevaulterZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_moreSpeed;
     private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_JumpFail_Protected_Virtual_Void_0;

@@ -10,7 +10,6 @@ namespace Il2Cpp;
 
 public partial class SuperPolevaulterZombie : PolevaulterZombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>

@@ -6,6 +6,21 @@ namespace Il2Cpp;
 
 public partial class SuperSnowGatling : Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_followed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperShoot_Protected_Virtual_New_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperShoot2_Protected_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShootingUpdate_Protected_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Shoot1 is resolved on the object's actual native class, so an override in a native subclass
     /// runs instead of this class's own.

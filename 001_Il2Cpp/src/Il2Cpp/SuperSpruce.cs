@@ -6,6 +6,11 @@ namespace Il2Cpp;
 
 public partial class SuperSpruce : WaterSpruce
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_leaf;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Dispatched on the object's runtime class. A null native result comes back as null, not as an
     /// empty wrapper.

@@ -5,6 +5,11 @@ namespace Il2Cpp;
 
 public partial class SuperStarfruit : LanternStarFruit
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The per-frame update is handed to the native Update of the object's runtime class, and a
     /// native exception is rethrown here.

@@ -5,6 +5,20 @@ namespace Il2Cpp;
 
 public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__ActiveCount_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Value2_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ActiveCount_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_ActiveCount_Public_set_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Description_Public_set_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Value2_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Value2_Public_set_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public int ActiveCount
 	{
 		[CallerCount(0)]

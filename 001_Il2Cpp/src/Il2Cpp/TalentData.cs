@@ -10,6 +10,15 @@ namespace Il2Cpp;
 [Serializable]
 public partial class TalentData : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_id;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+    private static readonly System.IntPtr NativeFieldInfoPtr_name;
+    private static readonly System.IntPtr NativeFieldInfoPtr_description;
+    private static readonly System.IntPtr NativeFieldInfoPtr_icon;
+    private static readonly System.IntPtr NativeFieldInfoPtr_needLevel;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Load_Public_Void_TalentNode_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe int id
 	{
 		get

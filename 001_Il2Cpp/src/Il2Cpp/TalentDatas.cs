@@ -11,6 +11,9 @@ namespace Il2Cpp;
 [Serializable]
 public partial class TalentDatas : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_talentDatas;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe List<TalentData> talentDatas
 	{
 		get

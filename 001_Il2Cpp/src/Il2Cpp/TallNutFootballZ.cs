@@ -15,7 +15,6 @@ namespace Il2Cpp
 {
 	public partial class TallNutFootballZ : BucketNutZ
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0;

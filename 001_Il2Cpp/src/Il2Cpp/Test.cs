@@ -14,6 +14,15 @@ namespace Il2Cpp;
 
 public partial class Test : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_anim;
+    private static readonly System.IntPtr NativeFieldInfoPtr__accumulatedRootMotionDelta;
+    private static readonly System.IntPtr NativeFieldInfoPtr__rb;
+    private static readonly System.IntPtr NativeFieldInfoPtr_copy;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimatorMove_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 218343, XrefRangeEnd = 218357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()

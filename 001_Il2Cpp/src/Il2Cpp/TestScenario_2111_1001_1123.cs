@@ -4,6 +4,12 @@ namespace Il2Cpp;
 
 public partial class TestScenario_2111_1001_1123 : UnityEngine.MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_TestScenario_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PrintGrid_Private_Void_Il2CppObjectBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PrintCenterNumbers_Private_Void_Il2CppObjectBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CountMines_Private_Int32_Il2CppObjectBase_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28569, XrefRangeEnd = 28639, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void TestScenario()

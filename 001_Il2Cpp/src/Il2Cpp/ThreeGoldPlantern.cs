@@ -12,6 +12,15 @@ namespace Il2Cpp
 {
     public partial class ThreeGoldPlantern : ThreePlantern
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_laserPrefab;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetDamageAmplification_Public_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__5_0_Private_String_0;
+
         static ThreeGoldPlantern()
         {
             // Every field and method handle below depends on this class pointer, so it is resolved

@@ -6,6 +6,10 @@ namespace Il2Cpp;
 
 public partial class ThreeMelon : global::Il2Cpp.Melonpult
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DetactiveEnermy_Protected_Virtual_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public override Bullet Shoot1()
     {
         unsafe

@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public partial class ThreeNut : Shooter
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_crack;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_Boolean_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ThreeNut()
         {
             // The class is initialised before its field and method handles are resolved against

@@ -7,6 +7,12 @@ namespace Il2Cpp
 {
     public partial class ThreeSquash : ThreePeater
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShootUpper_Private_Void_Single_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShootLower_Private_Void_Single_Single_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ExtraBullet_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before first use: finds the native class, initialises it, then caches the
         /// method handles the calls below invoke.

@@ -8,6 +8,16 @@ namespace Il2Cpp;
 
 public partial class TimeBomb : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_fromType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_anim;
+    private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Charge_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs here.
 	/// </summary>

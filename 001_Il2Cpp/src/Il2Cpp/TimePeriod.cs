@@ -22,6 +22,8 @@ namespace Il2Cpp;
 
 public abstract partial class TimePeriod : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_StartPeriod_Public_Static_Void_Single_CancellationToken_Action_Action_Action_Boolean_Int32_0;
+
 	/// <summary>
 	/// Runs once, before TimePeriod is first used. Every native handle the wrapper needs is looked
 	/// up here, so a failed lookup surfaces the first time the type is touched.
@@ -50,6 +52,20 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 	[ObfuscatedName("TimePeriod+<StartPeriod>d__0")]
 	public sealed partial class _StartPeriod_d__0 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_interval;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cycleCount;
+		private static readonly System.IntPtr NativeFieldInfoPtr_OnStart;
+		private static readonly System.IntPtr NativeFieldInfoPtr_immediately;
+		private static readonly System.IntPtr NativeFieldInfoPtr_OnCycle;
+		private static readonly System.IntPtr NativeFieldInfoPtr_OnEnd;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cancellationToken;
+		private static readonly System.IntPtr NativeFieldInfoPtr__executedCount_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The nested type is resolved through TimePeriod's class pointer, so TimePeriod's static
 		/// constructor has to run first.

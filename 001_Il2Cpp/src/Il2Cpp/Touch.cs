@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class Touch : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckTouchUp_Public_Static_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Touch()
 	{
 		Il2CppClassPointerStore<Touch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Touch");

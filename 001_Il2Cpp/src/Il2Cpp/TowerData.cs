@@ -16,6 +16,21 @@ namespace Il2Cpp
 {
 	public partial class TowerData : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_UnlockPlantLevel;
+		private static readonly System.IntPtr NativeFieldInfoPtr_TowerUpgradeDescription;
+		private static readonly System.IntPtr NativeFieldInfoPtr_mapData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_TowerBuffDescriptions;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieTypeInRow_Public_Static_ZombieType_Int32_Int32_ZombieType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetRow_Public_Static_Int32_Int32_Int32_ZombieType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetNextTowards_Public_Static_Towards_Towards_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetWave_Public_Static_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetTowerMap_Public_Static_String_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetBoxData_Public_Static_Void_Board_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieTypes_Public_Static_List_1_ZombieType_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetEndlessType_Public_Static_List_1_ZombieType_SurvivalLevel_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetCamera_Public_Static_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		// Fields
 		public static unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.PlantType, int> UnlockPlantLevel
 		{

@@ -16,6 +16,11 @@ namespace Il2Cpp
 {
 	public partial class TowerWindowCheck : MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_level;
+		private static readonly System.IntPtr NativeFieldInfoPtr_prize;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		// Fields
 		public unsafe global::Il2Cpp.Advanture_Btn level
 		{

@@ -17,6 +17,11 @@ public partial class Tower_threeMine
 	[ObfuscatedName("Tower_threeMine+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__16_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Explode_b__16_0_Internal_Void_Zombie_0;
+
 		/// <summary>
 		/// Reads a static native field into a local pointer. A zero pointer yields null.
 		/// </summary>

@@ -13,7 +13,6 @@ namespace Il2Cpp;
 
 public partial class TrainingDummy : Zombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_lastDamage;
 	private static readonly System.IntPtr NativeFieldInfoPtr_currentSecondDamage;
 	private static readonly System.IntPtr NativeFieldInfoPtr_last10SecondDamages;
@@ -343,7 +342,6 @@ public partial class TrainingDummy : Zombie
 	[ObfuscatedName("TrainingDummy+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__17_1;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

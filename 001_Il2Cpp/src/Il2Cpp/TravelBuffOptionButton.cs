@@ -4,6 +4,25 @@ namespace Il2Cpp;
 
 public partial class TravelBuffOptionButton : UIButton
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_axis;
+    private static readonly System.IntPtr NativeFieldInfoPtr_introduce;
+    private static readonly System.IntPtr NativeFieldInfoPtr_manager;
+    private static readonly System.IntPtr NativeFieldInfoPtr_background;
+    private static readonly System.IntPtr NativeFieldInfoPtr_set;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+    private static readonly System.IntPtr NativeFieldInfoPtr_refreshedbuffIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr_show;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBuff_Public_Virtual_New_Void_Object_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetPlant_Private_Void_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetZombie_Private_Void_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBackground_Private_Void_BgType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	// Properties
 	public unsafe global::UnityEngine.Transform axis
 	{

@@ -10,6 +10,22 @@ namespace Il2Cpp
 {
     public partial class TravelLevelData : SurvivalLevelData
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_LandScenes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_LandSpawns;
+        private static readonly System.IntPtr NativeFieldInfoPtr_WaterScenes;
+        private static readonly System.IntPtr NativeFieldInfoPtr_WaterSpawns;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_SurvivalLevel_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Name_Public_Virtual_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SceneType_Public_Virtual_set_Void_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SpawnZombies_Public_Virtual_set_Void_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         // Constructors:
         static TravelLevelData()
         {
@@ -251,6 +267,15 @@ namespace Il2Cpp
         [ObfuscatedName("TravelLevelData+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_3;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_0_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_1_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__12_3_Internal_Void_0;
+
             // Constructors:
             static __c()
             {
@@ -363,6 +388,10 @@ namespace Il2Cpp
         [ObfuscatedName("TravelLevelData+<>c__DisplayClass12_0")]
         public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnAnimUIOver_b__2_Internal_Void_0;
+
             // Properties
             public unsafe Il2Cpp.Board board
             {

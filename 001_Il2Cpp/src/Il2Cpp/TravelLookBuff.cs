@@ -12,6 +12,13 @@ namespace Il2Cpp;
 
 public partial class TravelLookBuff : TravelBuffOptionButton
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBuff_Public_Virtual_Void_Object_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetText_Private_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetText_Private_Void_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117551, XrefRangeEnd = 117608, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnMouseUpAsButton()

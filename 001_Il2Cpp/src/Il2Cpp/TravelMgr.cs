@@ -4,15 +4,81 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using Il2CppAutoChess;
 
 namespace Il2Cpp;
 
 public partial class TravelMgr : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_data;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ulockedPlants_temp;
+    private static readonly System.IntPtr NativeFieldInfoPtr_SynergysData;
+    private static readonly System.IntPtr NativeFieldInfoPtr_InvestBuffsData;
+    private static readonly System.IntPtr NativeFieldInfoPtr_AdvBuffData;
+    private static readonly System.IntPtr NativeFieldInfoPtr_DeBuffData;
+    private static readonly System.IntPtr NativeFieldInfoPtr_TravelPackage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damageReduction;
+    private static readonly System.IntPtr NativeFieldInfoPtr_luckyStrike;
+    private static readonly System.IntPtr NativeFieldInfoPtr_luckyDamage;
+    private static readonly System.IntPtr NativeFieldInfoPtr_damageAmplification;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plantZeroHealth;
+    private static readonly System.IntPtr NativeFieldInfoPtr__instance;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DamageAmplification_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LuckyStrike_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BasicDamage_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGameStart_Public_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardEnd_Public_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRandom_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInvestBuff_Public_Void_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnlockPlant_Public_Void_TravelUnlocks_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNormalBuff_Public_Void_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetUltiBuff_Public_Void_UltiBuff_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDebuff_Public_Void_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveNormalBuff_Public_Boolean_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveDebuff_Public_Boolean_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshHardening_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetUnlocksPool_Public_List_1_TravelUnlocks_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAdvancedBuffPool_Public_List_1_AdvBuff_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetUltiBuffPool_Public_List_1_UltiBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDebuffPool_Public_List_1_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Void_Board_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateSynergies_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInvestLevel_Public_Int32_InvestBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsMini_Public_Boolean_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetAllNormalUltimatePlantBuffID_Public_HashSet_1_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantTypeByAdvBuff_Public_Static_PlantType_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantBuffUnlockCount_Public_Int32_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StrongUltiPlantBuffUnlockCount_Public_Int32_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WeakUltiPlantBuffUnlock_Public_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StrongUltiPlantBuffUnlock_Public_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCurseBuff_Public_Static_Boolean_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsRandomBuff_Public_Static_Boolean_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsRogueBuff_Public_Static_Boolean_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetStringUltimtePlantIndex_Public_Static_Int32_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetText_Public_String_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_TravelMgr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [System.Serializable]
     [ObfuscatedName("TravelMgr+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__21_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__21_1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__27_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__31_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__GetDebuff_b__27_0_Internal_Boolean_Plant_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr___cctor_b__55_0_Internal_Boolean_Type_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__GetUnlocksPool_b__31_0_Internal_Boolean_TravelUnlocks_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRandom_b__21_0_Internal_Boolean_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRandom_b__21_1_Internal_Boolean_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c()
         {
             // The nested type is looked up through TravelMgr's class pointer, so that pointer has
@@ -172,6 +238,11 @@ public partial class TravelMgr : MonoBehaviour
     [ObfuscatedName("TravelMgr+<>c__DisplayClass18_0")]
     public sealed partial class __c__DisplayClass18_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnGameStart_b__0_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// A reference field; the getter yields null for a zero pointer.
         /// </summary>
@@ -256,6 +327,10 @@ public partial class TravelMgr : MonoBehaviour
     [ObfuscatedName("TravelMgr+<>c__DisplayClass21_0")]
     public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRandom_b__2_Internal_Boolean_InvestBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe InvestBuff buff
         {
             get
@@ -300,6 +375,10 @@ public partial class TravelMgr : MonoBehaviour
     [ObfuscatedName("TravelMgr+<>c__DisplayClass28_0")]
     public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+        private static readonly System.IntPtr NativeMethodInfoPtr__RemoveNormalBuff_b__0_Internal_Boolean_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Stored as a plain value at its offset, with no write barrier, because it holds no object
         /// reference.
@@ -346,6 +425,10 @@ public partial class TravelMgr : MonoBehaviour
     [ObfuscatedName("TravelMgr+<>c__DisplayClass29_0")]
     public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+        private static readonly System.IntPtr NativeMethodInfoPtr__RemoveDebuff_b__0_Internal_Boolean_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Stored as a plain value at its offset, with no write barrier.
         /// </summary>

@@ -9,6 +9,14 @@ namespace Il2Cpp;
 
 public partial class TravelPackage1 : TravelPackage
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__Spawns_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Debuffs_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LandRoute_Public_Virtual_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Spawns_Public_Virtual_get_Dictionary_2_Int32_List_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Debuffs_Public_Virtual_get_List_1_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe Dictionary<int, Il2CppSystem.Collections.Generic.List<ZombieType>> _Spawns_k__BackingField
 	{
 		get

@@ -12,6 +12,10 @@ namespace Il2Cpp;
 
 public partial class TravelStoreBtn : UIBtn
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_id;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Quit_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native object's int directly at the runtime offset of field "id", so
 	/// each access sees the live value and nothing is cached here.

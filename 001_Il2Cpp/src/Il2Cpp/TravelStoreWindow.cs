@@ -16,6 +16,19 @@ namespace Il2Cpp;
 
 public partial class TravelStoreWindow : BaseWindow
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_buff;
+    private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+    private static readonly System.IntPtr NativeFieldInfoPtr_sold;
+    private static readonly System.IntPtr NativeFieldInfoPtr_canBuy;
+    private static readonly System.IntPtr NativeFieldInfoPtr_set;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buttonText;
+    private static readonly System.IntPtr NativeFieldInfoPtr_background;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateButtonText_Public_Void_String_Color_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetType_Public_Void_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetBackground_Private_Void_BgType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe Il2CppSystem.Object buff
 	{
 		get

@@ -10,6 +10,27 @@ namespace Il2Cpp;
 
 public partial class TreasureMainMenu : BaseMenu
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_mapText;
+    private static readonly System.IntPtr NativeFieldInfoPtr_autoCollectText;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterGarden_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetSceneType_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterWareHouse_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterStore_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterEquipment_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterUpgrade_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Back_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterNormalLevel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterHardLevel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterHellLevel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterUpgradeLevel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnterFateLevel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryReset_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AutoCollect_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public static unsafe TreasureMainMenu Instance
 	{
 		get

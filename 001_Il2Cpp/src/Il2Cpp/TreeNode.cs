@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public partial class TreeNode : MonoBehaviour
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_parent;
+        private static readonly System.IntPtr NativeFieldInfoPtr_childs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AddNode_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetHead_Private_TreeNode_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static TreeNode()
         {
             // The class pointer is resolved first because every field and method lookup below is

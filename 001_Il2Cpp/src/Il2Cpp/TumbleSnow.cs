@@ -9,10 +9,20 @@ namespace Il2Cpp
 {
     public partial class TumbleSnow : Plantwalker
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TrySearchZombie_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [Serializable]
         [ObfuscatedName("TumbleSnow+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__0_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__Start_b__0_0_Internal_Boolean_Plant_0;
+
             public static unsafe global::Il2Cpp.TumbleSnow.__c __9
             {
                 get

@@ -9,6 +9,10 @@ namespace Il2Cpp
 {
     public partial class TumbleSword : TumbleSnow
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_breaked;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93119, XrefRangeEnd = 93128, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void AttackZombie(Zombie zombie)

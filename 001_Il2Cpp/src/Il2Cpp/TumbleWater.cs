@@ -11,6 +11,14 @@ namespace Il2Cpp
 {
     public partial class TumbleWater : TumbleSnow
 	{
+        private static readonly System.IntPtr NativeFieldInfoPtr_r;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ice;
+        private static readonly System.IntPtr NativeFieldInfoPtr_freezed;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93128, XrefRangeEnd = 93130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void InfluenceByIceShroom()

@@ -13,6 +13,32 @@ namespace Il2Cpp;
 
 public partial class TutorManager : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_id;
+    private static readonly System.IntPtr NativeFieldInfoPtr_progress;
+    private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_missionPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_missionZombie;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TowerUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate4_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate7_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate8_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate10_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate13_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate15_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate22_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate24_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate30_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate35_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorUpdate42_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetMissionCard_Private_Void_Int32_Int32_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ClearPlant_Private_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TutorOver_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Plain value field: the getter and setter copy the int in and out with no conversion.
 	/// </summary>

@@ -8,6 +8,25 @@ namespace Il2Cpp;
 
 public abstract partial class TypeConfiguration : global::Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_plantGroups;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombieGroups;
+	private static readonly System.IntPtr NativeFieldInfoPtr_plantLayers;
+	private static readonly System.IntPtr NativeFieldInfoPtr_zombieTypes;
+	private static readonly System.IntPtr NativeFieldInfoPtr_snowPlants;
+	private static readonly System.IntPtr NativeFieldInfoPtr_toWater;
+	private static readonly System.IntPtr NativeFieldInfoPtr_toLand;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ToWater_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ToLand_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlants_Public_Static_HashSet_1_PlantType_PlantCategory_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetZombies_Public_Static_HashSet_1_ZombieType_ZombieCategory_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasZombieType_Public_Static_Boolean_ZombieType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetLayer_Public_Static_Layer_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSnowPlants_Public_Static_HashSet_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnsurePlantsLoaded_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnsureZombiesLoaded_Private_Static_Void_0;
+
 	static TypeConfiguration()
 	{
 		// The class pointer must be stored first, because every field and method lookup below
@@ -374,6 +393,17 @@ public abstract partial class TypeConfiguration : global::Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TypeConfiguration+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__18_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__19_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__19_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__19_2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__EnsurePlantsLoaded_b__18_0_Internal_Int32_PlantDataAsset_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_0_Internal_Int32_ZombieDataAsset_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_1_Internal_Boolean_ZombieDataAsset_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__EnsureZombiesLoaded_b__19_2_Internal_Int32_ZombieDataAsset_0;
+
 		static __c()
 		{
 			// The nested type is looked up under the outer class pointer, so that pointer must

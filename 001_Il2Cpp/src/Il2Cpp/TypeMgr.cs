@@ -12,6 +12,62 @@ namespace Il2Cpp;
 
 public partial class TypeMgr : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPlantTag_Public_Static_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsSnowPlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPickaxeStar_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsFirePlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsIcePlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPuff_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsVirtualPlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPot_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPotatoMine_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BigNut_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsNut_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCaltrop_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsSpickRock_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsTallNut_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPumpkin_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsTangkelp_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsLily_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsWaterPlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsTorch_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsSmallRangeLantern_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPlantern_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FlyingPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UmbrellaPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DoubleBoxPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsMagnetPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsAirZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AmphibiousZombieToWater_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AmphibiousZombieToLand_Public_Static_get_Dictionary_2_ZombieType_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BannedInRandomZombies_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_NotRandomBungiZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UselessHypnoZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BigZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WaterZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsDriverZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsAirShipZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsGargantuar_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UltimateZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EliteZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPurplePlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsBossZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsLeaderZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BossZombies_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LeaderZombies_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UncrashablePlant_Public_Static_Boolean_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_UncrashablePlants_Private_Static_get_HashSet_1_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UltiZombie_level_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UltiZombie_level_water_Public_Static_Boolean_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_UltiZombie_level_a_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_UltiZombie_level_b_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_UltiZombie_level_c_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_UltieZombie_level_water_Public_Static_get_HashSet_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsClassicPlant_Public_Static_Boolean_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RedPlant_Public_Static_get_HashSet_1_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ClassicPlant_Private_Static_get_HashSet_1_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static TypeMgr()
 	{
 		// The game type sits in the global namespace, so the namespace argument is empty. This

@@ -13,6 +13,15 @@ namespace Il2Cpp;
 
 public partial class UIZombieNum : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_t;
+    private static readonly System.IntPtr NativeFieldInfoPtr_board;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+    private static readonly System.IntPtr NativeFieldInfoPtr_textUpdate;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   static UIZombieNum()
   {
     Il2CppClassPointerStore<UIZombieNum>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIZombieNum");

@@ -12,6 +12,11 @@ namespace Il2Cpp
 {
 	public partial class UltimateCabbageCannon : global::Il2Cpp.CabbageCannon
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static UltimateCabbageCannon()
 		{
 			// The class pointer has to be resolved first, because the class init and every token
@@ -89,6 +94,17 @@ namespace Il2Cpp
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("UltimateCabbageCannon+<>c")]
 		public sealed partial class __c : global::Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__2_1;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__2_2;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__2_3;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__2_0_Internal_Single_Zombie_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__2_1_Internal_Single_Zombie_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__2_2_Internal_Int32_KeyValuePair_2_Zombie_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__2_3_Internal_Int32_KeyValuePair_2_Zombie_Int32_0;
+
 			static __c()
 			{
 				// The nested type is looked up inside the parent's class pointer, so that pointer

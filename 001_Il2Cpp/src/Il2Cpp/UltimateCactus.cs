@@ -12,6 +12,20 @@ namespace Il2Cpp
 {
     public partial class UltimateCactus : Cactus
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_KillZombie_Public_Virtual_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StartShooting_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StopShooting_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__10_1_Private_String_0;
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 110488, RefRangeEnd = 110489, XrefRangeStart = 110486, XrefRangeEnd = 110488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe Bullet Shoot1()
@@ -180,6 +194,11 @@ namespace Il2Cpp
         [ObfuscatedName("UltimateCactus+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__10_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__10_0_Internal_String_0;
+
             [CallerCount(1888)]
             [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateCactus.__c>.NativeClassPtr))

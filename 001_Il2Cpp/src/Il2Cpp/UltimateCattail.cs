@@ -12,6 +12,16 @@ namespace Il2Cpp;
 
 public partial class UltimateCattail : CattailPlant
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_laserFrom;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChargeByFire_Public_Virtual_Final_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimLaserUp_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimLaserOver_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0;
+
 	public unsafe Transform laserFrom
 	{
 		get

@@ -12,7 +12,6 @@ namespace Il2Cpp
 {
     public partial class UltimateDolphin : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr_angrySprites;
         private static readonly System.IntPtr NativeFieldInfoPtr_normalSprites;
         private static readonly System.IntPtr NativeFieldInfoPtr_nextStageTimer;

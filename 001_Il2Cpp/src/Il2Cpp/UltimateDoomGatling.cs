@@ -10,6 +10,9 @@ namespace Il2Cpp;
 
 public partial class UltimateDoomGatling : Shooter
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the override from the object's native type, so a native subclass's Shoot1 runs
 	/// rather than always this class's.

@@ -10,10 +10,22 @@ namespace Il2Cpp;
 
 public partial class UltimateDoomScared : GatlingDoomScaredy
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_coordination;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Private_Bullet_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[Serializable]
 	[ObfuscatedName("UltimateDoomScared+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__3_0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Each read and write goes to the native static field, so the value is shared with native
 		/// code and never held here.

@@ -12,6 +12,13 @@ public partial class UltimateEndoflameZombie
     [ObfuscatedName("UltimateEndoflameZombie+<AnimOpenFire>d__13")]
     public sealed partial class _AnimOpenFire_d__13 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// Runs one step of the native state machine. The struct lives boxed in native memory, so
         /// this is unboxed first: the native method expects a pointer to the struct's data, and

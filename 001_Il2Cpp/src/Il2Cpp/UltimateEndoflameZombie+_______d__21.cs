@@ -13,6 +13,15 @@ public partial class UltimateEndoflameZombie
     [ObfuscatedName("UltimateEndoflameZombie+<渐变到植物>d__21")]
     public sealed partial class FadeToPlantStateMachine : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr__duration_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__elapsed_5__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// Advances this fade by one step through the unboxed struct data; passing the box itself
         /// would shift every field the native code reads.

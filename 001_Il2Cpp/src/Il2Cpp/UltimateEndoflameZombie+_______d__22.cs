@@ -13,6 +13,15 @@ public partial class UltimateEndoflameZombie
     [ObfuscatedName("UltimateEndoflameZombie+<渐变到僵尸>d__22")]
     public sealed partial class FadeToZombieStateMachine : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr__duration_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__elapsed_5__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         /// <summary>
         /// Advances this fade by one step. The state machine is a value type boxed natively, so the
         /// pointer passed is the unboxed data, not the box.

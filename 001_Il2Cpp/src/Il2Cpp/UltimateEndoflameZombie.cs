@@ -14,7 +14,6 @@ namespace Il2Cpp;
 
 public partial class UltimateEndoflameZombie : Zombie
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_zombieFertilize;
     private static readonly System.IntPtr NativeFieldInfoPtr_z;
     private static readonly System.IntPtr NativeFieldInfoPtr_p;

@@ -7,6 +7,16 @@ namespace Il2Cpp;
 
 public unsafe partial class UltimateFireSeaShroom : Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_thisCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_current;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rest;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChargeByFire_Public_Virtual_Final_New_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0;
+
     /// <summary>
     /// Reads and writes go straight to the native object's memory at the field's offset, so native
     /// code sees a change at once.

@@ -11,6 +11,9 @@ namespace Il2Cpp;
 
 public partial class UltimateFly : CactusBlover
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UltimateFly()
 	{
 		Il2CppClassPointerStore<UltimateFly>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateFly");

@@ -13,6 +13,14 @@ public partial class UltimateFurnace
 	[ObfuscatedName("UltimateFurnace+<EssenceUpdate>d__8")]
 	public sealed partial class _EssenceUpdate_d__8 : ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The native async state machine behind EssenceUpdate is a value type. Its instance
 		/// methods are given the unboxed data, not the box, because the box starts with an object

@@ -11,6 +11,16 @@ namespace Il2Cpp
 {
 	public partial class UltimateGatlingBlover : Shooter
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_coordination;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateInterval_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Resolves the native class first, then initializes it, because every field and method
 		/// lookup below needs that class pointer. Every member of this type depends on these
@@ -140,6 +150,11 @@ namespace Il2Cpp
 		[ObfuscatedName("UltimateGatlingBlover+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__AttributeEvent_b__5_0_Internal_Boolean_Plant_0;
+
 			static __c()
 			{
 				// Found as a nested type of the outer class, so the outer static constructor must

@@ -15,9 +15,30 @@ namespace Il2Cpp;
 
 public partial class UltimateGloom : IceGloom
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckDie_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StarShoot_Private_Void_Vector2_Int32_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie2_Private_Void_Il2CppStructArray_1_Vector2_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0;
+
 	[ObfuscatedName("UltimateGloom+<AttackZombie2>d__5")]
 	public sealed partial class _AttackZombie2_d__5 : ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_vectors;
+		private static readonly System.IntPtr NativeFieldInfoPtr_range;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The state of the AttackZombie2 routine lives in native memory: state, builder, owner,
 		/// its vectors and range arguments, and the pending awaiter. Each is reached through an
@@ -170,6 +191,17 @@ public partial class UltimateGloom : IceGloom
 	[ObfuscatedName("UltimateGloom+<StarShoot>d__3")]
 	public sealed partial class _StarShoot_d__3 : ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_depth;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_center;
+		private static readonly System.IntPtr NativeFieldInfoPtr_spread;
+		private static readonly System.IntPtr NativeFieldInfoPtr__vectors_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The state of the StarShoot routine includes its center, depth and spread arguments, plus
 		/// a separate vectors array alongside the usual state, builder, owner and awaiter fields.

@@ -10,6 +10,10 @@ namespace Il2Cpp;
 
 public partial class UltimateHelmetGatling : SuperGatling
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	public unsafe override BulletType GetBulletType()
 	{

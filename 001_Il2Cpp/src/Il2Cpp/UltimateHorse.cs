@@ -2,7 +2,6 @@ namespace Il2Cpp;
 
 public partial class UltimateHorse : Zombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_shootable;
 	private static readonly System.IntPtr NativeFieldInfoPtr_startRunTimer;
 	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
@@ -32,7 +31,6 @@ public partial class UltimateHorse : Zombie
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UltimateHorse+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -9,10 +9,44 @@ namespace Il2Cpp;
 
 public partial class UltimateHugeNut : WallNut
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_cd;
+	private static readonly System.IntPtr NativeFieldInfoPtr_temperMultiplier;
+	private static readonly System.IntPtr NativeFieldInfoPtr_tempNeedCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ObsidianPlants;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LimDamage_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMultiplier_Public_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_Void_DieReason_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantTakeDamage_Private_Void_Object_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantRecover_Private_Void_Object_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetEnergy_Private_Void_Int32_Vector2_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryUseEnergy_Private_Boolean_Vector2_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateTemp_Private_Void_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_TemperDamage_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_Private_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ObsidianTypes_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__26_0_Private_String_0;
+
 	[Serializable]
 	[ObfuscatedName("UltimateHugeNut+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__21_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__24_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__get_TemperDamage_b__21_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__get_ObsidianTypes_b__24_0_Internal_Boolean_Plant_0;
+
 		/// <summary>
 		/// Allocates the native object, then runs the native constructor on it. Allocation alone
 		/// leaves the fields zeroed and skips the constructor body.
@@ -182,6 +216,14 @@ public partial class UltimateHugeNut : WallNut
 	[ObfuscatedName("UltimateHugeNut+<GetMultiplier>d__5")]
 	public sealed partial class _GetMultiplier_d__5 : global::Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_value;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// The state machine is a value type, so the native call receives the unboxed data pointer.
 		/// MoveNext then mutates this box's fields in place.

@@ -9,6 +9,17 @@ namespace Il2Cpp
 {
     public partial class UltimateHypno : Shooter
 	{
+    	private static readonly System.IntPtr NativeFieldInfoPtr_mag1;
+    	private static readonly System.IntPtr NativeFieldInfoPtr_mag2;
+    	private static readonly System.IntPtr NativeFieldInfoPtr_mag3;
+    	private static readonly System.IntPtr NativeFieldInfoPtr_cherrySubmarine;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_UseItem_Public_Virtual_Boolean_BucketType_Bucket_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Reads and writes the native field every time, so nothing is cached on the managed side.
 		/// </summary>

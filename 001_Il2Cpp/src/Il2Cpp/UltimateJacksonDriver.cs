@@ -8,7 +8,6 @@ namespace Il2Cpp {
 
 public partial class UltimateJacksonDriver : Il2Cpp.JacksonDriver
 {
-    // The handles the static constructor binds were never declared in this class.
     private static readonly System.IntPtr NativeFieldInfoPtr_jackson;
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;

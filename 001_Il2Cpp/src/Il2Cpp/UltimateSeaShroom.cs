@@ -10,6 +10,26 @@ namespace Il2Cpp;
 
 public partial class UltimateSeaShroom : Shooter
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_heads;
+    private static readonly System.IntPtr NativeFieldInfoPtr_tentacles;
+    private static readonly System.IntPtr NativeFieldInfoPtr_iceTentacles;
+    private static readonly System.IntPtr NativeFieldInfoPtr_status;
+    private static readonly System.IntPtr NativeFieldInfoPtr_stem;
+    private static readonly System.IntPtr NativeFieldInfoPtr_g;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AnimKnockBack_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EatSeaShroom_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Protected_Virtual_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ChangeStatus_Public_Void_PlantType_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryUseCard_Public_Virtual_Boolean_PlantType_byref_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__15_0_Private_String_0;
+
 	static UltimateSeaShroom()
 	{
 		// Every field and method lookup in this constructor depends on this class pointer, which

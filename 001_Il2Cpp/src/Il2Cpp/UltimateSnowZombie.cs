@@ -12,7 +12,6 @@ namespace Il2Cpp;
 
 public partial class UltimateSnowZombie : Zombie
 {
-	// The handles the static constructor binds were never declared in this class.
 	private static readonly System.IntPtr NativeFieldInfoPtr_shoots;
 	private static readonly System.IntPtr NativeFieldInfoPtr_bigSnowBall;
 	private static readonly System.IntPtr NativeFieldInfoPtr_boss;
@@ -341,7 +340,6 @@ public partial class UltimateSnowZombie : Zombie
 	[ObfuscatedName("UltimateSnowZombie+<AnimShoot3>d__12")]
 	public sealed partial class _AnimShoot3_d__12 : Il2CppSystem.ValueType
 	{
-		// The handles the static constructor binds were never declared in this class.
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

@@ -6,6 +6,20 @@ namespace Il2Cpp;
 
 public partial class UltimateStar : Il2Cpp.StarFruit
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_star3;
+	private static readonly System.IntPtr NativeFieldInfoPtr_star3Prefab;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AnimStarUpShoot_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetIFVStars_Private_Void_Int32_Vector2_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletDamage_Private_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once before any member is used. Every native call and field access below depends on the
 	/// pointers resolved here.
@@ -204,6 +218,11 @@ public partial class UltimateStar : Il2Cpp.StarFruit
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UltimateStar+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Shoot1_b__5_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// The nested type is looked up through UltimateStar's class pointer, so that pointer

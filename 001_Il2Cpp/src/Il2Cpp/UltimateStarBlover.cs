@@ -14,6 +14,12 @@ namespace Il2Cpp;
 
 public partial class UltimateStarBlover : Il2Cpp.StarBlover
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_accTimer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAccelerateTime_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddDamage_Protected_Virtual_Void_Bullet_star_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StarsUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static UltimateStarBlover()
     {
         // The class pointer must be resolved and the class initialized before any field or method
@@ -104,6 +110,13 @@ public partial class UltimateStarBlover : Il2Cpp.StarBlover
     [ObfuscatedName("UltimateStarBlover+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__2_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AddDamage_b__2_0_Internal_Boolean_Bullet_star_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AddDamage_b__2_1_Internal_BulletType_Bullet_star_0;
+
         static __c()
         {
             // The nested class can only be found once the outer class pointer has been set.

@@ -11,6 +11,10 @@ namespace Il2Cpp;
 
 public unsafe partial class UltimateSunGatlingPuff : global::Il2Cpp.UltimateSnowGatlingPuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static UltimateSunGatlingPuff()
     {
         Il2CppClassPointerStore<UltimateSunGatlingPuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateSunGatlingPuff");

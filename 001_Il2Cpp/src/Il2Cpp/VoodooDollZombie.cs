@@ -10,7 +10,6 @@ namespace Il2Cpp
 {
     public partial class VoodooDollZombie : Zombie
     {
-        // The handles the static constructor binds were never declared in this class.
         private static readonly System.IntPtr NativeFieldInfoPtr__v;
         private static readonly System.IntPtr NativeFieldInfoPtr_preview;
         private static readonly System.IntPtr NativeFieldInfoPtr_rate;
@@ -183,7 +182,6 @@ namespace Il2Cpp
         [ObfuscatedName("VoodooDollZombie+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
-            // The handles the static constructor binds were never declared in this class.
             private static readonly System.IntPtr NativeFieldInfoPtr___9;
             private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -279,7 +277,6 @@ namespace Il2Cpp
         [ObfuscatedName("VoodooDollZombie+<Start>d__7")]
         public sealed partial class _Start_d__7 : Il2CppSystem.ValueType
         {
-            // The handles the static constructor binds were never declared in this class.
             private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
             private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
             private static readonly System.IntPtr NativeFieldInfoPtr___4__this;

@@ -16,6 +16,13 @@ namespace Il2Cpp;
 
 public partial class WarningMenu : BaseMenu
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_tutor;
+    private static readonly System.IntPtr NativeFieldInfoPtr_challenge;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnableChallengeMode_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before any member below is used, and caches the native class, field and method
 	/// handles that all of them read.

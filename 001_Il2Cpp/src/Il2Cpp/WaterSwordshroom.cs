@@ -10,6 +10,20 @@ namespace Il2Cpp
 {
 	public partial class WaterSwordshroom : Swordshroom
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_waterR;
+		private static readonly System.IntPtr NativeFieldInfoPtr_iceR;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Charge_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ChangeEnergy_Protected_Void_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_BigAttackZombie_Protected_Virtual_Void_Zombie_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0;
+
 		/// <summary>
 		/// Reference field on the native object. The wrapper keeps no copy, so every get and set
 		/// goes to the native field at its runtime offset.

@@ -7,6 +7,11 @@ namespace Il2Cpp;
 
 public partial class Weapon_doom : PlayerWeapon
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_KeepShooting_Private_IEnumerator_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 161764, XrefRangeEnd = 161770, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Shoot()

@@ -16,6 +16,20 @@ namespace Il2Cpp;
 
 public partial class Weapon_laser : PlayerWeapon
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_targetZombies;
+    private static readonly System.IntPtr NativeFieldInfoPtr_weapon_Laser_Lights;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLaser_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetFreeWeapon_Private_Weapon_laser_light_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckLightTarget_Private_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SearchZombie_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddZombie_Private_Boolean_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__SearchZombie_b__8_0_Private_Single_Zombie_0;
+
 	public unsafe Il2CppSystem.Collections.Generic.List<Zombie> targetZombies
 	{
 		get

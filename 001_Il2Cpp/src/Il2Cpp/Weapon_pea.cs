@@ -21,6 +21,10 @@ namespace Il2Cpp
 {
     public partial class Weapon_pea : PlayerWeapon
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         
         
             /// <summary>

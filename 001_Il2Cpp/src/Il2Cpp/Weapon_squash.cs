@@ -21,6 +21,9 @@ namespace Il2Cpp
 {
     public partial class Weapon_squash : PlayerWeapon
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         
         
             /// <summary>

@@ -12,6 +12,9 @@ namespace Il2Cpp;
 
 public partial class Weapon_wallNut : PlayerWeapon
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 162551, XrefRangeEnd = 162567, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Shoot()

@@ -14,6 +14,9 @@ namespace Il2Cpp;
 
 public partial class ZombieCardInstantiater : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_example;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once, before first use, and caches the class, the example field and the constructor
 	/// handle.

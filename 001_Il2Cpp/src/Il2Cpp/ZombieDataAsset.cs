@@ -20,7 +20,6 @@ namespace Il2Cpp
 {
     public partial class ZombieDataAsset : ScriptableObject
     {
-        // The handles the static constructor binds were never declared in any piece of this class.
         private static readonly IntPtr NativeFieldInfoPtr_hasStats;
         private static readonly IntPtr NativeFieldInfoPtr_data;
         private static readonly IntPtr NativeFieldInfoPtr_notes;

@@ -2,6 +2,18 @@ namespace Il2Cpp
 {
     public partial class ZombieEndoFlame : Plant
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_zombieFertilize;
+        private static readonly System.IntPtr NativeFieldInfoPtr_zombieTypes;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_Boolean_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetShield_Public_Virtual_Void_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ZombieEndoFlame()
         {
             // The native class pointer must be stored before anything else here, because the class

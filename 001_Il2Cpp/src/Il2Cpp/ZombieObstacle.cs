@@ -8,6 +8,10 @@ namespace Il2Cpp
 {
     public partial class ZombieObstacle : Obstacle
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_theHealth;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the class, the health field and method tokens once; the getter and setter
         /// depend on the field handle fetched here.

@@ -7,6 +7,24 @@ namespace Il2Cpp
 {
 	public partial class ZombieSquash : MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_targetRow;
+		private static readonly System.IntPtr NativeFieldInfoPtr_targetColumn;
+		private static readonly System.IntPtr NativeFieldInfoPtr_isMindControl;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ZombieType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_upperPosition;
+		private static readonly System.IntPtr NativeFieldInfoPtr_lowerPosition;
+		private static readonly System.IntPtr NativeFieldInfoPtr_moveSpeed;
+		private static readonly System.IntPtr NativeFieldInfoPtr_progress;
+		private static readonly System.IntPtr NativeFieldInfoPtr_jala;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Team_Public_Virtual_Final_New_get_Team_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Team_Public_Virtual_Final_New_set_Void_Team_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Progress1_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DelayProgress_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CanAttack_Public_Virtual_Final_New_Boolean_IDamageable_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static ZombieSquash()
 		{
 			// Every later lookup here uses this class pointer, so it must be resolved first; a

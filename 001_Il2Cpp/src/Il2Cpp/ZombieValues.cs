@@ -23,7 +23,6 @@ namespace Il2Cpp
         [Serializable]
         public partial class ZombieValues : Il2CppSystem.Object
         {
-            // The handles the static constructor binds were never declared in any piece of this class.
             private static readonly IntPtr NativeFieldInfoPtr_theZombieType;
             private static readonly IntPtr NativeFieldInfoPtr_theAttackDamage;
             private static readonly IntPtr NativeFieldInfoPtr_theMaxHealth;

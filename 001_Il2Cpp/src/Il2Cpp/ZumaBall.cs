@@ -10,6 +10,32 @@ namespace Il2Cpp;
 
 public partial class ZumaBall : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_progress;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lastProgress;
+    private static readonly System.IntPtr NativeFieldInfoPtr_deleteFlag;
+    private static readonly System.IntPtr NativeFieldInfoPtr_fallbackTarget;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rb;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theBallType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_theBallStatus;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Next_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Pre_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SameColorCount_Public_Int32_byref_List_1_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckOutOfScreen_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ISExitStartHole_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsArriveFailHole_Public_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Next_Public_get_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Next_Public_set_Void_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Pre_Public_get_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Pre_Public_set_Void_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SegmentIndex_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Tail_Public_get_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Head_Public_get_ZumaBall_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCross_Public_Boolean_Vector3_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps a native object that already exists. No native constructor runs here, so use this for
 	/// balls the game created.

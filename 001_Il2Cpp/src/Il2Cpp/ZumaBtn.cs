@@ -8,6 +8,13 @@ namespace Il2Cpp;
 
 public partial class ZumaBtn : UIBtn
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_btnType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_trigger;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseEnter_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnMouseExit_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before any member is used. Every field and method handle below is looked up
     /// through the class pointer, so that pointer has to be resolved and the class initialised

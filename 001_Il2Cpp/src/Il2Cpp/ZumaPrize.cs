@@ -8,6 +8,11 @@ namespace Il2Cpp;
 
 public partial class ZumaPrize : PrizeMgr
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Click_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GoBack_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The class pointer is set and the class initialised before the token lookups that depend on
     /// it.

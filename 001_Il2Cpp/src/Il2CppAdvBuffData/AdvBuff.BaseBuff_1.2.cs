@@ -6,6 +6,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_硬化1")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Same setup as the other upgrade choices, plus a lookup for OnSelect. There is one token per
     /// wrapped member, all resolved against the class pointer set just before.

@@ -6,6 +6,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_硬化2")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its four members by token. Any lookup made before class
     /// initialization would run against an uninitialized class.

@@ -6,6 +6,10 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_明月Max")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// The static constructor runs before this wrapper is first used or constructed. Every native
     /// pointer below is therefore set before any call reads it. This class declares no OnSelect, so

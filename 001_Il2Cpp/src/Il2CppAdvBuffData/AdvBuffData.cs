@@ -15,6 +15,11 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_木桩1")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21 : BaseBuff<AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21()
         {
             // The class pointer must be stored before the token lookups below, because each lookup
@@ -108,6 +113,10 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_木桩2")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3 : BaseBuff<AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// This is the same setup as the first class, but no OnSelect token is looked up. This type
         /// does not override OnSelect, so selecting it uses whatever BaseBuff&lt;AdvBuff&gt;
@@ -170,6 +179,11 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_木桩3")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22 : BaseBuff<AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// This is the same setup as the first class, using tokens 100679318 to 100679321. Both
         /// this class and the first run their own native OnSelect.

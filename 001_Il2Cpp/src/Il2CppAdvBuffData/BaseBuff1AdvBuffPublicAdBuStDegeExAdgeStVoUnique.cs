@@ -10,6 +10,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.元素反应")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Public_Static_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override AdvBuff BuffType
 	{
 		[CallerCount(0)]

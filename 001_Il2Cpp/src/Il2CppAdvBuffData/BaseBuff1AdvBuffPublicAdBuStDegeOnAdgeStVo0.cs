@@ -12,6 +12,11 @@ namespace Il2CppAdvBuffData
     [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_超多阳光")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0()
         {
             // The native class must be resolved before the class init and the method lookups

@@ -12,6 +12,11 @@ namespace Il2CppAdvBuffData
 	[ObfuscatedName("AdvBuffData.Random_鱼丸护体")]
 	public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1()
 		{
 			// The native class has to be resolved first, because every method and nested-type
@@ -105,6 +110,15 @@ namespace Il2CppAdvBuffData
 		[ObfuscatedName("AdvBuffData.Random_鱼丸护体+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__4_1;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__4_2;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Void_Plant_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_2_Internal_Void_Plant_0;
+
 			static __c()
 			{
 				// Found by name inside the outer class, so it relies on the outer class pointer

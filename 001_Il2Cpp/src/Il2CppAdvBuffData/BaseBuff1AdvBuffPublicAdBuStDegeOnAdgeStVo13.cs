@@ -6,6 +6,11 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AdvBuffData.Random_小复制")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo13 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves this wrapper's game class and its four methods once per process, before any member
     /// is used.

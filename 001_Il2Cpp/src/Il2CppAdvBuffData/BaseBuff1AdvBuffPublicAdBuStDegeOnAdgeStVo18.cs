@@ -14,6 +14,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.魔力升级")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo18 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe override AdvBuff BuffType
 	{
 		[CallerCount(0)]

@@ -3,6 +3,13 @@ namespace Il2CppAdvBuffData
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.电力相生")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Checking_Private_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Each member forwards to the native object, and the wrapper keeps no state besides the
         /// native pointer. BuffType is looked up on the object's runtime class instead of being
@@ -130,6 +137,15 @@ namespace Il2CppAdvBuffData
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.电力相生+<Checking>d__5")]
         public sealed partial class _Checking_d__5 : global::Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeFieldInfoPtr__token_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             /// <summary>
             /// This mirrors the native state of a running Checking call: its state, builder, owning
             /// perk, board, cancellation token and pending awaiter. The native type is a value

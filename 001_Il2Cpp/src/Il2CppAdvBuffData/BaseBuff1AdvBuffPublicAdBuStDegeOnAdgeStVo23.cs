@@ -6,6 +6,11 @@ using Il2CppInterop.Runtime.Injection;
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_烈阳1")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds this wrapper to its native class once; all later calls go through the method
         /// pointers stored here.

@@ -16,6 +16,11 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_硬化3")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28 : BaseBuff<AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Looked up through the object's virtual table on every read, so a native subclass
         /// override is the one that runs.

@@ -16,6 +16,12 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_硬化Max")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29 : BaseBuff<AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnPlantInjured_Private_Void_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Dispatched through the virtual table, so the most derived native override gives the
         /// answer.

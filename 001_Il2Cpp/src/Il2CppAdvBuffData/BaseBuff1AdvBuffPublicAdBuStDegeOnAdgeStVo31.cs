@@ -15,6 +15,11 @@ namespace Il2CppAdvBuffData
     [ObfuscatedName("AdvBuffData.Shooting_交易2")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31 : BaseBuff<Il2Cpp.AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once per type. The class pointer must be stored before the method lookups, because
         /// each token is resolved against it; the class init runs the native static setup before
@@ -112,6 +117,12 @@ namespace Il2CppAdvBuffData
         [ObfuscatedName("AdvBuffData.Shooting_交易2+<OnSelect>d__4")]
         public sealed partial class _OnSelect_d__4 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             static _OnSelect_d__4()
             {
                 // Resolved by name under the outer class's pointer, so the outer class must

@@ -18,6 +18,16 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏1+<SummonAndAward>d__5")]
 	public sealed partial class _SummonAndAward_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr_health;
+		private static readonly System.IntPtr NativeFieldInfoPtr_lucky;
+		private static readonly System.IntPtr NativeFieldInfoPtr__zombies_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

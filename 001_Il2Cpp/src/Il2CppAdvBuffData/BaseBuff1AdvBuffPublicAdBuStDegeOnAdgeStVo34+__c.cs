@@ -19,6 +19,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏1+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SummonAndAward_b__5_0_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// Shared instance held in a native static field. It reads back as null while unset;
 		/// otherwise Il2CppObjectPool supplies the wrapper.

@@ -16,6 +16,12 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_宝藏1")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SummonAndAward_Protected_Void_Board_Single_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Dispatches through the native virtual method table, so a native override answers rather than
 	/// this managed getter.

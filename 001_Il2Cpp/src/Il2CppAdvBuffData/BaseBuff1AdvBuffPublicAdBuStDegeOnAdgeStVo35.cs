@@ -8,6 +8,11 @@ namespace Il2CppAdvBuffData
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏Max")]
 	public partial class Shooting_宝藏Max : BaseBuff<AdvBuff>
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe override Il2Cpp.AdvBuff BuffType
 		{
 			[CallerCount(0)]

@@ -12,6 +12,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_全能1")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo36 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once before first use. Unlike the other perks, it also resolves OnSelect, which must
     /// succeed before the pick can be forwarded.

@@ -9,6 +9,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_全能Max")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39()
     {
         // The class pointer must be resolved and initialised before any method lookup below,
@@ -95,6 +100,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<Adv
     [ObfuscatedName("AdvBuffData.Shooting_全能Max+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
+
         static __c()
         {
             // The nested type is looked up under the outer class's pointer, so that pointer must

@@ -3,6 +3,11 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_应有尽有")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Properties
     public override unsafe global::Il2Cpp.AdvBuff BuffType
     {
@@ -90,6 +95,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_应有尽有+<>c")]
     public sealed partial class __c : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
+
         // Properties
         public static unsafe global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c __9
         {

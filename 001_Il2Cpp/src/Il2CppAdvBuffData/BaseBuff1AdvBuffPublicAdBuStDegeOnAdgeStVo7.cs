@@ -10,6 +10,12 @@ namespace Il2CppAdvBuffData
 	[ObfuscatedName("AdvBuffData.Random_战力飙升")]
 	public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7 : BaseBuff<AdvBuff>
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_1_Private_Void_Plant_0;
+
 		/// <summary>
 		/// Returns a value type, so the native call hands back a boxed value that is unboxed and
 		/// copied out.
@@ -110,6 +116,11 @@ namespace Il2CppAdvBuffData
 		[ObfuscatedName("AdvBuffData.Random_战力飙升+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Boolean_KeyValuePair_2_PlantType_ValueTuple_4_Nullable_1_PlantType_Object_Object_Boolean_0;
+
 			public static unsafe __c __9
 			{
 				get
@@ -195,6 +206,10 @@ namespace Il2CppAdvBuffData
 		[ObfuscatedName("AdvBuffData.Random_战力飙升+<>c__DisplayClass4_0")]
 		public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_p;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__2_Internal_Void_0;
+
 			/// <summary>
 			/// Reads and writes the native field at its runtime offset inside the object.
 			/// </summary>

@@ -6,6 +6,11 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_腐化契约")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8()
 	{
 		// The class pointer is resolved by assembly, namespace and class name, and it must be
@@ -113,6 +118,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_腐化契约+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Boolean_ZombieType_0;
+
 		/// <summary>
 		/// Its class pointer is looked up as a nested type of the outer class, so this depends on
 		/// the outer class pointer already being set.
@@ -189,6 +199,10 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_腐化契约+<>c__DisplayClass4_0")]
 	public sealed partial class __c__DisplayClass4_0 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Plant_0;
+
 		/// <summary>
 		/// Holds the board captured from OnSelect for use by the per-plant callback below.
 		/// </summary>
@@ -257,6 +271,14 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_腐化契约+<>c__DisplayClass4_0+<<OnSelect>b__0>d")]
 		public sealed partial class __OnSelect_b__0_d : global::Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr__zombies_5__2;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// State of the async callback: its state number, method builder, owning closure,
 			/// zombie list and pending awaiter are all kept here between resumptions.

@@ -7,6 +7,11 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Random_终极时刻")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps an existing native object; no native constructor runs.
     /// </summary>

@@ -3,6 +3,10 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_不死图腾")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // Properties
     public override unsafe global::Il2Cpp.AdvBuff BuffType
     {

@@ -3,6 +3,10 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_力挽狂澜")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt1 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt1()
     {
         // Resolves the native class by assembly, namespace and name, then runs its class

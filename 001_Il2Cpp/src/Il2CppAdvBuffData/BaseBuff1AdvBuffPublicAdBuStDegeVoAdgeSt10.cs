@@ -13,6 +13,10 @@ namespace Il2CppAdvBuffData
 	[ObfuscatedName("AdvBuffData.Shooting_战锤3")]
 	public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt10 : BaseBuff<AdvBuff>
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public override unsafe AdvBuff BuffType
 		{
 			[CallerCount(0)]

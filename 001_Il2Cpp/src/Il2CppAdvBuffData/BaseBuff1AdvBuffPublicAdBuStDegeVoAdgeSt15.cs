@@ -3,6 +3,10 @@ namespace Il2CppAdvBuffData
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_明月2")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt15 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds this wrapper to the native class named in the attribute. Runs once, before any
         /// member below is used, so every call finds its native pointers set.

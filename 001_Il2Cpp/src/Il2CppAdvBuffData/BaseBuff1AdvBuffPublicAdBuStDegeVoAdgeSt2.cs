@@ -6,6 +6,10 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AdvBuffData.Random_起死回生")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt2 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to its game class once per process. This class binds no OnSelect, so it
     /// supplies no override for it.

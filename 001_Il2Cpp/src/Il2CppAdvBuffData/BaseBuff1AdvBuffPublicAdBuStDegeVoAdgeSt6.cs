@@ -6,6 +6,10 @@ using Il2CppInterop.Runtime.Injection;
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_烈阳3")]
     public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Looks up the native class once per process and stores every method pointer the members
         /// below need.

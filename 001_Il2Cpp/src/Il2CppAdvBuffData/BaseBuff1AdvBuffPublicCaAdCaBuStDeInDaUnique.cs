@@ -18,6 +18,16 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_业火1")]
 public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<AdvBuff>
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_CancellationTokenSource;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_EndRuntime_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClickUpdate_Private_Void_CancellationTokenSource_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Damage_Private_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Private_Boolean_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe AdvBuff BuffType
 	{
 		[CallerCount(0)]
@@ -173,6 +183,15 @@ public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<Adv
 	[ObfuscatedName("AdvBuffData.Shooting_业火1+<ClickUpdate>d__7")]
 	public sealed partial class _ClickUpdate_d__7 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_cancellationTokenSource;
+		private static readonly System.IntPtr NativeFieldInfoPtr__currentCd_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

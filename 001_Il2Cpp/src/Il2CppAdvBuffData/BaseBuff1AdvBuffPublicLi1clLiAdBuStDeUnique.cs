@@ -13,10 +13,23 @@ namespace Il2CppAdvBuffData;
 [ObfuscatedName("AdvBuffData.Shooting_天罚1")]
 public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_clouds;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr___n__0_Private_Void_Board_0;
+
 	[Serializable]
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__5_0_Internal_Boolean_LightCloud_0;
+
 		/// <summary>
 		/// This wraps the native nested type "&lt;&gt;c", whose static slots hold a shared instance
 		/// and a cached Predicate. It can only be found after the outer class pointer is set.
@@ -112,6 +125,16 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 	[ObfuscatedName("AdvBuffData.Shooting_天罚1+<OnSelect>d__5")]
 	public sealed partial class _OnSelect_d__5 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr__cloud_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr__token_5__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// This wraps the value type "&lt;OnSelect&gt;d__5". It holds the async step's state,
 		/// builder, owner, board, cloud, token and awaiter.

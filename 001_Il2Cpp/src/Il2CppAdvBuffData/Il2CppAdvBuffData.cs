@@ -5,6 +5,11 @@ namespace Il2CppAdvBuffData;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AdvBuffData.Random_超级高手")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo2 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo2()
 	{
 		// The class pointer must be stored first: class init and every method lookup below read it
@@ -101,6 +106,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo2 : global::Il2Cp
 	[Serializable]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Boolean_Plant_0;
+
 		static __c()
 		{
 			// The nested type is found by name inside the outer class, so the outer class pointer
@@ -193,6 +203,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo2 : global::Il2Cp
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("AdvBuffData.Random_唯快不破")]
 public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo3 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo3()
 	{
 		// The second bonus binds to its own native class; the steps follow the same order as in

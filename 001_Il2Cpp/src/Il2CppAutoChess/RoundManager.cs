@@ -14,6 +14,26 @@ namespace Il2CppAutoChess
 	// Namespace: AutoChess
 	public partial class RoundManager : UnityEngine.MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr_rounds;
+		private static readonly System.IntPtr NativeFieldInfoPtr_currentRound;
+		private static readonly System.IntPtr NativeFieldInfoPtr_currentPhase;
+		private static readonly System.IntPtr NativeFieldInfoPtr_isGameOver;
+		private static readonly System.IntPtr NativeFieldInfoPtr_lastRoundWon;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_RoundManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_RoundManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RoundGroup_Public_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DamageWhenLose_Public_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_RoundTime_Public_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_InitializeGame_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_StartRound_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ChangeStatus_Public_Void_RoundPhase_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ProcessBattleResult_Private_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GameOver_Private_Void_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// The shared instance, read and written through the native accessors.
 		/// </summary>

@@ -7,6 +7,13 @@ namespace Il2CppAutoChess;
 
 public partial class Sunflower : Il2CppAutoChess.PlantData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Cost_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Synergy_Public_Virtual_get_List_1_SynergyType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   static Sunflower()
   {
     // The class pointer is resolved first because every method lookup below is made against it. If

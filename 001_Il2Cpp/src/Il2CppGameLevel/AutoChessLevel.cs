@@ -13,6 +13,22 @@ namespace Il2CppGameLevel;
 
 public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CardCount_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_MaxWave_Public_Virtual_set_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FillGraves_Private_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitZombieRows_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartAutoChess_Public_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ClickCard_Public_Virtual_Boolean_CardUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe ChallengeLevel Level
 	{
 		[CallerCount(0)]

@@ -10,6 +10,11 @@ namespace Il2CppGameLevel
 {
     public partial class ChallengeLevelData : LevelData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_ChallengeLevel_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
         static ChallengeLevelData()
         {
             // Binds this wrapper to the native GameLevel.ChallengeLevelData class. The method

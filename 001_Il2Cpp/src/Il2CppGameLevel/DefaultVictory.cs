@@ -11,6 +11,10 @@ namespace Il2CppGameLevel;
 
 public partial class DefaultVictory : BoardVictory
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_VictoryType_Public_Virtual_get_VictoryType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Check_Protected_Virtual_Boolean_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Uses this type's own accessor handle but still dispatches virtually, so a further native
 	/// subclass keeps its own answer.

@@ -14,6 +14,67 @@ namespace Il2CppGameLevel
 {
     public unsafe partial class LevelData : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__VictoryType_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CardCount_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__MaxWave_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SceneType_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LevelType_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__LevelNumber_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Config_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SpawnZombies_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PreselectCards_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PreselectCards_zombie_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__PlantDatas_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ZombieDatas_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ScaryPotDatas_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__OrderedSpawns_k__BackingField;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SpawnConfig_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_VictoryType_Public_Virtual_New_set_Void_VictoryType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CardCount_Public_Virtual_New_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CardCount_Public_Virtual_New_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_New_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Name_Public_Virtual_New_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_New_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_MaxWave_Public_Virtual_New_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_New_get_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SceneType_Public_Virtual_New_set_Void_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_New_get_LevelType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LevelType_Public_Virtual_New_set_Void_LevelType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_New_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_LevelNumber_Public_Virtual_New_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Config_Public_Virtual_New_get_BoardConfig_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_Config_Public_Virtual_New_set_Void_BoardConfig_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_New_get_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_SpawnZombies_Public_Virtual_New_set_Void_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_New_get_List_1_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PreselectCards_Public_Virtual_New_set_Void_List_1_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PreselectCards_zombie_Public_Virtual_New_get_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PreselectCards_zombie_Public_Virtual_New_set_Void_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantDatas_Public_Virtual_New_get_List_1_PlantData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_PlantDatas_Public_Virtual_New_set_Void_List_1_PlantData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ZombieDatas_Public_get_List_1_ZombieData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ZombieDatas_Public_set_Void_List_1_ZombieData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ScaryPotDatas_Public_Virtual_New_get_List_1_ScaryPotData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_ScaryPotDatas_Public_Virtual_New_set_Void_List_1_ScaryPotData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_OrderedSpawns_Public_Virtual_New_get_List_1_OrderedSpawn_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_OrderedSpawns_Public_Virtual_New_set_Void_List_1_OrderedSpawn_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnConfig_Public_Virtual_New_get_SpawnZombieConfig_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantUnlockedIfPassedThisLevel_Public_Virtual_New_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Passed_Public_Virtual_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClickCard_Public_Virtual_New_Boolean_CardUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardWin_Public_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CustomMapEdit_Public_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GameOver_Public_Virtual_New_Boolean_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CustomSpawn_Public_Virtual_New_Boolean_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
         /// <summary>
         /// Binds this wrapper to the runtime class GameLevel.LevelData in Assembly-CSharp.dll and
         /// caches its field and method handles. Every member below reads these cached handles, so

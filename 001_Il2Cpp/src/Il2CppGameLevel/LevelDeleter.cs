@@ -8,6 +8,12 @@ namespace Il2CppGameLevel;
 
 public partial class LevelDeleter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_registry;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_LevelRegistry_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteLevel_Public_Boolean_LevelType_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetLevelFileName_Private_Boolean_LevelType_Int32_byref_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowAllName_Private_Void_0;
+
 	public unsafe LevelRegistry registry
 	{
 		get

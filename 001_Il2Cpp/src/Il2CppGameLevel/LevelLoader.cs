@@ -7,6 +7,13 @@ namespace Il2CppGameLevel;
 
 public partial class LevelLoader : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_registry;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_LevelRegistry_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadAllLevels_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadPredefinedLevels_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadDynamicLevels_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadLevelFromFile_Private_Void_String_0;
+
 	[CallerCount(103)]
 	[CachedScanResults(RefRangeStart = 149791, RefRangeEnd = 149894, XrefRangeStart = 149791, XrefRangeEnd = 149894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LevelLoader(LevelRegistry registry)
@@ -119,6 +126,11 @@ public partial class LevelLoader : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.LevelLoader+\u003C\u003Ec")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__LoadPredefinedLevels_b__3_0_Internal_Boolean_Type_0;
+
 		/// <summary>
 		/// The nested type is looked up by name under the outer class's pointer, so that pointer
 		/// must already be set.

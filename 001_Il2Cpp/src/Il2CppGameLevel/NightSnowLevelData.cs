@@ -12,6 +12,19 @@ namespace Il2CppGameLevel
 {
 	public partial class NightSnowLevelData : LevelData
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Passed_Public_Virtual_get_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BirdCount_Public_Virtual_New_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ShowPlotText_Private_Void_Board_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_FitPlotText_Private_Static_Void_SpriteRenderer_Camera_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DifficultyLimit_Private_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SingleUpdate_Private_Void_Board_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 		/// <summary>
 		/// Managed wrapper over the native NightSnowLevelData. Every member forwards to native code
 		/// through pointers cached here, and the wrapper holds no state of its own.
@@ -229,6 +242,10 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.NightSnowLevelData+<>c__DisplayClass9_0")]
 		public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_continueRequested;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ShowPlotText_b__0_Internal_Void_0;
+
 			/// <summary>
 			/// Wrapper over the native nested type &lt;&gt;c__DisplayClass9_0, which holds one bool
 			/// field, continueRequested.
@@ -287,6 +304,14 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.NightSnowLevelData+<DifficultyLimit>d__12")]
 		public sealed partial class _DifficultyLimit_d__12 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_board;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// Wrapper over the native value type &lt;DifficultyLimit&gt;d__12. It is an async
 			/// state machine whose fields are reached by offset from its boxed object.
@@ -438,6 +463,21 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.NightSnowLevelData+<ShowPlotText>d__9")]
 		public sealed partial class _ShowPlotText_d__9 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr_path;
+			private static readonly System.IntPtr NativeFieldInfoPtr_board;
+			private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr__camera_5__2;
+			private static readonly System.IntPtr NativeFieldInfoPtr__cancellation_5__3;
+			private static readonly System.IntPtr NativeFieldInfoPtr__previousTimeScale_5__4;
+			private static readonly System.IntPtr NativeFieldInfoPtr__plot_5__5;
+			private static readonly System.IntPtr NativeFieldInfoPtr__blocker_5__6;
+			private static readonly System.IntPtr NativeFieldInfoPtr__sprite_5__7;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// Wrapper over the native value type &lt;ShowPlotText&gt;d__9, an async state machine.
 			/// It holds path, board, a display-class instance, the camera, the cancellation token,
@@ -722,6 +762,15 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.NightSnowLevelData+<SingleUpdate>d__14")]
 		public sealed partial class _SingleUpdate_d__14 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr_id;
+			private static readonly System.IntPtr NativeFieldInfoPtr_board;
+			private static readonly System.IntPtr NativeFieldInfoPtr__plant_5__2;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// Wrapper over the native value type &lt;SingleUpdate&gt;d__14, an async state machine
 			/// holding id, board and a Plant.
@@ -868,6 +917,15 @@ namespace Il2CppGameLevel
 		[ObfuscatedName("GameLevel.NightSnowLevelData+<Update>d__13")]
 		public sealed partial class _Update_d__13 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr_board;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr__i_5__2;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			/// <summary>
 			/// Wrapper over the native value type &lt;Update&gt;d__13, an async state machine
 			/// holding board, the owning level and an int counter.

@@ -9,6 +9,18 @@ namespace Il2CppGameLevel;
 
 public partial class ScratchOffLevelData : ChallengeLevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SunMachine_Private_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCard_Private_Void_Int32_Int32_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowMenu_Private_Void_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Allowed zombie kinds. The getter is resolved through the object's virtual slot, so an
 	/// override on the native object's actual class is the one that runs.

@@ -9,9 +9,24 @@ namespace Il2CppGameLevel
 {
     public partial class Skin_ultimateLunarCabbage : global::Il2CppGameLevel.SkinLevelData
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_SkinLevel_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_get_List_1_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantDatas_Public_Virtual_get_List_1_PlantData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.Skin_ultimateLunarCabbage+<>c__DisplayClass8_0")]
         public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_current;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardAwake_b__0_Internal_Void_0;
+
             static __c__DisplayClass8_0()
             {
                 // The nested type is found by name under the outer class's native pointer, so that

@@ -7,6 +7,11 @@ namespace Il2CppGameLevel;
 
 public unsafe partial class SurvivalLevelData : LevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_New_get_SurvivalLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     public override int LevelNumber
 	{
 		[CallerCount(0)]

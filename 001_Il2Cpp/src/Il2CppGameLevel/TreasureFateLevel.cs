@@ -5,6 +5,16 @@ namespace Il2CppGameLevel;
 
 public partial class TreasureFateLevel : ChallengeLevelData
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffs_Protected_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static TreasureFateLevel()
     {
         // The class pointer must be resolved first. Class initialisation and every method lookup
@@ -254,6 +264,11 @@ public partial class TreasureFateLevel : ChallengeLevelData
     [ObfuscatedName("GameLevel.TreasureFateLevel+<>c__DisplayClass11_0")]
     public sealed partial class __c__DisplayClass11_0 : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardStart_b__0_Internal_Void_0;
+
         static __c__DisplayClass11_0()
         {
             // The nested type is looked up through the outer class's pointer, so that pointer must

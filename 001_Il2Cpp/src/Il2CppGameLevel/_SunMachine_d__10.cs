@@ -13,6 +13,13 @@ public partial class ScratchOffLevelData
 	[ObfuscatedName("GameLevel.ScratchOffLevelData+<SunMachine>d__10")]
 	public sealed partial class _SunMachine_d__10 : Il2CppSystem.ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		/// <summary>
 		/// Current step of the async sun routine. It is read and written in place inside the boxed
 		/// value, so changes are seen by the next MoveNext.

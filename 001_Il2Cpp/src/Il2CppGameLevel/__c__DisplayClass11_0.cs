@@ -10,6 +10,12 @@ public partial class ScratchOffLevelData
 	[ObfuscatedName("GameLevel.ScratchOffLevelData+<>c__DisplayClass11_0")]
 	public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_cost;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_level;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetCard_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Captured state for the SetCard callback: cost, level and the owning level data. Every
 		/// access reads or writes native memory at the field's offset, so values are live rather

@@ -16,6 +16,10 @@ public partial class Skin_ultimateMelon : SkinLevelData
 	[ObfuscatedName("GameLevel.Skin_ultimateMelon+<>c__DisplayClass8_0")]
 	public sealed partial class __c__DisplayClass8_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_current;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnBoardAwake_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Every access goes straight to native memory at the runtime-reported field offset.
 		/// Managed and native code therefore see the same value with no copy held here.

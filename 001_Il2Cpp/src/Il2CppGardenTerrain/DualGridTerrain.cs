@@ -10,6 +10,30 @@ namespace Il2CppGardenTerrain;
 
 public sealed partial class DualGridTerrain : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_logicMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_renderMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_grass;
+    private static readonly System.IntPtr NativeFieldInfoPtr_soil;
+    private static readonly System.IntPtr NativeFieldInfoPtr_renderTiles;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pending;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rebuilding;
+    private static readonly System.IntPtr NativeFieldInfoPtr_appliedCellSize;
+    private static readonly System.IntPtr NativeFieldInfoPtr_appliedCellGap;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCellSize_Public_Void_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_QueueCell_Private_Void_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMask_Public_Int32_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HasData_Private_Boolean_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Flush_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Rebuild_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetTerrain_Public_Void_Vector3Int_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wrapper over a native DualGridTerrain object. Every property below reads or writes the
 	/// native object's memory directly, so the wrapper holds no state of its own and always sees

@@ -13,6 +13,34 @@ namespace Il2CppGardenTerrain;
 
 public sealed partial class DualGridTerrainMulti : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_logicMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_renderMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_waterLogicTile;
+    private static readonly System.IntPtr NativeFieldInfoPtr_materials;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pairs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_missingMaterialIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr_pending;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rebuilding;
+    private static readonly System.IntPtr NativeFieldInfoPtr_appliedCellSize;
+    private static readonly System.IntPtr NativeFieldInfoPtr_appliedCellGap;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lookup;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCellSize_Public_Void_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_QueueCell_Private_Void_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MaterialOf_Private_Int32_TileBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Resolve_Private_Boolean_Int32_Int32_Int32_Int32_byref_Int32_byref_Int32_byref_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TileFor_Private_TileBase_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Material_Private_TerrainMaterialEntry_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HasData_Private_Boolean_Vector3Int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Flush_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Rebuild_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and every field and method handle once per type, before any
 	/// instance member can run. All accessors below depend on these handles.

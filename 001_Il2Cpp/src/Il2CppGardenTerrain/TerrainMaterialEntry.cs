@@ -11,6 +11,11 @@ namespace Il2CppGardenTerrain
     [Serializable]
     public sealed partial class TerrainMaterialEntry : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_displayName;
+        private static readonly System.IntPtr NativeFieldInfoPtr_logicTile;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pureTile;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and its field and method handles once, before any member of
         /// this wrapper is used.

@@ -11,6 +11,11 @@ namespace Il2CppGardenTerrain
     [Serializable]
     public sealed partial class TerrainPairEntry : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_highIndex;
+        private static readonly System.IntPtr NativeFieldInfoPtr_lowIndex;
+        private static readonly System.IntPtr NativeFieldInfoPtr_tiles;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Same setup as the material entry: resolve the class, run its init, then look up the
         /// fields and the constructor.

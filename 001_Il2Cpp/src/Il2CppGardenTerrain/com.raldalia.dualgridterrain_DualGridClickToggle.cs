@@ -12,6 +12,14 @@ using UnityEngine;
 
 namespace Il2CppGardenTerrain {
     public sealed partial class DualGridClickToggle : MonoBehaviour {
+        private static readonly System.IntPtr NativeFieldInfoPtr_terrain;
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputCamera;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryToggleAtScreenPosition_Public_Boolean_Vector2_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static DualGridClickToggle() {
             // The native class is initialized before field and method handles are resolved from
             // it.

@@ -16,6 +16,16 @@ namespace Il2CppNativeWebSocket;
 
 public partial class IWebSocket : Il2CppObjectBase
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_OnOpen_Public_Abstract_Virtual_New_add_Void_WebSocketOpenEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnOpen_Public_Abstract_Virtual_New_rem_Void_WebSocketOpenEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_OnMessage_Public_Abstract_Virtual_New_add_Void_WebSocketMessageEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnMessage_Public_Abstract_Virtual_New_rem_Void_WebSocketMessageEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_OnError_Public_Abstract_Virtual_New_add_Void_WebSocketErrorEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnError_Public_Abstract_Virtual_New_rem_Void_WebSocketErrorEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_add_OnClose_Public_Abstract_Virtual_New_add_Void_WebSocketCloseEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnClose_Public_Abstract_Virtual_New_rem_Void_WebSocketCloseEventHandler_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_WebSocketState_0;
+
 	static IWebSocket()
 	{
 		// The nine method handles below depend on this class pointer and must be resolved after

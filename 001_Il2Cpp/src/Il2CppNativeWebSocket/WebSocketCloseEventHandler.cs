@@ -15,6 +15,11 @@ namespace Il2CppNativeWebSocket;
 
 public sealed partial class WebSocketCloseEventHandler : Il2CppSystem.MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_WebSocketCloseCode_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_WebSocketCloseCode_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	static WebSocketCloseEventHandler()
 	{
 		// Every method handle below is looked up against this class pointer, so it must be set

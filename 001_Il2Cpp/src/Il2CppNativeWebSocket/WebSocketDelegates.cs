@@ -2,6 +2,11 @@ namespace Il2CppNativeWebSocket
 {
     public sealed partial class WebSocketOpenEventHandler : global::Il2CppSystem.MulticastDelegate
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
         static WebSocketOpenEventHandler()
         {
             // The class pointer has to be resolved first, because every method lookup below is
@@ -95,6 +100,11 @@ namespace Il2CppNativeWebSocket
 
     public sealed partial class WebSocketMessageEventHandler : global::Il2CppSystem.MulticastDelegate
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_AsyncCallback_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
         static WebSocketMessageEventHandler()
         {
             // The order is the same as for the open handler: class pointer first, then the four
@@ -166,6 +176,11 @@ namespace Il2CppNativeWebSocket
 
     public sealed partial class WebSocketErrorEventHandler : global::Il2CppSystem.MulticastDelegate
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
         static WebSocketErrorEventHandler()
         {
             // Resolve the class before its methods, since each token lookup needs this pointer.

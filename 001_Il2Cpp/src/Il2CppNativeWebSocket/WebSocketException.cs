@@ -7,6 +7,10 @@ namespace Il2CppNativeWebSocket;
 
 public partial class WebSocketException : Il2CppSystem.Exception
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
 	/// <summary>
 	/// Binds this wrapper to the native class and caches its three native constructors. Every
 	/// constructor below needs these pointers, and the language runs a static constructor before

@@ -9,6 +9,9 @@ namespace Il2CppNativeWebSocket;
 
 public abstract partial class WebSocketHelpers : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ParseCloseCodeEnum_Public_Static_WebSocketCloseCode_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetErrorMessageFromCode_Public_Static_WebSocketException_Int32_Exception_0;
+
 	static WebSocketHelpers()
 	{
 		Il2CppClassPointerStore<WebSocketHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "NativeWebSocket", "WebSocketHelpers");

@@ -8,6 +8,10 @@ namespace Il2CppNativeWebSocket;
 
 public partial class WebSocketInvalidArgumentException : WebSocketException
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
 	static WebSocketInvalidArgumentException()
 	{
 		// Looks up the native class by assembly, namespace and name. The pointer must be stored

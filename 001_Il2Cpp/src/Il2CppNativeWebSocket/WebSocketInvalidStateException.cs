@@ -8,6 +8,10 @@ namespace Il2CppNativeWebSocket;
 
 public partial class WebSocketInvalidStateException : WebSocketException
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
 	/// <summary>
 	/// Resolves this subclass's native class and caches its constructors. The constructors below
 	/// allocate with this pointer.

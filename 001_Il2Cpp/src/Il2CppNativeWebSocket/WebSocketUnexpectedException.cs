@@ -8,6 +8,10 @@ namespace Il2CppNativeWebSocket;
 
 public partial class WebSocketUnexpectedException : WebSocketException
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0;
+
 	/// <summary>
 	/// Same binding as the base wrapper, but it targets this subclass's own native class and
 	/// constructor tokens.

@@ -14,6 +14,14 @@ namespace Il2CppRhythmGame
     [Serializable]
     public partial class NoteData : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_time;
+        private static readonly System.IntPtr NativeFieldInfoPtr_track;
+        private static readonly System.IntPtr NativeFieldInfoPtr_type;
+        private static readonly System.IntPtr NativeFieldInfoPtr_spawned;
+        private static readonly System.IntPtr NativeFieldInfoPtr_endTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_duration_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static NoteData()
         {
             // The class handle must be stored before any field or method lookup below, since every

@@ -8,6 +8,18 @@ namespace Il2CppRhythmGame;
 
 public partial class NoteJudgeSystem : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_PERFECT_WINDOW;
+    private static readonly System.IntPtr NativeFieldInfoPtr_GREAT_WINDOW;
+    private static readonly System.IntPtr NativeFieldInfoPtr_GOOD_WINDOW;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Judge_Public_JudgeResult_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetScore_Public_Int32_JudgeResult_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDamage_Public_Int32_JudgeResult_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetResultColor_Public_Color_JudgeResult_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetResultText_Public_String_JudgeResult_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JudgeHoldStart_Public_JudgeResult_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_JudgeHoldReleasedEarly_Public_Boolean_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public static unsafe float PERFECT_WINDOW
     {
         get

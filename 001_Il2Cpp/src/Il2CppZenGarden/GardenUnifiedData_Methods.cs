@@ -5,6 +5,18 @@ namespace Il2CppZenGarden
 {
     public partial class GardenUnifiedData
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_totalPages;
+        private static readonly System.IntPtr NativeFieldInfoPtr_coinCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_inventory;
+        private static readonly System.IntPtr NativeFieldInfoPtr_allPlants;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPlants_Public_List_1_GardenPlantData_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreatePlantObject_Public_GardenPlant_PlantType_Int32_Int32_Int32_GardenUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreatePlantData_Public_GardenPlantData_PlantType_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryAddPlantData_Public_Boolean_byref_GardenPlantData_Nullable_1_PlantType_Nullable_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadPlants_Public_Void_GardenUI_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Save_Public_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Forwards to the native Save. The reason is optional, and null reaches native code as a
         /// null string.

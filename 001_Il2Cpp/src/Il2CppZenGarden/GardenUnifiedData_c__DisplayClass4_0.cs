@@ -8,6 +8,10 @@ namespace Il2CppZenGarden
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass4_0")]
         public sealed partial class __c__DisplayClass4_0 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_page;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__GetPlants_b__0_Internal_Boolean_GardenPlantData_0;
+
             /// <summary>
             /// Page used by the GetPlants filter, kept in this object's native memory rather than
             /// in a managed field.

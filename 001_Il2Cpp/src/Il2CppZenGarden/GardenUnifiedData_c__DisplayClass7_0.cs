@@ -8,6 +8,10 @@ namespace Il2CppZenGarden
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_0")]
         public sealed partial class __c__DisplayClass7_0 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_targetPage;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__TryAddPlantData_b__0_Internal_Boolean_GardenPlantData_0;
+
             /// <summary>
             /// Target page for the TryAddPlantData filter, stored in native memory and read or
             /// written with no range check.

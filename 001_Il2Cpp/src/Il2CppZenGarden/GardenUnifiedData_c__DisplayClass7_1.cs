@@ -8,6 +8,9 @@ namespace Il2CppZenGarden
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_1")]
         public sealed partial class __c__DisplayClass7_1 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_i;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Index i kept in native memory. This type has no method of its own;
             /// __c__DisplayClass7_2 refers to an instance of it through

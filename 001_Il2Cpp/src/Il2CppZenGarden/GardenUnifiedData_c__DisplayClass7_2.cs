@@ -8,6 +8,11 @@ namespace Il2CppZenGarden
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_2")]
         public sealed partial class __c__DisplayClass7_2 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_j;
+            private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass7_1_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__TryAddPlantData_b__1_Internal_Boolean_GardenPlantData_0;
+
             /// <summary>
             /// Index j of this object, kept next to the link to the __c__DisplayClass7_1 that holds
             /// i.

@@ -8,6 +8,10 @@ namespace Il2CppZenGarden
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("ZenGarden.GardenUnifiedData+<>c__DisplayClass7_3")]
         public sealed partial class __c__DisplayClass7_3 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_page;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__TryAddPlantData_b__2_Internal_Boolean_GardenPlantData_0;
+
             /// <summary>
             /// Page for the TryAddPlantData filter, held in native memory with no range check on
             /// writes.

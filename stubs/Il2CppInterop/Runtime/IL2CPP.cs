@@ -39,6 +39,9 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
         clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByToken(clazz, token).Handle;
 
+    /// <summary>The same lookup for the proxies that write the token unsigned.</summary>
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
         clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByName(clazz, methodName, returnTypeName, argTypes).Handle;
 

@@ -8,9 +8,23 @@ namespace Il2CppGameLevel.Abyss;
 
 public partial class AbyssMenu : global::Il2Cpp.BaseMenu
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_firstLevelEntrance;
+	private static readonly System.IntPtr NativeFieldInfoPtr_resetAbyss;
+	private static readonly System.IntPtr NativeFieldInfoPtr_rukous;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LookZombieBuff_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitEntrance_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Awake_b__3_0_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Awake_b__3_1_Private_Void_0;
+
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.Abyss.AbyssMenu+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_number;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__InitEntrance_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Native state for _InitEntrance_b__0, with one int field, number.
 		/// </summary>

@@ -12,6 +12,14 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class AppendIntListNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Guaranteed to finish before the first instance is built, so the class pointer read by the
     /// parameterless constructor is already set.

@@ -18,6 +18,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class AsciiToStringNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   /// <summary>
   /// The runtime runs this before the type is first used, so the port methods, the constructor and
   /// both properties never see an unset handle.

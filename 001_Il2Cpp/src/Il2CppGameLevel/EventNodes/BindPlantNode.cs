@@ -10,6 +10,14 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class BindPlantNode : EventNodeBase
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_bindingName;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0;
+
 	/// <summary>
 	/// Dispatch goes through the native object's runtime class, as in BindObjectNode, and a zero
 	/// result comes back as null.

@@ -3,6 +3,16 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class BulletTypeValueNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_bulletType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_BulletType_0;
+
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262115, XrefRangeEnd = 262119, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppGameLevel.EventNodes.PortDefinition> GetInputPorts()

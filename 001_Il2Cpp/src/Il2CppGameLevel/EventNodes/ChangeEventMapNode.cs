@@ -16,6 +16,18 @@ namespace Il2CppGameLevel.EventNodes
     [global::System.Serializable]
     public partial class ChangeEventMapNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_scene;
+        private static readonly System.IntPtr NativeFieldInfoPtr_reason;
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__8_0_Private_Void_SceneType_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262138, XrefRangeEnd = 262142, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override Il2CppReferenceArray<PortDefinition> GetInputPorts()

@@ -9,6 +9,16 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class ChangeEventMusicNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_music;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__6_0_Private_Void_MusicType_0;
+
 	public unsafe global::Il2Cpp.MusicType music
 	{
 		get

@@ -13,9 +13,36 @@ namespace Il2CppGameLevel.EventNodes;
 
 public partial class CreatorHelpWindow : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_current;
+	private static readonly System.IntPtr NativeFieldInfoPtr_style;
+	private static readonly System.IntPtr NativeFieldInfoPtr_pagePanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_heading;
+	private static readonly System.IntPtr NativeFieldInfoPtr_body;
+	private static readonly System.IntPtr NativeFieldInfoPtr_scroll;
+	private static readonly System.IntPtr NativeFieldInfoPtr_topicButtons;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsOpen_Public_Static_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddGuideButton_Public_Static_Void_Transform_RuntimeNodeUI_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowGuide_Public_Static_Void_Transform_RuntimeNodeUI_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowNode_Public_Static_Void_Transform_RuntimeNodeUI_EventNodeBase_EventNodeGraph_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Open_Private_Static_CreatorHelpWindow_Transform_RuntimeNodeUI_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Build_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SelectTopic_Private_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPage_Private_Void_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Button_Private_TheButton_String_Single_Single_Single_Action_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Label_Private_TextMeshProUGUI_String_Vector2_Vector2_Vector2_Vector2_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Rect_Private_Static_RectTransform_String_Transform_Vector2_Vector2_Vector2_Vector2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Close_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("GameLevel.EventNodes.CreatorHelpWindow+<>c__DisplayClass9_0")]
 	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_parent;
+		private static readonly System.IntPtr NativeFieldInfoPtr_style;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__AddGuideButton_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Carries parent and style for _AddGuideButton_b__0. That method takes no arguments, so
 		/// both fields must be set on the instance before it is invoked.
@@ -130,6 +157,9 @@ public partial class CreatorHelpWindow : MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.CreatorHelpWindow+<>c__DisplayClass10_0")]
 	public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_window;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Carries a single CreatorHelpWindow reference. __c__DisplayClass10_1 reaches it through
 		/// its field_Public___c__DisplayClass10_0_0 property.
@@ -189,6 +219,11 @@ public partial class CreatorHelpWindow : MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.CreatorHelpWindow+<>c__DisplayClass10_1")]
 	public sealed partial class __c__DisplayClass10_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_index;
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass10_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowGuide_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Pairs an int index with a link to a __c__DisplayClass10_0. _ShowGuide_b__0 takes no
 		/// arguments, so both must be set before it runs.
@@ -279,6 +314,11 @@ public partial class CreatorHelpWindow : MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.CreatorHelpWindow+<>c__DisplayClass11_0")]
 	public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_parent;
+		private static readonly System.IntPtr NativeFieldInfoPtr_style;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowNode_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Same shape as __c__DisplayClass9_0, but it feeds _ShowNode_b__0. parent and style must
 		/// be set before that parameterless call.
@@ -374,6 +414,10 @@ public partial class CreatorHelpWindow : MonoBehaviour
 	[ObfuscatedName("GameLevel.EventNodes.CreatorHelpWindow+<>c__DisplayClass16_0")]
 	public sealed partial class __c__DisplayClass16_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_action;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Button_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Holds an action for _Button_b__0, which takes no arguments, so action must be assigned
 		/// before that method is invoked.

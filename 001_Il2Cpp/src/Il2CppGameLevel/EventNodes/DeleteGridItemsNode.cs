@@ -10,6 +10,19 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class DeleteGridItemsNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_kind;
+    private static readonly System.IntPtr NativeFieldInfoPtr_count;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Matches_Private_Boolean_GridItemType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__9_0_Private_Void_EventGridObstacle_0;
+
     /// <summary>
     /// Sets up the native class and every field and method handle once, before any member of this
     /// type is used.

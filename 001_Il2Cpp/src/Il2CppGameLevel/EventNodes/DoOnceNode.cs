@@ -12,6 +12,13 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class DoOnceNode : EventNodeBase
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_fired;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 263357, XrefRangeEnd = 263375, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0 )]
         public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()

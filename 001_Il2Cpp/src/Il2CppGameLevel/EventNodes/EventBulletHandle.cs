@@ -10,6 +10,11 @@ namespace Il2CppGameLevel.EventNodes
 {
 	public sealed partial class EventBulletHandle : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_bullet;
+		private static readonly System.IntPtr NativeFieldInfoPtr_generation;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Bullet_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Bullet_0;
+
 		/// <summary>
 		/// Allocates the native object first, then runs the native constructor on it with the
 		/// bullet as its single argument.

@@ -11,6 +11,12 @@ namespace Il2CppGameLevel.EventNodes
 {
 	public abstract partial class EventCardOperations : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_ActiveManager_Public_Static_CardSlotManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetCards_Public_Static_List_1_CardUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Delete_Public_Static_Boolean_CardUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_DeletePlantCards_Public_Static_Int32_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_CardUI_byref___c__DisplayClass1_0_0;
+
 		/// <summary>
 		/// Static native call, so the instance argument is zero. Returns null when native code
 		/// returns no manager.
@@ -118,6 +124,9 @@ namespace Il2CppGameLevel.EventNodes
 		[ObfuscatedName("GameLevel.EventNodes.EventCardOperations+<>c__DisplayClass1_0")]
 		public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_seen;
+			private static readonly System.IntPtr NativeFieldInfoPtr_cards;
+
 			/// <summary>
 			/// Closure state used by the by-ref helper. Both fields are references, so both setters
 			/// go through the write barrier.

@@ -7,6 +7,13 @@ namespace Il2CppGameLevel.EventNodes
 {
 	public abstract partial class EventCombatOperations : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_ColumnX_Public_Static_Single_Single_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_FractionalColumn_Public_Static_Single_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStatus_Public_Static_Boolean_Zombie_EventZombieStatus_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetStatus_Public_Static_Single_Zombie_EventZombieStatus_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStat_Public_Static_Boolean_Zombie_EventZombieStat_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetStat_Public_Static_Single_Zombie_EventZombieStat_0;
+
 		/// <summary>
 		/// The class is abstract and has only this wrapping constructor, so managed code never
 		/// creates an instance directly.

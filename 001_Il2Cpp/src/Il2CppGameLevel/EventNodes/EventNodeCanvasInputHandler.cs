@@ -8,6 +8,23 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginBoxSelection_Public_Static_Void_EventNodeCanvas_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateBoxSelection_Public_Static_Void_EventNodeCanvas_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndBoxSelection_Public_Static_Void_EventNodeCanvas_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SelectNodesInBox_Private_Static_Void_EventNodeCanvas_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginPan_Public_Static_Void_EventNodeCanvas_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdatePan_Public_Static_Void_EventNodeCanvas_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndPan_Public_Static_Void_EventNodeCanvas_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleScrollZoom_Public_Static_Void_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleLeftClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleRightClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleDropVariableAsset_Public_Static_Void_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetNodeTypeFromAsset_Private_Static_String_VariableAsset_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPositionOnCanvas_Public_Static_Vector2_EventNodeCanvas_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ScreenToTargetSpace_Public_Static_Vector2_EventNodeCanvas_Vector2_Camera_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0;
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 247606, RefRangeEnd = 247607, XrefRangeStart = 247596, XrefRangeEnd = 247606, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void EndBoxSelection(EventNodeCanvas canvas)

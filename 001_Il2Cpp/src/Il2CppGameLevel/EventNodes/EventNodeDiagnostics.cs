@@ -13,6 +13,11 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Enabled;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Entries;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Record_Public_Static_Void_String_String_String_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Private_Static_Void_0;
+
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 250612, XrefRangeEnd = 250619, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public static unsafe void Reset()
@@ -75,6 +80,13 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
 
   public sealed partial class Entry : Il2CppSystem.Object
   {
+      private static readonly System.IntPtr NativeFieldInfoPtr_nodeId;
+      private static readonly System.IntPtr NativeFieldInfoPtr_action;
+      private static readonly System.IntPtr NativeFieldInfoPtr_message;
+      private static readonly System.IntPtr NativeFieldInfoPtr_time;
+      private static readonly System.IntPtr NativeFieldInfoPtr_error;
+      private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(1888)]
     [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe Entry()

@@ -14,6 +14,11 @@ public abstract partial class EventNodeGraphValidator
 {
 	public sealed partial class Issue : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_nodeId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_message;
+		private static readonly System.IntPtr NativeFieldInfoPtr_error;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static Issue()
 		{
 			// The nested type is found through the outer class pointer, so that pointer must

@@ -15,6 +15,13 @@ public abstract partial class EventNodeGraphValidator
 	[ObfuscatedName("GameLevel.EventNodes.EventNodeGraphValidator+<>c__DisplayClass2_0")]
 	public sealed partial class __c__DisplayClass2_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_sourceId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_sourcePort;
+		private static readonly System.IntPtr NativeFieldInfoPtr_targetId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_targetPort;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__CheckConnection_b__0_Internal_Boolean_NodeConnection_0;
+
 		/// <summary>
 		/// Holds sourceId, sourcePort, targetId and targetPort for _CheckConnection_b__0, which
 		/// runs natively against this same object.

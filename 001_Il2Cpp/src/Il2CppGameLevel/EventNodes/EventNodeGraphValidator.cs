@@ -15,6 +15,12 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class EventNodeGraphValidator : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Validate_Public_Static_List_1_Issue_EventNodeGraph_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckConnection_Public_Static_String_EventNodeGraph_String_String_String_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsDelayed_Private_Static_Boolean_EventNodeBase_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HasPath_Private_Static_Boolean_EventNodeGraph_String_String_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindPort_Private_Static_PortDefinition_Il2CppReferenceArray_1_PortDefinition_String_0;
+
 	/// <summary>
 	/// Resolves the native class and the five method handles once; every wrapper call below invokes
 	/// through these handles.

@@ -16,6 +16,19 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class EventNodeHelp : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_book;
+    private static readonly System.IntPtr NativeFieldInfoPtr_entries;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Load_Private_Static_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Topics_Public_Static_get_IReadOnlyList_1_Topic_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Get_Public_Static_Entry_EventNodeBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Title_Public_Static_String_EventNodeBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Summary_Public_Static_String_EventNodeBase_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Details_Public_Static_String_EventNodeBase_EventNodeGraph_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AppendPorts_Private_Static_Void_StringBuilder_EventNodeBase_EventNodeGraph_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_PortHint_Public_Static_String_PortDefinition_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TypeName_Public_Static_String_PortType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Escape_Private_Static_String_String_0;
+
     static EventNodeHelp()
     {
         // The class pointer must be stored first. The class init call and every field and method
@@ -218,6 +231,10 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
     [System.Serializable]
     public partial class Topic : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_title;
+        private static readonly System.IntPtr NativeFieldInfoPtr_body;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Nested types are found through the outer class pointer, so EventNodeHelp's class pointer
         /// must already be set when this runs.
@@ -300,6 +317,13 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
     [System.Serializable]
     public partial class Entry : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_type;
+        private static readonly System.IntPtr NativeFieldInfoPtr_purpose;
+        private static readonly System.IntPtr NativeFieldInfoPtr_usage;
+        private static readonly System.IntPtr NativeFieldInfoPtr_example;
+        private static readonly System.IntPtr NativeFieldInfoPtr_warning;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Entry()
         {
             Il2CppClassPointerStore<Entry>.NativeClassPtr =
@@ -422,6 +446,10 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
     [System.Serializable]
     public partial class Book : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_topics;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodes;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Book()
         {
             Il2CppClassPointerStore<Book>.NativeClassPtr =
@@ -500,6 +528,9 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeHelp+<>c__DisplayClass12_0")]
     public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_node;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c__DisplayClass12_0()
         {
             Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr =
@@ -544,6 +575,12 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeHelp+<>c__DisplayClass12_1")]
     public sealed partial class __c__DisplayClass12_1 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_port;
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass12_0_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AppendPorts_b__0_Internal_Boolean_NodeConnection_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__AppendPorts_b__1_Internal_Boolean_NodeInputDefault_0;
+
         static __c__DisplayClass12_1()
         {
             Il2CppClassPointerStore<__c__DisplayClass12_1>.NativeClassPtr =

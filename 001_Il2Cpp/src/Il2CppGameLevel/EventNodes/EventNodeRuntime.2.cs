@@ -37,6 +37,13 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__68_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__70_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__TrySpawnBullet_b__68_0_Internal_Boolean_EventBulletHandle_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__CreateObject_b__70_0_Internal_Boolean_GameObject_0;
+
         static __c()
         {
             // The class pointer must be resolved first, because every field and method lookup
@@ -196,6 +203,11 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass39_0")]
     public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_node;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ExecuteEvent_b__0_Internal_Void_0;
+
         /// <summary>
         /// This follows the same order as the static constructor of __c: resolve the class,
         /// initialize it, then resolve fields and methods against it.
@@ -294,6 +306,15 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass3_0")]
     public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_condition;
+        private static readonly System.IntPtr NativeFieldInfoPtr_node;
+        private static readonly System.IntPtr NativeFieldInfoPtr_complete;
+        private static readonly System.IntPtr NativeFieldInfoPtr_iteration;
+        private static readonly System.IntPtr NativeFieldInfoPtr_timeout;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PollCondition_b__0_Internal_Void_0;
+
         /// <summary>
         /// This resolves fields by name on the native class, so each name must match exactly.
         /// Resolution happens once, when this type is first used.

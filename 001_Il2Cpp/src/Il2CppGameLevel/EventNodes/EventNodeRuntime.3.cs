@@ -133,6 +133,11 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass3_1")]
     public sealed partial class __c__DisplayClass3_1 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_satisfied;
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PollCondition_b__1_Internal_Void_0;
+
         /// <summary>
         /// Holds the state for one condition-polling step: the satisfied flag plus a link to the
         /// __c__DisplayClass3_0 instance with the condition, node and callbacks. The class pointer
@@ -230,6 +235,15 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass48_0")]
     public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_saved;
+        private static readonly System.IntPtr NativeFieldInfoPtr_origin;
+        private static readonly System.IntPtr NativeFieldInfoPtr_action;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__BindCallback_b__0_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__BindCallback_b__1_Internal_Void_0;
+
         /// <summary>
         /// Holds the state for one callback-binding step: the owning runtime, the saved context,
         /// the origin node and the captured action.

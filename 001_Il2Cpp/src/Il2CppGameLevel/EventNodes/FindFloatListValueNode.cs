@@ -22,6 +22,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class FindFloatListValueNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264072, XrefRangeEnd = 264076, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()

@@ -27,6 +27,13 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class FloatToBoolNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before any member of the type is used, so every handle the members pass to
         /// the runtime is filled in beforehand.

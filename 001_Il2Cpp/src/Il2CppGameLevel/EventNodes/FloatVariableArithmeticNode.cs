@@ -11,6 +11,17 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class FloatVariableArithmeticNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_operation;
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__7_0_Private_Void_EventArithmeticOperation_0;
+
 	static FloatVariableArithmeticNode()
 	{
 		// The class pointer must be resolved and initialised first, because every field and method

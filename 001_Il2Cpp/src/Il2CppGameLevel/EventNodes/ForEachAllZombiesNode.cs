@@ -8,6 +8,16 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class ForEachAllZombiesNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_current;
+    private static readonly System.IntPtr NativeFieldInfoPtr_index;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264433, XrefRangeEnd = 264437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppGameLevel.EventNodes.PortDefinition> GetInputPorts()

@@ -19,6 +19,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class StringToIntNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Wraps an existing native object without allocating or constructing anything, so the pointer
 	/// must already refer to a live instance of this class.

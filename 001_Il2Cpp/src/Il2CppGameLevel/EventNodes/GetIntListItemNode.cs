@@ -21,6 +21,13 @@ namespace Il2CppGameLevel.EventNodes;
 [System.Serializable]
 public partial class GetIntListItemNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// il2cpp_object_get_virtual_method resolves the slot on this object's actual native class, so
 	/// a native subclass override runs in place of this class's own body.

@@ -21,6 +21,13 @@ namespace Il2CppGameLevel.EventNodes;
 [System.Serializable]
 public partial class GetListLengthNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The method is resolved on the object's runtime native class, so an override defined by a
 	/// native subclass takes precedence over this one.

@@ -15,6 +15,13 @@ namespace Il2CppGameLevel.EventNodes {
 	[System.Serializable]
 	public partial class GetMoneyAmountNode : EventSuggestedNode
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Asks the native object for its input port definitions; the call takes no arguments, so
 		/// the argument pointer stays null.

@@ -17,6 +17,13 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class GetObjectListItemNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static GetObjectListItemNode()
 		{
 			// The class is found by assembly, namespace and type name. The pointer is kept in a

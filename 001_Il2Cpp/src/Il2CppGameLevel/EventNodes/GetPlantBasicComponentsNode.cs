@@ -18,6 +18,14 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class GetPlantBasicComponentsNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Collect_Private_Void_PlantType_List_1_PlantType_HashSet_1_PlantType_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Calls the native override through the object's vtable, so a native subclass override runs in
     /// place of this class's method. The method takes no arguments, so the argument array is null.

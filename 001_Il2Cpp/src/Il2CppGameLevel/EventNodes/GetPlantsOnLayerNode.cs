@@ -18,6 +18,14 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class GetPlantsOnLayerNode : global::Il2CppGameLevel.EventNodes.EventNodeBase
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_layer;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_Layer_0;
+
     /// <summary>
     /// The base class here is EventNodeBase, not EventSuggestedNode. The virtual-dispatch pattern
     /// matches GetPlantBasicComponentsNode: a zero result becomes null.

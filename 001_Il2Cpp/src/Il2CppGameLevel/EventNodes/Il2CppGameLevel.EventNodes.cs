@@ -10,6 +10,16 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class ForEachZombieNode : EventSuggestedNode
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_current;
+		private static readonly System.IntPtr NativeFieldInfoPtr_index;
+		private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static ForEachZombieNode()
 		{
 			// The class is found by assembly, namespace and name, so renaming any of them on the
@@ -173,6 +183,13 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class GetAllZombiesNode : EventSuggestedNode
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Unlike ForEachZombieNode, this class binds no Execute method and no instance fields,
 		/// only the port arrays and GetPortValue.

@@ -23,6 +23,12 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class ListVariableNode : VariableNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ports;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_ListVariableAsset_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Gets the list asset held by the native node; it returns null when the native getter returns
 	/// a null reference.

@@ -10,6 +10,10 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class NodeEditorControls : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_ConfigureDropdown_Public_Static_Void_TMP_Dropdown_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Text_Public_Static_Int32_RuntimeNodeUI_String_String_Action_1_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0;
+
     /// <summary>
     /// Resolves the native class first, since every method token lookup below needs its pointer and
     /// runs only after the class is initialized.
@@ -69,6 +73,10 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.NodeEditorControls+<>c__DisplayClass1_0")]
     public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_changed;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Text_b__0_Internal_Void_String_0;
+
         /// <summary>
         /// Mirrors the native "changed" field of the closure that Text builds.
         /// </summary>
@@ -143,6 +151,11 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.EventNodes.NodeEditorControls+<>c__DisplayClass2_0`1")]
     public sealed partial class __c__DisplayClass2_0<T> : Il2CppSystem.Object where T : global::System.Enum, new()
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_changed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_values;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Enum_b__0_Internal_Void_Int32_0;
+
         /// <summary>
         /// Same layout rule as the text closure, but typed to the enum T.
         /// </summary>

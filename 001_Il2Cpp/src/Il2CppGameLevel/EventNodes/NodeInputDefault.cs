@@ -11,6 +11,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class NodeInputDefault : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_portName;
+	private static readonly System.IntPtr NativeFieldInfoPtr_portType;
+	private static readonly System.IntPtr NativeFieldInfoPtr_value;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Supports_Public_Static_Boolean_PortType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetValue_Public_Boolean_byref_Object_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CachedScanResults(RefRangeStart = 258024, RefRangeEnd = 258026, XrefRangeStart = 258019, XrefRangeEnd = 258024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
 	public unsafe NodeInputDefault()
@@ -91,6 +98,12 @@ public partial class NodeInputDefault : Il2CppSystem.Object
 
 	public sealed partial class InputSource : EventNodeBase
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_input;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 257903, XrefRangeEnd = 257906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe override Il2CppReferenceArray<PortDefinition> GetInputPorts()

@@ -12,6 +12,14 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class OnStageEnterNode : EventNodeBase
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_stageName;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0;
+
   /// <summary>
   /// Resolves the native class, runs its static initializer, then looks up the field and each
   /// method by metadata token. Every member below depends on these pointers, so this must finish

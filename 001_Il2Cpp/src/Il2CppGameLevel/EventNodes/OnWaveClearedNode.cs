@@ -12,6 +12,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class OnWaveClearedNode : EventNodeBase
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_wave;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   static OnWaveClearedNode()
   {
     // Resolves the native class and runs its static initializer before the field and method

@@ -13,6 +13,19 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class OnWorldPlantEffectNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_effect;
+	private static readonly System.IntPtr NativeFieldInfoPtr_row;
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+	private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRow_Public_Void_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__9_0_Private_Void_EventWorldEffect_0;
+
 	/// <summary>
 	/// Plain value stored directly in the native object, with no managed copy kept on the wrapper.
 	/// </summary>

@@ -10,6 +10,16 @@ namespace Il2CppGameLevel.EventNodes
 	[Serializable]
 	public partial class OnZombieHealthBelowNode : EventNodeBase
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_watched;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fired;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Poll_Public_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe Il2Cpp.Zombie watched
 		{
 			get

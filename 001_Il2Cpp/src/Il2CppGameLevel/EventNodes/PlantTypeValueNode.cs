@@ -14,6 +14,14 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class PlantTypeValueNode : EventNodeBase
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_value;
+        private static readonly System.IntPtr NativeFieldInfoPtr_value_PortName;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe Il2Cpp.PlantType value
         {
             get
@@ -160,6 +168,11 @@ namespace Il2CppGameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_0")]
         public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_button;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__0_Internal_Void_0;
+
             public unsafe Il2CppGameLevel.EventNodes.PlantTypeValueNode __4__this
             {
                 get
@@ -258,6 +271,11 @@ namespace Il2CppGameLevel.EventNodes
         [ObfuscatedName("GameLevel.EventNodes.PlantTypeValueNode+<>c__DisplayClass5_1")]
         public sealed partial class __c__DisplayClass5_1 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+            private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__1_Internal_Void_AlmanacCardUI_0;
+
             public unsafe Il2Cpp.AlmanacPlantMenu menu
             {
                 get

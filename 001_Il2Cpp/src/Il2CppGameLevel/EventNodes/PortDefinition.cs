@@ -22,6 +22,11 @@ namespace Il2CppGameLevel.EventNodes
     [global::System.Serializable]
     public partial class PortDefinition : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_portName;
+        private static readonly System.IntPtr NativeFieldInfoPtr_portType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_direction;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_PortType_PortDirection_0;
+
         static PortDefinition()
         {
             Il2CppClassPointerStore<Il2CppGameLevel.EventNodes.PortDefinition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "PortDefinition");

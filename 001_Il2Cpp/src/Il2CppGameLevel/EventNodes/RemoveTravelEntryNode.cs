@@ -8,6 +8,19 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class RemoveTravelEntryNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_kind;
+    private static readonly System.IntPtr NativeFieldInfoPtr_removed;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryParseEntry_Private_Static_Boolean_TravelMgr_String_byref_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__9_0_Private_Void_EventTravelEntryKind_0;
+
     /// <summary>
     /// Resolves the native class and every field and method handle once, before any member below
     /// can use them. All accessors and calls depend on these pointers being set here.
@@ -209,6 +222,11 @@ public partial class RemoveTravelEntryNode : EventSuggestedNode
     [ObfuscatedName("GameLevel.EventNodes.RemoveTravelEntryNode+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_ultimate;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Execute_b__0_Internal_Boolean_UltiBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Execute_b__1_Internal_Boolean_UltiBuff_0;
+
         /// <summary>
         /// Allocates a native instance and runs its native constructor, the same way the outer
         /// parameterless constructor does.

@@ -93,6 +93,13 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
 
     public partial class PortData : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeId;
+        private static readonly System.IntPtr NativeFieldInfoPtr_portName;
+        private static readonly System.IntPtr NativeFieldInfoPtr_portType;
+        private static readonly System.IntPtr NativeFieldInfoPtr_isInput;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nodeUI;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static PortData()
         {
             // The nested type is found through the outer class pointer by its native name. So
@@ -250,6 +257,21 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.EventNodes.RuntimeEventNodeEditor+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__65_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__96_1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__102_3;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__102_1;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__103_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__103_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__InsertTemplate_b__103_1_Internal_Boolean_Issue_0;
+
         static __c()
         {
             // Same order as in PortData: resolve the nested type from the outer class, run its

@@ -9,6 +9,23 @@ namespace Il2CppGameLevel.EventNodes;
 
 public abstract partial class RuntimeNodeUIInputHandler : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleNodeClick_Public_Static_Void_RuntimeNodeUI_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleMiddleClick_Private_Static_Void_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleLeftClick_Private_Static_Void_RuntimeNodeUI_PointerEventData_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_HandleRightClick_Private_Static_Void_RuntimeNodeUI_PointerEventData_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsModifierKeyPressed_Private_Static_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginDragNode_Public_Static_Void_RuntimeNodeUI_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DragNode_Public_Static_Void_RuntimeNodeUI_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndDragNode_Public_Static_Void_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CalculateLocalDelta_Private_Static_Vector2_RectTransform_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DragMultipleNodes_Private_Static_Void_RuntimeNodeUI_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateConnectionLines_Private_Static_Void_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateNodeGroupBounds_Private_Static_Void_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAllSelectedNodesGroupBounds_Private_Static_Void_RuntimeNodeUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPointerOverInputField_Public_Static_Boolean_RuntimeNodeUI_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsPointerOverPort_Public_Static_Boolean_RuntimeNodeUI_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowContextMenuAtPosition_Private_Static_Void_RuntimeNodeUI_PointerEventData_0;
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 276129, RefRangeEnd = 276130, XrefRangeStart = 276109, XrefRangeEnd = 276129, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void HandleNodeClick(RuntimeNodeUI nodeUI, PointerEventData eventData)

@@ -3,6 +3,15 @@ namespace Il2CppGameLevel.EventNodes;
 [global::System.Serializable]
 public partial class SetWaveCountdownPausedNode : global::Il2CppGameLevel.EventNodes.EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_affected;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this type to its native class once, before any member runs. The pointers cached here
     /// are used by every method and property below.

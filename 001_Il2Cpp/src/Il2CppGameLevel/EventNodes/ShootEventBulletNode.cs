@@ -25,6 +25,15 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class ShootEventBulletNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_fired;
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ShootEventBulletNode()
         {
             // Every field and method lookup below is made against this class pointer, so it has to

@@ -25,6 +25,13 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class SilencePlantNode : EventSuggestedNode
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static SilencePlantNode()
         {
             // Every later field and method lookup uses this class pointer, so it is set first.

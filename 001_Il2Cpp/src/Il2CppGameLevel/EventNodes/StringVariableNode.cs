@@ -13,6 +13,13 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class StringVariableNode : VariableNode
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ports;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 270672, XrefRangeEnd = 270676, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()

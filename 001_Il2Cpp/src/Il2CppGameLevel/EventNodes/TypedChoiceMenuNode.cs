@@ -10,6 +10,9 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class TypedChoiceMenuNode : ShowMultipleChoiceMenuNode
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 271221, XrefRangeEnd = 271223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppGameLevel.EventNodes.PortDefinition> GetInputPorts()

@@ -10,6 +10,10 @@ namespace Il2CppGameLevel.EventNodes
     [Serializable]
     public partial class TypedChoiceOptionNode : AddMultipleChoiceOptionNode
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Forwards to the native GetInputPorts of the object's runtime class; no ports are built
         /// on the managed side.

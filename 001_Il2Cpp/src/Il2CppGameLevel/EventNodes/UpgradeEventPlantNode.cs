@@ -10,6 +10,11 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class UpgradeEventPlantNode : EventSuggestedNode
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	// Fields
 	private static readonly IntPtr NativeFieldInfoPtr_inputs;
 

@@ -16,6 +16,20 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class WaitUntilNode : EventSuggestedNode
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_pending;
+    private static readonly System.IntPtr NativeFieldInfoPtr_inputs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_outputs;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Cancel_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnStageExited_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Execute_b__5_0_Private_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Execute_b__5_1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Execute_b__5_2_Private_Void_0;
+
 	public unsafe CancellationTokenSource pending
 	{
 		get

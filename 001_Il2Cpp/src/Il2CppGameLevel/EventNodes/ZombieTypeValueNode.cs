@@ -10,6 +10,14 @@ namespace Il2CppGameLevel.EventNodes;
 [Serializable]
 public partial class ZombieTypeValueNode : EventNodeBase
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_value;
+	private static readonly System.IntPtr NativeFieldInfoPtr_value_PortName;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class and every field and method handle once, before any member below is
 	/// used; the class must be initialized before its fields or methods are looked up.
@@ -149,6 +157,11 @@ public partial class ZombieTypeValueNode : EventNodeBase
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.EventNodes.ZombieTypeValueNode+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_button;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__0_Internal_Void_0;
+
 		public __c__DisplayClass5_0(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -244,6 +257,11 @@ public partial class ZombieTypeValueNode : EventNodeBase
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.EventNodes.ZombieTypeValueNode+<>c__DisplayClass5_1")]
 	public sealed partial class __c__DisplayClass5_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ShowEditorUI_b__1_Internal_Void_ZombieType_0;
+
 		public __c__DisplayClass5_1(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -11,6 +11,11 @@ namespace Il2CppGameLevel.IZ;
 
 public partial class CollapseRule : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rules;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetRule_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0;
+
 	/// <summary>
 	/// Resolve the native class first, because the field and method lookups below need its pointer.
 	/// Running its class initializer before any instance member is touched keeps the native static

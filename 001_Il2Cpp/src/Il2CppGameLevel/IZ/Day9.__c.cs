@@ -11,6 +11,37 @@ public partial class Day9
 	[ObfuscatedName("GameLevel.IZ.Day9+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_4;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_6;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_7;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_8;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_10;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_11;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_12;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__14_13;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_0_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_1_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_2_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_3_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_4_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_5_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_6_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_7_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_8_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_9_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_10_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_11_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_12_Internal_Boolean_Int32_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__14_13_Internal_Boolean_Int32_Int32_0;
+
 		/// <summary>
 		/// Looks up &lt;&gt;c as a type nested in Day9, so it relies on Day9's class pointer
 		/// already being set. With a zero pointer the nested lookup cannot succeed. Class

@@ -8,6 +8,24 @@ namespace Il2CppGameLevel.IZ;
 
 public partial class IZLevelData : LevelData
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__RedLine_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__PlantLayoutSeed_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Abstract_Virtual_New_get_IZlevel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelNumber_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LevelType_Public_Virtual_get_LevelType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Rules_Public_Abstract_Virtual_New_get_List_1_CollapseRule_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Rules_Public_Abstract_Virtual_New_set_Void_List_1_CollapseRule_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_StartSun_Public_Abstract_Virtual_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RedLine_Public_Virtual_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantLayoutSeed_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_PlantLayoutSeed_Private_set_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitPlants_Private_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	public virtual unsafe IZlevel Level
 	{
 		[CallerCount(0)]

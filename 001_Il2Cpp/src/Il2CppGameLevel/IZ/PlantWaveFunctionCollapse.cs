@@ -2,6 +2,13 @@ namespace Il2CppGameLevel.IZ;
 
 public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGenerate_Public_Static_Boolean_Int32_Int32_IReadOnlyList_1_CollapseRule_Int32_byref_Il2CppObjectBase_byref_String_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryReadRules_Private_Static_Boolean_CollapseRule_Int32_Int32_byref_PlantConstraints_byref_Int32_byref_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsValidPlantType_Private_Static_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Search_Private_Static_Boolean_Il2CppReferenceArray_1_List_1_Int32_List_1_PlantConstraints_Int32_Il2CppStructArray_1_Int32_Random_Int32_byref_Int32_byref_Boolean_byref_Il2CppReferenceArray_1_List_1_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Propagate_Private_Static_Boolean_Il2CppReferenceArray_1_List_1_Int32_List_1_PlantConstraints_Int32_Il2CppStructArray_1_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PropagateLeftRequirements_Private_Static_Boolean_Il2CppReferenceArray_1_List_1_Int32_Int32_Il2CppStructArray_1_Int32_byref_Boolean_0;
+
 	static PlantWaveFunctionCollapse()
 	{
 		// The class pointer must be stored and the class initialized before the method lookups
@@ -26,6 +33,15 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 
 	public sealed partial class PlantConstraints : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_Plant;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Minimum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_Maximum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_RowMinimum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_RowMaximum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LeftSupport;
+		private static readonly System.IntPtr NativeFieldInfoPtr_PositionFilter;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static PlantConstraints()
 		{
 			// Nested types are found through the outer class pointer, so that pointer must already
@@ -195,6 +211,10 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.IZ.PlantWaveFunctionCollapse+<>c__DisplayClass1_0")]
 	public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_required;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__TryGenerate_b__0_Internal_Boolean_PlantConstraints_0;
+
 		static __c__DisplayClass1_0()
 		{
 			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlantWaveFunctionCollapse>.NativeClassPtr, "<>c__DisplayClass1_0");
@@ -257,6 +277,11 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.IZ.PlantWaveFunctionCollapse+PlantConstraints+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__7_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__7_0_Internal_Boolean_Int32_Int32_0;
+
 			static __c()
 			{
 				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PlantConstraints>.NativeClassPtr, "<>c");

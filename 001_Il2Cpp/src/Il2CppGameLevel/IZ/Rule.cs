@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.IZ;
 
 public partial class Rule : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_ruleType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ruleValue;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_RuleType_Object_0;
+
 	static Rule()
 	{
 		// The class pointer must be stored before the field and method handles are looked up from

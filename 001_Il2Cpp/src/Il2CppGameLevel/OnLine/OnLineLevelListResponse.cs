@@ -11,6 +11,9 @@ namespace Il2CppGameLevel.OnLine;
 [global::System.Serializable]
 public partial class OnlineLevelListResponse : global::Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_levels;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static OnlineLevelListResponse()
     {
         Il2CppClassPointerStore<OnlineLevelListResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.OnLine", "OnlineLevelListResponse");

@@ -2,6 +2,12 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
   static Bamboo()
   {
     // The native class must be resolved and initialised before the method lookups below, because

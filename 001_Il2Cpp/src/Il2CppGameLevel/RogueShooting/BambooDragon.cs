@@ -9,6 +9,12 @@ namespace Il2CppGameLevel.RogueShooting
 	
 	public partial class BambooDragon : Il2CppGameLevel.RogueShooting.BaseConfig
 	{		
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public override string Role { [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293844, XrefRangeEnd = 293846, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -111,6 +117,14 @@ namespace Il2CppGameLevel.RogueShooting
 		
 		public partial class UniqueBuff : Il2CppGameLevel.RogueShooting.BaseBuff
 		{			
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			/// <summary>
 			/// UniqueBuff overrides no MaxCount here, so its stack limit is whatever BaseBuff
 			/// provides.
@@ -220,6 +234,11 @@ namespace Il2CppGameLevel.RogueShooting
 			[ObfuscatedName("GameLevel.RogueShooting.BambooDragon+UniqueBuff+<>c")]
 			public sealed partial class __c : Il2CppSystem.Object
 			{				
+				private static readonly System.IntPtr NativeFieldInfoPtr___9;
+				private static readonly System.IntPtr NativeFieldInfoPtr___9__10_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__10_0_Internal_Void_Plant_0;
+
 				/// <summary>
 				/// Wraps UniqueBuff's native nested type "&lt;&gt;c". It holds a shared instance in
 				/// "&lt;&gt;9" and an Action&lt;Plant&gt; in "&lt;&gt;9__10_0".
@@ -302,6 +321,15 @@ namespace Il2CppGameLevel.RogueShooting
 		
 		public partial class SuperBuff : Il2CppGameLevel.RogueShooting.BaseBuff
 		{			
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 			public override unsafe Il2Cpp.PlantType ShowType { [CallerCount(0)] get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -15,6 +15,13 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class BaseConfig : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Abstract_Virtual_New_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Abstract_Virtual_New_get_List_1_BaseBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Abstract_Virtual_New_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Abstract_Virtual_New_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Plant_Protected_get_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	public virtual unsafe PlantType PlantType
 	{
 		[CallerCount(0)]

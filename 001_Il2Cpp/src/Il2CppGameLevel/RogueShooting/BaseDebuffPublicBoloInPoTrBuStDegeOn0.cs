@@ -13,6 +13,13 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队")]
 public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_locked;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public override unsafe int Point
 	{
 		[CallerCount(0)]
@@ -116,6 +123,10 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass7_0()

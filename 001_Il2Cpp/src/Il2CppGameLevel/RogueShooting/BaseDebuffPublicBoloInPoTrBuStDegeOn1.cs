@@ -8,6 +8,13 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生")]
 public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_locked;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Each getter resolves the override on the native object's own class, so an override in a
 	/// native subclass runs.

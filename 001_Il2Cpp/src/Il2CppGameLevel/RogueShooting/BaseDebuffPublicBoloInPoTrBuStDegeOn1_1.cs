@@ -12,6 +12,10 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
 		/// <summary>
 		/// Reads the raw reference at the field's offset. A zero pointer gives null, and anything
 		/// else gives a pooled managed wrapper.

@@ -10,6 +10,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_丢失幸运")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge0 : global::Il2Cpp.BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once before this type is first used. Every native call below depends on the class and
 	/// method pointers it fills in.

@@ -9,6 +9,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_舞影重重")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static BaseDebuffPublicInPoTrBuStDegeOnInge10()
     {
         // The class is found by assembly, namespace and native name. It must be initialised before
@@ -103,6 +109,10 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_舞影重重+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
         static __c__DisplayClass6_0()
         {
             // This nested-type lookup needs the outer class pointer to be set first.

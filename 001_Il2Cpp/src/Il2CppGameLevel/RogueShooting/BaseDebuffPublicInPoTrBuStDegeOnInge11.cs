@@ -11,6 +11,12 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_危机四伏")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge11 : Il2Cpp.BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge11()
         {
             // The class pointer must be stored before class_init and the token lookups, since all
@@ -111,6 +117,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_危机四伏+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
             static __c__DisplayClass6_0()
             {
                 // The nested type is found through the outer class's pointer, so that pointer must

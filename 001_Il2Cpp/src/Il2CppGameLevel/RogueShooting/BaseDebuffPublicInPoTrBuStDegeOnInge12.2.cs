@@ -12,6 +12,13 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
 	[Serializable]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Int32_PlantType_0;
+
 		/// <summary>
 		/// The nested type is found through the outer class pointer, which must already be set.
 		/// </summary>

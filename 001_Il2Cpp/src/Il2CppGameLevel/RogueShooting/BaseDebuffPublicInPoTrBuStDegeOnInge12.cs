@@ -8,6 +8,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_英雄退场")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once before any member is used. Every call below goes through the pointers stored here,
 	/// so they must be set before the first property read, OnSelect or constructor.

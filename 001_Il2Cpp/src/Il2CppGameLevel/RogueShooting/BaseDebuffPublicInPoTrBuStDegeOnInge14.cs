@@ -3,6 +3,12 @@ using System;
 namespace Il2CppGameLevel.RogueShooting {
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_老当益壮")]
 	public unsafe partial class BaseDebuffPublicInPoTrBuStDegeOnInge14 : global::Il2Cpp.BaseDebuff {
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static BaseDebuffPublicInPoTrBuStDegeOnInge14() {
 			// The native class pointer must be set before any token lookup below, because each
 			// lookup reads it. Moving these lines would resolve methods against a class pointer
@@ -23,6 +29,10 @@ namespace Il2CppGameLevel.RogueShooting {
 		
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("GameLevel.RogueShooting.Shooting_老当益壮+<>c__DisplayClass6_0")]
 		public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object {
+			private static readonly System.IntPtr NativeFieldInfoPtr_board;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
 			static __c__DisplayClass6_0() {
 				// The nested type is found through the outer class pointer, so that pointer must
 				// already be set.

@@ -8,6 +8,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_闪电突袭")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.BaseDebuff
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseDebuffPublicInPoTrBuStDegeOnInge18()
 	{
 		// The class pointer must be set first, because class init and every method lookup below
@@ -115,6 +121,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_闪电突袭+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_2_Internal_Void_Zombie_0;
+
 		/// <summary>
 		/// Holds one shared instance and one cached delegate in native static fields, plus the
 		/// handler invoked on each zombie.
@@ -203,6 +214,12 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_闪电突袭+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__1_Internal_Boolean_Zombie_0;
+
 		/// <summary>
 		/// Each instance holds one board and its own cached predicate, both read and written at
 		/// native field offsets.

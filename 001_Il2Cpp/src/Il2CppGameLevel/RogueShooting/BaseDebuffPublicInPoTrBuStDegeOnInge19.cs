@@ -11,6 +11,12 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_腐朽之息")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge19 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge19()
         {
             // The class pointer must be set and the class initialised before any method lookup
@@ -114,6 +120,11 @@ namespace Il2CppGameLevel.RogueShooting
         [Serializable]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Plant_0;
+
             static __c()
             {
                 // The nested type is found by name inside the outer class, so it depends on the
@@ -199,6 +210,14 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_腐朽之息+<OnSelect>d__6")]
         public sealed partial class _OnSelect_d__6 : Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
             static _OnSelect_d__6()
             {
                 Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, "<OnSelect>d__6");

@@ -18,6 +18,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_真实伤害")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static BaseDebuffPublicInPoTrBuStDegeOnInge20()
 	{
 		// The class pointer must be resolved and the native class initialised before the token
@@ -119,6 +125,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_真实伤害+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+
 		static __c()
 		{
 			// The nested class is found through the outer class pointer, so the outer type must be

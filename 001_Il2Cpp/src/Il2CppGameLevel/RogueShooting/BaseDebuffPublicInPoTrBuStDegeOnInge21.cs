@@ -8,6 +8,12 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_同步治疗")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge21 : global::Il2Cpp.BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Reads the card's point value from the native object and unboxes the returned integer.
         /// </summary>
@@ -130,6 +136,13 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_同步治疗+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__6_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Boolean_Zombie_0;
+
             static __c()
             {
                 // The nested class is found by name under the parent class, so the parent's class

@@ -14,6 +14,12 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_斗转星移")]
     public unsafe partial class BaseDebuffPublicInPoTrBuStDegeOnInge22 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge22()
         {
             // The class pointer must be resolved and initialised before any method lookup below,
@@ -98,6 +104,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_斗转星移+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
             static __c__DisplayClass6_0()
             {
                 // Looked up under the outer class's native pointer, so that pointer must already

@@ -6,6 +6,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Each member below invokes the native method resolved against the object's own runtime class,
     /// so a native override is the one that runs.
@@ -105,6 +111,10 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.Bas
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_board;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_DamageInfo_0;
+
         public unsafe global::Il2Cpp.Board board
         {
             get

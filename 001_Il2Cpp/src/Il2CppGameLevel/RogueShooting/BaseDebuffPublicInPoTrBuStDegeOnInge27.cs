@@ -8,6 +8,12 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_膨胀危机")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before the type is first used. Each method token below is resolved against the
     /// class pointer, so that pointer must be set first. A token that does not match the native
@@ -110,6 +116,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_膨胀危机+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__6_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0;
+
         /// <summary>
         /// The nested type is looked up through the outer class pointer, which must already be set.
         /// </summary>

@@ -10,9 +10,19 @@ namespace Il2CppGameLevel.RogueShooting;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机")]
 public partial class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_0;
+
 		public unsafe Board board
 		{
 			get

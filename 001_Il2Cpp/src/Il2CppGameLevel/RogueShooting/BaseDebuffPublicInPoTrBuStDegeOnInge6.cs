@@ -18,6 +18,12 @@ namespace Il2CppGameLevel.RogueShooting
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_特立独行")]
     public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : BaseDebuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BaseDebuffPublicInPoTrBuStDegeOnInge6()
         {
             // The class pointer must be stored before the method lookups below, because each
@@ -120,6 +126,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_特立独行+<>c__DisplayClass6_0")]
         public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_board;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
             static __c__DisplayClass6_0()
             {
                 // Resolved as a nested type of the outer class, so the outer class pointer must
@@ -180,6 +190,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_特立独行+<>c__DisplayClass6_1")]
         public sealed partial class __c__DisplayClass6_1 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_zombie;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__1_Internal_Boolean_Zombie_0;
+
             static __c__DisplayClass6_1()
             {
                 Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, "<>c__DisplayClass6_1");

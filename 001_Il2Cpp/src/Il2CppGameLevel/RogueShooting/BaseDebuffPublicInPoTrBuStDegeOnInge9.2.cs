@@ -10,6 +10,10 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_生化危机+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_board;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0;
+
 		public unsafe Board board
 		{
 			get

@@ -11,10 +11,22 @@ namespace Il2CppGameLevel.RogueShooting;
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火")]
 public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_timer;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[System.Serializable]
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__7_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__7_0_Internal_Void_0;
+
 		/// <summary>
 		/// Resolves the nested type "&lt;&gt;c" under the outer class, so the outer class pointer
 		/// must already be set. Every field and method lookup below takes the pointer stored here.

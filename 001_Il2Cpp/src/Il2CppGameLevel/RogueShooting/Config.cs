@@ -10,6 +10,8 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public abstract partial class Config : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_configs;
+
     /// <summary>
     /// Resolves the native class and the configs field once; both accessors below depend on these
     /// pointers.
@@ -46,6 +48,10 @@ public abstract partial class Config : Il2CppSystem.Object
     [ObfuscatedName("GameLevel.RogueShooting.Config+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr___cctor_b__1_0_Internal_Boolean_Type_0;
+
         static __c()
         {
             Il2CppClassPointerStore<Il2CppGameLevel.RogueShooting.Config.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Config>.NativeClassPtr, "<>c");

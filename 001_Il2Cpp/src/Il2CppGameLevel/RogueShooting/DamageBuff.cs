@@ -11,6 +11,13 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class DamageBuff : GeneralBuff
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_BaseDamage;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_FinalAmount_Private_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
     static DamageBuff()
     {
         // Every pointer assigned below is resolved against this native class, so it has to be

@@ -8,6 +8,20 @@ namespace Il2CppGameLevel.RogueShooting
     // Namespace: Il2CppGameLevel.RogueShooting
     public sealed partial class ShootingGodCoinRewardLedger : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_data;
+        private static readonly System.IntPtr NativeFieldInfoPtr_persist;
+        private static readonly System.IntPtr NativeFieldInfoPtr_resolveData;
+        private static readonly System.IntPtr NativeFieldInfoPtr_settled;
+        private static readonly System.IntPtr NativeFieldInfoPtr_saving;
+        private static readonly System.IntPtr NativeFieldInfoPtr_lastPaidRound;
+        private static readonly System.IntPtr NativeFieldInfoPtr__TotalAwarded_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_TotalAwarded_Public_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_TotalAwarded_Private_set_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_RogueShootingData_Action_Func_1_RogueShootingData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Settle_Public_Int32_GameResult_Int32_Boolean_Boolean_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CompleteEndlessRound_Public_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Award_Private_Int32_Int32_Boolean_Int32_0;
+
         static ShootingGodCoinRewardLedger()
         {
             // The class must be resolved and its native static initialiser run before any field or
@@ -154,6 +168,13 @@ namespace Il2CppGameLevel.RogueShooting
     // Namespace: Il2CppGameLevel.RogueShooting
     public abstract partial class ShootingGodCoinRewards : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_EndlessRoundReward;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MinimumProgressWaves;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetVictoryReward_Public_Static_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetTotalWaves_Public_Static_Int32_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetProgressWaves_Public_Static_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CalculateSettlement_Public_Static_Int32_Int32_Boolean_Boolean_Int32_Int32_Boolean_0;
+
         static ShootingGodCoinRewards()
         {
             Il2CppClassPointerStore<ShootingGodCoinRewards>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingGodCoinRewards");

@@ -4,6 +4,12 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class HypnoDoom : global::Il2CppGameLevel.RogueShooting.BaseConfig
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per type. Every method lookup below is keyed on this class
     /// pointer, so it must be set and initialised first.

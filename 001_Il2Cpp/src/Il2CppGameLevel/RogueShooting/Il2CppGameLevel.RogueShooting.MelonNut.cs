@@ -4,6 +4,12 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Binds this wrapper to the native MelonNut class and looks up every native method it calls.
     /// Each member below reads these pointers, so this has to finish before any of them runs.
@@ -154,6 +160,15 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
 
     public partial class SuperBuff : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds SuperBuff to its nested native type and looks up the native methods behind its
         /// members.
@@ -333,6 +348,15 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
 
     public partial class HealthBuff : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds HealthBuff to its nested native type under MelonNut and looks up its method
         /// pointers.
@@ -498,6 +522,11 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.MelonNut+HealthBuff+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_0_Internal_Void_Plant_0;
+
             /// <summary>
             /// Binds the nested native type "&lt;&gt;c" inside HealthBuff and looks up its two
             /// static fields and two methods.
@@ -620,6 +649,14 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
 
     public partial class SaveDamageBuff : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Binds SaveDamageBuff to its nested native type under MelonNut and looks up the method
         /// pointers its members use.
@@ -766,6 +803,11 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.MelonNut+SaveDamageBuff+<>c")]
         public sealed partial class __c : global::Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__10_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__10_0_Internal_Void_Plant_0;
+
             /// <summary>
             /// Binds the nested native type "&lt;&gt;c" inside SaveDamageBuff and looks up its
             /// static fields and methods.

@@ -12,6 +12,19 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class ShootingGroupBuff : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_BaseWeights;
+	private static readonly System.IntPtr NativeFieldInfoPtr_Weights;
+	private static readonly System.IntPtr NativeFieldInfoPtr_BuffCount;
+	private static readonly System.IntPtr NativeFieldInfoPtr_NameToBuffs;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RegisterGeneralBuff_Public_Static_Void_MultipleChoiceMenu_ShootingManager_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowGeneralBuffMenu_Private_Static_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetAvailableWeights_Private_Static_Dictionary_2_String_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanReceiveTacticMax_Private_Static_Boolean_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetAdjustedWeight_Private_Static_Single_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CountAcquiredBuffs_Private_Static_Int32_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RegisterGeneralBuffGroup_Private_Static_Void_MultipleChoiceMenu_AdvBuff_AdvBuff_AdvBuff_AdvBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static ShootingGroupBuff()
 	{
 		// All native handles are looked up once, before any member of this wrapper is used. A
@@ -226,6 +239,16 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingGroupBuff+<>c__DisplayClass11_0")]
 	public sealed partial class __c__DisplayClass11_0 : Il2CppSystem.Object
     {
+		private static readonly System.IntPtr NativeFieldInfoPtr_buff1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_buff2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_buff3;
+		private static readonly System.IntPtr NativeFieldInfoPtr_buffMax;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__0_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__1_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__2_Internal_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__RegisterGeneralBuffGroup_b__3_Internal_Void_0;
+
 		static __c__DisplayClass11_0()
 		{
 			Il2CppClassPointerStore<ShootingGroupBuff.__c__DisplayClass11_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "<>c__DisplayClass11_0");
@@ -361,6 +384,10 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingGroupBuff+<>c__DisplayClass5_0")]
 	public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
     {
+		private static readonly System.IntPtr NativeFieldInfoPtr_menu;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__RegisterGeneralBuff_b__0_Internal_Void_0;
+
 		static __c__DisplayClass5_0()
 		{
 			Il2CppClassPointerStore<ShootingGroupBuff.__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "<>c__DisplayClass5_0");

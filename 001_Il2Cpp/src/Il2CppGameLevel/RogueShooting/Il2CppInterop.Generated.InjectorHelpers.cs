@@ -20,6 +20,12 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class MagicSnowPea2 : global::Il2CppGameLevel.RogueShooting.BaseConfig
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Runs once, before this class is first used. Every call in the class reads the native
     /// pointers stored here, so nothing can be invoked until this completes.
@@ -50,6 +56,14 @@ public partial class MagicSnowPea2
 {
     public partial class UniqueUpgrade : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Nested classes are found by name under the outer class pointer, so that pointer must
         /// already be set when this runs.
@@ -73,6 +87,11 @@ public partial class MagicSnowPea2
 
         public partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__8_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__8_0_Internal_Void_Plant_0;
+
             static __c()
             {
                 // Found by its exact native name, which differs from the managed class name.
@@ -95,6 +114,15 @@ public partial class MagicSnowPea2
 
     public partial class SuperUpgrade : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static SuperUpgrade()
         {
             // Lookup by name under the outer class pointer, which must already be set.
@@ -116,6 +144,16 @@ public partial class MagicSnowPea2
 
     public partial class SuperUpgrade2 : global::Il2CppGameLevel.RogueShooting.BaseBuff
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Passive_Public_Virtual_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static SuperUpgrade2()
         {
             // Lookup by name under the outer class pointer, which must already be set.
@@ -136,6 +174,21 @@ public partial class MagicSnowPea2
 
         public partial class __c : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_3;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_1;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_4;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_5;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__12_2;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_0_Internal_Void_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_1_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_3_Internal_Int64_Zombie_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_2_Internal_Void_Object_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_4_Internal_Boolean_Zombie_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__12_5_Internal_Int64_Zombie_0;
+
             static __c()
             {
                 // Resolved under this card class's pointer, so it needs this card's static setup

@@ -26,12 +26,34 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class ObsidianSpike : BaseConfig
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OtherUpdate_Private_Void_Plant_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetClockwiseSpiralPositions_Private_List_1_Vector2Int_Vector2Int_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public partial class UniqueUpgrade : BaseBuff
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		[global::System.Serializable]
 		[ObfuscatedName("GameLevel.RogueShooting.ObsidianSpike+UniqueUpgrade+<>c")]
 		public sealed partial class __c : Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___9;
+			private static readonly System.IntPtr NativeFieldInfoPtr___9__10_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__10_0_Internal_Void_Plant_0;
+
 			public static unsafe __c __9
 			{
 				get
@@ -292,6 +314,15 @@ public partial class ObsidianSpike : BaseConfig
 	[ObfuscatedName("GameLevel.RogueShooting.ObsidianSpike+<>c")]
 	public sealed partial class __c : Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__7_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__7_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__7_2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OtherUpdate_b__7_0_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OtherUpdate_b__7_1_Internal_Boolean_Plant_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__OtherUpdate_b__7_2_Internal_Boolean_Plant_0;
+
 		public static unsafe __c __9
 		{
 			get
@@ -476,6 +507,15 @@ public partial class ObsidianSpike : BaseConfig
 
 	public partial class SuperBuff : BaseBuff
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public override unsafe global::Il2Cpp.PlantType ShowType
 		{
 			[CallerCount(0)]
@@ -622,6 +662,15 @@ public partial class ObsidianSpike : BaseConfig
 	[ObfuscatedName("GameLevel.RogueShooting.ObsidianSpike+<OtherUpdate>d__7")]
 	public sealed partial class _OtherUpdate_d__7 : ValueType
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr_plant;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr__extraPlants_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		public unsafe int __1__state
 		{
 			get

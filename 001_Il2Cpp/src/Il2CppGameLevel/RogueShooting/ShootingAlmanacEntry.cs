@@ -6,6 +6,28 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__Id_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Category_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Title_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Condition_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Quality_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__RelatedPlantType_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ShowPlantBuffs_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Group_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Tier_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Id_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Category_Public_get_ShootingAlmanacCategory_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Condition_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Quality_Public_get_Quality_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_RelatedPlantType_Public_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowPlantBuffs_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Group_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Tier_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_String_ShootingAlmanacCategory_String_String_String_Quality_PlantType_Boolean_String_Int32_0;
+
 	/// <summary>
 	/// Binds this wrapper to the native class and looks up every field and method handle once. The
 	/// class pointer must be resolved and the class initialized before any of the lookups below,

@@ -14,6 +14,14 @@ namespace Il2CppGameLevel.RogueShooting;
 [Serializable]
 public sealed partial class ShootingAlmanacIndexFile : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_schemaVersion;
+    private static readonly System.IntPtr NativeFieldInfoPtr_sourceHash;
+    private static readonly System.IntPtr NativeFieldInfoPtr_roots;
+    private static readonly System.IntPtr NativeFieldInfoPtr_plants;
+    private static readonly System.IntPtr NativeFieldInfoPtr_portraits;
+    private static readonly System.IntPtr NativeFieldInfoPtr_entries;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     public unsafe int schemaVersion
     {
         get

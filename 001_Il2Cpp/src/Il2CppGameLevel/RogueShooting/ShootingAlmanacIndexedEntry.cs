@@ -7,6 +7,18 @@ namespace Il2CppGameLevel.RogueShooting;
 [global::System.Serializable]
 public sealed partial class ShootingAlmanacIndexedEntry : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_id;
+    private static readonly System.IntPtr NativeFieldInfoPtr_category;
+    private static readonly System.IntPtr NativeFieldInfoPtr_title;
+    private static readonly System.IntPtr NativeFieldInfoPtr_description;
+    private static readonly System.IntPtr NativeFieldInfoPtr_condition;
+    private static readonly System.IntPtr NativeFieldInfoPtr_quality;
+    private static readonly System.IntPtr NativeFieldInfoPtr_relatedPlant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_showPlantBuffs;
+    private static readonly System.IntPtr NativeFieldInfoPtr_group;
+    private static readonly System.IntPtr NativeFieldInfoPtr_tier;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Wraps a native object that already exists; no native constructor runs here.
     /// </summary>

@@ -14,6 +14,21 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__PlantType_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Role_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__IsTerminal_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Buffs_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__PortraitResourcePath_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_get_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsTerminal_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_get_IReadOnlyList_1_ShootingAlmanacBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_PortraitResourcePath_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_String_0;
+
     /// <summary>
     /// Each public getter calls the native getter on this object rather than reading the field
     /// directly.

@@ -10,6 +10,11 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacPressSound : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_button;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native field in place, so every access sees the current native value.
 	/// </summary>

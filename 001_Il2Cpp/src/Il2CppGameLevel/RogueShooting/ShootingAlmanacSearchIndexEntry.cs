@@ -10,6 +10,10 @@ namespace Il2CppGameLevel.RogueShooting;
 [Serializable]
 public sealed partial class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_plant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_resourcePath;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the native class once for this type. Every accessor below depends on the field
 	/// handles and constructor handle stored here.
@@ -84,6 +88,11 @@ public sealed partial class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 [Serializable]
 public sealed partial class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_plant;
+    private static readonly System.IntPtr NativeFieldInfoPtr_configType;
+    private static readonly System.IntPtr NativeFieldInfoPtr_buffs;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Same setup as the portrait record, plus the config type and the buff array field handles.
 	/// </summary>
@@ -172,6 +181,12 @@ public sealed partial class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 [Serializable]
 public sealed partial class ShootingAlmanacIndexedBuff : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_type;
+    private static readonly System.IntPtr NativeFieldInfoPtr_arguments;
+    private static readonly System.IntPtr NativeFieldInfoPtr_maxCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_descriptionOverride;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Resolves the buff record's four fields and its constructor. maxCount is the only value-type
 	/// field among them.

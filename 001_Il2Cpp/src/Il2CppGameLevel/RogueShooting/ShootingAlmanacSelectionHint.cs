@@ -9,6 +9,14 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacSelectionHint : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_visibility;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasPurchasedUnlock_Private_Static_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RefreshVisibility_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Create_Public_Static_GameObject_InGameUI_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Reads and writes the native field in place, so nothing is cached on the managed side.
 	/// </summary>

@@ -10,6 +10,35 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_PlantCost;
+	private static readonly System.IntPtr NativeFieldInfoPtr_RouteCost;
+	private static readonly System.IntPtr NativeFieldInfoPtr_TacticMaxCost;
+	private static readonly System.IntPtr NativeFieldInfoPtr_CurrentVersion;
+	private static readonly System.IntPtr NativeFieldInfoPtr_StartingRoutes;
+	private static readonly System.IntPtr NativeFieldInfoPtr_data;
+	private static readonly System.IntPtr NativeFieldInfoPtr_catalog;
+	private static readonly System.IntPtr NativeFieldInfoPtr_upgradeRoutes;
+	private static readonly System.IntPtr NativeFieldInfoPtr_tacticMaxEntries;
+	private static readonly System.IntPtr NativeFieldInfoPtr_persist;
+	private static readonly System.IntPtr NativeFieldInfoPtr_purchasing;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Coins_Public_get_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_RogueShootingData_ShootingAlmanacDirectory_Action_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsRootUnlocked_Public_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPlantUnlocked_Public_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsRouteUnlocked_Public_Boolean_IReadOnlyList_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsTacticMaxUnlocked_Public_Boolean_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryBuyTacticMax_Public_Boolean_String_byref_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsUpgradeUnlocked_Public_Boolean_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFirstRoute_Public_IReadOnlyList_1_PlantType_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryBuyPlant_Public_Boolean_PlantType_byref_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryBuyRoute_Public_Boolean_IReadOnlyList_1_PlantType_byref_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPurchasablePlant_Private_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsExpertPlant_Private_Boolean_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsKnownRoute_Private_Boolean_IReadOnlyList_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Purchase_Private_Boolean_Int32_Action_byref_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RouteId_Private_Static_String_IEnumerable_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Fail_Private_Static_Boolean_String_byref_String_0;
+
 	/// <summary>
 	/// Allocates the native object first, then runs the native constructor on it with data, catalog
 	/// and persist. The wrapper and the native instance share one pointer from the start.
@@ -354,6 +383,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass21_0")]
 	public sealed partial class __c__DisplayClass21_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_plantType;
+		private static readonly System.IntPtr NativeFieldInfoPtr_firstRoute;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__TryBuyPlant_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Holds the owner, the plant type and the first route that the TryBuyPlant callback reads.
 		/// </summary>
@@ -452,6 +487,10 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass25_0")]
 	public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_route;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__IsKnownRoute_b__0_Internal_Boolean_List_1_PlantType_0;
+
 		/// <summary>
 		/// Holds the route that the IsKnownRoute predicate reads while testing candidate lists.
 		/// </summary>
@@ -515,6 +554,10 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass24_0")]
 	public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_plantType;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__IsExpertPlant_b__0_Internal_Boolean_ShootingAlmanacEntry_0;
+
 		/// <summary>
 		/// Holds the plant type that the IsExpertPlant predicate reads while testing catalog
 		/// entries.
@@ -573,6 +616,11 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass22_0")]
 	public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_id;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__TryBuyRoute_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Holds the owner and the route id that the TryBuyRoute callback reads.
 		/// </summary>
@@ -651,6 +699,11 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass18_0")]
 	public sealed partial class __c__DisplayClass18_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_entryId;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__TryBuyTacticMax_b__0_Internal_Void_0;
+
 		/// <summary>
 		/// Holds the owner and the tactic entry id that the TryBuyTacticMax callback reads.
 		/// </summary>
@@ -724,6 +777,11 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass15_0")]
 	public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_plantType;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__IsPlantUnlocked_b__0_Internal_Boolean_Il2CppStructArray_1_PlantType_0;
+
 		/// <summary>
 		/// Holds the owner and the plant type that the IsPlantUnlocked predicate reads while
 		/// testing routes given as plant type arrays.
@@ -799,6 +857,10 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass13_0")]
 	public sealed partial class __c__DisplayClass13_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_catalog;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_PlantType_0;
+
 		/// <summary>
 		/// Holds the catalog for use inside the ShootingAlmanacUnlocks constructor.
 		/// </summary>
@@ -846,6 +908,10 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	[Attributes.ObfuscatedName("GameLevel.RogueShooting.ShootingAlmanacUnlocks+<>c__DisplayClass13_1")]
 	public sealed partial class __c__DisplayClass13_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_oldFreeRoute;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr___ctor_b__1_Internal_Boolean_String_0;
+
 		/// <summary>
 		/// Holds oldFreeRoute for a predicate that runs inside the constructor and takes a route id
 		/// string.

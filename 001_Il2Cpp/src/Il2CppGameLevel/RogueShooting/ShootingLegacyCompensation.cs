@@ -9,6 +9,13 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Amount;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Process_Public_Static_Int32_RogueShootingData_Boolean_Action_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ProcessLoadedSave_Public_Static_Int32_PlatyerSettings_Action_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MigrateFile_Public_Static_Int32_PlatyerSettings_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasCompleted_Private_Static_Boolean_Il2CppStructArray_1_Boolean_ChallengeLevel_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SaveSnapshot_Private_Static_Void_PlatyerSettings_String_0;
+
 	public unsafe static int Amount
 	{
 		get
@@ -93,6 +100,15 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingLegacyCompensation+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2_2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_0_Internal_Boolean_DataRecord_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_1_Internal_Boolean_DataRecord_1_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ProcessLoadedSave_b__2_2_Internal_Boolean_DataRecord_1_PlantType_0;
+
 		public unsafe static __c __9
 		{
 			get
@@ -224,6 +240,11 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	[ObfuscatedName("GameLevel.RogueShooting.ShootingLegacyCompensation+<>c__DisplayClass3_0")]
 	public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_save;
+		private static readonly System.IntPtr NativeFieldInfoPtr_path;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__MigrateFile_b__0_Internal_Void_0;
+
 		public unsafe PlatyerSettings save
 		{
 			get

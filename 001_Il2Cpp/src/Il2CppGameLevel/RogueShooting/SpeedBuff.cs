@@ -11,6 +11,14 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class SpeedBuff : GeneralBuff
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_BaseSpeed;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_FinalAmount_Private_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PlantType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+
     static SpeedBuff()
     {
         // The native class must be found first, because every field and method pointer below is

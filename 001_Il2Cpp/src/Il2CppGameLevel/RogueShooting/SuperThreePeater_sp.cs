@@ -10,6 +10,12 @@ namespace Il2CppGameLevel.RogueShooting
 {
     public partial class SuperThreePeater_sp : BaseConfig
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static SuperThreePeater_sp()
         {
             // The class pointer must be stored first, because every lookup below and the nested
@@ -117,6 +123,14 @@ namespace Il2CppGameLevel.RogueShooting
 
         public partial class UniqueBuff : BaseBuff
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static UniqueBuff()
             {
                 // The nested type is found through the outer class pointer, so this depends on
@@ -240,6 +254,11 @@ namespace Il2CppGameLevel.RogueShooting
             [ObfuscatedName("GameLevel.RogueShooting.SuperThreePeater_sp+UniqueBuff+<>c")]
             public sealed partial class __c : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr___9;
+                private static readonly System.IntPtr NativeFieldInfoPtr___9__10_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr__OnGet_b__10_0_Internal_Void_Plant_0;
+
                 static __c()
                 {
                     Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UniqueBuff>.NativeClassPtr, "<>c");

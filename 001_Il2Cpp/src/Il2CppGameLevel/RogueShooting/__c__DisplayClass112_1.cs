@@ -9,6 +9,10 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.ShootingManager+<>c__DisplayClass112_1")]
         public sealed partial class __c__DisplayClass112_1 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_value;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__5_Internal_Void_0;
+
             /// <summary>
             /// Float field read and written in place at its native offset. The wrapper keeps no
             /// managed copy, so each access sees the current native value.

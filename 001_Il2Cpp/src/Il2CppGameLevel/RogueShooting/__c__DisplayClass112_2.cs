@@ -10,6 +10,11 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.ShootingManager+<>c__DisplayClass112_2")]
         public sealed partial class __c__DisplayClass112_2 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_value;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__6_Internal_Void_0;
+
             /// <summary>
             /// Int field read and written in place at its native offset, with no managed copy.
             /// </summary>

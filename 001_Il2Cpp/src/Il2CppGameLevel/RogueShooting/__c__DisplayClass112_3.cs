@@ -11,6 +11,13 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.ShootingManager+<>c__DisplayClass112_3")]
         public sealed partial class __c__DisplayClass112_3 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_value;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__8;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__7_Internal_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__8_Internal_Void_Plant_0;
+
             /// <summary>
             /// Float field accessed in place at its native offset. A plain store is used because it
             /// is not a reference.

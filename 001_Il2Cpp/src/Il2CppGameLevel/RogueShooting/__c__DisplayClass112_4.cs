@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting
         [ObfuscatedName("GameLevel.RogueShooting.ShootingManager+<>c__DisplayClass112_4")]
         public sealed partial class __c__DisplayClass112_4 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_value;
+            private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__RegisterOtherBuff_b__9_Internal_Void_0;
+
             /// <summary>
             /// Float field read and written in place at its native offset. The wrapper holds no
             /// managed copy.

@@ -12,6 +12,28 @@ namespace Il2CppGameLevel.Tower
 {
     public partial class TowerLevelData : ChallengeLevelData
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_blocked;
+        private static readonly System.IntPtr NativeFieldInfoPtr_corners;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetRow_Protected_Virtual_New_Int32_ZombieType_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetZombieType_Public_ZombieType_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetGirdType_Protected_Virtual_New_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_BoardWaveAdd_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieSpawn_Private_Void_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_AdjustPosition_Private_Void_Zombie_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FindNearestDirt_Private_Boolean_Board_Int32_Int32_byref_Int32_byref_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetNextCorner_Private_Corner_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CustomSpawn_Public_Virtual_Boolean_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetDirt_Private_Void_Board_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReInitZombies_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public override unsafe ChallengeLevel Level
         {
             [CallerCount(0)]

@@ -15,6 +15,11 @@ namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveDanmakuEvent : MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dm_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dm_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	/// <summary>
 	/// Runs before any member is used, so every handle is set before a call needs it. The class
 	/// pointer is stored first because each method lookup reads it.

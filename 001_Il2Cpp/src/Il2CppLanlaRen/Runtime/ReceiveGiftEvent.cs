@@ -15,6 +15,11 @@ namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveGiftEvent : MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SendGift_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SendGift_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	/// <summary>
 	/// The four method handles are resolved from the class pointer stored just above, so that
 	/// assignment has to come first; this runs once, before first use of the type.

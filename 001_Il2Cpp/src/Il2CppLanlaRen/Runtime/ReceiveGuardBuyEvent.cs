@@ -16,6 +16,11 @@ namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveGuardBuyEvent : MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Guard_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Guard_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	/// <summary>
 	/// A static constructor runs before any instance or static member is touched, so no call can
 	/// reach a method handle before it is resolved here.

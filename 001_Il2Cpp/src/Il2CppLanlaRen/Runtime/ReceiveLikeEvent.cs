@@ -18,6 +18,11 @@ namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveLikeEvent : global::Il2CppSystem.MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Like_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Like_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	[CallerCount(0)]
 	public unsafe void Invoke(global::Il2CppLanlaRen.Runtime.Data.Like like)
 	{

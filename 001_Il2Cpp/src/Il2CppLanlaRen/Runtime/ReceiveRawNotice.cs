@@ -5,6 +5,11 @@ using Il2CppInterop.Runtime;
 namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveRawNotice : global::Il2CppSystem.MulticastDelegate {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_JObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_JObject_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
     /// <summary>
     /// Resolves the native class and each method by metadata token once. Every call below depends
     /// on these pointers.

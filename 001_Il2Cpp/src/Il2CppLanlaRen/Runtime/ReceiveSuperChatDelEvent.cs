@@ -18,6 +18,11 @@ namespace Il2CppLanlaRen.Runtime;
 
 public sealed partial class ReceiveSuperChatDelEvent : global::Il2CppSystem.MulticastDelegate
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SuperChatDel_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SuperChatDel_AsyncCallback_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
 	[CallerCount(0)]
 	public unsafe void Invoke(SuperChatDel e)
 	{

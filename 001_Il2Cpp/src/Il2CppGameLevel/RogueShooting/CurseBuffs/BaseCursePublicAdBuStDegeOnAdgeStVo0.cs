@@ -9,6 +9,11 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs;
 [ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_两极分化")]
 public partial class BaseCursePublicAdBuStDegeOnAdgeStVo0 : BaseCurse
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class once per process. The class pointer must be stored before the init
     /// call and the method lookups below, because they all read it.

@@ -9,6 +9,12 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs;
 [ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_傲慢")]
 public partial class BaseCursePublicAdBuStDegeOnAdgeStVo1 : BaseCurse
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Resolves the native class and its methods once. The class pointer must be set before the
     /// init call and the lookups that read it.
@@ -100,6 +106,11 @@ public partial class BaseCursePublicAdBuStDegeOnAdgeStVo1 : BaseCurse
     [ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_傲慢+<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__5_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__OnZombieTakeDamage_b__5_0_Internal_Int32_Plant_0;
+
         static __c()
         {
             // The nested type is found through the outer class pointer, so that pointer must

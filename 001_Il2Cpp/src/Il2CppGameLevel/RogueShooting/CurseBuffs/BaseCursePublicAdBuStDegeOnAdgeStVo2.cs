@@ -11,6 +11,12 @@ namespace Il2CppGameLevel.RogueShooting.CurseBuffs;
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.CurseBuffs.Shooting_嫉妒")]
 public partial class BaseCursePublicAdBuStDegeOnAdgeStVo2 : global::Il2CppGameLevel.RogueShooting.CurseBuffs.BaseCurse
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_DamageInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	
 	static BaseCursePublicAdBuStDegeOnAdgeStVo2()
 	{

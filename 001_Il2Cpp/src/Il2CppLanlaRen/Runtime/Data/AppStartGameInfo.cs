@@ -11,6 +11,9 @@ namespace Il2CppLanlaRen.Runtime.Data;
 
 public partial class AppStartGameInfo : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_GameId;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	public unsafe string GameId
 	{
 		get

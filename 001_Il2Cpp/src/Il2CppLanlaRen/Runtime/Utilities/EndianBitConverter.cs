@@ -16,6 +16,34 @@ namespace Il2CppLanlaRen.Runtime.Utilities;
 
 public partial class EndianBitConverter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__LittleEndian_k__BackingField;
+    private static readonly System.IntPtr NativeFieldInfoPtr__BigEndian_k__BackingField;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_LittleEndian_Public_Static_get_EndianBitConverter_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BigEndian_Public_Static_get_EndianBitConverter_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsLittleEndian_Public_Abstract_Virtual_New_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_Char_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_Double_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Int16_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_Int64_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_UInt16_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_UInt32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Il2CppStructArray_1_Byte_UInt64_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToBoolean_Public_Boolean_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToChar_Public_Char_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToDouble_Public_Double_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToInt16_Public_Abstract_Virtual_New_Int16_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToInt32_Public_Abstract_Virtual_New_Int32_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToInt64_Public_Abstract_Virtual_New_Int64_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToSingle_Public_Single_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToUInt16_Public_UInt16_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToUInt32_Public_UInt32_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ToUInt64_Public_UInt64_Il2CppStructArray_1_Byte_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CheckArguments_Internal_Void_Il2CppStructArray_1_Byte_Int32_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Returns the shared little-endian converter by calling the native static getter, not by
     /// reading the backing field directly.

@@ -8,6 +8,10 @@ namespace Il2CppLanlaRen.Runtime.Utilities
 {
     public abstract partial class HttpUtility : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_ParseQueryString_Public_Static_NameValueCollection_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ParseQueryString_Private_Static_NameValueCollection_String_Encoding_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ParseQueryString_Private_Static_Void_String_Encoding_NameValueCollection_0;
+
         /// <summary>
         /// Calls the static native one-argument overload, so no instance pointer is passed.
         /// </summary>
@@ -92,6 +96,9 @@ namespace Il2CppLanlaRen.Runtime.Utilities
 
         public sealed partial class HttpQsCollection : global::Il2CppSystem.Collections.Specialized.NameValueCollection
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Forwards to the native ToString override on this instance. The call takes no
             /// arguments, so the argument array is null.

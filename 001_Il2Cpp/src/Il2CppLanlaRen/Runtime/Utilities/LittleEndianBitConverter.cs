@@ -7,6 +7,16 @@ namespace Il2CppLanlaRen.Runtime.Utilities
 {
     public partial class LittleEndianBitConverter : EndianBitConverter
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__IsLittleEndian_k__BackingField;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0;
+
         /// <summary>
         /// Creates the object in two steps: allocate the native object, then invoke the native
         /// constructor on it.

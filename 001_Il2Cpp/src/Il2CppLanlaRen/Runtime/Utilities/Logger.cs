@@ -7,6 +7,10 @@ namespace Il2CppLanlaRen.Runtime.Utilities
 {
     public abstract partial class Logger : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_LogError_Public_Static_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_String_Boolean_0;
+
         /// <summary>
         /// Static native call with one argument slot that holds the native string made from
         /// logInfo.

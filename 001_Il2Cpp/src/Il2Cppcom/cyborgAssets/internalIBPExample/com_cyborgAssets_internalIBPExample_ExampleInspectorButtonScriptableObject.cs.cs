@@ -11,6 +11,10 @@ using UnityEngine;
 
 namespace Il2Cppcom.cyborgAssets.internalIBPExample {
     public partial class ExampleInspectorButtonScriptableObject : ScriptableObject {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Add2Numbers_Private_Single_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadScene_Private_Void_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class by assembly, namespace and name, then runs its class
         /// initializer before any method lookup, so native static state exists before first use.
