@@ -3,7 +3,11 @@
 // what comes back.
 using System;
 using System.Threading.Tasks;
+using Il2Cpp;
 using Il2CppCysharp.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
 
 namespace Example;
 
@@ -20,6 +24,40 @@ public static class Program
         Console.WriteLine("TrySetResult(42): " + source.TrySetResult(42));
         Console.WriteLine("awaited result: " + await pending);
         Console.WriteLine("second TrySetResult(7): " + source.TrySetResult(7));
+
+        RunCore();
+    }
+
+    /// <summary>A plant and a zombie made on the engine stand-in, their state written and read
+    /// through their proxies, one method with a body the host gives, and one without.</summary>
+    private static unsafe void RunCore()
+    {
+        NativeRuntime.SetBody(typeof(Entity), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Zombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Plant), "GetUniqueText", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp("health " + new Plant(self).thePlantHealth + "/" + new Plant(self).thePlantMaxHealth));
+
+        Plant plant = new GameObject("peashooter").AddComponent<Plant>();
+        plant.thePlantMaxHealth = 300;
+        plant.thePlantHealth = 280;
+        plant.plantType = PlantType.PEASHOOTER;
+        Zombie zombie = new GameObject("zombie").AddComponent<Zombie>();
+        zombie.theHealth = 270;
+        zombie.theZombieType = ZombieType.ZombieHypno;
+        plant.planting = zombie;
+        GameAPP.board = new GameObject("board");
+
+        Console.WriteLine("plant: " + plant.plantType + ", " + plant.GetUniqueText() + ", on " + plant.gameObject.name);
+        Console.WriteLine("zombie: " + zombie.theZombieType + ", health " + zombie.theHealth + ", reached through the plant: " + (plant.planting.Pointer == zombie.Pointer));
+        Console.WriteLine("board (static): " + GameAPP.board.name);
+        try
+        {
+            zombie.Scared();
+        }
+        catch (Il2CppException e)
+        {
+            Console.WriteLine("Scared without a native body: " + e.Message);
+        }
     }
 
     private static async Task<int> AwaitResult(UniTask<int> task) => await task;
