@@ -618,6 +618,7 @@ public abstract partial class TypeConfiguration : global::Il2CppSystem.Object
 
 	private sealed partial class MethodInfoStoreGeneric_ParseEnum_Public_Static_T_String_String_String_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_ParseEnum_Public_Static_T_String_String_String_0()
 		{
 			// Built once per enum type T, because each closed generic type gets its own static

@@ -140,6 +140,7 @@ public partial class AppendIntListNode : global::Il2CppGameLevel.EventNodes.Even
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Each distinct T gets its own run and its own Pointer; T's native class must already be
         /// registered in the pointer store.

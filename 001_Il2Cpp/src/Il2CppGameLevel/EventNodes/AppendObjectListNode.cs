@@ -141,6 +141,7 @@ public partial class AppendObjectListNode : global::Il2CppGameLevel.EventNodes.E
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once per distinct T, so each closed type keeps its own Pointer, and T must already
         /// have a native class in the pointer store.

@@ -149,6 +149,7 @@ public partial class AppendPlantTypeListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// A generic class's static constructor runs once per closed T, so each type argument
         /// resolves and keeps its own instantiated GetPortValue pointer.

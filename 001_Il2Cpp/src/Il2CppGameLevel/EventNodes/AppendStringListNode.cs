@@ -142,6 +142,7 @@ public partial class AppendStringListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Caches one closed GetPortValue pointer per type argument, since this static constructor
         /// runs once for each T.

@@ -178,6 +178,7 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
 
   private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
   {
+      internal static global::System.IntPtr Pointer;
     /// <summary>
     /// A generic class's static constructor runs once per closed type argument, so each T gets its
     /// own cached method pointer, for example one for int and another for string.

@@ -147,6 +147,7 @@ public partial class AsciiToStringNode : EventSuggestedNode
 
   private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
   {
+      internal static global::System.IntPtr Pointer;
     /// <summary>
     /// Each closed T gets its own run of this static constructor, and so its own cached pointer.
     /// </summary>

@@ -68,6 +68,7 @@ public partial class BulletTypeValueNode : global::Il2CppGameLevel.EventNodes.Ev
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once per closed T. It makes the native generic method concrete for T's native type,
         /// then keeps the resulting method pointer. T must already have a native class pointer

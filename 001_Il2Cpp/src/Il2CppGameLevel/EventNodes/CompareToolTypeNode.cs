@@ -68,6 +68,7 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Closes the cached open generic GetPortValue handle over T. It wraps the handle as a
 		/// reflection MethodInfo, builds a one-element type array from T's native class, calls

@@ -210,6 +210,7 @@ public partial class CreateEventObjectNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Runs once for each type argument T. It turns the open native method into a

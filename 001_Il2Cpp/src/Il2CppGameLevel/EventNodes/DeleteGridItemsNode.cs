@@ -162,6 +162,7 @@ public partial class DeleteGridItemsNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once per T and builds the GetPortValue method closed over T. T must have a native
         /// class pointer in Il2CppClassPointerStore.

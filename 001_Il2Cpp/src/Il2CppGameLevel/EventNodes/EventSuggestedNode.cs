@@ -93,6 +93,7 @@ public partial class EventSuggestedNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_Input_Protected_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per T: it closes the generic method over T's native type and caches the
 		/// resulting method pointer. T must already have a native class pointer registered.
@@ -108,6 +109,7 @@ public partial class EventSuggestedNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_Result_Protected_T_Object_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Same as the Input store, but for Result.
 		/// </summary>

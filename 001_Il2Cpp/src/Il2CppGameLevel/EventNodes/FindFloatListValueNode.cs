@@ -183,6 +183,7 @@ public partial class FindFloatListValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once for each type argument T and caches in Pointer the native GetPortValue method
         /// closed over T. The generic definition becomes a reflection MethodInfo, MakeGenericMethod

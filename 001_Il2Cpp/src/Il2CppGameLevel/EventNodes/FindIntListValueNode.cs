@@ -175,6 +175,7 @@ public partial class FindIntListValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Static constructor of the generic cache, so it runs once per closed T. It builds the
         /// GetPortValue instantiation for T through Il2CppSystem reflection and stores its native

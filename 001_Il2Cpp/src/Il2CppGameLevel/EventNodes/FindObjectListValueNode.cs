@@ -165,6 +165,7 @@ namespace Il2CppGameLevel.EventNodes
     }
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
       /// <summary>
       /// Runs once per type argument T, so each closed method is built only the first time that T
       /// is used.

@@ -164,6 +164,7 @@ namespace Il2CppGameLevel.EventNodes
     }
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
       /// <summary>
       /// Static constructor of a generic class, so it runs separately for each distinct T and
       /// caches one closed method per type.

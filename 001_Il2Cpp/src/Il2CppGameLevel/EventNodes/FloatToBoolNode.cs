@@ -141,6 +141,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// Each distinct T gets its own copy of this class, so the closed method is built only
             /// once per type argument.

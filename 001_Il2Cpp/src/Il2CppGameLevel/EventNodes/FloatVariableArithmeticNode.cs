@@ -199,6 +199,7 @@ public partial class FloatVariableArithmeticNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Each type argument T gets its own closed generic method, built once in this static

@@ -175,6 +175,7 @@ public partial class StringToIntNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per type argument T. It closes the native generic GetPortValue over T's native
 		/// type through reflection and caches the resulting method handle in Pointer, so T's native

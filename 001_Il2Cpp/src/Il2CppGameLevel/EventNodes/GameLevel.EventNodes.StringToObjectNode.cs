@@ -174,6 +174,7 @@ public partial class StringToObjectNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Built lazily on first use for a given T, so each distinct type argument costs one
 		/// reflection pass and later calls reuse the cached Pointer.

@@ -175,6 +175,7 @@ public partial class GetBoolListItemNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per closed T and caches GetPortValue instantiated with T. T needs a registered
 		/// native class pointer.

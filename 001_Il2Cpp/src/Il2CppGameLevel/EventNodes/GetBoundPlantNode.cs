@@ -174,6 +174,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per closed T, resolving GetPortValue instantiated with T for later calls.
 		/// </summary>

@@ -145,6 +145,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// Holds one instantiation per T, resolved on first use of that T by closing the
             /// generic native method over T's native type. T's native class pointer must already be

@@ -97,6 +97,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
             {
                 // Builds a closed instance of the generic port-value method once per T, from T's

@@ -66,6 +66,7 @@ public partial class GetIntListItemNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once for each type argument T and caches the closed handle in Pointer. Reading the
 		/// outer method handle first triggers the outer static constructor, so that handle is

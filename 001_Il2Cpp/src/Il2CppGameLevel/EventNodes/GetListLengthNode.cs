@@ -64,6 +64,7 @@ public partial class GetListLengthNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs on first use of each T and stores the instantiated native method in Pointer.
 		/// Touching the outer method handle ensures the outer static constructor has already run.

@@ -137,6 +137,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			/// <summary>
 			/// Runs once per type argument T and produces a native handle for the generic
 			/// port-value method closed over T. The open method handle is turned into a reflection

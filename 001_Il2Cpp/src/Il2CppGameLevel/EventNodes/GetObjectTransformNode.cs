@@ -135,6 +135,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			/// <summary>
 			/// For each T this runs once and yields a native handle for the generic port-value
 			/// method specialized to T. It goes from the open handle to a reflection method, calls

@@ -159,6 +159,7 @@ public partial class GetPlantBasicComponentsNode : global::Il2CppGameLevel.Event
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once for each T. It closes the generic GetPortValue over T's native class through
         /// reflection and caches the resulting method pointer. This requires

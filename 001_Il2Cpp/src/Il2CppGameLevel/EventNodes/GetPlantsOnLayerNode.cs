@@ -151,6 +151,7 @@ public partial class GetPlantsOnLayerNode : global::Il2CppGameLevel.EventNodes.E
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once per T and caches GetPortValue closed over T. T's native class pointer must
         /// already be registered.

@@ -115,6 +115,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// Runs once for each type argument T and caches the native GetPortValue method closed
             /// over T, so later uses skip the reflection work.

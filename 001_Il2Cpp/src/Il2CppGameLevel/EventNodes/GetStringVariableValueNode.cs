@@ -121,6 +121,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// The static constructor runs once for each T, so Pointer holds a separate closed
             /// method for every type argument that is used.

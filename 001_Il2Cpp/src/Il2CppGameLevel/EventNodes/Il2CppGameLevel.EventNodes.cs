@@ -168,6 +168,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// This resolves one closed GetPortValue method for each type argument T, once per
@@ -272,6 +273,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// This matches the ForEachZombieNode store but takes its open method from

@@ -166,6 +166,7 @@ public partial class InsertBoolListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once per type argument T and caches the native handle of GetPortValue closed over
         /// T. The class pointer for T must already be registered.

@@ -171,6 +171,7 @@ public partial class InsertFloatListNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// A static constructor runs once per closed generic type, so each type argument builds its
         /// GetPortValue handle only once.

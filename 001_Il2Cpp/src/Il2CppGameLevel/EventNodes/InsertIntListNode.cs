@@ -153,6 +153,7 @@ public partial class InsertIntListNode : global::Il2CppGameLevel.EventNodes.Even
     }
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T> {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Runs once for each closed T, so each type argument gets its own cached Pointer.
         /// </summary>

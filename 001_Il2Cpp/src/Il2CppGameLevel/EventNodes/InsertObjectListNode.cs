@@ -154,6 +154,7 @@ public partial class InsertObjectListNode : global::Il2CppGameLevel.EventNodes.E
     }
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T> {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Static constructors of generic classes run once per closed type, so each T computes and
         /// keeps its own Pointer.

@@ -121,6 +121,7 @@ public partial class IntToStringNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// For each T this builds a reflection MethodInfo for the generic definition, closes it

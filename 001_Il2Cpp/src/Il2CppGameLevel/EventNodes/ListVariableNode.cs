@@ -163,6 +163,7 @@ public partial class ListVariableNode : VariableNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Builds a native method handle for GetPortValue closed over T: it reflects the open
 		/// generic method, closes it over T's native type, and converts it back to a handle. A

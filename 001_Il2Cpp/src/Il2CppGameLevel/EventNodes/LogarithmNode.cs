@@ -200,6 +200,7 @@ public partial class LogarithmNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Closes the open generic GetPortValue over T. It turns T's native class into a runtime
 		/// Type, makes the generic method through reflection, and converts the result back to a

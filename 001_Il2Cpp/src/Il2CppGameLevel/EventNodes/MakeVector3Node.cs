@@ -157,6 +157,7 @@ public partial class MakeVector3Node : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Closes the generic native method over T's native class, once per T through this

@@ -231,6 +231,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
 
     private sealed partial class MethodInfoStoreGeneric_Enum_Public_Static_Int32_RuntimeNodeUI_T_Action_1_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// Builds the native generic method instance of Enum for T once per T. Reading the outer
         /// method pointer first triggers the outer static initializer.

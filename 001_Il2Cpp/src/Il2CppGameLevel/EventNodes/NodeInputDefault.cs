@@ -176,6 +176,7 @@ public partial class NodeInputDefault : Il2CppSystem.Object
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// This runs once per closed T. It instantiates the native generic GetPortValue for

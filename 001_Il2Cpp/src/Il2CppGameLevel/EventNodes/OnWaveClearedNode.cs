@@ -118,6 +118,7 @@ public partial class OnWaveClearedNode : EventNodeBase
 
   private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
   {
+      internal static global::System.IntPtr Pointer;
     /// <summary>
     /// Runs once for each closed type T. It closes the generic method over T through native
     /// reflection and caches the resulting method pointer in Pointer.

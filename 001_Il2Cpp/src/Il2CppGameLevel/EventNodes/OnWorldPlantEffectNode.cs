@@ -199,6 +199,7 @@ public partial class OnWorldPlantEffectNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds and caches the native generic instantiation of GetPortValue for T. This

@@ -183,6 +183,7 @@ namespace Il2CppGameLevel.EventNodes
 
 		private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 		{
+			internal static global::System.IntPtr Pointer;
 			static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 			{
 				// Closes the open GetPortValue method over T and caches the resulting native

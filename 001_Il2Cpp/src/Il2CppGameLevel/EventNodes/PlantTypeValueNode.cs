@@ -369,6 +369,7 @@ namespace Il2CppGameLevel.EventNodes
 
         private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
         {
+            internal static global::System.IntPtr Pointer;
             /// <summary>
             /// Runs once for each T and caches a method pointer made for that T. T must already
             /// have a native class pointer registered, or the type built from it is invalid.

@@ -275,6 +275,7 @@ public partial class RemoveTravelEntryNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_TryParseEntry_Private_Static_Boolean_TravelMgr_String_byref_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         static MethodInfoStoreGeneric_TryParseEntry_Private_Static_Boolean_TravelMgr_String_byref_T_0()
         {
             // Builds the generic method for this T once and caches it in Pointer. A static
@@ -289,6 +290,7 @@ public partial class RemoveTravelEntryNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Same per-T caching as above, applied to the generic port-value method.

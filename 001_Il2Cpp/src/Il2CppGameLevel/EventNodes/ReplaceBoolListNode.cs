@@ -122,6 +122,7 @@ public partial class ReplaceBoolListNode : EventSuggestedNode {
 	}
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T> {
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per closed type T. It builds a reflection MethodInfo for the generic
 		/// GetPortValue, closes it over T's native class, and stores the resolved native method

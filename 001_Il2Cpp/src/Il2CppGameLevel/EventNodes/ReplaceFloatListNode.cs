@@ -119,6 +119,7 @@ public partial class ReplaceFloatListNode : EventSuggestedNode {
 	}
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T> {
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once for each closed T. It closes the generic GetPortValue over T's native type and
 		/// caches the resulting native method pointer in Pointer. T's class pointer must be set in

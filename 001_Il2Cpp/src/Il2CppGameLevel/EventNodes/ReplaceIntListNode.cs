@@ -127,6 +127,7 @@ public partial class ReplaceIntListNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Closes the generic native method over T once per type argument, since each closed class
 		/// runs its own static constructor; for T of int, the method is made generic over the

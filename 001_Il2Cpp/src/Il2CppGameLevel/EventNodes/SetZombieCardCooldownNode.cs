@@ -203,6 +203,7 @@ public partial class SetZombieCardCooldownNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		/// <summary>
 		/// Runs once per type argument T, because each closed generic class gets its own static
 		/// constructor. It builds the native instantiation of GetPortValue for T and keeps that

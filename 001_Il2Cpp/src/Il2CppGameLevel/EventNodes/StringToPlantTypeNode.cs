@@ -121,6 +121,7 @@ public partial class StringToPlantTypeNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // Builds and caches the GetPortValue instantiation for one T, once per T; T's native

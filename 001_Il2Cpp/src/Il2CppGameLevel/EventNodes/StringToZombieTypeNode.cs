@@ -119,6 +119,7 @@ public partial class StringToZombieTypeNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
         {
             // One GetPortValue instantiation per T, resolved once by this static constructor and

@@ -116,6 +116,7 @@ public partial class StringVariableNode : VariableNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the native method closed over T once per T, from T's native class, and caches

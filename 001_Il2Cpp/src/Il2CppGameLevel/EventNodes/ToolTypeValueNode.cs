@@ -216,6 +216,7 @@ public partial class ToolTypeValueNode : EventSuggestedNode
 
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
     {
+        internal static global::System.IntPtr Pointer;
         /// <summary>
         /// This runs once for each T. It turns the cached open GetPortValue handle into a
         /// reflection object, closes it over the native type of T and stores the resulting method

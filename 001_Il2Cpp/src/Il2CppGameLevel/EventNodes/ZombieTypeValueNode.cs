@@ -345,6 +345,7 @@ public partial class ZombieTypeValueNode : EventNodeBase
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the closed generic GetPortValue for T through reflection: it takes the open

@@ -120,6 +120,7 @@ public partial class GetPlantAttributeCountdownNode : EventSuggestedNode
 
 	private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
 	{
+		internal static global::System.IntPtr Pointer;
 		static MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0()
 		{
 			// Builds the closed GetPortValue<T> once per T through reflection. T must already have
