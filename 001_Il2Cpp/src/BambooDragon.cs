@@ -1,4 +1,4 @@
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Rendering;
 public class BambooDragon : Shooter

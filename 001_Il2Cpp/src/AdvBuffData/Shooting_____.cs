@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 
 namespace AdvBuffData

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2Cpp
 {

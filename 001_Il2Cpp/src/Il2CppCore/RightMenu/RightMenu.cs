@@ -2,7 +2,7 @@ using System;
 using Core;
 using Core.CustomTasks;
 using Core.Tutorial;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using System.Collections;
 using System.Collections.Generic;
 using Core.CustomModal;

@@ -1,5 +1,5 @@
 using Il2CppLanlaRen.Runtime.Data;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;

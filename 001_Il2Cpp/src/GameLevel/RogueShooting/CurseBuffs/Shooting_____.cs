@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Scripting;
