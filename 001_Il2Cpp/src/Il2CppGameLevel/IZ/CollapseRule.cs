@@ -46,6 +46,26 @@ public partial class CollapseRule : Il2CppSystem.Object
 		SetRule(plantType, new Il2CppReferenceArray<Rule>(rules));
 	}
 
+	public unsafe CollapseRule(PlantType plantType, Il2CppReferenceArray<Rule> rules)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollapseRule>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (nint)(&plantType);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(rules);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetRule(PlantType plantType, Il2CppReferenceArray<Rule> rules)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (nint)(&plantType);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(rules);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRule_Public_Void_PlantType_Il2CppReferenceArray_1_Rule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object. No native constructor runs.
 	/// </summary>
