@@ -24,8 +24,20 @@ namespace Il2CppGameLevel
 	/// Wrapper for the game's chest-challenge level; each member forwards to the native object
 	/// rather than holding its own state.
 	/// </summary>
-	public class ChestChallenge : ChallengeLevelData
+	public partial class ChestChallenge : ChallengeLevelData
 	{
+		// No piece set the outer class pointer, which every nested type's lookup starts from.
+		static ChestChallenge()
+		{
+			Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "ChestChallenge");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr);
+		}
+
+		public ChestChallenge(nint pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Settings for one order: name, cost, cooldown, enemy kind and wave count. Each value
 		/// lives in the native object and is read through the runtime.
