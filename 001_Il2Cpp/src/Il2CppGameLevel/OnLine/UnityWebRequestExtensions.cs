@@ -11,6 +11,20 @@ namespace Il2CppGameLevel.OnLine
 {
     public static partial class UnityWebRequestExtensions
     {
+        // No piece held the class pointer, the handles or the static constructors; no commit gives
+        // their tokens, so the methods are resolved by name and signature.
+        private static readonly System.IntPtr NativeClassPtr;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_Action_1_Single_0;
+
+        static UnityWebRequestExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.OnLine", "UnityWebRequestExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SendWebRequestAsync", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.Networking.UnityWebRequest");
+            NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_Action_1_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SendWebRequestAsync", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.Networking.UnityWebRequest", "System.Action`1<System.Single>");
+        }
+
         /// <summary>
         /// Sends the request and completes when the native side finishes it, without reporting
         /// progress.
@@ -59,6 +73,27 @@ namespace Il2CppGameLevel.OnLine
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.OnLine.UnityWebRequestExtensions+<SendWebRequestAsync>d__0")]
         public sealed partial class _SendWebRequestAsync_d__0 : global::Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly System.IntPtr NativeFieldInfoPtr__operation_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            static _SendWebRequestAsync_d__0()
+            {
+                Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityWebRequestExtensions.NativeClassPtr, "<SendWebRequestAsync>d__0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, "request");
+                NativeFieldInfoPtr__operation_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, "<operation>5__2");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 244436, RefRangeEnd = 244438, XrefRangeStart = 244416, XrefRangeEnd = 244436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()
@@ -176,6 +211,29 @@ namespace Il2CppGameLevel.OnLine
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.OnLine.UnityWebRequestExtensions+<SendWebRequestAsync>d__1")]
         public sealed partial class _SendWebRequestAsync_d__1 : global::Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly System.IntPtr NativeFieldInfoPtr_request;
+            private static readonly System.IntPtr NativeFieldInfoPtr_progressCallback;
+            private static readonly System.IntPtr NativeFieldInfoPtr__operation_5__2;
+            private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            static _SendWebRequestAsync_d__1()
+            {
+                Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityWebRequestExtensions.NativeClassPtr, "<SendWebRequestAsync>d__1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "request");
+                NativeFieldInfoPtr_progressCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "progressCallback");
+                NativeFieldInfoPtr__operation_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "<operation>5__2");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 244459, RefRangeEnd = 244461, XrefRangeStart = 244438, XrefRangeEnd = 244459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()
