@@ -467,6 +467,12 @@ namespace Il2CppGameLevel
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		// No file names a member of this enum or states a number for one: only the type is used.
+		[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "Stage")]
+		public enum Stage
+		{
+		}
+
 		/// <summary>
 		/// Settings for one stage: which stage it is, the zombie and plant unit lists, the special
 		/// skill, and the upgrade cost. EvolutionWar keeps these in configs, keyed by Stage.
