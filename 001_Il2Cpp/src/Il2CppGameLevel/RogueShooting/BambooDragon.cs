@@ -7,7 +7,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {	
 	
-	public partial class BambooDragon : Il2CppGameLevel.RogueShooting.BaseConfig
+	public unsafe partial class BambooDragon : Il2CppGameLevel.RogueShooting.BaseConfig
 	{		
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0;

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Il2CppGameLevel.RogueShooting;
 
-public class ShootingManager : MonoBehaviour
+public partial class ShootingManager : MonoBehaviour
 {
     public Il2CppSystem.Collections.Generic.List<PlantType> ExpertPlants;
     public long totalLike;
