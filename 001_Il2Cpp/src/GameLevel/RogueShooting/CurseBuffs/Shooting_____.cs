@@ -3,6 +3,8 @@ using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Scripting;
+using Il2Cpp;
+using Il2CppGameLevel.RogueShooting.CurseBuffs;
 
 namespace GameLevel.RogueShooting.CurseBuffs;
 
