@@ -1,6 +1,7 @@
 using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Il2Cpp;
 public class BambooDragon : Shooter
 {
 	public GameObject fireLinePrefab;
