@@ -15,6 +15,56 @@ namespace Il2CppGameLevel.RogueShooting;
 
 public partial class AlmanacShootingMenu : Il2Cpp.BaseMenu
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_theButton_exit;
+	private static readonly System.IntPtr NativeFieldInfoPtr_exitButton;
+	private static readonly System.IntPtr NativeFieldInfoPtr_searchInput;
+	private static readonly System.IntPtr NativeFieldInfoPtr_cardPrefab;
+	private static readonly System.IntPtr NativeFieldInfoPtr_basicContent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_routesContent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_buffsContent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_routeTemplate;
+	private static readonly System.IntPtr NativeFieldInfoPtr_buffEntryTemplate;
+	private static readonly System.IntPtr NativeFieldInfoPtr_textTemplate;
+	private static readonly System.IntPtr NativeFieldInfoPtr_basicScroll;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RequestTacticPurchase_Private_Void_ShootingAlmanacEntry_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FitTacticPurchaseDialog_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RestorePurchaseDialog_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RouteName_Private_String_IReadOnlyList_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ShowPurchase_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RefreshCurrency_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CancelPurchase_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static AlmanacShootingMenu()
+	{
+		Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "AlmanacShootingMenu");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr);
+		NativeFieldInfoPtr_theButton_exit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "theButton_exit");
+		NativeFieldInfoPtr_exitButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "exitButton");
+		NativeFieldInfoPtr_searchInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "searchInput");
+		NativeFieldInfoPtr_cardPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "cardPrefab");
+		NativeFieldInfoPtr_basicContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "basicContent");
+		NativeFieldInfoPtr_routesContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "routesContent");
+		NativeFieldInfoPtr_buffsContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "buffsContent");
+		NativeFieldInfoPtr_routeTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "routeTemplate");
+		NativeFieldInfoPtr_buffEntryTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "buffEntryTemplate");
+		NativeFieldInfoPtr_textTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "textTemplate");
+		NativeFieldInfoPtr_basicScroll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "basicScroll");
+		NativeMethodInfoPtr_RequestTacticPurchase_Private_Void_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RequestTacticPurchase", "System.Void", "GameLevel.RogueShooting.ShootingAlmanacEntry");
+		NativeMethodInfoPtr_FitTacticPurchaseDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "FitTacticPurchaseDialog", "System.Void");
+		NativeMethodInfoPtr_RestorePurchaseDialog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RestorePurchaseDialog", "System.Void");
+		NativeMethodInfoPtr_RouteName_Private_String_IReadOnlyList_1_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RouteName", "System.String", "System.Collections.Generic.IReadOnlyList<PlantType>");
+		NativeMethodInfoPtr_ShowPurchase_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ShowPurchase", "System.Void");
+		NativeMethodInfoPtr_RefreshCurrency_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RefreshCurrency", "System.Void");
+		NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ConfirmPurchase", "System.Void");
+		NativeMethodInfoPtr_CancelPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "CancelPurchase", "System.Void");
+		NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "SameRoute", "System.Boolean", "System.Collections.Generic.IReadOnlyList<PlantType>", "System.Collections.Generic.IReadOnlyList<PlantType>");
+		// The constructor used to reach BaseMenu's private handle; it now has its own.
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
 	/// <summary>
 	/// Each member of this menu forwards to the native object. Its state lives in native memory,
 	/// and these properties read and write that memory in place.
