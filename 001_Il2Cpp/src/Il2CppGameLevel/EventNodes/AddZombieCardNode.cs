@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
+// using AOT; -- nothing of AOT is used here, and the namespace has no stand-in
 using Il2CppGameLevel.EventNodes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

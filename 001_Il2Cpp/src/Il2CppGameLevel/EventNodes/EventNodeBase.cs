@@ -15,6 +15,7 @@ public class EventNodeBase : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0;
     private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnStageExited_Public_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_New_Int32_RuntimeNodeUI_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -28,6 +29,7 @@ public class EventNodeBase : Il2CppSystem.Object
         NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "InitializeConnections", "System.Void", "GameLevel.EventNodes.EventNodeGraph");
         NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "Execute", "System.Void");
         NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "OnRuntimeStopped", "System.Void");
+        NativeMethodInfoPtr_OnStageExited_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "OnStageExited", "System.Void");
         NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_New_Int32_RuntimeNodeUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "ShowEditorUI", "System.Int32", "GameLevel.EventNodes.RuntimeNodeUI");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, ".ctor", "System.Void");
     }
@@ -71,6 +73,12 @@ public class EventNodeBase : Il2CppSystem.Object
     public virtual unsafe void OnRuntimeStopped()
     {
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRuntimeStopped_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public virtual unsafe void OnStageExited()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStageExited_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

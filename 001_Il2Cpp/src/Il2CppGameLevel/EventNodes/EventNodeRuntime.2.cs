@@ -10,6 +10,19 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
 {
     public sealed partial class Context : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_hasPosition;
+
+        static Context()
+        {
+            Il2CppClassPointerStore<EventNodeRuntime.Context>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "Context");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventNodeRuntime.Context>.NativeClassPtr);
+            NativeFieldInfoPtr_hasPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeRuntime.Context>.NativeClassPtr, "hasPosition");
+        }
+
+        public Context(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// This flag is stored as a native bool inside the Context object.
         /// </summary>

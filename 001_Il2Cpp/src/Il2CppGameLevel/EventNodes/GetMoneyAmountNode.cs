@@ -9,6 +9,7 @@ using UnityEngine;
 using Il2CppGameLevel.EventNodes;
 using Il2CppSystem.Reflection;
 using Il2CppInterop.Runtime;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppGameLevel.EventNodes {

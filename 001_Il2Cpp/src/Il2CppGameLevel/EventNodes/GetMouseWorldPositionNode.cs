@@ -8,6 +8,7 @@ using System;
 using UnityEngine;
 using Il2CppGameLevel.EventNodes;
 using Il2CppInterop.Runtime;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 

@@ -1,0 +1,7 @@
+namespace Il2CppGameLevel.EventNodes;
+
+// No file names a member or a number of this enum; the files only hold values of it.
+[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventListValueType")]
+public enum EventListValueType
+{
+}
