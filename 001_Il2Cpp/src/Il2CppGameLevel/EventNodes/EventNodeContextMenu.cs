@@ -14,6 +14,57 @@ namespace Il2CppGameLevel.EventNodes;
 
 public partial class EventNodeContextMenu : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_menuPanel;
+	private static readonly IntPtr NativeFieldInfoPtr_categoryItemPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_copyNodeButton;
+	private static readonly IntPtr NativeFieldInfoPtr_pasteNodeButton;
+	private static readonly IntPtr NativeFieldInfoPtr_deleteNodeButton;
+	private static readonly IntPtr NativeFieldInfoPtr_createGroupButton;
+	private static readonly IntPtr NativeFieldInfoPtr_disbandGroupButton;
+	private static readonly IntPtr NativeFieldInfoPtr_removeFromGroupButton;
+	private static readonly IntPtr NativeFieldInfoPtr_copyNodeButtonImage;
+	private static readonly IntPtr NativeFieldInfoPtr_pasteNodeButtonImage;
+	private static readonly IntPtr NativeFieldInfoPtr_deleteNodeButtonImage;
+	private static readonly IntPtr NativeFieldInfoPtr_disabledColor;
+	private static readonly IntPtr NativeFieldInfoPtr_normalColor;
+	private static readonly IntPtr NativeMethodInfoPtr_MakeScroll_Private_ScrollRect_RectTransform_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LayoutPanels_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitializeMenuStructure_b__42_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__CanConnect_b__53_0_Private_Boolean_PortDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr__CreateNode_b__56_0_Private_Boolean_PortDefinition_0;
+
+	static EventNodeContextMenu()
+	{
+		Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventNodeContextMenu");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr);
+		NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "<Instance>k__BackingField");
+		NativeFieldInfoPtr_menuPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "menuPanel");
+		NativeFieldInfoPtr_categoryItemPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "categoryItemPrefab");
+		NativeFieldInfoPtr_copyNodeButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "copyNodeButton");
+		NativeFieldInfoPtr_pasteNodeButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "pasteNodeButton");
+		NativeFieldInfoPtr_deleteNodeButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "deleteNodeButton");
+		NativeFieldInfoPtr_createGroupButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "createGroupButton");
+		NativeFieldInfoPtr_disbandGroupButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "disbandGroupButton");
+		NativeFieldInfoPtr_removeFromGroupButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "removeFromGroupButton");
+		NativeFieldInfoPtr_copyNodeButtonImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "copyNodeButtonImage");
+		NativeFieldInfoPtr_pasteNodeButtonImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "pasteNodeButtonImage");
+		NativeFieldInfoPtr_deleteNodeButtonImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "deleteNodeButtonImage");
+		NativeFieldInfoPtr_disabledColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "disabledColor");
+		NativeFieldInfoPtr_normalColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, "normalColor");
+		NativeMethodInfoPtr_MakeScroll_Private_ScrollRect_RectTransform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "MakeScroll", "UnityEngine.UI.ScrollRect", "UnityEngine.RectTransform");
+		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "LateUpdate", "System.Void");
+		NativeMethodInfoPtr_LayoutPanels_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "LayoutPanels", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr__InitializeMenuStructure_b__42_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "<InitializeMenuStructure>b__42_0", "System.Void");
+		NativeMethodInfoPtr__InitializeMenuStructure_b__42_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "<InitializeMenuStructure>b__42_1", "System.Void");
+		NativeMethodInfoPtr__CanConnect_b__53_0_Private_Boolean_PortDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "<CanConnect>b__53_0", "System.Boolean", "GameLevel.EventNodes.PortDefinition");
+		NativeMethodInfoPtr__CreateNode_b__56_0_Private_Boolean_PortDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeContextMenu>.NativeClassPtr, false, "<CreateNode>b__56_0", "System.Boolean", "GameLevel.EventNodes.PortDefinition");
+	}
+
 	public unsafe static EventNodeContextMenu _Instance_k__BackingField
 	{
 		get
