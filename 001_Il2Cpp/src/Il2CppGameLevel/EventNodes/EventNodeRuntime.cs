@@ -2,6 +2,61 @@ namespace Il2CppGameLevel.EventNodes
 {
     public sealed partial class EventNodeRuntime : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_readingLiveCondition;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pureValueNodeIds;
+        private static readonly System.IntPtr NativeFieldInfoPtr_graph;
+        private static readonly System.IntPtr NativeFieldInfoPtr_lifetime;
+        private static readonly System.IntPtr NativeFieldInfoPtr_stageLifetime;
+        private static readonly System.IntPtr NativeFieldInfoPtr_reading;
+        private static readonly System.IntPtr NativeFieldInfoPtr_namedEntities;
+        private static readonly System.IntPtr NativeFieldInfoPtr_context;
+        private static readonly System.IntPtr NativeFieldInfoPtr_disposed;
+        private static readonly System.IntPtr NativeFieldInfoPtr_depth;
+        private static readonly System.IntPtr NativeFieldInfoPtr_frame;
+        private static readonly System.IntPtr NativeFieldInfoPtr_frameSteps;
+        private static readonly System.IntPtr NativeFieldInfoPtr_executingNodeId;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxDepth;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxSteps;
+        private static readonly System.IntPtr NativeFieldInfoPtr_MaxFrameSteps;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TrySpawnBudget_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TrySpawnBullet_Public_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TrackBullet_Public_EventBulletHandle_Bullet_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OwnsObject_Public_Boolean_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DestroyObject_Public_Boolean_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ObjectToken_Public_String_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResolveObject_Public_GameObject_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ClearObjects_Private_Void_0;
+
+        static EventNodeRuntime()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventNodeRuntime");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr);
+            NativeFieldInfoPtr_readingLiveCondition = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "readingLiveCondition");
+            NativeFieldInfoPtr_pureValueNodeIds = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "pureValueNodeIds");
+            NativeFieldInfoPtr_graph = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "graph");
+            NativeFieldInfoPtr_lifetime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "lifetime");
+            NativeFieldInfoPtr_stageLifetime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "stageLifetime");
+            NativeFieldInfoPtr_reading = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "reading");
+            NativeFieldInfoPtr_namedEntities = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "namedEntities");
+            NativeFieldInfoPtr_context = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "context");
+            NativeFieldInfoPtr_disposed = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "disposed");
+            NativeFieldInfoPtr_depth = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "depth");
+            NativeFieldInfoPtr_frame = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "frame");
+            NativeFieldInfoPtr_frameSteps = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "frameSteps");
+            NativeFieldInfoPtr_executingNodeId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "executingNodeId");
+            NativeFieldInfoPtr_MaxDepth = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "MaxDepth");
+            NativeFieldInfoPtr_MaxSteps = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "MaxSteps");
+            NativeFieldInfoPtr_MaxFrameSteps = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, "MaxFrameSteps");
+            NativeMethodInfoPtr_TrySpawnBudget_Public_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "TrySpawnBudget", "System.Boolean");
+            NativeMethodInfoPtr_TrySpawnBullet_Public_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "TrySpawnBullet", "System.Boolean");
+            NativeMethodInfoPtr_TrackBullet_Public_EventBulletHandle_Bullet_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "TrackBullet", "GameLevel.EventNodes.EventBulletHandle", "Bullet");
+            NativeMethodInfoPtr_OwnsObject_Public_Boolean_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "OwnsObject", "System.Boolean", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_DestroyObject_Public_Boolean_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "DestroyObject", "System.Boolean", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_ObjectToken_Public_String_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "ObjectToken", "System.String", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_ResolveObject_Public_GameObject_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "ResolveObject", "UnityEngine.GameObject", "System.String");
+            NativeMethodInfoPtr_ClearObjects_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr, false, "ClearObjects", "System.Void");
+        }
+
         public unsafe bool readingLiveCondition
         {
             get
