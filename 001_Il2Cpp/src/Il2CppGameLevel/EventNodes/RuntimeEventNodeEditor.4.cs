@@ -312,6 +312,8 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        public __c(global::System.IntPtr pointer) : base(pointer) { }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe string _CreateGroup_b__65_0(Il2CppGameLevel.EventNodes.RuntimeNodeUI n)
         {
