@@ -34,6 +34,15 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
+    /// <summary>Wraps a native array in the array proxy that fits T.</summary>
+    public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+    {
+        if (pointer == IntPtr.Zero) return null;
+        if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+        var arrayType = typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>) : typeof(Il2CppStructArray<>);
+        return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType.MakeGenericType(typeof(T)), pointer);
+    }
+
     public static implicit operator T[](Il2CppArrayBase<T> array)
     {
         if (array == null) return null;
