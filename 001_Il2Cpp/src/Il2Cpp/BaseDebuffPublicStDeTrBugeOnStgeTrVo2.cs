@@ -11,7 +11,7 @@ namespace Il2Cpp;
 /// implementation, so the debuff's behaviour lives there.
 /// </summary>
 [ObfuscatedName("Debuff_格挡反击")]
-public class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
+public unsafe class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
 

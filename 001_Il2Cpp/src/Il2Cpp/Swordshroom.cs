@@ -10,7 +10,7 @@ namespace Il2Cpp;
 /// Wraps a native Swordshroom. Fields are read and written at their native offsets, and methods are
 /// called through the game's runtime.
 /// </summary>
-public class Swordshroom : Shooter
+public unsafe class Swordshroom : Shooter
 {
 	private static readonly IntPtr NativeFieldInfoPtr_p1;
 
