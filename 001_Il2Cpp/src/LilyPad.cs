@@ -42,7 +42,7 @@ public partial class LilyPad : Plant
         await new WaitForSecondsRealtime(2f);
         // Needs this pad within rows 1 to 3 and any lilypad there, or any lilypad or tanglekelp
         // with lilypadEaten set.
-        bool flag = Lawnf.WithinRange(base.plantRow, 1, 3) && !base.isDestroyed && Enumerable.Count<Plant>(base.grid.GetItemsOfType<Plant>(), delegate (Plant x)
+        bool flag = Lawnf.WithinRange(base.plantRow, 1, 3) && !base.isDestroyed && Enumerable.Count<Plant>(base.grid.GetItemsOfType<Plant>().ToArray(), delegate (Plant x)
         {
             if ((x.plantType == PlantType.Lilypad && Lawnf.WithinRange(x.plantRow, 1, 3)) || ((x.plantType == PlantType.Lilypad || x.plantType == PlantType.TanglekelpPlant) && x.lilypadEaten != null))
             {

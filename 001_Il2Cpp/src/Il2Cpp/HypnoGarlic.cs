@@ -12,6 +12,15 @@ namespace Il2Cpp
 {
     public class HypnoGarlic : Plant
     {
+        public HypnoGarlic() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<HypnoGarlic>())
+        {
+            Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+        }
+
+        public HypnoGarlic(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void Awake()
         {
             base.Awake();

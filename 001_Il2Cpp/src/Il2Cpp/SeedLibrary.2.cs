@@ -8,7 +8,7 @@ using SimpleFileBrowser;
 
 namespace Il2Cpp
 {
-    public class SeedLibrary : MonoBehaviour
+    public partial class SeedLibrary : MonoBehaviour
     {
         /// <summary>
         /// Unity does not serialize auto-properties, so these stay null until code assigns them.
