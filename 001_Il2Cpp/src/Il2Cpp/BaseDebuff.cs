@@ -10,6 +10,18 @@ public partial class BaseDebuff : BaseBuff<TravelDebuff>
     private static readonly System.IntPtr NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_New_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0;
+
+	// The debuffs that strengthen a zombie override this.
+	public virtual unsafe void ReinforceZombie(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 
 	public virtual unsafe ZombieType ZombieType
 	{
@@ -109,5 +121,6 @@ public partial class BaseDebuff : BaseBuff<TravelDebuff>
 		NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100663601);
 		NativeMethodInfoPtr_get_Point_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100663602);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100663603);
+		NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, false, "ReinforceZombie", "System.Void", "Zombie");
 	}
 }
