@@ -10,6 +10,16 @@ namespace Il2Cpp;
 
 public static partial class EffectManager
 {
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0;
+
+	static EffectManager()
+	{
+		// A static class cannot key Il2CppClassPointerStore, so the class pointer stays local.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectManager");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ApplyPlantEffect", "System.Boolean", "Plant", "BaseEffect");
+	}
+
 	public static unsafe bool ApplyPlantEffect(Plant plant, BaseEffect effect)
 	{
 		IntPtr* ptr = stackalloc IntPtr[2]
