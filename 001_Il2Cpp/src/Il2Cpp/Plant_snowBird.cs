@@ -95,7 +95,7 @@ public partial class Plant_snowBird : Plantwalker
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference. A null value is written as a zero pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_changeSprite)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_changeSprite)));
         }
     }
 
