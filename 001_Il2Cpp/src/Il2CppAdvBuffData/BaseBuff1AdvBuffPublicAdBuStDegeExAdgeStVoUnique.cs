@@ -15,10 +15,10 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff
     private static readonly System.IntPtr NativeMethodInfoPtr_Explode_Public_Static_Void_Zombie_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public override AdvBuff BuffType
+	public unsafe override AdvBuff BuffType
 	{
 		[CallerCount(0)]
-		unsafe get
+		get
 		{
 			// Throws before any native call if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -32,11 +32,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff
 		}
 	}
 
-	public override string Description
+	public unsafe override string Description
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233348, XrefRangeEnd = 233350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		unsafe get
+		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
