@@ -1,4 +1,4 @@
-using Il2CppMercenary;
+// using Il2CppMercenary; (no such namespace in the assembly or its references; nothing here uses it)
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
-using Il2CppSunshine;
-using Sunshine;
+// using Il2CppSunshine; (no such namespace in the assembly or its references; nothing here uses it)
+// using Sunshine; (no such namespace in the assembly or its references; nothing here uses it)
 
 namespace Il2Cpp
 {

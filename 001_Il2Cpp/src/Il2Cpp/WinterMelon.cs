@@ -1,5 +1,5 @@
 using System;
-using AssetsLib;
+// using AssetsLib; (no such namespace in the assembly or its references; nothing here uses it)
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
