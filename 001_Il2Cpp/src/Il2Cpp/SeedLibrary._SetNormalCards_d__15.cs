@@ -7,7 +7,7 @@ public partial class SeedLibrary
 {
     // Class pointer, field handles and constructor of the SetNormalCards state machine whose
     // members stand in SeedLibrary.3.cs.
-    public sealed partial class _SetNormalCards_d__15
+    public sealed partial class _SetNormalCards_d__15 : Il2CppSystem.ValueType
     {
         private static readonly IntPtr NativeFieldInfoPtr___4__this;
 
