@@ -1,0 +1,9 @@
+namespace Il2CppAutoChess;
+
+/// <summary>
+/// Kind of an auto-chess round; no file names a member.
+/// </summary>
+[global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "AutoChess", "RoundType")]
+public enum RoundType
+{
+}
