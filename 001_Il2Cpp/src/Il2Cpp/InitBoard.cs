@@ -160,8 +160,8 @@ public partial class InitBoard : MonoBehaviour
 	/// Wrapper for the native async state machine behind HideBottom. Only its field and method
 	/// handles are resolved here.
 	/// </summary>
-	[ObfuscatedName("InitBoard+<HideBottom>d__21")]
-	public sealed class _HideBottom_d__21 : Il2CppSystem.ValueType
+	// [ObfuscatedName] stands on the InitBoard.2 piece of this class.
+	public sealed partial class _HideBottom_d__21 : Il2CppSystem.ValueType
 	{
 		private static readonly IL2CPP.FieldInfoPointer NativeFieldInfoPtr___1__state;
 
