@@ -165,8 +165,8 @@ public partial class AbyssSwordStar : SwordStarfruit
         {
             // Reads the reference straight from the object's memory at the field's offset. No copy
             // of the list is made.
-            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSwords);
-            nint value = *(nint*)@field;
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSwords);
+            nint value = *(nint*)field;
             return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BigSword>>(value);
         }
         set
@@ -183,8 +183,8 @@ public partial class AbyssSwordStar : SwordStarfruit
     {
         get
         {
-            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSwordPrefab);
-            nint value = *(nint*)@field;
+            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigSwordPrefab);
+            nint value = *(nint*)field;
             return value == 0 ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(value);
         }
         set

@@ -37,9 +37,9 @@ public class CannonExplodeSplat : MonoBehaviour
 		{
 			// The field offset is looked up again on every access, and the value sits at that
 			// offset from the start of the native object.
-			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row);
+			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row);
 			// Read as a 32-bit int, so the native field must have that size.
-			return *(int*)@field;
+			return *(int*)field;
 		}
 		set
 		{
@@ -51,8 +51,8 @@ public class CannonExplodeSplat : MonoBehaviour
 	{
 		get
 		{
-			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage);
-			return *(int*)@field;
+			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage);
+			return *(int*)field;
 		}
 		set
 		{
@@ -64,9 +64,9 @@ public class CannonExplodeSplat : MonoBehaviour
 	{
 		get
 		{
-			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromType);
+			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromType);
 			// Read by raw pointer cast, so PlantType must have the same size as the native field.
-			return *(PlantType*)@field;
+			return *(PlantType*)field;
 		}
 		set
 		{
@@ -78,8 +78,8 @@ public class CannonExplodeSplat : MonoBehaviour
 	{
 		get
 		{
-			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb);
-			nint intPtr = *(nint*)@field;
+			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb);
+			nint intPtr = *(nint*)field;
 			// A zero pointer becomes null. Otherwise the pool returns the managed wrapper for that
 			// native object.
 			return (intPtr != 0) ? Il2CppObjectPool.Get<Rigidbody2D>(intPtr) : null;
@@ -97,8 +97,8 @@ public class CannonExplodeSplat : MonoBehaviour
 	{
 		get
 		{
-			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			nint intPtr = *(nint*)@field;
+			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
+			nint intPtr = *(nint*)field;
 			return (intPtr != 0) ? Il2CppObjectPool.Get<Board>(intPtr) : null;
 		}
 		set

@@ -134,8 +134,8 @@ public partial class MaLiangColorPickerArea : MonoBehaviour
         get
         {
             // The field offset is queried on every access rather than cached.
-            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picker));
-            IntPtr val = *(IntPtr*)@field;
+            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picker));
+            IntPtr val = *(IntPtr*)field;
             // A zero native reference maps to null; otherwise the pool supplies a managed wrapper
             // for the native object.
             return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<MaLiangColorPicker>(val);
@@ -167,8 +167,8 @@ public partial class MaLiangColorPickerArea : MonoBehaviour
     {
         get
         {
-            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect));
-            IntPtr val = *(IntPtr*)@field;
+            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect));
+            IntPtr val = *(IntPtr*)field;
             return val == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(val);
         }
         set

@@ -89,8 +89,8 @@ public partial class SingleBuffManager : MonoBehaviour {
  
  public unsafe Il2CppSystem.Collections.Generic.List<SingleBuff> singleBuffs {
   get {
-   IntPtr @field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_singleBuffs));
-   IntPtr ptr = *(IntPtr*)@field;
+   IntPtr field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_singleBuffs));
+   IntPtr ptr = *(IntPtr*)field;
    // A zero field yields null, so callers must handle a manager whose list is unset.
    return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SingleBuff>>(ptr);
   }
@@ -137,27 +137,27 @@ public partial class SingleBuffManager : MonoBehaviour {
   
   public unsafe BuffType buffType {
    get {
-    IntPtr @field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffType));
+    IntPtr field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffType));
     // The enum is stored inline in the object, so it is read straight from memory at the field's
     // offset and needs no write barrier.
-    return *(Il2Cpp.BuffType*)@field;
+    return *(Il2Cpp.BuffType*)field;
    }
    
    set {
-    IntPtr @field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffType));
-    *(Il2Cpp.BuffType*)@field = value;
+    IntPtr field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffType));
+    *(Il2Cpp.BuffType*)field = value;
    }
   }
   
   public unsafe float timer {
    get {
-    IntPtr @field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-    return *(float*)@field;
+    IntPtr field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+    return *(float*)field;
    }
    
    set {
-    IntPtr @field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-    *(float*)@field = value;
+    IntPtr field = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+    *(float*)field = value;
    }
   }
   

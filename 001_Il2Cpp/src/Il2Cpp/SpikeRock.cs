@@ -169,8 +169,8 @@ namespace Il2Cpp
                 {
                     // The offset is fetched from the runtime on every access instead of being
                     // fixed at compile time.
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)field;
                 }
 
                 set
@@ -185,8 +185,8 @@ namespace Il2Cpp
                 {
                     // Boxing copies the struct, so changes made through the returned builder never
                     // reach this state machine. This is also why there is no setter.
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, @field));
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, field));
                 }
             }
 
@@ -194,8 +194,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    nint value = *(nint*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    nint value = *(nint*)field;
                     // A zero pointer maps to null, so no wrapper is created for an empty field.
                     return value == 0 ? null : Il2CppObjectPool.Get<SpikeRock>(value);
                 }
@@ -214,8 +214,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
-                    nint value = *(nint*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
+                    nint value = *(nint*)field;
                     return value == 0 ? null : Il2CppObjectPool.Get<Zombie>(value);
                 }
 
@@ -230,8 +230,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dmg_5__2));
-                    return *(int*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dmg_5__2));
+                    return *(int*)field;
                 }
 
                 set
@@ -244,8 +244,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pt_5__3));
-                    return *(PlantType*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pt_5__3));
+                    return *(PlantType*)field;
                 }
 
                 set
@@ -258,8 +258,8 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maker_5__4));
-                    nint value = *(nint*)@field;
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maker_5__4));
+                    nint value = *(nint*)field;
                     return value == 0 ? null : Il2CppObjectPool.Get<SpikeRock>(value);
                 }
 
@@ -274,9 +274,9 @@ namespace Il2Cpp
             {
                 get
                 {
-                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     // Like the builder, this is a boxed copy of the awaiter, read-only in effect.
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, @field));
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, field));
                 }
             }
 

@@ -35,8 +35,8 @@ public class UltimateHolyStar : StarFruit
     {
       // A zero pointer maps to null. Otherwise the wrapper comes from the object pool instead of a
       // new wrapper being built on each read.
-      IntPtr @field = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UltimateHolyStar.NativeFieldInfoPtr_starWeapon));
-      return @field == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(@field);
+      IntPtr field = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UltimateHolyStar.NativeFieldInfoPtr_starWeapon));
+      return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(field);
     }
     set
     {
@@ -215,8 +215,8 @@ public class UltimateHolyStar : StarFruit
     {
       get
       {
-        IntPtr @field = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UltimateHolyStar._HitAward_d__9.NativeFieldInfoPtr___4__this));
-        return @field == IntPtr.Zero ? null : Il2CppObjectPool.Get<UltimateHolyStar>(@field);
+        IntPtr field = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UltimateHolyStar._HitAward_d__9.NativeFieldInfoPtr___4__this));
+        return field == IntPtr.Zero ? null : Il2CppObjectPool.Get<UltimateHolyStar>(field);
       }
       set
       {

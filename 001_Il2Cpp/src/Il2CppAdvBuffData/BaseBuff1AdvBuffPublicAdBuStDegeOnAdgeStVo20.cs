@@ -201,8 +201,8 @@ namespace Il2CppAdvBuffData
                 set
                 {
                     nint il2cpp_object_pointer_NotNull = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var @field = (nint)((byte*)il2cpp_object_pointer_NotNull + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    *(int*)@field = value;
+                    var field = (nint)((byte*)il2cpp_object_pointer_NotNull + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    *(int*)field = value;
                 }
             }
             
