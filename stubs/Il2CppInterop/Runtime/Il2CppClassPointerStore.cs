@@ -34,3 +34,9 @@ public static class Il2CppClassPointerStore<T>
             NativeClassPtr = NativeRuntime.ClassForManagedValueType(type);
     }
 }
+
+/// <summary>The class pointer store looked up by a managed type rather than a type argument.</summary>
+public static class Il2CppClassPointerStore
+{
+    public static IntPtr GetNativeClassPointer(Type type) => NativeRuntime.ClassPointerOf(type);
+}

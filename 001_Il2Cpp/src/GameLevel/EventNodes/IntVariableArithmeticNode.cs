@@ -1,6 +1,8 @@
 using SMFS;
 using System;
 using System.Collections.Generic;
+using Il2CppGameLevel.EventNodes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace GameLevel.EventNodes
 {
     [Serializable]
@@ -19,12 +21,12 @@ namespace GameLevel.EventNodes
         {
             new PortDefinition("0", typeof (int))
         };
-        public override PortDefinition[] GetInputPorts()
+        public override Il2CppReferenceArray<PortDefinition> GetInputPorts()
         {
             return inputs;
         }
 
-        public override PortDefinition[] GetOutputPorts()
+        public override Il2CppReferenceArray<PortDefinition> GetOutputPorts()
         {
             return outputs;
         }

@@ -26,6 +26,7 @@ namespace Il2CppGameLevel.EventNodes
         private static readonly System.IntPtr NativeFieldInfoPtr_portType;
         private static readonly System.IntPtr NativeFieldInfoPtr_direction;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_PortType_PortDirection_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Type_0;
 
         static PortDefinition()
         {
@@ -39,6 +40,7 @@ namespace Il2CppGameLevel.EventNodes
             // Looks the constructor up by metadata token, which picks the exact overload taking a
             // string, a PortType and a PortDirection.
             Il2CppGameLevel.EventNodes.PortDefinition.NativeMethodInfoPtr__ctor_Public_Void_String_PortType_PortDirection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppGameLevel.EventNodes.PortDefinition>.NativeClassPtr, 100680583);
+            Il2CppGameLevel.EventNodes.PortDefinition.NativeMethodInfoPtr__ctor_Public_Void_String_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Il2CppGameLevel.EventNodes.PortDefinition>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.Type");
         }
         
         /// <summary>
@@ -46,6 +48,18 @@ namespace Il2CppGameLevel.EventNodes
         /// </summary>
         public PortDefinition(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// A port named portName that carries values of the given type.
+        /// </summary>
+        public unsafe PortDefinition(string portName, System.Type type) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppGameLevel.EventNodes.PortDefinition>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(portName);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore.GetNativeClassPointer(type))));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         public unsafe string portName
