@@ -1,0 +1,103 @@
+// Jobs of the level editor's event nodes: a node graph run through IntVariableArithmeticNode and its
+// editor UI, the context menu's entries, the typed-choice and zombie nodes' ports, and the editor's
+// and the runtime's state and methods. The host plays the graph: it gives each input's value and
+// takes what a node passes on.
+using System;
+using System.Collections.Generic;
+using GameLevel.EventNodes;
+using Il2CppGameLevel.EventNodes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppTMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Op = Il2CppGameLevel.EventNodes.EventArithmeticOperation;
+
+namespace Program.Tests;
+
+public class EventNodeTests
+{
+    static readonly Dictionary<string, int> portValues = new();
+    static readonly List<(int port, int value)> flowed = new();
+    static readonly List<string> options = new();
+    static IntPtr listener;
+
+    static unsafe EventNodeTests()
+    {
+        NativeRuntime.SetBody(typeof(EventNodeBase), "GetPortValue", (self, args) =>
+            NativeRuntime.Box(portValues[IL2CPP.Il2CppStringToManaged(args[0])]));
+        NativeRuntime.SetBody(typeof(EventNodeBase), "FlowExecute", (self, args) =>
+        {
+            flowed.Add((*(int*)args[0], *(int*)args[1]));
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(SMFS.Language), "Get", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged(args[1]) + ":" + IL2CPP.Il2CppStringToManaged(args[0])));
+        NativeRuntime.SetBody(typeof(ExtendedButton), "AddOptions", (self, args) =>
+        {
+            foreach (var o in Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(args[0])) options.Add(o);
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(ExtendedButton.ValueChangedEvent), "AddListener", (self, args) =>
+        {
+            listener = args[0];
+            return NativeRuntime.Box(7);
+        });
+        NativeRuntime.SetBody(typeof(RuntimeEventNodeEditor), "Awake", (self, args) => IntPtr.Zero);
+    }
+
+    static int Run(Op op, params int[] inputs)
+    {
+        flowed.Clear();
+        var keys = new string[inputs.Length];
+        for (int i = 0; i < inputs.Length; i++) portValues[keys[i] = "in" + i] = inputs[i];
+        var node = new IntVariableArithmeticNode { operation = op, map_inputs = keys };
+        node.Execute();
+        Assert.Equal(0, Assert.Single(flowed).port);
+        return flowed[0].value;
+    }
+
+    [Fact]
+    public void ArithmeticNodeCombinesItsTwoInputsAndPassesOneOnUnchanged()
+    {
+        Assert.Equal(9, Run(Op.Add, 7, 2));
+        Assert.Equal(5, Run(Op.Subtract, 7, 2));
+        Assert.Equal(14, Run(Op.Multiply, 7, 2));
+        Assert.Equal(3, Run(Op.Division, 7, 2));
+        Assert.Equal(7, Run(Op.Multiply, 7));
+    }
+
+    [Fact]
+    public void ArithmeticRulesAndErrors()
+    {
+        Assert.Equal(-3, Run(Op.Division, -7, 2));
+        Assert.Equal(int.MinValue, Run(Op.Add, int.MaxValue, 1));
+        Assert.Equal(7, Run((Op)9, 7, 2));
+        Assert.Throws<DivideByZeroException>(() => Run(Op.Division, 7, 0));
+        Assert.Throws<OverflowException>(() => Run(Op.Division, int.MinValue, -1));
+    }
+
+    [Fact]
+    public void ArithmeticEditorShowsTheOperationAndStoresThePickedOne()
+    {
+        var ui = new GameObject("node").AddComponent<RuntimeNodeUI>();
+        ui.text_body = new GameObject("body").AddComponent<TextMeshProUGUI>();
+        ui.button_extended = new GameObject("button").AddComponent<ExtendedButton>();
+        ui.button_extended.onValueChanged = new ExtendedButton.ValueChangedEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExtendedButton.ValueChangedEvent>.NativeClassPtr));
+        options.Clear();
+        var node = new IntVariableArithmeticNode { operation = Op.Multiply };
+
+        Assert.Equal(7, node.ShowEditorUI(ui));
+        Assert.Equal("SMFS.Runtime:新增節點.整數計算.乘", ui.text_body.text);
+        Assert.Equal(new[] { "加", "減", "乘", "除" }, options.ConvertAll(o => o[^1..]));
+        Il2CppObjectPool.Get<Il2CppSystem.Action<Op>>(listener).Invoke(Op.Division);
+        Assert.Equal(Op.Division, node.operation);
+
+        node.operation = (Op)9;
+        ui.text_body.text = "kept";
+        node.ShowEditorUI(ui);
+        Assert.Equal("kept", ui.text_body.text);
+    }
+}
