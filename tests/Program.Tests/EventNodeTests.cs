@@ -17,14 +17,14 @@ using Op = Il2CppGameLevel.EventNodes.EventArithmeticOperation;
 
 namespace Program.Tests;
 
-public class EventNodeTests
+public unsafe class EventNodeTests
 {
     static readonly Dictionary<string, int> portValues = new();
     static readonly List<(int port, int value)> flowed = new();
     static readonly List<string> options = new();
     static IntPtr listener;
 
-    static unsafe EventNodeTests()
+    static EventNodeTests()
     {
         NativeRuntime.SetBody(typeof(EventNodeBase), "GetPortValue", (self, args) =>
             NativeRuntime.Box(portValues[IL2CPP.Il2CppStringToManaged(args[0])]));
@@ -99,5 +99,99 @@ public class EventNodeTests
         ui.text_body.text = "kept";
         node.ShowEditorUI(ui);
         Assert.Equal("kept", ui.text_body.text);
+    }
+
+    static PortDefinition Port(string name)
+    {
+        var port = new PortDefinition(name, typeof(int));
+        port.portName = name;
+        return port;
+    }
+
+    [Fact]
+    public void ContextMenuKeepsItsEntriesAndRunsItsMethods()
+    {
+        var menu = new GameObject("menu").AddComponent<EventNodeContextMenu>();
+        var copy = new GameObject("copy").AddComponent<Button>();
+        var delete = new GameObject("delete").AddComponent<Button>();
+        menu.copyNodeButton = copy;
+        menu.deleteNodeButton = delete;
+        menu.disabledColor = Color.grey;
+        EventNodeContextMenu._Instance_k__BackingField = menu;
+
+        var again = EventNodeContextMenu._Instance_k__BackingField;
+        Assert.Equal(copy.Pointer, again.copyNodeButton.Pointer);
+        Assert.Equal(delete.Pointer, again.deleteNodeButton.Pointer);
+        Assert.Null(again.pasteNodeButton);
+        Assert.Equal(Color.grey, again.disabledColor);
+
+        NativeRuntime.SetBody(typeof(EventNodeContextMenu), "_CanConnect", (self, args) =>
+            NativeRuntime.Box(new PortDefinition(args[0]).portName == "in"));
+        Assert.True(menu._CanConnect_b__53_0(Port("in")));
+        Assert.False(menu._CanConnect_b__53_0(Port("out")));
+        Assert.Throws<Il2CppException>(() => menu.LayoutPanels());
+    }
+
+    [Fact]
+    public void TypedChoiceNodesGiveThePortsOfTheirNativeClass()
+    {
+        NativeRuntime.SetBody(typeof(TypedChoiceMenuNode), "GetInputPorts", (self, args) =>
+            new Il2CppReferenceArray<PortDefinition>(new[] { Port("options") }).Pointer);
+        NativeRuntime.SetBody(typeof(TypedChoiceOptionNode), "GetOutputPorts", (self, args) =>
+            new Il2CppReferenceArray<PortDefinition>(new[] { Port("option"), Port("text") }).Pointer);
+        NativeRuntime.SetBody(typeof(TypedChoiceMergeNode), "GetInputPorts", (self, args) => IntPtr.Zero);
+
+        Assert.Equal("options", Assert.Single(new TypedChoiceMenuNode().GetInputPorts()).portName);
+        Assert.Equal("text", new TypedChoiceOptionNode().GetOutputPorts()[1].portName);
+        Assert.Null(new TypedChoiceMergeNode().GetInputPorts());
+        Assert.Throws<Il2CppException>(() => new TypedChoiceMergeNode().GetOutputPorts());
+    }
+
+    [Fact]
+    public void ZombieNodesOfferTheirSharedPorts()
+    {
+        ZombieToObjectNode.inputs = new[] { Port("zombie") };
+        ZombieToObjectNode.outputs = new[] { Port("object") };
+        ZombieTypeToStringNode.inputs = new[] { Port("type") };
+        ZombieTypeToStringNode.outputs = new[] { Port("name") };
+
+        var toObject = new ZombieToObjectNode();
+        Assert.Equal("zombie", toObject.GetInputPorts()[0].portName);
+        Assert.Equal("object", new ZombieToObjectNode().GetOutputPorts()[0].portName);
+        Assert.Equal("type", new ZombieTypeToStringNode().GetInputPorts()[0].portName);
+        Assert.Equal("name", new ZombieTypeToStringNode().GetOutputPorts()[0].portName);
+        ZombieTypeToStringNode.outputs = null;
+        Assert.Null(new ZombieTypeToStringNode().GetOutputPorts());
+    }
+
+    [Fact]
+    public void EditorAndRuntimeKeepTheirStateAndRunTheirMethods()
+    {
+        var editor = new GameObject("editor").AddComponent<RuntimeEventNodeEditor>();
+        var template = new GameObject("template").AddComponent<RuntimeNodeUI>();
+        editor.controlTemplate = template;
+        editor.draftPath = "drafts/level.json";
+        var selected = false;
+        NativeRuntime.SetBody(typeof(RuntimeEventNodeEditor), "ToggleNodeSelection", (self, args) => { selected = !selected; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(RuntimeEventNodeEditor), "HasSelectedNodes", (self, args) => NativeRuntime.Box(selected));
+        editor.ToggleNodeSelection(template);
+
+        var sameEditor = new RuntimeEventNodeEditor(editor.Pointer);
+        Assert.Equal(template.Pointer, sameEditor.controlTemplate.Pointer);
+        Assert.Equal("drafts/level.json", sameEditor.draftPath);
+        Assert.True(sameEditor.HasSelectedNodes());
+
+        var runtime = new EventNodeRuntime(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventNodeRuntime>.NativeClassPtr));
+        runtime.graph = new EventNodeGraph();
+        runtime.depth = 3;
+        runtime.executingNodeId = "node-1";
+        NativeRuntime.SetBody(typeof(EventNodeRuntime), "TrySpawnBudget", (self, args) => NativeRuntime.Box(new EventNodeRuntime(self).depth < 4));
+        var sameRuntime = new EventNodeRuntime(runtime.Pointer);
+        Assert.Equal(runtime.graph.Pointer, sameRuntime.graph.Pointer);
+        Assert.Equal("node-1", sameRuntime.executingNodeId);
+        Assert.True(sameRuntime.TrySpawnBudget());
+        sameRuntime.depth = 4;
+        Assert.False(runtime.TrySpawnBudget());
+        Assert.Throws<Il2CppException>(() => runtime.TrySpawnBullet());
     }
 }
