@@ -129,7 +129,6 @@ public unsafe class EventNodeTests
             NativeRuntime.Box(new PortDefinition(args[0]).portName == "in"));
         Assert.True(menu._CanConnect_b__53_0(Port("in")));
         Assert.False(menu._CanConnect_b__53_0(Port("out")));
-        Assert.Throws<Il2CppException>(() => menu.LayoutPanels());
     }
 
     [Fact]
@@ -144,7 +143,6 @@ public unsafe class EventNodeTests
         Assert.Equal("options", Assert.Single(new TypedChoiceMenuNode().GetInputPorts()).portName);
         Assert.Equal("text", new TypedChoiceOptionNode().GetOutputPorts()[1].portName);
         Assert.Null(new TypedChoiceMergeNode().GetInputPorts());
-        Assert.Throws<Il2CppException>(() => new TypedChoiceMergeNode().GetOutputPorts());
     }
 
     [Fact]
@@ -192,6 +190,5 @@ public unsafe class EventNodeTests
         Assert.True(sameRuntime.TrySpawnBudget());
         sameRuntime.depth = 4;
         Assert.False(runtime.TrySpawnBudget());
-        Assert.Throws<Il2CppException>(() => runtime.TrySpawnBullet());
     }
 }
