@@ -49,7 +49,7 @@ namespace Il2Cpp
             {
 
 
-                if (zombie.zombieType != Zombie.Type.Dullahan
+                if (zombie.theZombieType != ZombieType.Dullahan
               && (zombie.transform.localPosition.x < this.shootRange)
               && (zombie.oriRow != null && this.oriPlanting.oriRow != null && zombie.oriRow.row == this.oriPlanting.oriRow.row))
                 {

@@ -297,6 +297,12 @@ public unsafe partial class Zombie : Entity
         NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<AttackUpdate>b__193_0", "System.Boolean", "IDamageable");
         // JumpSun calls isAlive; no commit gives its token, so it is resolved by name.
         NativeMethodInfoPtr_isAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isAlive", "System.Boolean");
+        // The rows, AI, armor, energy and original zombie that the split peas and the solar sunflower read.
+        NativeFieldInfoPtr_oriRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "oriRow");
+        NativeFieldInfoPtr_zombieAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieAI");
+        NativeFieldInfoPtr_armor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "armor");
+        NativeFieldInfoPtr_energy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "energy");
+        NativeFieldInfoPtr_oriZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "oriZombie");
     }
 
     /// <summary>
@@ -608,5 +614,43 @@ public unsafe partial class Zombie : Entity
         IntPtr* args = null;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConerMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    private static readonly IntPtr NativeFieldInfoPtr_oriRow;
+    private static readonly IntPtr NativeFieldInfoPtr_zombieAI;
+    private static readonly IntPtr NativeFieldInfoPtr_armor;
+    private static readonly IntPtr NativeFieldInfoPtr_energy;
+    private static readonly IntPtr NativeFieldInfoPtr_oriZombie;
+
+    /// <summary>The zombies on the board, in the order they came; the host fills it.</summary>
+    public static System.Collections.Generic.List<Zombie> allZombies { get; set; } = new();
+
+    public Row oriRow
+    {
+        get { IntPtr p = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriRow)); return p == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Row>(p); }
+        set { IntPtr t = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(t, (IntPtr)((byte*)t + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriRow)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public ZombieAI zombieAI
+    {
+        get { IntPtr p = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieAI)); return p == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ZombieAI>(p); }
+        set { IntPtr t = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(t, (IntPtr)((byte*)t + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieAI)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public Armor armor
+    {
+        get { IntPtr p = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor)); return p == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Armor>(p); }
+        set { IntPtr t = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(t, (IntPtr)((byte*)t + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public bool energy
+    {
+        get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energy));
+        set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energy)) = value;
+    }
+
+    public Zombie oriZombie
+    {
+        get { IntPtr p = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriZombie)); return p == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Zombie>(p); }
+        set { IntPtr t = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(t, (IntPtr)((byte*)t + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oriZombie)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
 }

@@ -1,5 +1,5 @@
 // No file states a number for these members: they are numbered in order of first appearance
-// (CustomHypnoJalepeno.cs, then HypnoEmperor.cs).
+// (CustomHypnoJalepeno.cs, then HypnoEmperor.cs, then SplitPea.cs).
 namespace Il2Cpp;
 
 [global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "ZombieType")]
@@ -19,4 +19,5 @@ public enum ZombieType
     KuangZhuiHypno,
     HalmetBucketHypno,
     ShieldRedHypno,
+    Dullahan,
 }
