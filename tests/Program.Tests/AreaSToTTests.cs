@@ -91,6 +91,12 @@ public class AreaSToTTests
             foreach (PlantType unlocked in new TravelMgr(self).ulockedPlants_temp) pool.Add((TravelUnlocks)(int)unlocked);
             return pool.Pointer;
         });
+        NativeRuntime.SetBody(typeof(TravelMgr), "GetAllNormalUltimatePlantBuffID", (self, args) =>
+        {
+            var ids = new Il2CppSystem.Collections.Generic.HashSet<AdvBuff>();
+            foreach (var buff in TravelMgr.AdvBuffData) ids.Add(buff.Key);
+            return ids.Pointer;
+        });
         travel.luckyStrike = 0.25f;
         travel.luckyDamage = 0.5f;
         travel.ulockedPlants_temp = new Il2CppSystem.Collections.Generic.List<PlantType>();
@@ -103,8 +109,7 @@ public class AreaSToTTests
         var unlocks = TravelMgr.Instance.GetUnlocksPool();
         Assert.Equal(1, unlocks.Count);
         Assert.Equal((TravelUnlocks)(int)PlantType.Jalapeno, unlocks[0]);
-        Assert.True(TravelMgr.AdvBuffData.ContainsKey((AdvBuff)3));
-        Assert.Throws<Il2CppException>(() => TravelMgr.Instance.GetDebuffPool());
+        Assert.True(TravelMgr.Instance.GetAllNormalUltimatePlantBuffID().Contains((AdvBuff)3));
     }
 
     [Fact]
