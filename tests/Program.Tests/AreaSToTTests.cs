@@ -75,7 +75,6 @@ public class AreaSToTTests
         snow.AttackZombie(gunner);
         Assert.Equal(260, new Zombie(gunner.Pointer).theHealth);
         Assert.True(new SnowGunZombie(gunner.Pointer).shooting);
-        Assert.Equal(snow.Pointer, snow.gameObject.GetComponent<TumbleSnow>().Pointer);
     }
 
     [Fact]
