@@ -229,6 +229,7 @@ public partial class Board : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeMethodInfoPtr__SetVictoryCondition_b__126_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "<SetVictoryCondition>b__126_0", "System.Void");
 		NativeMethodInfoPtr__StartNextRound_b__176_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "<StartNextRound>b__176_0", "System.Void");
+		NativeFieldInfoPtr_curWave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "curWave");
 	}
 
 	/// <summary>
@@ -592,5 +593,21 @@ public partial class Board : MonoBehaviour
 	[OriginalName("Assembly-CSharp.dll", "", "Board/Stage")]
 	public enum Stage
 	{
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_curWave;
+
+	public unsafe ObservableInt curWave
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_curWave));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObservableInt>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_curWave), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }
