@@ -1,4 +1,6 @@
+using System;
 using Il2CppCysharp.Threading.Tasks;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Il2Cpp;
@@ -9,6 +11,16 @@ public class BambooDragon : Shooter
 	public FireLine fireLine;
 	public SortingGroup particle;
 	public int hitCount;
+	public bool isShooting;
+	public int row => thePlantRow;
+	public float enemyX => transform.position.x;
+	public BambooDragon() : base(ClassInjector.DerivedConstructorPointer<BambooDragon>())
+	{
+		ClassInjector.DerivedConstructorBody(this);
+	}
+	public BambooDragon(IntPtr pointer) : base(pointer)
+	{
+	}
 	public void StartShooting()
 	{
 		SetShoot(state: true);
@@ -43,5 +55,44 @@ public class BambooDragon : Shooter
 			SommonOneFile(i);
 			await UniTask.Delay(200);
 		}
+	}
+	public void SetShoot(bool state)
+	{
+		isShooting = state;
+	}
+	public void SetFireLineSortGroup()
+	{
+		// The fire line draws in the particle's layer, one below it.
+		SortingGroup group = fireLine.fireLine.GetComponent<SortingGroup>();
+		group.sortingLayerName = particle.sortingLayerName;
+		group.sortingOrder = particle.sortingOrder - 1;
+	}
+	public void Offset()
+	{
+		// The fire line and its particle start at the plant.
+		fireLine.transform.position = transform.position;
+		particle.transform.position = transform.position;
+	}
+	/// <summary>
+	/// The nearest live zombie in row (int)from.x, at or right of x = from.y and at most range
+	/// further; null when there is none.
+	/// </summary>
+	public GameObject FindFirst(Vector2 from, int range)
+	{
+		Zombie first = null;
+		foreach (Zombie zombie in Board.Instance.zombieArray)
+		{
+			float x = zombie.transform.position.x;
+			if (zombie.theZombieRow == (int)from.x && x >= from.y && x <= from.y + range && zombie.Alive && (first == null || x < first.transform.position.x))
+			{
+				first = zombie;
+			}
+		}
+		return first == null ? null : first.gameObject;
+	}
+	public void SommonOneFile(int index)
+	{
+		GameObject dragon = UnityEngine.Object.Instantiate(flyingDragonPrefab, transform.position, Quaternion.identity, transform);
+		dragon.name = "FlyingDragon" + index;
 	}
 }

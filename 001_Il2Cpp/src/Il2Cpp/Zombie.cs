@@ -198,6 +198,7 @@ public unsafe partial class Zombie : Entity
         NativeFieldInfoPtr_onDeath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "onDeath");
         NativeFieldInfoPtr_defaultAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "defaultAction");
         NativeFieldInfoPtr_eveBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eveBuffs");
+        NativeFieldInfoPtr_theZombieRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "theZombieRow");
         NativeMethodInfoPtr_get_CurrentFirstHealth_Public_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_CurrentFirstHealth", "System.Int64");
         NativeMethodInfoPtr_get_CurrentAllHealth_Public_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_CurrentAllHealth", "System.Int64");
         NativeMethodInfoPtr_get_TotalAllHealth_Public_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_TotalAllHealth", "System.Int64");
@@ -608,5 +609,13 @@ public unsafe partial class Zombie : Entity
         IntPtr* args = null;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConerMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_theZombieRow;
+
+    public int theZombieRow
+    {
+        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieRow));
+        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieRow)) = value;
     }
 }
