@@ -284,5 +284,17 @@ namespace Il2Cpp
 
 			public static readonly IntPtr NativeMethodInfoPtr__CreateZombiePreview_b__4_0_Internal_Int32_SpriteRenderer_0;
 		}
+
+		public unsafe Zombie SetZombie(int theRow, ZombieType theZombieType, float theX = 0f, bool isIdle = false)
+		{
+			IntPtr* arguments = stackalloc IntPtr[4];
+			arguments[0] = (IntPtr)(&theRow);
+			arguments[1] = (IntPtr)(&theZombieType);
+			arguments[2] = (IntPtr)(&theX);
+			arguments[3] = (IntPtr)(&isIdle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateZombie.NativeMethodInfoPtr_SetZombie_Public_Zombie_Int32_ZombieType_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+		}
 	}
 }
