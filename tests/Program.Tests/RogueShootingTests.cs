@@ -1,0 +1,79 @@
+// Jobs of the rogue shooting mode: the shooting manager and its zombies, the mode's plant configs
+// through their proxies, a curse chosen on a board, the almanac, and the managed classes' logic.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GameLevel.RogueShooting.CurseBuffs;
+using Il2Cpp;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppGameLevel.RogueShooting;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Xunit;
+
+namespace Program.Tests;
+
+public class RogueShootingTests
+{
+    // What the host's UniTask was asked to wait: seconds for WaitForSeconds, ms for Delay.
+    private static readonly List<float> waits = new();
+
+    static unsafe RogueShootingTests()
+    {
+        NativeRuntime.SetBody(typeof(Entity), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Zombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(CreateZombie), "Awake", (self, args) => IntPtr.Zero);
+        // The host's timers finish at once: each wait is recorded and comes back completed.
+        NativeRuntime.SetBody(typeof(UniTask), "WaitForSeconds", (self, args) =>
+        {
+            waits.Add(*(float*)args[0]);
+            return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr);
+        });
+        NativeRuntime.SetBody(typeof(UniTask), "Delay", (self, args) =>
+        {
+            waits.Add(*(int*)args[0]);
+            return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr);
+        });
+        NativeRuntime.SetBody(typeof(UniTask), "GetAwaiter", (self, args) =>
+            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr));
+        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(true));
+        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "GetResult", (self, args) => IntPtr.Zero);
+    }
+
+    [Fact]
+    public unsafe void ShootingManagerSpawnsItsZombiesTwoSecondsApart()
+    {
+        var spawned = new List<Zombie>();
+        NativeRuntime.SetBody(typeof(CreateZombie), "SetZombie", (self, args) =>
+        {
+            Zombie made = new GameObject("spawned").AddComponent<Zombie>();
+            made.theZombieRow = *(int*)args[0];
+            made.theZombieType = *(ZombieType*)args[1];
+            made.transform.position = new Vector3(*(float*)args[2], 0f, 0f);
+            spawned.Add(made);
+            return made.Pointer;
+        });
+        Board board = new GameObject("board").AddComponent<Board>();
+        board.mTZombieTypeList = new Il2CppSystem.Collections.Generic.List<ZombieType>();
+        board.mTZombieTypeList.Add(ZombieType.ZombieChad);
+        board.zombieMaxX = 9.5f;
+        Board.Instance = board;
+        CreateZombie.Instance = new GameObject("creator").AddComponent<CreateZombie>();
+        ShootingManager manager = new GameObject("shooting").AddComponent<ShootingManager>();
+        ShootingManager.Instance = manager;
+        waits.Clear();
+
+        typeof(ShootingManager).GetMethod("SpawnZombie", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(ShootingManager.Instance, new object[] { 4, 2, 3 });
+
+        Assert.Equal(new[] { 2f, 2f, 2f }, waits);
+        Assert.Equal(3, spawned.Count);
+        Assert.All(spawned, z =>
+        {
+            Assert.Equal((2, 4, ZombieType.ZombieChad, 9.5f), (z.theZombieRow, z.level, z.theZombieType, z.transform.position.x));
+        });
+        Assert.Equal(manager.Pointer, ShootingManager.Instance.Pointer);
+    }
+}
