@@ -12,6 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
+using MagnetNut = Il2CppGameLevel.RogueShooting.MagnetNut;
 
 namespace Program.Tests;
 
@@ -75,5 +76,78 @@ public class RogueShootingTests
             Assert.Equal((2, 4, ZombieType.ZombieChad, 9.5f), (z.theZombieRow, z.level, z.theZombieType, z.transform.position.x));
         });
         Assert.Equal(manager.Pointer, ShootingManager.Instance.Pointer);
+    }
+
+    [Fact]
+    public unsafe void ModePlantConfigReinforcesAPlantAndOffersItsBuffsThroughItsProxy()
+    {
+        NativeRuntime.SetBody(typeof(MagnetNut), "ReinforcePlant", (self, args) =>
+        {
+            var plant = new Plant(args[0]);
+            plant.thePlantMaxHealth *= 2;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(MagnetNut), "get_PlantType", (self, args) => NativeRuntime.Box(PlantType.Jalapeno));
+        NativeRuntime.SetBody(typeof(MagnetNut), "get_Buffs", (self, args) =>
+        {
+            var buffs = new Il2CppSystem.Collections.Generic.List<BaseBuff>();
+            buffs.Add(new MagnetNut.SuperBuff(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MagnetNut.SuperBuff>.NativeClassPtr)));
+            return buffs.Pointer;
+        });
+        BaseConfig config = new MagnetNut();
+        Plant plant = new GameObject("magnet nut").AddComponent<Plant>();
+        plant.thePlantMaxHealth = 4000;
+
+        config.ReinforcePlant(plant);
+
+        Assert.Equal(8000, plant.thePlantMaxHealth);
+        Assert.Equal(PlantType.Jalapeno, config.PlantType);
+        Assert.IsType<MagnetNut.SuperBuff>(Il2CppObjectPool.Get<MagnetNut.SuperBuff>(config.Buffs[0].Pointer));
+    }
+
+    [Fact]
+    public void CurseChosenOnABoardRemembersTheWaveItWasPickedOn()
+    {
+        Board board = new GameObject("curse board").AddComponent<Board>();
+        board.curWave = new ObservableInt(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObservableInt>.NativeClassPtr));
+        board.curWave.value = 7;
+        var curse = new Shooting_不破不立();
+
+        curse.OnSelect(board);
+        board.curWave.value = 9;
+
+        Assert.Equal(7, typeof(Shooting_不破不立).GetField("startWave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(curse));
+        Assert.Equal(AdvBuff.Max, curse.BuffType);
+        Assert.False(curse.CanAppear);
+    }
+
+    [Fact]
+    public unsafe void AlmanacUnlocksKeepTheCatalogTheManagerHolds()
+    {
+        NativeRuntime.SetBody(typeof(ShootingAlmanacCatalog), "Build", (self, args) =>
+            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacDirectory>.NativeClassPtr));
+        NativeRuntime.SetBody(typeof(ShootingAlmanacUnlocks), "_ctor", (self, args) =>
+        {
+            var unlocks = new ShootingAlmanacUnlocks(self);
+            unlocks.data = new RogueShootingData(args[0]);
+            unlocks.catalog = new ShootingAlmanacDirectory(args[1]);
+            return IntPtr.Zero;
+        });
+        // A route is unlocked when it starts at a pea shooter.
+        NativeRuntime.SetBody(typeof(ShootingAlmanacUnlocks), "IsRouteUnlocked", (self, args) =>
+            NativeRuntime.Box(new Il2CppSystem.Collections.Generic.List<PlantType>(args[0])[0] == PlantType.PEASHOOTER));
+        ShootingManager manager = new GameObject("almanac manager").AddComponent<ShootingManager>();
+        manager.unlockData = new RogueShootingData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RogueShootingData>.NativeClassPtr));
+        manager.unlockCatalog = ShootingAlmanacCatalog.Build();
+        manager.plantUnlocks = new ShootingAlmanacUnlocks(manager.unlockData, manager.unlockCatalog, null);
+        var route = new Il2CppSystem.Collections.Generic.List<PlantType>();
+        route.Add(PlantType.PEASHOOTER);
+
+        var again = new ShootingManager(manager.Pointer);
+        Assert.Equal(again.unlockCatalog.Pointer, again.plantUnlocks.catalog.Pointer);
+        Assert.Equal(again.unlockData.Pointer, again.plantUnlocks.data.Pointer);
+        Assert.True(again.plantUnlocks.IsRouteUnlocked(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
+        route[0] = PlantType.Jalapeno;
+        Assert.False(again.plantUnlocks.IsRouteUnlocked(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
     }
 }
