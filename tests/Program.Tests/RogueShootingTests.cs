@@ -12,7 +12,9 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
+using Jalapeno = Il2CppGameLevel.RogueShooting.Jalapeno;
 using MagnetNut = Il2CppGameLevel.RogueShooting.MagnetNut;
+using UltimateHypnoDoom = Il2CppGameLevel.RogueShooting.UltimateHypnoDoom;
 
 namespace Program.Tests;
 
@@ -149,5 +151,67 @@ public class RogueShootingTests
         Assert.True(again.plantUnlocks.IsRouteUnlocked(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
         route[0] = PlantType.Jalapeno;
         Assert.False(again.plantUnlocks.IsRouteUnlocked(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
+    }
+
+    [Fact]
+    public void BambooDragonStartsShootingWithTenFlyingDragonsAndEnds()
+    {
+        BambooDragon dragon = new GameObject("bamboo dragon").AddComponent<BambooDragon>();
+        dragon.transform.position = new Vector3(1f, 2f, 0f);
+        dragon.fireLine = new GameObject("fire line").AddComponent<FireLine>();
+        dragon.fireLine.fireLine = new GameObject("line");
+        SortingGroup lineGroup = dragon.fireLine.fireLine.AddComponent<SortingGroup>();
+        dragon.particle = new GameObject("particle").AddComponent<SortingGroup>();
+        dragon.particle.sortingLayerName = "row 2";
+        dragon.particle.sortingOrder = 30;
+        dragon.particle.gameObject.SetActive(false);
+        dragon.flyingDragonPrefab = new GameObject("flying dragon");
+        waits.Clear();
+
+        dragon.StartShooting();
+
+        Assert.True(dragon.isShooting);
+        Assert.True(dragon.fireLine.fireLine.activeSelf && dragon.particle.gameObject.activeSelf);
+        Assert.Equal(("row 2", 29), (lineGroup.sortingLayerName, lineGroup.sortingOrder));
+        Assert.Equal(dragon.transform.position, dragon.fireLine.transform.position);
+        Assert.Equal(10, dragon.transform.childCount);
+        Assert.Equal("FlyingDragon9", dragon.transform.GetChild(9).name);
+        Assert.Equal(20, waits.Count);
+        Assert.All(waits, ms => Assert.Equal(200f, ms));
+
+        dragon.EndShooting();
+
+        Assert.False(dragon.isShooting);
+        Assert.False(dragon.fireLine.fireLine.activeSelf || dragon.particle.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void UltimateHypnoDoomOffersANewSuperAndUniqueBuffOnEachRead()
+    {
+        var config = new UltimateHypnoDoom();
+
+        var first = config.Buffs;
+        var second = config.Buffs;
+
+        Assert.Equal(2, first.Count);
+        var super = Assert.IsType<UltimateHypnoDoom.SuperBuff>(first[0]);
+        var unique = Assert.IsType<UltimateHypnoDoom.UniqueBuff>(first[1]);
+        Assert.NotEqual(first[0].Pointer, second[0].Pointer);
+        Assert.Equal((1, 1000f, Il2CppUI.Quality.Orange), (super.MaxCount, super.AppearWeight, super.Rarity));
+        Assert.Equal((40f, Il2CppUI.Quality.Gold), (unique.AppearWeight, unique.Rarity));
+    }
+
+    [Fact]
+    public void JalapenoAndFirecrackerConfigsNameTheirPlantAndLeaveItAsItIs()
+    {
+        Plant plant = new GameObject("jalapeno").AddComponent<Plant>();
+        plant.thePlantMaxHealth = 300;
+        foreach (var (config, type) in new (BaseConfig, PlantType)[] { (new Jalapeno(), PlantType.Jalapeno), (new Firecracker(), PlantType.Firecracker) })
+        {
+            config.ReinforcePlant(plant);
+            Assert.Equal(type, config.PlantType);
+            Assert.Null(config.Buffs);
+        }
+        Assert.Equal(300, plant.thePlantMaxHealth);
     }
 }
