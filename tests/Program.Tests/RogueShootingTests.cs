@@ -28,6 +28,7 @@ public class RogueShootingTests
         NativeRuntime.SetBody(typeof(Entity), "Awake", (self, args) => IntPtr.Zero);
         NativeRuntime.SetBody(typeof(Zombie), "Awake", (self, args) => IntPtr.Zero);
         NativeRuntime.SetBody(typeof(CreateZombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(BaseMenu), "Awake", (self, args) => IntPtr.Zero);
         // The host's timers finish at once: each wait is recorded and comes back completed.
         NativeRuntime.SetBody(typeof(UniTask), "WaitForSeconds", (self, args) =>
         {
@@ -213,5 +214,29 @@ public class RogueShootingTests
             Assert.Null(config.Buffs);
         }
         Assert.Equal(300, plant.thePlantMaxHealth);
+    }
+
+    [Fact]
+    public unsafe void AlmanacMenuNamesARouteAndAsksToBuyTheEntryShown()
+    {
+        string requested = null;
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Id", (self, args) => IL2CPP.ManagedStringToIl2Cpp("tactic-" + self));
+        NativeRuntime.SetBody(typeof(AlmanacShootingMenu), "RequestTacticPurchase", (self, args) =>
+        {
+            requested = new ShootingAlmanacEntry(args[0]).Id;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(AlmanacShootingMenu), "RouteName", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(string.Join(" > ", new Il2CppSystem.Collections.Generic.List<PlantType>(args[0]).ToArray())));
+        AlmanacShootingMenu menu = new GameObject("almanac").AddComponent<AlmanacShootingMenu>();
+        var entry = new ShootingAlmanacEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr));
+        var route = new Il2CppSystem.Collections.Generic.List<PlantType>();
+        route.Add(PlantType.PEASHOOTER);
+        route.Add(PlantType.SUNFLOWER);
+
+        menu.RequestTacticPurchase(entry);
+
+        Assert.Equal("tactic-" + entry.Pointer, requested);
+        Assert.Equal("PEASHOOTER > SUNFLOWER", menu.RouteName(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
     }
 }

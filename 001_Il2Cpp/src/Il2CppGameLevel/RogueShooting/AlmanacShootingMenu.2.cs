@@ -61,7 +61,6 @@ public partial class AlmanacShootingMenu : Il2Cpp.BaseMenu
 		NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ConfirmPurchase", "System.Void");
 		NativeMethodInfoPtr_CancelPurchase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "CancelPurchase", "System.Void");
 		NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "SameRoute", "System.Boolean", "System.Collections.Generic.IReadOnlyList<PlantType>", "System.Collections.Generic.IReadOnlyList<PlantType>");
-		// The constructor used to reach BaseMenu's private handle; it now has its own.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
