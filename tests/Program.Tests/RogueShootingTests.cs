@@ -239,4 +239,39 @@ public class RogueShootingTests
         Assert.Equal("tactic-" + entry.Pointer, requested);
         Assert.Equal("PEASHOOTER > SUNFLOWER", menu.RouteName(route.Cast<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>()));
     }
+
+    [Fact]
+    public unsafe void BambooDragonAimsAtTheNearestLiveZombieAheadInItsRowWithinTen()
+    {
+        NativeRuntime.SetBody(typeof(Zombie), "get_Alive", (self, args) => NativeRuntime.Box(new Zombie(self).theHealth > 0));
+        NativeRuntime.SetBody(typeof(FireLine), "SetMaxOrder", (self, args) => NativeRuntime.Box(41));
+        Board board = new GameObject("dragon board").AddComponent<Board>();
+        board.zombieArray = new Il2CppSystem.Collections.Generic.List<Zombie>();
+        Board.Instance = board;
+        Zombie Place(int row, float x, long health)
+        {
+            Zombie zombie = new GameObject("target").AddComponent<Zombie>();
+            (zombie.theZombieRow, zombie.theHealth) = (row, health);
+            zombie.transform.position = new Vector3(x, 0f, 0f);
+            board.zombieArray.Add(zombie);
+            return zombie;
+        }
+        BambooDragon dragon = new GameObject("aiming dragon").AddComponent<BambooDragon>();
+        dragon.thePlantRow = 1;
+        dragon.transform.position = new Vector3(2f, 0f, 0f);
+        Place(1, 12.5f, 100);
+        Place(1, 1f, 100);
+        Place(2, 4f, 100);
+        Place(1, 3f, 0);
+        Assert.Null(dragon.SearchZombie());
+
+        Zombie nearest = Place(1, 6f, 100);
+        Place(1, 9f, 100);
+        Assert.Equal(nearest.gameObject.Pointer, dragon.SearchZombie().Pointer);
+
+        dragon.particle = new GameObject("dragon particle").AddComponent<SortingGroup>();
+        dragon.fireLine = new GameObject("dragon fire").AddComponent<FireLine>();
+        dragon.FixedUpdate();
+        Assert.Equal(42, dragon.particle.sortingOrder);
+    }
 }
