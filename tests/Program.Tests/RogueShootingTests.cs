@@ -50,8 +50,10 @@ public class RogueShootingTests
     public unsafe void ShootingManagerSpawnsItsZombiesTwoSecondsApart()
     {
         var spawned = new List<Zombie>();
+        var waitsBeforeEach = new List<int>();
         NativeRuntime.SetBody(typeof(CreateZombie), "SetZombie", (self, args) =>
         {
+            waitsBeforeEach.Add(waits.Count);
             Zombie made = new GameObject("spawned").AddComponent<Zombie>();
             made.theZombieRow = *(int*)args[0];
             made.theZombieType = *(ZombieType*)args[1];
@@ -73,7 +75,7 @@ public class RogueShootingTests
             .Invoke(ShootingManager.Instance, new object[] { 4, 2, 3 });
 
         Assert.Equal(new[] { 2f, 2f, 2f }, waits);
-        Assert.Equal(3, spawned.Count);
+        Assert.Equal(new[] { 1, 2, 3 }, waitsBeforeEach);
         Assert.All(spawned, z =>
         {
             Assert.Equal((2, 4, ZombieType.ZombieChad, 9.5f), (z.theZombieRow, z.level, z.theZombieType, z.transform.position.x));
