@@ -92,7 +92,7 @@ public class RogueShootingTests
             plant.thePlantMaxHealth *= 2;
             return IntPtr.Zero;
         });
-        NativeRuntime.SetBody(typeof(MagnetNut), "get_PlantType", (self, args) => NativeRuntime.Box(PlantType.Jalapeno));
+        NativeRuntime.SetBody(typeof(MagnetNut), "get_PlantType", (self, args) => NativeRuntime.Box(PlantType.Magnetics));
         NativeRuntime.SetBody(typeof(MagnetNut), "get_Buffs", (self, args) =>
         {
             var buffs = new Il2CppSystem.Collections.Generic.List<BaseBuff>();
@@ -106,8 +106,8 @@ public class RogueShootingTests
         config.ReinforcePlant(plant);
 
         Assert.Equal(8000, plant.thePlantMaxHealth);
-        Assert.Equal(PlantType.Jalapeno, config.PlantType);
-        Assert.IsType<MagnetNut.SuperBuff>(Il2CppObjectPool.Get<MagnetNut.SuperBuff>(config.Buffs[0].Pointer));
+        Assert.Equal(PlantType.Magnetics, config.PlantType);
+        Assert.NotNull(config.Buffs[0].TryCast<MagnetNut.SuperBuff>());
     }
 
     [Fact]
