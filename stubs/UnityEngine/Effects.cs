@@ -119,6 +119,12 @@ public sealed class ParticleSystem : Component
             Il2CppClassPointerStore<EmissionModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "EmissionModule");
         }
 
+        // A copy of the module boxed by the runtime.
+        public unsafe EmissionModule(IntPtr boxed)
+        {
+            this = *(EmissionModule*)IL2CPP.il2cpp_object_unbox(boxed);
+        }
+
         public bool enabled
         {
             get => NativeState.Get(m_ParticleSystem, true, "emission.enabled");
