@@ -40,6 +40,21 @@ public class AreaAToBTests
     }
 
     [Fact]
+    public unsafe void BulletConstructorRaisesItsNativeFailure()
+    {
+        NativeRuntime.SetBody(typeof(Bullet_butter), "_ctor", (self, args) => throw new InvalidOperationException("no butter"));
+        try
+        {
+            Assert.Contains("no butter", Assert.Throws<Il2CppException>(() => new Bullet_butter()).Message);
+        }
+        finally
+        {
+            NativeRuntime.SetBody(typeof(Bullet_butter), "_ctor", null);
+        }
+        Assert.NotEqual(IntPtr.Zero, new Bullet_butter().Pointer);
+    }
+
+    [Fact]
     public unsafe void TravelDebuffDescribesItselfAndActsOnBoard()
     {
         NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "get_Description", (self, args) =>
