@@ -114,6 +114,7 @@ public class AreaAToBTests
         Assert.Equal(9, board.theMoney);
         Assert.Equal(1, baseRuns);
         Assert.Throws<Il2CppException>(() => plain.GetBuffType());
+        NativeRuntime.SetBody(typeof(InvestBuffData), "OnSelect", null);
     }
 
     [Fact]
