@@ -17,6 +17,15 @@ namespace Il2Cpp
     {
         public int restHealth;
         public Action<Zombie> onSummon;
+        public HypnoEmperor() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<HypnoEmperor>())
+        {
+            Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+        }
+
+        public HypnoEmperor(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void Start()
         {
             base.Start();

@@ -14,6 +14,15 @@ namespace Il2Cpp
     {
         public BucketType itemType;
 
+        public HypnoMagnet() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<HypnoMagnet>())
+        {
+            Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+        }
+
+        public HypnoMagnet(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public void AnimSummon()
         {
             var m = GameAPP.board.GetComponent<Board>();

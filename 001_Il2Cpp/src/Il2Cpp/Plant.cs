@@ -98,6 +98,10 @@ public partial class Plant : Entity
 	private static readonly IntPtr NativeMethodInfoPtr_ChangeSprite_Public_Void_PlantType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_maxHealth;
+	private static readonly IntPtr NativeMethodInfoPtr_Summon_Public_Boolean_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_getTarget_Public_Zombie_Func_2_Zombie_Boolean_0;
+
 	static Plant()
 	{
 		Il2CppClassPointerStore<Plant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant");
@@ -187,6 +191,9 @@ public partial class Plant : Entity
 		NativeMethodInfoPtr_CheckGravestone_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "CheckGravestone", "System.Void");
 		NativeMethodInfoPtr_ChangeSprite_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "ChangeSprite", "System.Void", "PlantType");
 		NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "LawnPlayPlantAnim", "System.Void", "System.Int32", "System.Single");
+		NativeFieldInfoPtr_maxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "maxHealth");
+		NativeMethodInfoPtr_Summon_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Summon", "System.Boolean", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_getTarget_Public_Zombie_Func_2_Zombie_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "getTarget", "Zombie", "System.Func`2<Zombie,System.Boolean>");
 	}
 
 	/// <summary>
@@ -730,5 +737,31 @@ public partial class Plant : Entity
 		__args[1] = &time;
 		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LawnPlayPlantAnim_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
+	}
+
+	// HypnoEmperor and DoomUmbrella call these; no commit gives their tokens, so they are resolved by name.
+	public unsafe int maxHealth
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth)) = value;
+	}
+
+	public unsafe bool Summon(int lane, int times)
+	{
+		void** __args = stackalloc void*[2];
+		__args[0] = &lane;
+		__args[1] = &times;
+		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Summon_Public_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+	}
+
+	public unsafe Zombie getTarget(Func<Zombie, bool> predicate)
+	{
+		void** __args = stackalloc void*[1];
+		__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Func<Zombie, bool>)predicate);
+		var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getTarget_Public_Zombie_Func_2_Zombie_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+		Il2CppException.RaiseExceptionIfNecessary(__exception);
+		return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(__ret);
 	}
 }

@@ -149,6 +149,8 @@ public unsafe partial class Zombie : Entity
     private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__175_0_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0;
     private static readonly IntPtr NativeMethodInfoPtr_isAlive_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_isMage_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_isFly_Public_Boolean_0;
 
     static Zombie()
     {
@@ -297,6 +299,9 @@ public unsafe partial class Zombie : Entity
         NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<AttackUpdate>b__193_0", "System.Boolean", "IDamageable");
         // JumpSun calls isAlive; no commit gives its token, so it is resolved by name.
         NativeMethodInfoPtr_isAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isAlive", "System.Boolean");
+        // DoomUmbrella calls isMage and isFly; no commit gives their tokens, so they are resolved by name.
+        NativeMethodInfoPtr_isMage_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isMage", "System.Boolean");
+        NativeMethodInfoPtr_isFly_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isFly", "System.Boolean");
     }
 
     /// <summary>
@@ -608,5 +613,19 @@ public unsafe partial class Zombie : Entity
         IntPtr* args = null;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConerMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe bool isMage()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_isMage_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
+    }
+
+    public unsafe bool isFly()
+    {
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_isFly_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
     }
 }

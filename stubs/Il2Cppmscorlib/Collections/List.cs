@@ -99,6 +99,9 @@ public class List<T> : Object
             : (Il2CppArrayBase<T>)(object)Activator.CreateInstance(typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T)), items);
     }
 
+    /// <summary>The list's backing array: its items in order.</summary>
+    public Il2CppArrayBase<T> _items => ToArray();
+
     public Enumerator GetEnumerator() => new Enumerator(Items.GetEnumerator());
 
     public IEnumerable<T> AsEnumerable() => new IEnumerable<T>(Pointer);
