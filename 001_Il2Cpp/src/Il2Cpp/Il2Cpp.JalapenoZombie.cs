@@ -6,6 +6,7 @@ public class JalapenoZombie : Il2Cpp.Zombie
     private unsafe static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0; // 100672500
     private unsafe static readonly System.IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0; // 100672501
     private unsafe static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0; // 100672502
+    private static readonly System.IntPtr NativeFieldInfoPtr_razzPs;
 
     static unsafe JalapenoZombie()
     {
@@ -19,6 +20,7 @@ public class JalapenoZombie : Il2Cpp.Zombie
         // another method or to none.
         NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.JalapenoZombie>.NativeClassPtr, 100672501);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.JalapenoZombie>.NativeClassPtr, 100672502);
+        NativeFieldInfoPtr_razzPs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.JalapenoZombie>.NativeClassPtr, "razzPs");
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -70,5 +72,20 @@ public class JalapenoZombie : Il2Cpp.Zombie
     /// </summary>
     public JalapenoZombie(System.IntPtr pointer) : base(pointer)
     {
+    }
+
+    // HypnoJalapenoZombie adds its effect to this particle object.
+    public unsafe UnityEngine.GameObject razzPs
+    {
+        get
+        {
+            System.IntPtr __value = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_razzPs));
+            return __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(__value);
+        }
+        set
+        {
+            System.IntPtr __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (System.IntPtr)((byte*)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_razzPs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

@@ -16,7 +16,7 @@ internal sealed class Cursor<T>
     public System.Collections.Generic.IEnumerator<T> Source;
 }
 
-public class List<T> : Object
+public class List<T> : Object, System.Collections.IEnumerable
 {
     static List()
     {
@@ -39,6 +39,11 @@ public class List<T> : Object
     public List(IEnumerable<T> collection) : this()
     {
         AddRange(collection);
+    }
+
+    public List(List<T> collection) : this()
+    {
+        Items.AddRange(collection.Items);
     }
 
     private System.Collections.Generic.List<T> Items => Enumerables.Register(Pointer, NativeState<Items<T>>.Of(Pointer).List);
@@ -103,6 +108,8 @@ public class List<T> : Object
     public Il2CppArrayBase<T> _items => ToArray();
 
     public Enumerator GetEnumerator() => new Enumerator(Items.GetEnumerator());
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
 
     public IEnumerable<T> AsEnumerable() => new IEnumerable<T>(Pointer);
 
