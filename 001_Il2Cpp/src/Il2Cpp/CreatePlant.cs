@@ -242,6 +242,25 @@ public partial class CreatePlant : MonoBehaviour
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	// Places a plant of the given type in the given cell of the board and returns it; bound in the
+	// static constructor.
+	public unsafe Plant SetPlant(int newColumn, int newRow, PlantType theSeedType, Plant isMixPlant, Vector2 puffV, bool isFreeSet, bool withEffect, Plant oldPlant)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[8];
+		*ptr = (IntPtr)(&newColumn);
+		ptr[1] = (IntPtr)(&newRow);
+		ptr[2] = (IntPtr)(&theSeedType);
+		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(isMixPlant);
+		ptr[4] = (IntPtr)(&puffV);
+		ptr[5] = (IntPtr)(&isFreeSet);
+		ptr[6] = (IntPtr)(&withEffect);
+		ptr[7] = IL2CPP.Il2CppObjectBaseToPtr(oldPlant);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlant_Public_Plant_Int32_Int32_PlantType_Plant_Vector2_Boolean_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(intPtr);
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCount(115)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 2143, RefRangeEnd = 2258, XrefRangeStart = 2143, XrefRangeEnd = 2258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CreatePlant()

@@ -161,6 +161,21 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		// Places a zombie of the given type in the given row at x and returns it; bound in the static
+		// constructor.
+		public unsafe Zombie SetZombie(int theRow, ZombieType theZombieType, float theX, bool isIdle)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[4];
+			*args = (IntPtr)(&theRow);
+			args[1] = (IntPtr)(&theZombieType);
+			args[2] = (IntPtr)(&theX);
+			args[3] = (IntPtr)(&isIdle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateZombie.NativeMethodInfoPtr_SetZombie_Public_Zombie_Int32_ZombieType_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+		}
+
 		public static readonly IntPtr NativeFieldInfoPtr_Instance;
 
 		public static readonly IntPtr NativeFieldInfoPtr_board;
