@@ -161,21 +161,6 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		// Places a zombie of the given type in the given row at x and returns it; bound in the static
-		// constructor.
-		public unsafe Zombie SetZombie(int theRow, ZombieType theZombieType, float theX, bool isIdle)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[4];
-			*args = (IntPtr)(&theRow);
-			args[1] = (IntPtr)(&theZombieType);
-			args[2] = (IntPtr)(&theX);
-			args[3] = (IntPtr)(&isIdle);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateZombie.NativeMethodInfoPtr_SetZombie_Public_Zombie_Int32_ZombieType_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
-		}
-
 		public static readonly IntPtr NativeFieldInfoPtr_Instance;
 
 		public static readonly IntPtr NativeFieldInfoPtr_board;
@@ -298,6 +283,18 @@ namespace Il2Cpp
 			public static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			public static readonly IntPtr NativeMethodInfoPtr__CreateZombiePreview_b__4_0_Internal_Int32_SpriteRenderer_0;
+		}
+
+		public unsafe Zombie SetZombie(int theRow, ZombieType theZombieType, float theX = 0f, bool isIdle = false)
+		{
+			IntPtr* arguments = stackalloc IntPtr[4];
+			arguments[0] = (IntPtr)(&theRow);
+			arguments[1] = (IntPtr)(&theZombieType);
+			arguments[2] = (IntPtr)(&theX);
+			arguments[3] = (IntPtr)(&isIdle);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateZombie.NativeMethodInfoPtr_SetZombie_Public_Zombie_Int32_ZombieType_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
 		}
 	}
 }
