@@ -26,6 +26,11 @@ public static class Program
         Console.WriteLine("second TrySetResult(7): " + source.TrySetResult(7));
 
         RunCore();
+        AreaAToB.Run();
+        AreaCToH.Run();
+        AreaSToT.Run();
+        EventNodes.Run();
+        RogueShooting.Run();
     }
 
     /// <summary>A plant and a zombie made on the engine stand-in, their state written and read
