@@ -139,11 +139,11 @@ namespace Il2Cpp
                 PlayerShootingWindow playerShootingWindow = this.options[i];
                 PlayerWeaponType playerWeaponType = this.firstWeapons[i];
                 // Every window gets both callbacks, one for each pair of text fields.
-                playerShootingWindow.functions.Add(delegate {
+                playerShootingWindow.functions.Add((Action)delegate {
                     this.refreshText[0].SetText(EXPBONUS.Bought(this.player), true);
                     this.refreshText[1].SetText(EXPBONUS.Cost(this.player), true);
                 });
-                playerShootingWindow.functions.Add(delegate {
+                playerShootingWindow.functions.Add((Action)delegate {
                     this.refreshText[2].SetText(EXPBONUS.Bought(this.player), true);
                     this.refreshText[3].SetText(EXPBONUS.Cost(this.player), true);
                 });

@@ -16,6 +16,10 @@ namespace Il2Cpp
 		private static readonly System.IntPtr NativeMethodInfoPtr_SetType_Public_Void_PlayerWeaponBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_active;
+		private static readonly System.IntPtr NativeFieldInfoPtr_locked;
+		private static readonly System.IntPtr NativeFieldInfoPtr_functions;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 182113, XrefRangeEnd = 182122)]
@@ -105,6 +109,53 @@ namespace Il2Cpp
 			}
 		}
 
+		public unsafe bool active
+		{
+			get
+			{
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_active));
+			}
+			set
+			{
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_active)) = value;
+			}
+		}
+
+		public unsafe bool locked
+		{
+			get
+			{
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_locked));
+			}
+			set
+			{
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_locked)) = value;
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action> functions
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_functions));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>>(intPtr);
+			}
+			set
+			{
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(PlayerShootingWindow.NativeFieldInfoPtr_functions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe void SetActive(bool active)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&active);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerShootingWindow.NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		static PlayerShootingWindow()
 		{
 			// Resolve and initialize the class first. Every field and method lookup below depends
@@ -120,6 +171,10 @@ namespace Il2Cpp
 			PlayerShootingWindow.NativeMethodInfoPtr_SetType_Public_Void_PlayerWeaponBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, 100675673);
 			PlayerShootingWindow.NativeMethodInfoPtr_OnAnimOver_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, 100675674);
 			PlayerShootingWindow.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, 100675675);
+			PlayerShootingWindow.NativeFieldInfoPtr_active = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, "active");
+			PlayerShootingWindow.NativeFieldInfoPtr_locked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, "locked");
+			PlayerShootingWindow.NativeFieldInfoPtr_functions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, "functions");
+			PlayerShootingWindow.NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerShootingWindow>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
 		}
 
 		[ObfuscatedName("PlayerShootingWindow+<>c__DisplayClass4_0")]
