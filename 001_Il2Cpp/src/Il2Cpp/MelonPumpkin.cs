@@ -20,7 +20,7 @@ namespace Il2Cpp
         {
             Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MelonPumpkin");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr);
-            MelonPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr, 100668488);
+            MelonPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonPumpkin>.NativeClassPtr, 100668488U);
         }
 
         [CallerCount(41)]

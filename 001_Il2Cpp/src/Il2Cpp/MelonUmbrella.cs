@@ -23,9 +23,9 @@ namespace Il2Cpp
             Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MelonUmbrella");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr);
             MelonUmbrella.NativeFieldInfoPtr_storgedDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, "storgedDamage");
-            MelonUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668489);
-            MelonUmbrella.NativeMethodInfoPtr_BlockZombies_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668490);
-            MelonUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668491);
+            MelonUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668489U);
+            MelonUmbrella.NativeMethodInfoPtr_BlockZombies_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668490U);
+            MelonUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MelonUmbrella>.NativeClassPtr, 100668491U);
         }
 
         [CallerCount(0)]

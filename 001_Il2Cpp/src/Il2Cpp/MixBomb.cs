@@ -25,9 +25,9 @@ namespace Il2Cpp
             Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MixBomb");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr);
             MixBomb.NativeFieldInfoPtr_Recipe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, "Recipe");
-            MixBomb.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668492);
-            MixBomb.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668493);
-            MixBomb.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668494);
+            MixBomb.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668492U);
+            MixBomb.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668493U);
+            MixBomb.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, 100668494U);
         }
 
         [CallerCount(0)]
@@ -117,9 +117,9 @@ namespace Il2Cpp
                 Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp.MixBomb>.NativeClassPtr, "<>c__DisplayClass1_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr);
                 global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeFieldInfoPtr_plant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, "plant");
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668496);
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668497);
-                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668498);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668496U);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668497U);
+                global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.MixBomb.__c__DisplayClass1_0>.NativeClassPtr, 100668498U);
             }
 
             [CallerCount(1888)]
