@@ -17,6 +17,7 @@ public class AreaMToRTests
     static unsafe AreaMToRTests()
     {
         NativeRuntime.SetBody(typeof(Entity), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Zombie), "Awake", (self, args) => IntPtr.Zero);
         NativeRuntime.SetBody(typeof(BaseMenu), "Awake", (self, args) => IntPtr.Zero);
         NativeRuntime.SetBody(typeof(MaLiangMenu), "Awake", (self, args) =>
         {
@@ -50,6 +51,33 @@ public class AreaMToRTests
         Assert.Equal(250, nut.thePlantHealth);
         Assert.True(new PortalNut(nut.Pointer).restored);
         Assert.Equal(1.5f, nut.healthSnapshots[0].Item1);
+
+        NativeRuntime.SetBody(typeof(MinerZombie), "AvaliableToPlay", (self, args) => NativeRuntime.Box(!new MinerZombie(self).audioSourcePlaying));
+        MinerZombie miner = new GameObject("miner").AddComponent<MinerZombie>();
+        Assert.True(miner.AvaliableToPlay());
+        miner.audioSourcePlaying = true;
+        Assert.False(miner.AvaliableToPlay());
+    }
+
+    [Fact]
+    public unsafe void DrawingProxiesPassNullsAndNullableTargetsThrough()
+    {
+        Il2CppSystem.Nullable<PlantType> stored = null;
+        NativeRuntime.SetBody(typeof(MaLiangMenu), "set_TargetPlantType", (self, args) =>
+        {
+            stored = new Il2CppSystem.Nullable<PlantType>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlantType>>.NativeClassPtr, args[0]));
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(MaLiangMenu), "get_TargetPlantType", (self, args) => stored.Pointer);
+        NativeRuntime.SetBody(typeof(MaLiangMenu), "get_Result", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(MaLiangRecognitionResult), "SelectCandidate", (self, args) => args[0]);
+        MaLiangMenu menu = new GameObject("drawing menu 2").AddComponent<MaLiangMenu>();
+
+        menu.TargetPlantType = new Il2CppSystem.Nullable<PlantType>(PlantType.Jalapeno);
+        Assert.True(menu.TargetPlantType.hasValue);
+        Assert.Equal(PlantType.Jalapeno, menu.TargetPlantType.value);
+        Assert.Null(menu.Result);
+        Assert.Null(new MaLiangRecognitionResult().SelectCandidate(null));
     }
 
     [Fact]
