@@ -40,6 +40,7 @@ public class LevelDataTests
             zombies.Add(ZombieType.ZombiePeashooterHypno);
             return zombies.Pointer;
         });
+        NativeRuntime.SetOverride(Il2CppClassPointerStore<Day1>.NativeClassPtr, NativeRuntime.FindMethod(typeof(LevelData), "get_MaxWave"), (self, args) => NativeRuntime.Box(20));
         NativeRuntime.SetBody(typeof(Day1), "get_RedLine", (self, args) => NativeRuntime.Box(new Day1(self)._RedLine_k__BackingField));
         var day = new Day1 { _RedLine_k__BackingField = 6, _Rules_k__BackingField = new Il2CppList.List<CollapseRule>() };
         var first = new Rule { ruleType = (RuleType)2 };
@@ -52,7 +53,8 @@ public class LevelDataTests
         Assert.Equal(2, rules[0].rules.Count);
         Assert.Equal((RuleType)2, rules[0].rules[0].ruleType);
         Assert.Equal(6, ((IZLevelData)level).RedLine);
-        Assert.Contains("has no native body", Assert.Throws<Il2CppException>(() => level.MaxWave).Message);
+        Assert.Equal(20, level.MaxWave);
+        Assert.Contains("LevelData::get_MaxWave has no native body", Assert.Throws<Il2CppException>(() => new LevelData().MaxWave).Message);
     }
 
     [Fact]
