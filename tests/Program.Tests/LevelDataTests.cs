@@ -144,22 +144,33 @@ public class LevelDataTests
     }
 
     [Fact]
-    public unsafe void WaveFunctionCollapseConstraintsFilterThePlacesOfAPlant()
+    public unsafe void WaveFunctionCollapsePlacesTheRulesPlantsWhereTheirFilterAllows()
     {
-        NativeRuntime.SetBody(typeof(PlantWaveFunctionCollapse.__c__DisplayClass1_0), "_TryGenerate_b__0", (self, args) =>
-            NativeRuntime.Box(new PlantWaveFunctionCollapse.PlantConstraints(args[0]).Plant == PlantType.Jalapeno));
-        var constraints = new PlantWaveFunctionCollapse.PlantConstraints
+        var filter = new PlantWaveFunctionCollapse.PlantConstraints { PositionFilter = (Il2CppSystem.Func<int, int, bool>)((row, column) => column < 2) };
+        NativeRuntime.SetBody(typeof(PlantWaveFunctionCollapse), "TryGenerate", (self, args) =>
         {
-            Plant = PlantType.Jalapeno,
-            Minimum = 1,
-            Maximum = 2,
-            PositionFilter = (Il2CppSystem.Func<int, int, bool>)((row, column) => column < 3),
-        };
+            int rows = *(int*)args[0], columns = *(int*)args[1];
+            if (args[2] == IntPtr.Zero)
+            {
+                *(IntPtr*)args[5] = IL2CPP.ManagedStringToIl2Cpp("no rules after " + *(int*)args[6] + " attempts");
+                return NativeRuntime.Box(false);
+            }
+            var cells = new Il2CppStructArray<PlantType>((long)rows * columns);
+            for (int i = 0; i < cells.Length; i++)
+                if (filter.PositionFilter.Invoke(i / columns, i % columns)) cells[i] = new Il2CppSystem.Collections.Generic.IReadOnlyList<CollapseRule>(args[2])[0].thePlantType;
+            *(IntPtr*)args[4] = cells.Pointer;
+            return NativeRuntime.Box(true);
+        });
+        var rules = new Il2CppList.List<CollapseRule>();
+        rules.Add(new CollapseRule(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollapseRule>.NativeClassPtr)) { thePlantType = PlantType.Jalapeno });
 
-        Assert.True(constraints.PositionFilter.Invoke(4, 2));
-        Assert.False(constraints.PositionFilter.Invoke(4, 3));
-        Assert.Equal(2, constraints.Maximum);
-        Assert.True(new PlantWaveFunctionCollapse.__c__DisplayClass1_0()._TryGenerate_b__0(constraints));
+        Assert.True(PlantWaveFunctionCollapse.TryGenerate(2, 3, new Il2CppSystem.Collections.Generic.IReadOnlyList<CollapseRule>(rules.Pointer), 7, out var layout, out var error, 10));
+        var cells = new Il2CppStructArray<PlantType>(layout.Pointer);
+        Assert.Equal(new[] { PlantType.Jalapeno, PlantType.Jalapeno, default }, new[] { cells[3], cells[4], cells[5] });
+        Assert.Null(error);
+        Assert.False(PlantWaveFunctionCollapse.TryGenerate(2, 3, null, 7, out layout, out error, 10));
+        Assert.Null(layout);
+        Assert.Equal("no rules after 10 attempts", error);
     }
 
     [Fact]

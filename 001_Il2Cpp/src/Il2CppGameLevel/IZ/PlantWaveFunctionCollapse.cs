@@ -31,6 +31,25 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe static bool TryGenerate(int rows, int columns, Il2CppSystem.Collections.Generic.IReadOnlyList<CollapseRule> rules, int seed, out global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase layout, out string error, int maxAttempts)
+	{
+		global::System.IntPtr layoutPtr = global::System.IntPtr.Zero;
+		global::System.IntPtr errorPtr = global::System.IntPtr.Zero;
+		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[7];
+		ptr[0] = (nint)(&rows);
+		ptr[1] = (nint)(&columns);
+		ptr[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rules);
+		ptr[3] = (nint)(&seed);
+		ptr[4] = (nint)(&layoutPtr);
+		ptr[5] = (nint)(&errorPtr);
+		ptr[6] = (nint)(&maxAttempts);
+		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGenerate_Public_Static_Boolean_Int32_Int32_IReadOnlyList_1_CollapseRule_Int32_byref_Il2CppObjectBase_byref_String_Int32_0, global::System.IntPtr.Zero, (void**)ptr, out var intPtr);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		layout = layoutPtr == global::System.IntPtr.Zero ? null : new global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(layoutPtr);
+		error = global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(errorPtr);
+		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
 	public sealed partial class PlantConstraints : Il2CppSystem.Object
 	{
 		private static readonly System.IntPtr NativeFieldInfoPtr_Plant;
