@@ -35,6 +35,12 @@ public class AreaMToRTests
     [Fact]
     public unsafe void PortalNutRestoresItsHealthFromTheSnapshotItTook()
     {
+        NativeRuntime.SetBody(typeof(PortalNut), "SnapShot", (self, args) =>
+        {
+            var nut = new PortalNut(self);
+            nut.healthSnapshots.Add(new Il2CppSystem.ValueTuple<float, int>(nut.lastSnapshotTime += nut.snapshotInterval, *(int*)args[0]));
+            return IntPtr.Zero;
+        });
         NativeRuntime.SetBody(typeof(PortalNut), "RestoreHealthFromSnapshot", (self, args) =>
         {
             var nut = new PortalNut(self);
@@ -44,13 +50,15 @@ public class AreaMToRTests
         });
         PortalNut nut = new GameObject("portal nut").AddComponent<PortalNut>();
         nut.healthSnapshots = new Il2CppList.List<Il2CppSystem.ValueTuple<float, int>>();
-        nut.healthSnapshots.Add(new Il2CppSystem.ValueTuple<float, int>(1.5f, 250));
+        nut.snapshotInterval = 1.5f;
+        nut.SnapShot(250);
+        nut.SnapShot(120);
         nut.thePlantHealth = 40;
 
         nut.RestoreHealthFromSnapshot();
         Assert.Equal(250, nut.thePlantHealth);
         Assert.True(new PortalNut(nut.Pointer).restored);
-        Assert.Equal(1.5f, nut.healthSnapshots[0].Item1);
+        Assert.Equal((3f, 120), (nut.healthSnapshots[1].Item1, nut.healthSnapshots[1].Item2));
 
         NativeRuntime.SetBody(typeof(MinerZombie), "AvaliableToPlay", (self, args) => NativeRuntime.Box(!new MinerZombie(self).audioSourcePlaying));
         MinerZombie miner = new GameObject("miner").AddComponent<MinerZombie>();

@@ -74,6 +74,16 @@ namespace Il2Cpp
 
         private static readonly IntPtr NativeMethodInfoPtr_SnapShot_Protected_Virtual_New_Void_Int32_0;
 
+        public virtual unsafe void SnapShot(int health)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __network_exc = default(IntPtr);
+            IntPtr* __args = stackalloc IntPtr[1];
+            __args[0] = (IntPtr)(&health);
+            var __network_ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SnapShot_Protected_Virtual_New_Void_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __network_exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__network_exc);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_RestoreHealthFromSnapshot_Protected_Virtual_New_Void_0;
 
         /// <summary>
