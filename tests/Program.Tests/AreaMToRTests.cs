@@ -121,18 +121,18 @@ public class AreaMToRTests
     [Fact]
     public unsafe void PlantMixTreeIsBuiltOnceAndReadThroughItsNodes()
     {
-        static PlantMixTreeNode Node(PlantType type)
+        NativeRuntime.SetBody(typeof(PlantMixTreeNode), "_ctor", (self, args) =>
         {
-            var node = new PlantMixTreeNode(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlantMixTreeNode>.NativeClassPtr));
-            node._PlantType_k__BackingField = type;
+            var node = new PlantMixTreeNode(self);
+            node._PlantType_k__BackingField = *(PlantType*)args[0];
             node._DirectChildren_k__BackingField = new Il2CppList.List<PlantMixTreeNode>();
-            return node;
-        }
+            return IntPtr.Zero;
+        });
         NativeRuntime.SetBody(typeof(PlantMixTreeManager), "Init", (self, args) =>
         {
             if (PlantMixTreeManager._PlantMixTrees_k__BackingField != null) return IntPtr.Zero;
-            var root = Node(PlantType.Jalapeno);
-            root._DirectChildren_k__BackingField.Add(Node(PlantType.Jalapeno + 1));
+            var root = new PlantMixTreeNode(PlantType.Jalapeno);
+            root._DirectChildren_k__BackingField.Add(new PlantMixTreeNode(PlantType.Jalapeno + 1));
             var trees = new Il2CppList.Dictionary<PlantType, PlantMixTreeNode>();
             trees[PlantType.Jalapeno] = root;
             PlantMixTreeManager._PlantMixTrees_k__BackingField = trees;

@@ -91,6 +91,15 @@ namespace Il2Cpp
         {
         }
 
+        public unsafe PlantMixTreeNode(PlantType plantType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlantMixTreeNode>.NativeClassPtr))
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = (IntPtr)(&plantType);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public unsafe PlantType PlantType
         {
             [CallerCount(0)]
