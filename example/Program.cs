@@ -31,6 +31,7 @@ public static class Program
         AreaSToT.Run();
         EventNodes.Run();
         RogueShooting.Run();
+        LevelData.Run();
     }
 
     /// <summary>A plant and a zombie made on the engine stand-in, their state written and read
