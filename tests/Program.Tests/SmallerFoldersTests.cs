@@ -63,4 +63,41 @@ public class SmallerFoldersTests
         pad.SummonUpdate();
         Assert.Equal(new[] { -2 }, changed);
     }
+
+    static string Logged(Action run)
+    {
+        var saved = Console.Out;
+        var log = new System.IO.StringWriter();
+        Console.SetOut(log);
+        try { run(); } finally { Console.SetOut(saved); }
+        return log.ToString();
+    }
+
+    [Fact]
+    public void LuckTestRunsOnStartAndOnItsKeys()
+    {
+        var go = new GameObject("luck");
+        var luck = go.AddComponent<LuckySystemTest>();
+        luck.simulationCount = 2000;
+        luck.系数1 = 5f; luck.系数2 = 0.1f; luck.系数3 = 20f; luck.系数4 = 0.2f;
+
+        string started = Logged(() => go.SendMessage("Start"));
+        Assert.Contains("基础功能验证通过！", started);
+        Assert.Contains("模拟 幸运值 100 (2000 次)", started);
+        Assert.Contains("100 | 15.00% | 40.00% | 45.00%", started);
+
+        Input.SetKey(KeyCode.F7, true);
+        string simulated = Logged(() => go.SendMessage("Update"));
+        Input.SetKey(KeyCode.F7, false);
+        Input.NextFrame();
+        Assert.Contains("模拟 幸运值 0 (2000 次)", simulated);
+        Assert.DoesNotContain("基础功能验证通过！", simulated);
+
+        // Weights that go negative fail the checks before the simulation runs.
+        luck.系数2 = -1f;
+        Input.SetKey(KeyCode.F6, true);
+        Assert.ThrowsAny<Exception>(() => go.SendMessage("Update"));
+        Input.SetKey(KeyCode.F6, false);
+        Input.NextFrame();
+    }
 }
