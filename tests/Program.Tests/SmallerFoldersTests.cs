@@ -19,10 +19,80 @@ public class SmallerFoldersTests
         // Awaiting a coroutine instruction completes at once on the host.
         NativeRuntime.SetBody(typeof(EnumeratorAsyncExtensions), "GetAwaiter", (self, args) =>
             IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr));
-        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(true));
+        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(!holdAwaits));
+        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "UnsafeOnCompleted", (self, args) => { held.Add(new Il2CppSystem.Action(args[0])); return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(UniTask), "Delay", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
+        NativeRuntime.SetBody(typeof(UniTask), "GetAwaiter", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr));
         NativeRuntime.SetBody(typeof(UniTask.Awaiter), "GetResult", (self, args) => IntPtr.Zero);
         NativeRuntime.SetBody(typeof(Lawnf), "WithinRange", (self, args) =>
             NativeRuntime.Box(*(int*)args[0] >= *(int*)args[1] && *(int*)args[0] <= *(int*)args[2]));
+    }
+
+    // While set, a UniTask awaited is pending and its continuation waits in held.
+    static bool holdAwaits;
+    static readonly System.Collections.Generic.List<Il2CppSystem.Action> held = new();
+
+    // Catches what an async void method throws, which would otherwise end the process.
+    sealed class Catcher : System.Threading.SynchronizationContext
+    {
+        public Exception Thrown;
+        public override void Post(System.Threading.SendOrPostCallback d, object state)
+        {
+            try { d(state); } catch (Exception e) { Thrown = e; }
+        }
+    }
+
+    [Fact]
+    public void ShieldBuffRestoresShieldedPlantsOnceTheGameLaunchesUnlessEnded()
+    {
+        var buff = new AdvBuffData.Shooting_护盾保护();
+        Assert.Equal(AdvBuff.Shooting_护盾保护, buff.BuffType);
+        Assert.Contains("无敌防护", buff.Description);
+        var packet = new GameObject("packet");
+        var overlay = packet.AddComponent<AdvBuffData.CDPercent_Plus>();
+        GameAPP.theSeedPacket = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(new[] { packet, new GameObject("packet 1") });
+        AdvBuffData.TauntDataModify.原本攻血数据 = new[] { 300, 400 };
+        AdvBuffData.TauntDataModify.原本攻血是否有数据 = new[] { true, true };
+        AdvBuffData.TauntDataModify.原本攻防数据 = new[] { 50, 60 };
+        AdvBuffData.TauntDataModify.原本攻防是否有数据 = new[] { false, true };
+        var shielded = new AdvBuffData.一二级菜单.ShownPlant { seedIndex = 0, hp = 1, hasShield = true };
+        var plain = new AdvBuffData.一二级菜单.ShownPlant { seedIndex = 1, hp = 2 };
+        AdvBuffData.一二级菜单.shownPlants = new() { shielded, plain };
+        var board = new GameObject("board").AddComponent<Board>();
+        board.gameManager = board.gameObject.AddComponent<GameManager>();
+        board.gameManager.state = (GameState)1;
+        var catcher = new Catcher();
+        var saved = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(catcher);
+        holdAwaits = true;
+        try
+        {
+            buff.OnSelect(board);
+            Assert.Single(held);
+            Assert.True(overlay.enabled && shielded.hp == 1);
+            board.gameManager.state = GameState.Launch;
+            held[0].Invoke();
+            Assert.Equal((300, true, 50, false), (shielded.hp, shielded.hasHp, shielded.shield, shielded.hasShield));
+            Assert.Equal(2, plain.hp);
+            Assert.False(overlay.enabled);
+
+            // Ended before the launch, the pending wait is cancelled and restores nothing.
+            held.Clear();
+            shielded.hp = 1;
+            shielded.hasShield = true;
+            board.gameManager.state = (GameState)1;
+            buff.OnSelect(board);
+            buff.EndRuntime();
+            held[0].Invoke();
+            Assert.IsAssignableFrom<OperationCanceledException>(catcher.Thrown);
+            Assert.Equal(1, shielded.hp);
+        }
+        finally
+        {
+            holdAwaits = false;
+            held.Clear();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(saved);
+        }
     }
 
     [Fact]

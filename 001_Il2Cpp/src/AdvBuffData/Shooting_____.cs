@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using Il2Cpp;
 using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
 

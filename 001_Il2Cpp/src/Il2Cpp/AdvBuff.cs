@@ -254,4 +254,5 @@ public enum AdvBuff
     Buff15005,
     Buff15006,
     Buff15007,
+    Shooting_护盾保护,
 }

@@ -593,4 +593,20 @@ public partial class Board : MonoBehaviour
 	public enum Stage
 	{
 	}
+	// The game's manager of this board; Shooting_护盾保护 waits on its state.
+	private static readonly IntPtr NativeFieldInfoPtr_gameManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "gameManager");
+
+	public unsafe GameManager gameManager
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_gameManager));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_gameManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 }

@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2Cpp;
+
+// The board's game manager (Board.gameManager); files read its state.
+[OriginalName("Assembly-CSharp.dll", "", "GameManager")]
+public class GameManager : UnityEngine.MonoBehaviour
+{
+    private static readonly IntPtr NativeFieldInfoPtr_state;
+
+    static GameManager()
+    {
+        Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
+        NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "state");
+    }
+
+    public GameManager(IntPtr pointer) : base(pointer) { }
+
+    public GameManager() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameManager>.NativeClassPtr)) { }
+
+    public unsafe GameState state
+    {
+        get => *(GameState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+        set => *(GameState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state)) = value;
+    }
+}
