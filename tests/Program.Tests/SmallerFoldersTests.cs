@@ -96,6 +96,22 @@ public class SmallerFoldersTests
     }
 
     [Fact]
+    public unsafe void UpgradeBuffDescribesAndShowsTheEvolution()
+    {
+        NativeRuntime.SetBody(typeof(Il2CppGameResource.PVZ.cookData), "PlantNewName", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp("<" + *(PlantType*)args[0] + ">"));
+        NativeRuntime.SetBody(typeof(Il2CppGameLevel.RogueShooting.CardPlantData), "GetPlantType", (self, args) => NativeRuntime.Box(PlantType.Jalapeno));
+        var buff = new LawnMod.RenveLor.Buffs.UpgradeBuff { sourceType = PlantType.Lilypad, targetType = PlantType.TanglekelpPlant };
+        buff.runtimeData = new Il2CppGameLevel.RogueShooting.BuffRuntimeData { cardPlantData = new Il2CppGameLevel.RogueShooting.CardPlantData() };
+
+        Il2CppGameLevel.RogueShooting.BaseBuff asBase = buff;
+        Assert.Equal("Plant Evolution", asBase.Title);
+        Assert.Equal("Evolves <Lilypad> into <TanglekelpPlant>.", asBase.Description);
+        Assert.Equal(PlantType.Jalapeno, asBase.ShowType);
+        Assert.Equal(Il2CppUI.Quality.silver, asBase.Rarity);
+    }
+
+    [Fact]
     public unsafe void LilyPadTurnsDoomWhenTheRowsSaySoAndReplaysItsGrowAnimation()
     {
         var changed = new System.Collections.Generic.List<int>();

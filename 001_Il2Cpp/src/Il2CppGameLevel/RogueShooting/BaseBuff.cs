@@ -179,4 +179,20 @@ public class BaseBuff : Il2CppSystem.Object
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
+    // The buff's data for this run; UpgradeBuff shows the plant of its card.
+    private static readonly IntPtr NativeFieldInfoPtr_runtimeData = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "BaseBuff"), "runtimeData");
+
+    public unsafe BuffRuntimeData runtimeData
+    {
+        get
+        {
+            IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeData));
+            return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BuffRuntimeData>(fieldPtr);
+        }
+        set
+        {
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeData), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

@@ -1,4 +1,3 @@
-using Il2CppObservers;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -7,11 +6,8 @@ using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
 using Il2CppGameResource.PVZ;
 using Il2CppInterop.Runtime.Injection;
-using LawnMod.RenveLor.Monobehaviors;
 using UnityEngine.UIElements;
 using Il2CppUI;
-using Il2CppUI.Textures;
-using Il2CppUI.Platform;
 
 namespace LawnMod.RenveLor.Buffs
 {
