@@ -112,6 +112,126 @@ public class SmallerFoldersTests
     }
 
     [Fact]
+    public unsafe void EconomyBuysExperienceAndTellsItsListeners()
+    {
+        NativeRuntime.SetBody(typeof(Il2CppAutoChess.EconomyManager), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Il2CppAutoChess.EconomyManager), "get_CurrentExp", (self, args) => NativeRuntime.Box(new Il2CppAutoChess.EconomyManager(self).currentExp));
+        NativeRuntime.SetBody(typeof(Il2CppAutoChess.EconomyManager), "BuyExp", (self, args) =>
+        {
+            var economy = new Il2CppAutoChess.EconomyManager(self);
+            economy.currentExp += Il2CppAutoChess.EconomyManager.expCost;
+            economy.OnExpChanged?.Invoke(economy.currentExp, 10);
+            return NativeRuntime.Box(true);
+        });
+        var economy = new GameObject("economy").AddComponent<Il2CppAutoChess.EconomyManager>();
+        int seen = -1;
+        economy.OnExpChanged = (Il2CppSystem.Action<int, int>)((exp, next) => seen = exp);
+        economy.currentExp = 3;
+        Assert.True(economy.BuyExp());
+        Assert.Equal(3 + Il2CppAutoChess.EconomyManager.expCost, economy.CurrentExp);
+        Assert.Equal(economy.CurrentExp, seen);
+    }
+
+    [Fact]
+    public unsafe void ZenGardenDataIsSharedAndSaved()
+    {
+        var data = new Il2CppZenGarden.GardenUnifiedData();
+        string saved = null;
+        NativeRuntime.SetBody(typeof(Il2CppZenGarden.GardenData), "GetData", (self, args) => data.Pointer);
+        NativeRuntime.SetBody(typeof(Il2CppZenGarden.GardenUnifiedData), "Save", (self, args) =>
+        {
+            saved = IL2CPP.Il2CppStringToManaged(args[0]) + ":" + new Il2CppZenGarden.GardenUnifiedData(self).coinCount;
+            return IntPtr.Zero;
+        });
+        var garden = Il2CppZenGarden.GardenData.GetData();
+        garden.coinCount = 120;
+        garden.allPlants = new Il2CppSystem.Collections.Generic.List<Il2CppZenGarden.GardenPlantData>();
+        garden.allPlants.Add(new Il2CppZenGarden.GardenPlantData());
+        garden.inventory = new Il2CppZenGarden.Inventory();
+        Il2CppZenGarden.GardenData.GetData().Save("sold");
+        Assert.Equal("sold:120", saved);
+        Assert.Equal(1, Il2CppZenGarden.GardenData.GetData().allPlants.Count);
+        Assert.Equal(garden.inventory.Pointer, data.inventory.Pointer);
+    }
+
+    [Fact]
+    public unsafe void GardenTerrainLaysOutItsCells()
+    {
+        NativeRuntime.SetBody(typeof(Il2CppGardenTerrain.DualGridTerrain), "get_CellSize", (self, args) => NativeRuntime.Box(new Vector2(0.5f, 0.75f)));
+        NativeRuntime.SetBody(typeof(Il2CppGardenTerrain.DualGridTerrain), "RefreshCellLayout", (self, args) =>
+        {
+            var terrain = new Il2CppGardenTerrain.DualGridTerrain(self);
+            terrain.appliedCellSize = terrain.CellSize;
+            return IntPtr.Zero;
+        });
+        var terrain = new GameObject("terrain").AddComponent<Il2CppGardenTerrain.DualGridTerrain>();
+        terrain.pending = new Il2CppSystem.Collections.Generic.HashSet<Vector3Int>();
+        terrain.pending.Add(new Vector3Int(1, 2, 0));
+        terrain.RefreshCellLayout();
+        Assert.Equal(new Vector3(0.5f, 0.75f, 0f), terrain.appliedCellSize);
+        Assert.True(terrain.pending.Contains(new Vector3Int(1, 2, 0)));
+    }
+
+    [Fact]
+    public unsafe void RhythmNotesAreJudgedAgainstTheirWindows()
+    {
+        float perfect = 0.05f;
+        IL2CPP.il2cpp_field_static_set_value(NativeRuntime.GetField(Il2CppClassPointerStore<Il2CppRhythmGame.NoteJudgeSystem>.NativeClassPtr, "PERFECT_WINDOW").Handle, &perfect);
+        NativeRuntime.SetBody(typeof(Il2CppRhythmGame.FallingNote), "IsClickable", (self, args) =>
+        {
+            var n = new Il2CppRhythmGame.FallingNote(self);
+            return NativeRuntime.Box(!n.isClicked && !n.hasMissed && Math.Abs(n.targetTime - Time.time) <= Il2CppRhythmGame.NoteJudgeSystem.PERFECT_WINDOW);
+        });
+        var data = new Il2CppRhythmGame.NoteData { time = 2f, track = 3, type = (Il2CppRhythmGame.NoteType)1, endTime = 3f };
+        var note = new GameObject("note").AddComponent<Il2CppRhythmGame.FallingNote>();
+        note.targetTime = data.time;
+        note.trackIndex = data.track;
+        note.noteType = data.type;
+        Time.time = 2.04f;
+        Assert.True(note.IsClickable());
+        note.isClicked = true;
+        Assert.False(note.IsClickable());
+        Assert.Equal((3, (Il2CppRhythmGame.NoteType)1, 1f), (note.trackIndex, note.noteType, data.endTime - data.time));
+        Time.time = 0f;
+    }
+
+    [Fact]
+    public unsafe void PlaceRulesReachTheBoardAndItsLayers()
+    {
+        var board = new GameObject("place board").AddComponent<Board>();
+        NativeRuntime.SetBody(typeof(Il2CppPlaceRule.PlaceManager), "get_board", (self, args) => board.Pointer);
+        NativeRuntime.SetBody(typeof(Il2CppPlaceRule.PlaceManager), "get_Mouse", (self, args) => IntPtr.Zero);
+        Assert.Equal(board.Pointer, Il2CppPlaceRule.PlaceManager.board.Pointer);
+        Assert.Null(Il2CppPlaceRule.PlaceManager.Mouse);
+    }
+
+    [Fact]
+    public unsafe void ByteConvertersKeepTheirByteOrder()
+    {
+        var big = new Il2CppLanlaRen.Runtime.Utilities.BigEndianBitConverter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppLanlaRen.Runtime.Utilities.BigEndianBitConverter>.NativeClassPtr));
+        var little = new Il2CppLanlaRen.Runtime.Utilities.LittleEndianBitConverter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppLanlaRen.Runtime.Utilities.LittleEndianBitConverter>.NativeClassPtr));
+        big._IsLittleEndian_k__BackingField = false;
+        little._IsLittleEndian_k__BackingField = true;
+        Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter._BigEndian_k__BackingField = big;
+        Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter._LittleEndian_k__BackingField = little;
+        NativeRuntime.SetBody(typeof(Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter), "get_BigEndian", (self, args) =>
+            Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter._BigEndian_k__BackingField.Pointer);
+        // Each converter's class overrides the abstract byte-order getter.
+        IntPtr isLittle = NativeRuntime.FindMethod(typeof(Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter), "get_IsLittleEndian");
+        NativeRuntime.SetOverride(Il2CppClassPointerStore<Il2CppLanlaRen.Runtime.Utilities.BigEndianBitConverter>.NativeClassPtr, isLittle, (self, args) =>
+            NativeRuntime.Box(new Il2CppLanlaRen.Runtime.Utilities.BigEndianBitConverter(self)._IsLittleEndian_k__BackingField));
+        NativeRuntime.SetOverride(Il2CppClassPointerStore<Il2CppLanlaRen.Runtime.Utilities.LittleEndianBitConverter>.NativeClassPtr, isLittle, (self, args) =>
+            NativeRuntime.Box(new Il2CppLanlaRen.Runtime.Utilities.LittleEndianBitConverter(self)._IsLittleEndian_k__BackingField));
+
+        Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter shared = Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter.BigEndian;
+        Assert.Equal(big.Pointer, shared.Pointer);
+        Assert.False(shared.IsLittleEndian);
+        Assert.True(Il2CppLanlaRen.Runtime.Utilities.EndianBitConverter._LittleEndian_k__BackingField.IsLittleEndian);
+        var bits = new Il2CppLanlaRen.Runtime.Utilities.SingleConverter { floatValue = 1f };
+        Assert.Equal(0x3F800000, bits.intValue);
+    }
+
+    [Fact]
     public unsafe void LilyPadTurnsDoomWhenTheRowsSaySoAndReplaysItsGrowAnimation()
     {
         var changed = new System.Collections.Generic.List<int>();
