@@ -112,6 +112,53 @@ public class SmallerFoldersTests
     }
 
     [Fact]
+    public void ShopStocksRefreshesRerollsAndSellsExperience()
+    {
+        var player = new GameObject("player").AddComponent<AutoChess.PlayerInfo>();
+        player.money = 10;
+        var shop = new GameObject("shop").AddComponent<AutoChess.ShopManager>();
+        var refreshed = new System.Collections.Generic.List<int>();
+        shop.OnShopRefreshed += plants => refreshed.Add(plants.Count);
+
+        // Level 1 draws only 1-cost plants: the three coded ones and the Sunflower card; the
+        // Garlic card is kept out of the shop.
+        Assert.Equal("\n 本关预期,1费: 100% (4种)", shop.GetProbabilityDistribution());
+        var seen = new System.Collections.Generic.List<AutoChess.PlantData>();
+        for (int i = 0; i < 20; i++)
+        {
+            shop.RefreshShop();
+            Assert.Equal(5, shop.CurrentShopPlants.Count);
+            seen.AddRange(shop.CurrentShopPlants);
+        }
+        Assert.All(seen, p => Assert.Equal(1, p.cost));
+        Assert.DoesNotContain(seen, p => p.id == "AutoChess.Garlic");
+        // The coded Sunflower gets the synergy of the Sunflower card.
+        Assert.Contains(seen, p => p.name == "向日葵");
+        Assert.All(seen.FindAll(p => p.name == "向日葵"), p => Assert.Contains("Sun", p.synergies));
+
+        // A locked shop keeps its plants on a free refresh; a reroll still rolls and costs 2.
+        var stock = new System.Collections.Generic.List<AutoChess.PlantData>(shop.CurrentShopPlants);
+        shop.isShopLocked = true;
+        shop.RefreshShop();
+        Assert.Equal(stock, shop.currentShopPlants);
+        Assert.True(shop.RerollShop());
+        Assert.Equal((1, 8), (shop.RerollCountThisRound, player.money));
+
+        // Experience costs 4 and levels up: level 2 opens no new tier yet but resets the rerolls.
+        Assert.True(shop.BuyExperience());
+        Assert.Equal((2, 2, 4, 0), (player.level, player.experience, player.money, shop.RerollCountThisRound));
+        Assert.Equal(4, player.levelCraftingThresholdGold);
+        Assert.Equal(23, refreshed.Count);
+
+        player.money = 3;
+        Assert.False(shop.BuyExperience());
+        shop.rerollCountThisRound = AutoChess.ShopManager.maxRerollsPerRound + 1;
+        Assert.False(shop.RerollShop());
+        shop.OnRoundStart();
+        Assert.Equal(0, shop.RerollCountThisRound);
+    }
+
+    [Fact]
     public unsafe void EconomyBuysExperienceAndTellsItsListeners()
     {
         NativeRuntime.SetBody(typeof(Il2CppAutoChess.EconomyManager), "Awake", (self, args) => IntPtr.Zero);
