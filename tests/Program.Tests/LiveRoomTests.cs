@@ -78,4 +78,23 @@ public class LiveRoomTests
             Assert.Equal(0, server.Ends);
         }
     }
+
+    [Fact]
+    public void AnUnknownGameFailsItsHeartbeatAndAWrongAuthBodyItsSignIn()
+    {
+        using var server = new LiveRoomServer.LiveRoomServer("room-code");
+        var data = new Il2CppLanlaRen.Runtime.Data.ConnectData { server = server.Address, appId = "42" };
+        var beat = new InteractivePlayHeartBeat(data, "game-unknown");
+        string error = null;
+        bool succeeded = false;
+        beat.HeartBeatError += json => error = json;
+        beat.HeartBeatSucceed += () => succeeded = true;
+        beat.Beat().Wait();
+        Assert.False(succeeded);
+        Assert.Contains("7003", error);
+
+        var client = new WebSocketBLiveClient(server.Address.Replace("http://", "ws://") + "/sub", "not-given");
+        Assert.False(client.Connect().Result);
+        Assert.Equal(0, server.SignedInSockets);
+    }
 }
