@@ -301,7 +301,17 @@ public class SmallerFoldersTests
         Assert.Empty(changed);
         Assert.True(pad.col[0].enabled);
 
-        others.Add(pad);
+        // A lilypad outside rows 1 to 3 and a tanglekelp that has eaten no lilypad do not count.
+        Plant farPad = new GameObject("far pad").AddComponent<Plant>();
+        farPad.plantType = PlantType.Lilypad;
+        farPad.plantRow = 5;
+        Plant kelp = new GameObject("kelp").AddComponent<Plant>();
+        kelp.plantType = PlantType.TanglekelpPlant;
+        others.Add(farPad);
+        others.Add(kelp);
+        pad.DoomUpdate();
+        Assert.Empty(changed);
+        kelp.lilypadEaten = new GameObject("eaten");
         pad.DoomUpdate();
         Assert.Equal(pad.doomSprite.Pointer, pad.r.sprite.Pointer);
         Assert.Equal(new[] { (int)PlantType.Lilypad }, changed);
