@@ -13,8 +13,16 @@ using Xunit;
 
 namespace Program.Tests;
 
-public class LiveRoomTests
+public class LiveRoomTests : IDisposable
 {
+    readonly System.IO.TextWriter savedOut = Console.Out, savedError = Console.Error;
+
+    public void Dispose()
+    {
+        Console.SetOut(savedOut);
+        Console.SetError(savedError);
+    }
+
     static unsafe LiveRoomTests()
     {
         // The host's UniTask builder for LinkEnd, whose task nobody awaits here.
