@@ -159,6 +159,70 @@ public class SmallerFoldersTests
     }
 
     [Fact]
+    public void RightMenuRegistersItsButtonsOpensOnAClickAndCloses()
+    {
+        var tools = new GameObject("tools");
+        var side = tools.AddComponent<Core.SideToolControl>();
+        side.plantSelection = new GameObject("plant selection");
+        side.plantSelection.SetActive(false);
+        var environment = tools.AddComponent<Core.BattleEnvironmentController>();
+        environment.panel = new GameObject("environment panel");
+        var pause = tools.AddComponent<Core.PauseManager>();
+        var prefab = new GameObject("option");
+        prefab.AddComponent<RectTransform>();
+        prefab.AddComponent<UnityEngine.UI.Button>();
+        prefab.AddComponent<Core.TheButton>();
+        new GameObject("label").AddComponent<Il2CppTMPro.TextMeshProUGUI>().transform.SetParent(prefab.transform, false);
+        new GameObject("SubMenu").transform.SetParent(prefab.transform, false);
+        var mouse = new GameObject("mouse").AddComponent<Core.Mouse>();
+        mouse.defaultImage = new GameObject("cursor").AddComponent<UnityEngine.UI.Image>();
+        mouse.rightMenuImage = new GameObject("menu cursor").AddComponent<UnityEngine.UI.Image>();
+
+        var host = new GameObject("right menu");
+        host.SetActive(false);
+        var menu = host.AddComponent<Il2CppCore.RightMenu.RightMenu>();
+        menu.selectionPrefab = prefab.GetComponent<Core.TheButton>();
+        menu.layout = new GameObject("layout").AddComponent<RectTransform>();
+        menu.mouse = mouse;
+        host.SendMessage("Awake");
+
+        var buttons = menu.layout.GetComponentsInChildren<Core.TheButton>();
+        Assert.Equal(new[] { "Select Plant", "Select Product", "Select Prop", "Battle Environment" }, Array.ConvertAll(buttons, b => b.m_Text.text));
+        buttons[0].m_Button.onClick.Invoke();
+        Assert.True(side.plantSelection.activeSelf);
+        Assert.Equal(2, side.plantSelectionMode);
+        buttons[3].m_Button.onClick.Invoke();
+        Assert.False(environment.panel.activeSelf);
+
+        // A right click opens it at the cursor, its buttons a row apart; space closes it.
+        Input.mousePosition = new Vector3(5000f, 100f, 0f);
+        Input.SetKey(KeyCode.Mouse1, true);
+        tools.SendMessage("Update");
+        Assert.True(menu.OnUpdate());
+        Input.SetKey(KeyCode.Mouse1, false);
+        Input.NextFrame();
+        Assert.True(Il2CppCore.RightMenu.RightMenu.on && menu.layout.gameObject.activeSelf && mouse.rightMenuImage.gameObject.activeSelf);
+        Assert.Equal(new Vector3(1920 * 0.4f - Il2CppCore.RightMenu.RightMenu.width, 100f, 0f), menu.layout.localPosition);
+        Assert.Equal(new Vector3(0f, -3 * Il2CppCore.RightMenu.RightMenu.height, 0f), buttons[3].rectTransform.localPosition);
+        tools.SendMessage("Update");
+        Input.SetKey(KeyCode.Space, true);
+        Assert.True(menu.OnUpdate());
+        Input.SetKey(KeyCode.Space, false);
+        Input.NextFrame();
+        Assert.False(Il2CppCore.RightMenu.RightMenu.on || menu.layout.gameObject.activeSelf);
+        Assert.Equal(new Vector3(110f, 25f, 0f), menu.layout.localPosition);
+
+        // A used mouse leaves the click to others; a group keeps its options hidden in its submenu.
+        menu.mouseUsed = true;
+        pause.click = true;
+        Assert.False(menu.OnUpdate());
+        var group = menu.RegisterGroupButton("Tools", new() { ["A"] = () => { }, ["B"] = () => { } });
+        Assert.Equal("> Tools", group.m_Text.text);
+        Assert.Equal(2, group.subMenu.GetComponentsInChildren<Core.TheButton>(true).Length);
+        Assert.Empty(group.subMenu.GetComponentsInChildren<Core.TheButton>());
+    }
+
+    [Fact]
     public unsafe void EconomyBuysExperienceAndTellsItsListeners()
     {
         NativeRuntime.SetBody(typeof(Il2CppAutoChess.EconomyManager), "Awake", (self, args) => IntPtr.Zero);

@@ -1,20 +1,14 @@
 using System;
 using Core;
-using Core.CustomTasks;
-using Core.Tutorial;
 using Il2CppCysharp.Threading.Tasks;
 using System.Collections;
 using System.Collections.Generic;
-using Core.CustomModal;
-using Core.Player;
-using Core.Achievements;
-using Core.Affection;
 using Core.Battles;
-using Core.Battles.AttackAnimation;
 using System.Linq;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityAction = System.Action;
 
 namespace Il2CppCore.RightMenu
 {
