@@ -57,7 +57,7 @@ public class LiveRoomTests : IDisposable
     }
 
     [Fact]
-    public void ConnectsByCodeBeatsReceivesEveryEventAndEnds()
+    public async System.Threading.Tasks.Task ConnectsByCodeBeatsReceivesEveryEventAndEnds()
     {
         var (link, server) = Link("room-code");
         using (server)
@@ -65,7 +65,7 @@ public class LiveRoomTests : IDisposable
             WaitFor(() => log.ToString().Contains("[ConnectViaCode] linked, game game-1"));
             WaitFor(() => server.Heartbeats >= 1 && log.ToString().Contains("[ConnectViaCode] heartbeat ok"));
             foreach (var cmd in new[] { "DANMAKU", "GIFT", "SUPER_CHAT", "LIKE", "LIVE_END", "LIVE_START", "ENTER", "GUARD" })
-                server.Push(cmd, new JObject()).Wait();
+                await server.Push(cmd, new JObject());
             foreach (var what in new[] { "danmaku", "gift", "super chat", "like", "live end", "live start", "enter", "guard buy" })
                 WaitFor(() => log.ToString().Contains("[ConnectViaCode] " + what + "\n"));
 
@@ -88,7 +88,7 @@ public class LiveRoomTests : IDisposable
     }
 
     [Fact]
-    public void AnUnknownGameFailsItsHeartbeatAndAWrongAuthBodyItsSignIn()
+    public async System.Threading.Tasks.Task AnUnknownGameFailsItsHeartbeatAndAWrongAuthBodyItsSignIn()
     {
         using var server = new LiveRoomServer.LiveRoomServer("room-code");
         var data = new Il2CppLanlaRen.Runtime.Data.ConnectData { server = server.Address, appId = "42" };
@@ -97,12 +97,12 @@ public class LiveRoomTests : IDisposable
         bool succeeded = false;
         beat.HeartBeatError += json => error = json;
         beat.HeartBeatSucceed += () => succeeded = true;
-        beat.Beat().Wait();
+        await beat.Beat();
         Assert.False(succeeded);
         Assert.Contains("7003", error);
 
         var client = new WebSocketBLiveClient(server.Address.Replace("http://", "ws://") + "/sub", "not-given");
-        Assert.False(client.Connect().Result);
+        Assert.False(await client.Connect());
         Assert.Equal(0, server.SignedInSockets);
     }
 }
