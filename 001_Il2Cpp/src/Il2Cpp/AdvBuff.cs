@@ -254,5 +254,6 @@ public enum AdvBuff
     Buff15005,
     Buff15006,
     Buff15007,
+    Shooting_护盾保护,
     Max,
 }

@@ -230,6 +230,7 @@ public partial class Board : MonoBehaviour
 		NativeMethodInfoPtr__SetVictoryCondition_b__126_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "<SetVictoryCondition>b__126_0", "System.Void");
 		NativeMethodInfoPtr__StartNextRound_b__176_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "<StartNextRound>b__176_0", "System.Void");
 		NativeFieldInfoPtr_curWave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "curWave");
+		NativeFieldInfoPtr_gameManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "gameManager");
 	}
 
 	/// <summary>
@@ -608,6 +609,23 @@ public partial class Board : MonoBehaviour
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_curWave), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	// The game's manager of this board; Shooting_护盾保护 waits on its state.
+	private static readonly IntPtr NativeFieldInfoPtr_gameManager;
+
+	public unsafe GameManager gameManager
+	{
+		get
+		{
+			IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_gameManager));
+			return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(fieldPtr);
+		}
+		set
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_gameManager), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

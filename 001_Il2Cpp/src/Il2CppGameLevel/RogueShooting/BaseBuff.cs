@@ -31,6 +31,7 @@ public class BaseBuff : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<BaseBuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "BaseBuff");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr);
+        NativeFieldInfoPtr_runtimeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, "runtimeData");
         // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_OnGet_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "OnGet", "System.Void");
         NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff>.NativeClassPtr, false, "ReinforcePlant", "System.Void", "Plant");
@@ -178,5 +179,21 @@ public class BaseBuff : Il2CppSystem.Object
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(plant);
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+    // The buff's data for this run; UpgradeBuff shows the plant of its card.
+    private static readonly IntPtr NativeFieldInfoPtr_runtimeData;
+
+    public unsafe BuffRuntimeData runtimeData
+    {
+        get
+        {
+            IntPtr fieldPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeData));
+            return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BuffRuntimeData>(fieldPtr);
+        }
+        set
+        {
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runtimeData), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }
