@@ -1,9 +1,16 @@
 using System;
 using Core;
+// using Core.CustomTasks; (no such namespace in the assembly or its references; nothing here uses it)
+// using Core.Tutorial; (no such namespace in the assembly or its references; nothing here uses it)
 using Il2CppCysharp.Threading.Tasks;
 using System.Collections;
 using System.Collections.Generic;
+// using Core.CustomModal; (no such namespace in the assembly or its references; nothing here uses it)
+// using Core.Player; (no such namespace in the assembly or its references; nothing here uses it)
+// using Core.Achievements; (no such namespace in the assembly or its references; nothing here uses it)
+// using Core.Affection; (no such namespace in the assembly or its references; nothing here uses it)
 using Core.Battles;
+// using Core.Battles.AttackAnimation; (no such namespace in the assembly or its references; nothing here uses it)
 using System.Linq;
 using Il2CppTMPro;
 using UnityEngine;

@@ -1,3 +1,4 @@
+// using Il2CppObservers; (no such namespace in the assembly or its references; nothing here uses it)
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -6,8 +7,11 @@ using Il2Cpp;
 using Il2CppGameLevel.RogueShooting;
 using Il2CppGameResource.PVZ;
 using Il2CppInterop.Runtime.Injection;
+// using LawnMod.RenveLor.Monobehaviors; (no such namespace in the assembly or its references; nothing here uses it)
 using UnityEngine.UIElements;
 using Il2CppUI;
+// using Il2CppUI.Textures; (no such namespace in the assembly or its references; nothing here uses it)
+// using Il2CppUI.Platform; (no such namespace in the assembly or its references; nothing here uses it)
 
 namespace LawnMod.RenveLor.Buffs
 {
