@@ -32,6 +32,7 @@ public static class Program
         EventNodes.Run();
         RogueShooting.Run();
         LevelData.Run();
+        LiveRoom.Run();
     }
 
     /// <summary>A plant and a zombie made on the engine stand-in, their state written and read
