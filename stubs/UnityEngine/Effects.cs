@@ -66,6 +66,9 @@ public sealed class ParticleSystem : Component
             Il2CppClassPointerStore<MainModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MainModule");
         }
 
+        /// <summary>The module read back from a native box of it (a proxy's struct field).</summary>
+        public unsafe MainModule(IntPtr boxed) => m_ParticleSystem = *(IntPtr*)IL2CPP.il2cpp_object_unbox(boxed);
+
         public float duration
         {
             get => NativeState.Get(m_ParticleSystem, 5f, "main.duration");

@@ -231,6 +231,30 @@ public partial class InitBoard : MonoBehaviour
 
 	private static readonly IL2CPP.FieldInfoPointer NativeFieldInfoPtr_uiMoveDuring;
 
+	private static readonly IL2CPP.MethodInfoPointer NativeMethodInfoPtr_AddCard_Private_Void_0;
+
+	private static readonly IL2CPP.MethodInfoPointer NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static InitBoard()
+	{
+		Il2CppClassPointerStore<InitBoard>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InitBoard");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InitBoard>.NativeClassPtr);
+		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "Instance");
+		NativeFieldInfoPtr_ready = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "ready");
+		NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "board");
+		NativeFieldInfoPtr_uI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "uI");
+		NativeFieldInfoPtr_camPos_beforeInit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "camPos_beforeInit");
+		NativeFieldInfoPtr_camPos_select = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "camPos_select");
+		NativeFieldInfoPtr_camPos_startGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "camPos_startGame");
+		NativeFieldInfoPtr_seedBank_showPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "seedBank_showPos");
+		NativeFieldInfoPtr_seedBank_hidePos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "seedBank_hidePos");
+		NativeFieldInfoPtr_bottom_showPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "bottom_showPos");
+		NativeFieldInfoPtr_bottom_hidePos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "bottom_hidePos");
+		NativeFieldInfoPtr_uiMoveDuring = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, "uiMoveDuring");
+		NativeMethodInfoPtr_AddCard_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, false, "AddCard", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InitBoard>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
 	/// <summary>
 	/// The shared instance lives in a native static field, so reads and writes go through the
 	/// static field calls rather than an offset.
