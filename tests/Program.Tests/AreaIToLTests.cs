@@ -1,0 +1,163 @@
+// Jobs of part 001's classes I to L: plants and zombies of the range, an investment buff, InitBoard,
+// the IZ menu and Lawnf through their proxies on the native-runtime stand-in, and the managed logic
+// of JumpSun and LostMachineII.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2Cpp;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Program.Tests;
+
+public class AreaIToLTests
+{
+    static unsafe AreaIToLTests()
+    {
+        // The host plays the game's Awake, which the engine runs when a component is added.
+        NativeRuntime.SetBody(typeof(Entity), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(Zombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(ImpZombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(LegionZombie), "Awake", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(IZMenu), "Awake", (self, args) => IntPtr.Zero);
+    }
+
+    [Fact]
+    public unsafe void PlantsAndZombiesOfTheRangeKeepStateAndRunTheirMethods()
+    {
+        NativeRuntime.SetBody(typeof(ImpZombie), "Thrown", (self, args) =>
+        {
+            var imp = new ImpZombie(self);
+            imp.Vy = imp.Vx * imp.fromRow;
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(LegionZombie), "CheckAllLegionFall", (self, args) =>
+            NativeRuntime.Box(new LegionZombie(self).teammate.startColumn > 2));
+        IntPtr lucky = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuckyBlover>.NativeClassPtr, "lucky");
+        NativeRuntime.SetBody(typeof(LuckyBlover), "AnimBlow", (self, args) =>
+        {
+            bool value = true;
+            IL2CPP.il2cpp_field_static_set_value(lucky, &value);
+            return IntPtr.Zero;
+        });
+
+        ImpZombie thrown = new GameObject("imp").AddComponent<ImpZombie>();
+        thrown.fromRow = 2;
+        thrown.Vx = 1.5f;
+        thrown.Thrown();
+        Assert.Equal(3f, new ImpZombie(thrown.Pointer).Vy);
+
+        LegionZombie legion = new GameObject("legion").AddComponent<LegionZombie>();
+        LegionZombie mate = new GameObject("mate").AddComponent<LegionZombie>();
+        legion.leader = true;
+        legion.teammate = mate;
+        mate.startColumn = 3;
+        Assert.True(legion.CheckAllLegionFall());
+        Assert.True(new LegionZombie(legion.Pointer).leader);
+        Assert.False(mate.leader);
+
+        LuckyBlover blover = new GameObject("blover").AddComponent<LuckyBlover>();
+        Assert.False(LuckyBlover.lucky);
+        blover.AnimBlow();
+        Assert.True(LuckyBlover.lucky);
+    }
+
+    [Fact]
+    public unsafe void InvestmentBuffGivesItsTypeAndDescriptionAndActsOnTheBoardWhenSelected()
+    {
+        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "GetBuffType", (self, args) => NativeRuntime.Box((InvestBuff)7));
+        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "get_Description", (self, args) => IL2CPP.ManagedStringToIl2Cpp("sun +50"));
+        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "OnSelect", (self, args) =>
+        {
+            new Board(args[0]).theSun += 50;
+            return IntPtr.Zero;
+        });
+        Board board = new GameObject("board").AddComponent<Board>();
+        board.theSun = 100;
+
+        InvestBuffData buff = new InvestBuffDataPublicStDeGeIngeOnStVoboBo7();
+        Assert.Equal((InvestBuff)7, buff.GetBuffType());
+        Assert.Equal("sun +50", buff.Description);
+        buff.OnSelect(board);
+        Assert.Equal(150, board.theSun);
+    }
+
+    [Fact]
+    public unsafe void InitBoardSetsTheBoardUp()
+    {
+        NativeRuntime.SetBody(typeof(InitBoard), "AddCard", (self, args) =>
+        {
+            var init = new InitBoard(self);
+            init.board.theSun = 50;
+            init.ready = true;
+            return IntPtr.Zero;
+        });
+        InitBoard init = new GameObject("init board").AddComponent<InitBoard>();
+        InGameUI ui = new GameObject("in-game ui").AddComponent<InGameUI>();
+        init.board = new GameObject("board").AddComponent<Board>();
+        init.uI = ui;
+        init.camPos_select = new Vector3(4f, 0f, -10f);
+        init.seedBank_showPos = new Vector2(0f, 240f);
+        init.uiMoveDuring = 0.5f;
+        InitBoard.Instance = init;
+
+        InitBoard.Instance.AddCard();
+        InitBoard again = InitBoard.Instance;
+        Assert.True(again.ready);
+        Assert.Equal(50, again.board.theSun);
+        Assert.Equal(ui.Pointer, again.uI.Pointer);
+        Assert.Equal(new Vector3(4f, 0f, -10f), again.camPos_select);
+        Assert.Equal(new Vector2(0f, 240f), again.seedBank_showPos);
+        Assert.Equal(0.5f, again.uiMoveDuring);
+    }
+
+    [Fact]
+    public unsafe void IZMenuKeepsItsWindowsAndInitialisesThem()
+    {
+        NativeRuntime.SetBody(typeof(IZMenu), "InitWindows", (self, args) =>
+        {
+            var menu = new IZMenu(self);
+            menu.firstWindow.gameObject.name = "level 1";
+            menu.gridLayout.gameObject.SetActive(true);
+            return IntPtr.Zero;
+        });
+        IZMenu menu = new GameObject("iz menu").AddComponent<IZMenu>();
+        TheButton first = new GameObject("window").AddComponent<TheButton>();
+        var grid = new GameObject("grid");
+        grid.SetActive(false);
+        menu.firstWindow = first;
+        menu.gridLayout = grid.AddComponent<GridLayoutGroup>();
+
+        menu.InitWindows();
+        Assert.Equal("level 1", new IZMenu(menu.Pointer).firstWindow.gameObject.name);
+        Assert.True(menu.gridLayout.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public unsafe void LawnfHelpersCallTheirNativeBodies()
+    {
+        NativeRuntime.SetBody(typeof(Lawnf), "WithinRange", (self, args) =>
+            NativeRuntime.Box(*(int*)args[0] >= *(int*)args[1] && *(int*)args[0] <= *(int*)args[2]));
+        Assert.True(Lawnf.WithinRange(2, 1, 3));
+        Assert.False(Lawnf.WithinRange(4, 1, 3));
+        Assert.False(Lawnf.WithinRange(0, 1, 3));
+    }
+
+    [Fact]
+    public unsafe void JumpSunStartDropsNullAndDeadZombies()
+    {
+        NativeRuntime.SetBody(typeof(Zombie), "isAlive", (self, args) => NativeRuntime.Box(new Zombie(self).theHealth > 0));
+        Zombie alive = new GameObject("alive").AddComponent<Zombie>();
+        Zombie dead = new GameObject("dead").AddComponent<Zombie>();
+        alive.theHealth = 10;
+        var go = new GameObject("jump sun");
+        JumpSun sun = go.AddComponent<JumpSun>();
+        sun.zombies = new List<Zombie> { null, dead, alive, null };
+
+        go.SendMessage("Start");
+        Assert.Equal(new[] { alive.Pointer }, sun.zombies.Select(z => z.Pointer));
+    }
+}
