@@ -44,6 +44,34 @@ namespace Il2Cpp
 
 		private static readonly IntPtr NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0;
 
+		private static readonly IntPtr NativeFieldInfoPtr_SecondArmor;
+
+		private static readonly IntPtr NativeFieldInfoPtr__panel;
+
+		private static readonly IntPtr NativeFieldInfoPtr_se_ButtonClick;
+
+		private static readonly IntPtr NativeFieldInfoPtr_se_BodyChange;
+
+		private static readonly IntPtr NativeFieldInfoPtr_se_BodyTakeDamage;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Text_CID_ForPreview;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnColliderChange;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetUI_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LevelUp_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SkillUpgradeEvent_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlaySE_Public_Void_AudioClip_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetAttributeValue_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Move_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BodyReplace_Public_Void_String_0;
+
 		static LostMachine()
 		{
 			// The class pointer must be resolved and the class initialized before any lookup
@@ -70,6 +98,20 @@ namespace Il2Cpp
 			LostMachine.NativeMethodInfoPtr___n__0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672613);
 			// No commit gives this method's token, so it is resolved by name and signature.
 			LostMachine.NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "BodyTakeDamage", "System.Void", "System.Int32");
+			LostMachine.NativeFieldInfoPtr_SecondArmor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "SecondArmor");
+			LostMachine.NativeFieldInfoPtr__panel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "_panel");
+			LostMachine.NativeFieldInfoPtr_se_ButtonClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "se_ButtonClick");
+			LostMachine.NativeFieldInfoPtr_se_BodyChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "se_BodyChange");
+			LostMachine.NativeFieldInfoPtr_se_BodyTakeDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "se_BodyTakeDamage");
+			LostMachine.NativeFieldInfoPtr_Text_CID_ForPreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "Text_CID_ForPreview");
+			LostMachine.NativeFieldInfoPtr_OnColliderChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "OnColliderChange");
+			LostMachine.NativeMethodInfoPtr_SetUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "SetUI", "System.Void");
+			LostMachine.NativeMethodInfoPtr_LevelUp_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "LevelUp", "System.Void");
+			LostMachine.NativeMethodInfoPtr_SkillUpgradeEvent_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "SkillUpgradeEvent", "System.Void");
+			LostMachine.NativeMethodInfoPtr_PlaySE_Public_Void_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "PlaySE", "System.Void", "UnityEngine.AudioClip");
+			LostMachine.NativeMethodInfoPtr_SetAttributeValue_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "SetAttributeValue", "System.Void");
+			LostMachine.NativeMethodInfoPtr_Move_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "Move", "System.Void");
+			LostMachine.NativeMethodInfoPtr_BodyReplace_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "BodyReplace", "System.Void", "System.String");
 		}
 
 		[CallerCount(0)]
@@ -403,6 +445,150 @@ namespace Il2Cpp
 					*(YieldAwaitable.Awaiter*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine._SecondArmorFall_d__7.NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
+		}
+
+		// Members the machine zombies that build on this class use: their armour, panel, sounds and UI.
+		public unsafe Armor SecondArmor
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_SecondArmor));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Armor>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_SecondArmor), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe GameObject _panel
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr__panel));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr__panel), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe AudioClip se_ButtonClick
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_ButtonClick));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_ButtonClick), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe AudioClip se_BodyChange
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_BodyChange));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_BodyChange), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe AudioClip se_BodyTakeDamage
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_BodyTakeDamage));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_se_BodyTakeDamage), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe int Text_CID_ForPreview
+		{
+			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_Text_CID_ForPreview));
+			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_Text_CID_ForPreview)) = value;
+		}
+
+		public unsafe Il2CppSystem.Action OnColliderChange
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_OnColliderChange));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(value);
+			}
+			set
+			{
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(LostMachine.NativeFieldInfoPtr_OnColliderChange), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe void SetUI()
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_SetUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void LevelUp()
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_LevelUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SkillUpgradeEvent()
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_SkillUpgradeEvent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void PlaySE(AudioClip clip)
+		{
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_PlaySE_Public_Void_AudioClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetAttributeValue()
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_SetAttributeValue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void Move()
+		{
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_Move_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void BodyReplace(string text)
+		{
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(LostMachine.NativeMethodInfoPtr_BodyReplace_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }
