@@ -160,4 +160,59 @@ public class AreaIToLTests
         go.SendMessage("Start");
         Assert.Equal(new[] { alive.Pointer }, sun.zombies.Select(z => z.Pointer));
     }
+
+    [Fact]
+    public unsafe void LostMachineIIDropsItsSecondArmorOnceAndRewiresItsShopButtons()
+    {
+        var panel = new GameObject("shop panel");
+        SkillLevelUp levelUp = panel.AddComponent<SkillLevelUp>();
+        BuffBtn buffBtn = panel.AddComponent<BuffBtn>();
+        var ui = new Il2CppSystem.Collections.Generic.List<GameObject>();
+        for (int i = 0; i < 5; i++) ui.Add(i == 4 ? panel : new GameObject("ui " + i));
+        int asked = 0, levelUps = 0, uiSets = 0, disabled = 0;
+        NativeRuntime.SetBody(typeof(PreviewManager.UShopTower), "UiByInstanceID", (self, args) => { asked = *(int*)args[0]; return ui.Pointer; });
+        NativeRuntime.SetBody(typeof(LostMachine), "LevelUp", (self, args) => { levelUps++; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(LostMachine), "SetUI", (self, args) => { uiSets++; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(Armor), "Disable", (self, args) => { disabled++; return IntPtr.Zero; });
+        LostMachineII machine = new GameObject("lost machine").AddComponent<LostMachineII>();
+        machine.SecondArmor = new GameObject("armor").AddComponent<Armor>();
+
+        machine.SecondArmorFall();
+        Assert.False(machine.SecondArmor.gameObject.activeSelf);
+        Assert.Equal(machine.transform.GetInstanceID(), asked);
+        levelUp.ButtonEvent();
+        buffBtn.ButtonEvent();
+        Assert.Equal((1, 1, 1), (levelUps, uiSets, disabled));
+
+        levelUp.ButtonEvent = null;
+        machine.SecondArmorFall();
+        Assert.Null(levelUp.ButtonEvent);
+        Assert.Equal(1, disabled);
+    }
+
+    private sealed class HitMachine : LostMachineII
+    {
+        public void Hit(int damage) => BodyTakeDamage(damage);
+    }
+
+    [Fact]
+    public unsafe void LostMachineIIBodyTakesDamageOnlyWhileItHasHealth()
+    {
+        var played = new List<IntPtr>();
+        int uiSets = 0;
+        NativeRuntime.SetBody(typeof(LostMachine), "PlaySE", (self, args) => { played.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(LostMachine), "SetUI", (self, args) => { uiSets++; return IntPtr.Zero; });
+        HitMachine machine = new GameObject("hit machine").AddComponent<HitMachine>();
+        machine.se_BodyTakeDamage = new AudioClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioClip>.NativeClassPtr));
+        SaveData.HP = 3;
+
+        machine.Hit(2);
+        Assert.Equal(1, SaveData.HP);
+        machine.Hit(3);
+        Assert.Equal(-2, SaveData.HP);
+        machine.Hit(1);
+        Assert.Equal(-2, SaveData.HP);
+        Assert.Equal(new[] { machine.se_BodyTakeDamage.Pointer, machine.se_BodyTakeDamage.Pointer }, played);
+        Assert.Equal(2, uiSets);
+    }
 }
