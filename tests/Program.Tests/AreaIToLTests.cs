@@ -86,6 +86,24 @@ public class AreaIToLTests
     }
 
     [Fact]
+    public unsafe void BuffWithoutItsOwnOnSelectRunsTheNativeOverrideOfItsClassElseFails()
+    {
+        Board board = new GameObject("plain board").AddComponent<Board>();
+        InvestBuffData plain = new InvestBuffDataPublicStDeGeIngeOnStVoboBo1();
+        var failure = Assert.Throws<Il2CppException>(() => plain.OnSelect(board));
+        Assert.Contains("InvestBuffData::OnSelect has no native body", failure.Message);
+
+        NativeRuntime.SetOverride(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr,
+            NativeRuntime.FindMethod(typeof(InvestBuffData), "OnSelect"), (self, args) =>
+            {
+                new Board(args[0]).theSun = 25;
+                return IntPtr.Zero;
+            });
+        plain.OnSelect(board);
+        Assert.Equal(25, board.theSun);
+    }
+
+    [Fact]
     public unsafe void InitBoardSetsTheBoardUp()
     {
         NativeRuntime.SetBody(typeof(InitBoard), "AddCard", (self, args) =>
