@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
@@ -232,5 +233,77 @@ public class AreaIToLTests
         Assert.Equal(-2, SaveData.HP);
         Assert.Equal(new[] { machine.se_BodyTakeDamage.Pointer, machine.se_BodyTakeDamage.Pointer }, played);
         Assert.Equal(2, uiSets);
+    }
+
+    [Fact]
+    public unsafe void LostMachineIIBreakdownSpendsPointsThenOffersABodyChangeAtNoHealth()
+    {
+        var panel = new GameObject("breakdown panel");
+        SkillLevelUp levelUp = panel.AddComponent<SkillLevelUp>();
+        panel.AddComponent<BuffBtn>();
+        var ui = new Il2CppSystem.Collections.Generic.List<GameObject>();
+        for (int i = 0; i < 5; i++) ui.Add(panel);
+        var calls = new List<string>();
+        void Record(Type proxy, string method) => NativeRuntime.SetBody(proxy, method, (self, args) => { calls.Add(proxy.Name + "." + method); return IntPtr.Zero; });
+        foreach (var m in new[] { "SetUI", "SkillUpgradeEvent", "SetAttributeValue", "Move", "PlaySE" }) Record(typeof(LostMachine), m);
+        Record(typeof(Main), "PlaySE");
+        Record(typeof(Main), "FadeToBlack");
+        Record(typeof(WheelStar), "SetStar");
+        Record(typeof(ForChangeBody), "Channel");
+        Record(typeof(Armor), "Enable");
+        string body = null;
+        Vector3 respawn = default;
+        IntPtr yes = IntPtr.Zero, texts = IntPtr.Zero, resume = IntPtr.Zero;
+        NativeRuntime.SetBody(typeof(LostMachine), "BodyReplace", (self, args) => { body = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(GameManager), "SetRespawn", (self, args) => { respawn = *(Vector3*)args[0]; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(PreviewManager), "ShowQuestionPanel", (self, args) =>
+        {
+            calls.Add("ShowQuestionPanel " + *(bool*)args[0]);
+            if (*(bool*)args[0]) (yes, texts) = ((IntPtr)args[1], (IntPtr)args[3]);
+            return IntPtr.Zero;
+        });
+        NativeRuntime.SetBody(typeof(LanguageCsv), "Get", (self, args) =>
+            new Il2CppStringArray(new[] { "-", "text " + *(int*)args[0] + " in " + *(int*)args[1] }).Pointer);
+        NativeRuntime.SetBody(typeof(PreviewManager.UShopTower), "UiByInstanceID", (self, args) => ui.Pointer);
+        // The host's player loop: a yield stays pending until the test resumes it.
+        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.UniTask), "Yield_Public_Static_YieldAwaitable_0", (self, args) => NativeRuntime.Box(default(Il2CppCysharp.Threading.Tasks.YieldAwaitable)));
+        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable), "GetAwaiter", (self, args) => NativeRuntime.Box(default(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter)));
+        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(false));
+        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), "GetResult", (self, args) => IntPtr.Zero);
+        foreach (var m in new[] { "OnCompleted", "UnsafeOnCompleted" })
+            NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), m, (self, args) => resume = (IntPtr)args[0]);
+        new GameObject("Controller").AddComponent<LanguageCsv>().SystemLanguage = 2;
+        LanguageCsv.TextIndex = 1;
+        LostMachineII machine = new GameObject("breaking machine").AddComponent<LostMachineII>();
+        machine.SecondArmor = new GameObject("fallen armor").AddComponent<Armor>();
+        machine.SecondArmor.gameObject.SetActive(false);
+        machine.Text_CID_ForPreview = 7;
+        machine.transform.position = new Vector3(3f, 1f, 0f);
+        SaveData.LeftUpgradePoint = 1;
+        SaveData.HP = 5;
+
+        // The breakdown loop never ends; it runs outside the test framework's context, which would
+        // wait for it.
+        var context = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        machine.OnBreakDown();
+        System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+        Assert.True(machine.IsBroken);
+        levelUp.ButtonEvent();
+        levelUp.ButtonEvent();
+        Assert.Equal(0, SaveData.LeftUpgradePoint);
+        Assert.Equal(new[] { "LostMachine.SetUI", "Main.PlaySE", "WheelStar.SetStar", "LostMachine.SkillUpgradeEvent", "LostMachine.SetUI" }, calls);
+
+        calls.Clear();
+        SaveData.HP = 0;
+        new Il2CppSystem.Action(resume).Invoke();
+        levelUp.ButtonEvent();
+        Assert.Equal(new[] { "text 0 in 2", "text 1 in 2", "text 2 in 2" }, new Il2CppSystem.Collections.Generic.List<string>(texts).ToArray());
+        new Il2CppSystem.Action(yes).Invoke();
+        Assert.Equal(new[] { "Main.PlaySE", "ShowQuestionPanel True", "ForChangeBody.Channel", "Main.FadeToBlack", "Armor.Enable",
+            "LostMachine.SetAttributeValue", "LostMachine.Move", "LostMachine.PlaySE", "ShowQuestionPanel False" }, calls);
+        Assert.True(machine.SecondArmor.gameObject.activeSelf);
+        Assert.Equal("text 7 in 2", body);
+        Assert.Equal(new Vector3(3f, 1f, 0f), respawn);
     }
 }
