@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2Cpp;
 
-// Compiler-made pair a light cloud's thread builds (zombie, index) when it sorts its targets; callers only pass it on.
+// Compiler-made pair (zombie, number) the light cloud builds while it picks zombies; callers only pass it on.
 [OriginalName("Assembly-CSharp.dll", "", "<>f__AnonymousType0`2")]
 public sealed class __f__AnonymousType0<T1, T2> : Il2CppSystem.Object
 {
