@@ -66,8 +66,11 @@ public sealed class ParticleSystem : Component
             Il2CppClassPointerStore<MainModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MainModule");
         }
 
-        /// <summary>The module read back from a native box of it (a proxy's struct field).</summary>
-        public unsafe MainModule(IntPtr boxed) => m_ParticleSystem = *(IntPtr*)IL2CPP.il2cpp_object_unbox(boxed);
+        // A copy of the module boxed by the runtime.
+        public unsafe MainModule(IntPtr boxed)
+        {
+            this = *(MainModule*)IL2CPP.il2cpp_object_unbox(boxed);
+        }
 
         public float duration
         {
