@@ -28,6 +28,7 @@ public static class Program
         RunCore();
         AreaAToB.Run();
         AreaCToH.Run();
+        AreaIToL.Run();
         AreaSToT.Run();
         EventNodes.Run();
         RogueShooting.Run();

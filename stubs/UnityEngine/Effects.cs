@@ -66,6 +66,12 @@ public sealed class ParticleSystem : Component
             Il2CppClassPointerStore<MainModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MainModule");
         }
 
+        // A copy of the module boxed by the runtime.
+        public unsafe MainModule(IntPtr boxed)
+        {
+            this = *(MainModule*)IL2CPP.il2cpp_object_unbox(boxed);
+        }
+
         public float duration
         {
             get => NativeState.Get(m_ParticleSystem, 5f, "main.duration");
