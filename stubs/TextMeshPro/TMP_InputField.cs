@@ -16,4 +16,10 @@ public class TMP_InputField : Selectable
     public TMP_InputField(IntPtr pointer) : base(pointer)
     {
     }
+
+    public string text
+    {
+        get => NativeState.Get(Pointer, "");
+        set => NativeState.Set(Pointer, value ?? "");
+    }
 }

@@ -230,7 +230,10 @@ public class RogueShootingTests
         });
         NativeRuntime.SetBody(typeof(AlmanacShootingMenu), "RouteName", (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp(string.Join(" > ", new Il2CppSystem.Collections.Generic.List<PlantType>(args[0]).ToArray())));
-        AlmanacShootingMenu menu = new GameObject("almanac").AddComponent<AlmanacShootingMenu>();
+        // Inactive, so the menu's own Awake (which needs its buttons) does not run.
+        var almanac = new GameObject("almanac");
+        almanac.SetActive(false);
+        AlmanacShootingMenu menu = almanac.AddComponent<AlmanacShootingMenu>();
         var entry = new ShootingAlmanacEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr));
         var route = new Il2CppSystem.Collections.Generic.List<PlantType>();
         route.Add(PlantType.PEASHOOTER);
@@ -275,5 +278,80 @@ public class RogueShootingTests
         dragon.fireLine = new GameObject("dragon fire").AddComponent<FireLine>();
         dragon.FixedUpdate();
         Assert.Equal(42, dragon.particle.sortingOrder);
+    }
+
+    // The almanac menu's private state, as its own code leaves it.
+    private static object MenuField(AlmanacShootingMenu menu, string name) =>
+        typeof(AlmanacShootingMenu).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
+
+    // An inactive almanac menu with its buttons and search field, and entries titled as given.
+    private static unsafe AlmanacShootingMenu AlmanacMenuWith(out List<RectTransform> views, out List<ShootingAlmanacEntry> models)
+    {
+        NativeRuntime.SetBody(typeof(ShootingAlmanacCatalog), "Build", (self, args) =>
+            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacDirectory>.NativeClassPtr));
+        NativeRuntime.SetBody(typeof(ShootingAlmanacCatalog), "ResolveNames", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp("name of " + IL2CPP.Il2CppStringToManaged(args[0])));
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Title", (self, args) => IL2CPP.ManagedStringToIl2Cpp(new ShootingAlmanacEntry(self)._Title_k__BackingField));
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Description", (self, args) => IntPtr.Zero);
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Category", (self, args) => NativeRuntime.Box((ShootingAlmanacCategory)3));
+        var go = new GameObject("almanac menu");
+        go.SetActive(false);
+        var menu = go.AddComponent<AlmanacShootingMenu>();
+        UnityEngine.UI.Button Make() => new GameObject("button").AddComponent<UnityEngine.UI.Button>();
+        (menu.Button_Icon, menu.Button_Back, menu.Button_RefreshShooting) = (Make(), Make(), Make());
+        (menu.Button_SearchShooting, menu.Button_BackOverview, menu.Button_RefreshOverview) = (Make(), Make(), Make());
+        menu.searchInput = new GameObject("search").AddComponent<Il2CppTMPro.TMP_InputField>();
+        go.SetActive(true);
+        views = (List<RectTransform>)MenuField(menu, "_categoryEntryViews");
+        models = (List<ShootingAlmanacEntry>)MenuField(menu, "_categoryEntryModels");
+        foreach (string title in new[] { "Pea Cannon", "Melon Pult" })
+        {
+            var entry = new ShootingAlmanacEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr));
+            entry._Title_k__BackingField = title;
+            models.Add(entry);
+            views.Add(new GameObject(title).AddComponent<RectTransform>());
+        }
+        return menu;
+    }
+
+    [Fact]
+    public unsafe void AlmanacMenuAwakeBindsItsButtonsRefreshesOntoTheOpenSectionAndSearchesItsEntries()
+    {
+        int popped = 0;
+        NativeRuntime.SetBody(typeof(BaseMenu), "PopMenu", (self, args) => { popped++; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Type", (self, args) => IL2CPP.ManagedStringToIl2Cpp(" "));
+        NativeRuntime.SetBody(typeof(ShootingAlmanacEntry), "get_Source", (self, args) => IntPtr.Zero);
+        var menu = AlmanacMenuWith(out var views, out var models);
+        menu.ShowTopLevelSection(MenuSection.Studies);
+        menu.OpenAlmanacPending = true;
+        Time.frameCount = 12;
+
+        menu.Awake();
+        menu.Button_Back.onClick.Invoke();
+        menu.searchInput.text = "  CANNON ";
+        menu.Button_SearchShooting.onClick.Invoke();
+
+        Assert.Equal((MenuSection.Studies, 12, false, 1), ((MenuSection)MenuField(menu, "_currentSection"), (int)MenuField(menu, "_currentPanelOpenFrame"), menu.OpenAlmanacPending, popped));
+        Assert.NotNull(menu.Catalog);
+        Assert.Equal(new[] { true, false }, views.ConvertAll(v => v.gameObject.activeSelf));
+        Assert.Equal("name of 3  /  Generic", AlmanacShootingMenu.EntryMeta(models[0]));
+    }
+
+    [Fact]
+    public void AlmanacMenuFallsBackToRootShowsAllOnABlankQueryAndLeavesAViewWithoutTheChild()
+    {
+        var menu = AlmanacMenuWith(out var views, out _);
+        menu.FilterCategoryEntries("melon");
+        Assert.Equal(new[] { false, true }, views.ConvertAll(v => v.gameObject.activeSelf));
+        menu.FilterCategoryEntries(null);
+        Assert.Equal(new[] { true, true }, views.ConvertAll(v => v.gameObject.activeSelf));
+
+        typeof(AlmanacShootingMenu).GetField("_currentSection", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(menu, (MenuSection)9);
+        menu.RefreshCatalog();
+        Assert.Equal(MenuSection.Root, (MenuSection)MenuField(menu, "_currentSection"));
+
+        var text = views[0].gameObject.AddComponent<Il2CppTMPro.TextMeshProUGUI>();
+        AlmanacShootingMenu.SetEntryText(views[0], "Title", "shown");
+        Assert.Equal("", text.text);
     }
 }

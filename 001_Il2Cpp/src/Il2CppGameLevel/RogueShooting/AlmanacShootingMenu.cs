@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AOTGame;
+// using AOTGame; (no such namespace in the assembly or its references; nothing here uses it)
 using Il2Cpp;
-using Il2CppGame;
+// using Il2CppGame; (no such namespace in the assembly or its references; nothing here uses it)
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;

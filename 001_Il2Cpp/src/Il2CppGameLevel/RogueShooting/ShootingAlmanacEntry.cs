@@ -27,6 +27,8 @@ public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Group_Public_get_String_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Tier_Public_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_String_ShootingAlmanacCategory_String_String_String_Quality_PlantType_Boolean_String_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Type_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Source_Public_get_String_0;
 
 	/// <summary>
 	/// Binds this wrapper to the native class and looks up every field and method handle once. The
@@ -65,6 +67,9 @@ public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
 		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Tier_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, 100683527);
 		// The constructor handle is resolved here, but this wrapper never invokes it.
 		ShootingAlmanacEntry.NativeMethodInfoPtr__ctor_Internal_Void_String_ShootingAlmanacCategory_String_String_String_Quality_PlantType_Boolean_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, 100683528);
+		// No commit gives these getters' tokens, so they are resolved by name and signature.
+		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Type_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, false, "get_Type", "System.String");
+		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Source_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, false, "get_Source", "System.String");
 	}
 
 	/// <summary>
@@ -351,6 +356,28 @@ public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
 		set
 		{
 			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShootingAlmanacEntry.NativeFieldInfoPtr__Tier_k__BackingField)) = value;
+		}
+	}
+
+	public unsafe string Type
+	{
+		get
+		{
+			IntPtr num;
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacEntry.NativeMethodInfoPtr_get_Type_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return IL2CPP.Il2CppStringToManaged(num2);
+		}
+	}
+
+	public unsafe string Source
+	{
+		get
+		{
+			IntPtr num;
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacEntry.NativeMethodInfoPtr_get_Source_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return IL2CPP.Il2CppStringToManaged(num2);
 		}
 	}
 }
