@@ -7,7 +7,7 @@ namespace Il2CppGameLevel.RogueShooting;
 // comma-separated.
 public static class ShootingAlmanacMenuSettingsStore
 {
-    public const string HiddenCategoriesKey = "ShootingAlmanacMenu.HiddenCategories";
+    private const string HiddenCategoriesKey = "ShootingAlmanacMenu.HiddenCategories";
 
     public static ShootingAlmanacMenuSettings Load()
     {
