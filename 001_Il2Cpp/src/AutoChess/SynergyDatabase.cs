@@ -33,7 +33,6 @@ namespace AutoChess
 
             public static Card Get(string cardId) => cards.TryGetValue(cardId, out var card) ? card : null;
 
-            public static void Clear() => cards.Clear();
         }
     }
 }
