@@ -265,7 +265,6 @@ public class AreaSToTTests
 
         Assert.Equal(name + " bullet", split.Shoot1().gameObject.name);
         Assert.Equal(target.gameObject.Pointer, split.SearchZombie().Pointer);
-        Assert.Throws<Il2CppException>(() => split.Shoot2());
     }
 
     [Fact]

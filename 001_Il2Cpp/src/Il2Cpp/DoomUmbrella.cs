@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using System;
 using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
@@ -7,6 +8,11 @@ namespace Il2Cpp
 {
     public class DoomUmbrella : CornUmbrella
     {
+        public DoomUmbrella() : base(ClassInjector.DerivedConstructorPointer<DoomUmbrella>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
 
         /// <summary>
         /// Empty override, so blocking a zombie skips the base class's block effect.

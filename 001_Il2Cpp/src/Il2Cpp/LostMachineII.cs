@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -7,6 +8,11 @@ namespace Il2Cpp
 {
     public class LostMachineII : LostMachine
     {
+        public LostMachineII() : base(ClassInjector.DerivedConstructorPointer<LostMachineII>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
         public virtual bool IsBroken
         {
             get; set;

@@ -8,15 +8,31 @@ namespace Il2CppInterop.Runtime.Injection;
 
 public static class ClassInjector
 {
+    /// <summary>The type being registered: looking up its class pointer does not initialize it.</summary>
+    [ThreadStatic]
+    internal static Type Injecting;
+
     public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
 
+    /// <summary>Gives the managed class a native class of its own, after its managed base's; the
+    /// native class's parent is the base's native class.</summary>
     public static void RegisterTypeInIl2Cpp(Type type)
     {
-        if (IsTypeRegisteredInIl2Cpp(type)) return;
-        var cls = NativeRuntime.GetClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
-        cls.IsInjected = true;
-        var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
-        store.SetValue(null, cls.Handle);
+        var outer = Injecting;
+        Injecting = type;
+        try
+        {
+            if (IsTypeRegisteredInIl2Cpp(type)) return;
+            var baseType = type.BaseType;
+            if (baseType != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(baseType) && !IsTypeRegisteredInIl2Cpp(baseType))
+                RegisterTypeInIl2Cpp(baseType);
+            var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
+            store.SetValue(null, NativeRuntime.NewInjectedClass(type).Handle);
+        }
+        finally
+        {
+            Injecting = outer;
+        }
     }
 
     public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class => IsTypeRegisteredInIl2Cpp(typeof(T));

@@ -29,7 +29,7 @@ public static class Il2CppClassPointerStore<T>
             NativeClassPtr = builtin;
             return;
         }
-        RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+        if (type != Injection.ClassInjector.Injecting) RuntimeHelpers.RunClassConstructor(type.TypeHandle);
         if (nativeClassPtr == IntPtr.Zero && type.IsValueType)
             NativeClassPtr = NativeRuntime.ClassForManagedValueType(type);
     }

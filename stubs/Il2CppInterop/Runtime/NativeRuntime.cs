@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -41,6 +42,7 @@ public sealed class NativeMethod
     public NativeMethod GenericDefinition;
     public NativeClass[] GenericArguments;
     public NativeMethod Overridden;
+    internal object slot;
     internal readonly Dictionary<string, NativeMethod> Instantiations = new();
 }
 
@@ -65,7 +67,10 @@ public sealed class NativeClass
     internal readonly Dictionary<string, NativeField> Fields = new();
     internal readonly Dictionary<int, NativeMethod> MethodsByToken = new();
     internal readonly Dictionary<string, NativeMethod> MethodsByName = new();
-    internal readonly Dictionary<NativeMethod, NativeMethod> Overrides = new();
+    internal readonly Dictionary<object, NativeMethod> Overrides = new();
+    internal readonly Dictionary<object, NativeMethod> ManagedOverrides = new();
+    internal readonly List<Type> Proxies = new();
+    internal Dictionary<object, NativeMethod> ownMethods;
     internal readonly Dictionary<string, NativeClass> Nested = new();
     internal readonly Dictionary<string, NativeClass> Instantiations = new();
     internal NativeClass arrayClass;
@@ -244,6 +249,7 @@ public static unsafe class NativeRuntime
         var cls = Class(handle);
         lock (Sync)
         {
+            if (!cls.Proxies.Contains(type)) cls.Proxies.Add(type);
             if (cls.ManagedType != null) return;
             cls.ManagedType = type;
             if (cls.Fields.Count == 0) cls.parentResolved = false;
@@ -551,17 +557,24 @@ public static unsafe class NativeRuntime
         return m.Signature != null ? GetMethodBySignature(def, m.Name, m.Signature) : GetMethodByToken(def.Handle, m.Token);
     }
 
-    public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+    /// <summary>The method that a virtual call on the object runs: the body of the most derived
+    /// class of the object that has one for the method's slot (an override given by
+    /// <see cref="SetOverride"/>, an injected class's managed override, or a body given to a proxy's
+    /// method of the same name and signature), else the method itself. With
+    /// <paramref name="skipManaged"/> the injected classes' managed overrides are passed over.</summary>
+    public static IntPtr VirtualMethod(IntPtr obj, IntPtr method, bool skipManaged = false)
     {
-        var m = Method(method);
-        var key = Canonical(m);
-        lock (Sync)
+        var slot = SlotOf(Method(method));
+        for (var c = ClassOfObject(obj); c != null; c = c.Parent)
         {
-            for (var c = ClassOfObject(obj); c != null; c = c.Parent)
+            NativeMethod found;
+            lock (Sync)
             {
-                if (c.Overrides.TryGetValue(m, out var o) || c.Overrides.TryGetValue(key, out o)) return o.Handle;
-                if (c.GenericDefinition != null && c.GenericDefinition.Overrides.TryGetValue(key, out o)) return o.Handle;
+                if (c.Overrides.TryGetValue(slot, out found)) return found.Handle;
+                if (c.GenericDefinition != null && c.GenericDefinition.Overrides.TryGetValue(slot, out found)) return found.Handle;
             }
+            found = c.IsInjected ? (skipManaged ? null : ManagedOverride(c, slot)) : OwnMethod(c, slot);
+            if (found != null && BodyOf(found) != null) return found.Handle;
         }
         return method;
     }
@@ -574,18 +587,172 @@ public static unsafe class NativeRuntime
     {
         var cls = Class(klass);
         var key = Canonical(Method(baseMethod));
+        var slot = SlotOf(Method(baseMethod));
         lock (Sync)
         {
-            if (!cls.Overrides.TryGetValue(key, out var o))
+            if (!cls.Overrides.TryGetValue(slot, out var o))
             {
                 o = new NativeMethod { Handle = NewHandle(), Class = cls, Token = key.Token, Name = key.Name, Signature = key.Signature, Overridden = key };
-                cls.Overrides[key] = o;
+                cls.Overrides[slot] = o;
                 methods[o.Handle] = o;
             }
             o.Body = body;
             return o.Handle;
         }
     }
+
+    // ---- slots: the proxy members that stand for a native method ----
+
+    /// <summary>What a method overrides, one key for all its handles: the name and parameter types
+    /// of the proxy member that calls it, or the method itself where no proxy member calls it.</summary>
+    private static object SlotOf(NativeMethod m)
+    {
+        if (m.slot != null) return m.slot;
+        var def = m.GenericDefinition ?? m;
+        MethodInfo member = null;
+        foreach (var type in ProxiesOf(def.Class))
+            if (ProxyMembers(type).TryGetValue(def.Handle, out member)) break;
+        return m.slot = member != null ? SlotKey(member) : Canonical(m);
+    }
+
+    private static List<Type> ProxiesOf(NativeClass cls)
+    {
+        lock (Sync) return new List<Type>(cls.Proxies);
+    }
+
+    private static string SlotKey(MethodInfo member) =>
+        member.Name + "(" + string.Join(",", Array.ConvertAll(member.GetParameters(), p => p.ParameterType.FullName ?? p.ParameterType.Name)) + ")";
+
+    /// <summary>The class's own proxy method for a slot, whatever handle it was bound under.</summary>
+    private static NativeMethod OwnMethod(NativeClass cls, object slot)
+    {
+        if (cls.ownMethods == null)
+        {
+            var own = new Dictionary<object, NativeMethod>();
+            foreach (var type in ProxiesOf(cls))
+                foreach (var (handle, member) in ProxyMembers(type))
+                    own.TryAdd(SlotKey(member), Method(handle));
+            cls.ownMethods = own;
+        }
+        return cls.ownMethods.TryGetValue(slot, out var m) ? m : null;
+    }
+
+    private static readonly Dictionary<Type, Dictionary<IntPtr, MethodInfo>> proxyMembers = new();
+    private static Dictionary<short, OpCode> opCodes;
+
+    /// <summary>A proxy's methods by the native method handle each one calls: the handle in the
+    /// proxy's own <c>NativeMethodInfoPtr_</c> field that its body loads.</summary>
+    private static Dictionary<IntPtr, MethodInfo> ProxyMembers(Type type)
+    {
+        lock (Sync)
+            if (proxyMembers.TryGetValue(type, out var known)) return known;
+        var map = new Dictionary<IntPtr, MethodInfo>();
+        const BindingFlags declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+        foreach (var member in type.GetMethods(declared))
+            foreach (var field in StaticFieldsLoaded(member))
+                if (field.DeclaringType == type && field.Name.StartsWith("NativeMethodInfoPtr_"))
+                {
+                    var handle = HandleValue(field.GetValue(null));
+                    if (handle != IntPtr.Zero) map.TryAdd(handle, member);
+                }
+        lock (Sync) proxyMembers[type] = map;
+        return map;
+    }
+
+    private static List<FieldInfo> StaticFieldsLoaded(MethodInfo member)
+    {
+        var found = new List<FieldInfo>();
+        byte[] il = member.GetMethodBody()?.GetILAsByteArray();
+        if (il == null) return found;
+        if (opCodes == null)
+        {
+            var table = new Dictionary<short, OpCode>();
+            foreach (var f in typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static))
+                if (f.GetValue(null) is OpCode op) table[op.Value] = op;
+            opCodes = table;
+        }
+        var typeArguments = member.DeclaringType.IsGenericType ? member.DeclaringType.GetGenericArguments() : null;
+        var methodArguments = member.IsGenericMethod ? member.GetGenericArguments() : null;
+        for (int i = 0; i < il.Length;)
+        {
+            short code = il[i] == 0xFE && i + 1 < il.Length ? (short)(0xFE00 | il[++i]) : il[i];
+            i++;
+            if (!opCodes.TryGetValue(code, out var op)) break;
+            if (op == OpCodes.Ldsfld)
+            {
+                try
+                {
+                    found.Add(member.Module.ResolveField(BitConverter.ToInt32(il, i), typeArguments, methodArguments));
+                }
+                catch (ArgumentException)
+                {
+                }
+            }
+            i += op.OperandType switch
+            {
+                OperandType.InlineNone => 0,
+                OperandType.ShortInlineBrTarget or OperandType.ShortInlineI or OperandType.ShortInlineVar => 1,
+                OperandType.InlineVar => 2,
+                OperandType.InlineI8 or OperandType.InlineR => 8,
+                OperandType.InlineSwitch => 4 + 4 * BitConverter.ToInt32(il, i),
+                _ => 4,
+            };
+        }
+        return found;
+    }
+
+    // ---- injected classes ----
+
+    /// <summary>A native class of its own for a managed class injected into the runtime; its parent
+    /// is the native class of the managed class's base.</summary>
+    public static NativeClass NewInjectedClass(Type type)
+    {
+        lock (Sync)
+        {
+            var cls = NewClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
+            cls.IsInjected = true;
+            return cls;
+        }
+    }
+
+    /// <summary>An injected class's managed override for a slot: a native method whose body runs
+    /// the managed method on the object's managed object.</summary>
+    private static NativeMethod ManagedOverride(NativeClass cls, object slot)
+    {
+        lock (Sync)
+            if (cls.ManagedOverrides.TryGetValue(slot, out var known)) return known;
+        NativeMethod o = null;
+        const BindingFlags declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+        foreach (var member in cls.ManagedType.GetMethods(declared))
+        {
+            if (member.IsAbstract || !slot.Equals(SlotKey(member))) continue;
+            o = new NativeMethod { Handle = NewHandle(), Class = cls, Name = member.Name, Body = ManagedBody(cls.ManagedType, member) };
+            break;
+        }
+        lock (Sync)
+        {
+            cls.ManagedOverrides[slot] = o;
+            if (o != null) methods[o.Handle] = o;
+        }
+        return o;
+    }
+
+    private static NativeMethodBody ManagedBody(Type type, MethodInfo member) => (self, args) =>
+    {
+        var parameters = member.GetParameters();
+        var values = new object[parameters.Length];
+        for (int i = 0; i < parameters.Length; i++) values[i] = FromNative(args[i], parameters[i].ParameterType);
+        object target = ManagedObject(self) ?? Il2CppObjectPool.Get(type, self);
+        try
+        {
+            return ToNative(member.Invoke(target, values), member.ReturnType);
+        }
+        catch (TargetInvocationException e) when (e.InnerException != null)
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            throw;
+        }
+    };
 
     /// <summary>The method handle that a proxy bound under <c>NativeMethodInfoPtr_{name}</c>: the
     /// whole field name after that prefix, or a prefix of it that fits one field alone.</summary>

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using SMFS;
 using System;
 using System.Collections.Generic;
@@ -8,6 +9,11 @@ namespace GameLevel.EventNodes
     [Serializable]
     public class IntVariableArithmeticNode : EventSuggestedNode
     {
+        public IntVariableArithmeticNode() : base(ClassInjector.DerivedConstructorPointer<IntVariableArithmeticNode>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
         public EventArithmeticOperation operation;
         /// <summary>
         /// Static, so every node of this type shares these port arrays; changing an entry changes

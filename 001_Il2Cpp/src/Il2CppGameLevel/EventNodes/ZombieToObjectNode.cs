@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppGameLevel.EventNodes;
@@ -5,6 +6,11 @@ namespace Il2CppGameLevel.EventNodes;
 [System.Serializable]
 public class ZombieToObjectNode : EventSuggestedNode
 {
+    public ZombieToObjectNode() : base(ClassInjector.DerivedConstructorPointer<ZombieToObjectNode>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     /// <summary>
     /// Static, so all instances share one list; GetInputPorts returns null until something assigns
     /// it.

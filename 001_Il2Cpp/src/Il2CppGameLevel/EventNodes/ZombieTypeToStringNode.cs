@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppGameLevel.EventNodes;
@@ -5,6 +6,11 @@ namespace Il2CppGameLevel.EventNodes;
 [System.Serializable]
 public class ZombieTypeToStringNode : EventSuggestedNode
 {
+    public ZombieTypeToStringNode() : base(ClassInjector.DerivedConstructorPointer<ZombieTypeToStringNode>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     /// <summary>
     /// Shared by every instance; assign before the editor requests ports, otherwise the getters
     /// return null.

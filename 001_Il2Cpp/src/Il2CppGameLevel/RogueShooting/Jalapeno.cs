@@ -1,12 +1,14 @@
 using Il2Cpp;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
 
 namespace Il2CppGameLevel.RogueShooting
 {
     public class Jalapeno : BaseConfig
     {
-        public Jalapeno()
+        public Jalapeno() : base(ClassInjector.DerivedConstructorPointer<Jalapeno>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         /// <summary>
@@ -43,8 +45,9 @@ namespace Il2CppGameLevel.RogueShooting
     
     public class Firecracker : BaseConfig
     {
-        public Firecracker()
+        public Firecracker() : base(ClassInjector.DerivedConstructorPointer<Firecracker>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         public Firecracker(nint pointer) : base(pointer)

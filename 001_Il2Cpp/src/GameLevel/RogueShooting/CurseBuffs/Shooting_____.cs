@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 using Il2CppCysharp.Threading.Tasks;
 using UnityEngine;
@@ -10,6 +11,11 @@ namespace GameLevel.RogueShooting.CurseBuffs;
 
 public class Shooting_不破不立 : BaseCurse
 {
+    public Shooting_不破不立() : base(ClassInjector.DerivedConstructorPointer<Shooting_不破不立>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     public override AdvBuff BuffType => AdvBuff.Max;
 
     /// <summary>

@@ -1,0 +1,12 @@
+// The loader's part before any test: it makes the mod's plugin and calls Load, as the game's
+// loader does before the game makes or calls the mod's classes.
+using System.Runtime.CompilerServices;
+using AutoChess;
+
+namespace Program.Tests;
+
+internal static class PluginLoader
+{
+    [ModuleInitializer]
+    internal static void Load() => new Plugin().Load();
+}
