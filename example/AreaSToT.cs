@@ -1,4 +1,4 @@
-// Area S–T from the start: a split pea fires its 34 peas at the first zombie in its row, through
+// Area S–T from the start: a split pea fires its 34 peas at the first zombie in its row on the board, through
 // LevelManager.Summon, whose native body the host gives here.
 using System;
 using Il2Cpp;
@@ -32,7 +32,9 @@ internal static class AreaSToT
         Zombie zombie = new GameObject("zombie in row 2").AddComponent<Zombie>();
         zombie.oriRow = row;
         zombie.transform.localPosition = new Vector3(3f, 0f, 0f);
-        Zombie.allZombies.Add(zombie);
+        Board.Instance = new GameObject("board").AddComponent<Board>();
+        Board.Instance.zombieArray = new Il2CppSystem.Collections.Generic.List<Zombie>();
+        Board.Instance.zombieArray.Add(zombie);
 
         Console.WriteLine("split pea targets: " + pea.SearchZombie().name);
         pea.Shoot1();

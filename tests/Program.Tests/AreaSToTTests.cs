@@ -41,14 +41,20 @@ public class AreaSToTTests
         zombie.oriRow = row;
         zombie.theZombieType = type;
         zombie.transform.localPosition = new Vector3(x, 0f, 0f);
-        Zombie.allZombies.Add(zombie);
+        Board.Instance.zombieArray.Add(zombie);
         return zombie;
+    }
+
+    private static void NewBoard()
+    {
+        Board.Instance = new GameObject("board").AddComponent<Board>();
+        Board.Instance.zombieArray = new Il2CppSystem.Collections.Generic.List<Zombie>();
     }
 
     private static T Planted<T>(Row row, float range) where T : Plant
     {
         summons.Clear();
-        Zombie.allZombies.Clear();
+        NewBoard();
         T plant = new GameObject(typeof(T).Name).AddComponent<T>();
         plant.shootRange = range;
         plant.planting = plant.oriPlanting = new GameObject("planting").AddComponent<Zombie>();
@@ -271,7 +277,7 @@ public class AreaSToTTests
     [Fact]
     public void SplitFamilyShootsNativelyAndSearchesAsASplitPea()
     {
-        Zombie.allZombies.Clear();
+        NewBoard();
         Row row = NewRow(1);
         Zombie target = OnBoard(row, 1f);
         ShootsNativelyAndSearchesAsASplitPea<CherrySplit>(row, target);

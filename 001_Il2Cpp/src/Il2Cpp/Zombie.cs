@@ -642,8 +642,8 @@ public unsafe partial class Zombie : Entity
     private static readonly IntPtr NativeFieldInfoPtr_energy;
     private static readonly IntPtr NativeFieldInfoPtr_oriZombie;
 
-    /// <summary>The zombies on the board, in the order they came; the host fills it.</summary>
-    public static System.Collections.Generic.List<Zombie> allZombies { get; set; } = new();
+    /// <summary>The zombies on the board, in the order they came: a copy of the board's zombieArray made at each read.</summary>
+    public static System.Collections.Generic.List<Zombie> allZombies => new(Board.Instance.zombieArray.ToArray());
 
     public Row oriRow
     {
