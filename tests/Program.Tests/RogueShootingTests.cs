@@ -354,4 +354,17 @@ public class RogueShootingTests
         AlmanacShootingMenu.SetEntryText(views[0], "Title", "shown");
         Assert.Equal("", text.text);
     }
+
+    [Fact]
+    public unsafe void SaveMigrationPredicateTakesARecordOfAPlantAndItsWins()
+    {
+        NativeRuntime.SetBody(typeof(ShootingLegacyCompensation.__c), "_ProcessLoadedSave_b__2_2", (self, args) =>
+        {
+            var record = Il2CppObjectPool.Get<DataRecord<PlantType>>(args[0]);
+            return NativeRuntime.Box(record.element == PlantType.Magnetics && record.victoryTimes == 3);
+        });
+        var record = new DataRecord<PlantType> { element = PlantType.Magnetics, victoryTimes = 3 };
+
+        Assert.True(new ShootingLegacyCompensation.__c()._ProcessLoadedSave_b__2_2(record));
+    }
 }

@@ -18,7 +18,6 @@ public class AirProjectile : UnityEngine.MonoBehaviour
     {
         Il2CppClassPointerStore<AirProjectile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AirProjectile");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AirProjectile>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AirProjectile>.NativeClassPtr, false, "Awake", "System.Void");
         NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AirProjectile>.NativeClassPtr, false, "OnFixedUpdate", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AirProjectile>.NativeClassPtr, false, ".ctor", "System.Void");

@@ -15,7 +15,6 @@ public class AnimSystem : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<AnimSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnimSystem");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimSystem>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_PlaySkeletonAnimationWithState_Public_Void_Int32_String_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimSystem>.NativeClassPtr, false, "PlaySkeletonAnimationWithState", "System.Void", "System.Int32", "System.String", "System.Boolean", "System.Boolean");
         NativeMethodInfoPtr_PlayAnimationWithState_Public_Void_String_Action_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimSystem>.NativeClassPtr, false, "PlayAnimationWithState", "System.Void", "System.String", "System.Action", "System.Single", "System.Boolean");
     }

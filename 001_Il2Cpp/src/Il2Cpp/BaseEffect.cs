@@ -19,7 +19,6 @@ public class BaseEffect : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<BaseEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseEffect");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnStart", "System.Void");
         NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnUpdate", "System.Void");
         NativeMethodInfoPtr_OnRemove_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffect>.NativeClassPtr, false, "OnRemove", "System.Void");

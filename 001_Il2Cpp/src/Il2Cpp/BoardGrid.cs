@@ -17,7 +17,6 @@ public class BoardGrid : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<BoardGrid>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoardGrid");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoardGrid>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_GetItemsOfType_Public_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardGrid>.NativeClassPtr, true, "GetItemsOfType", "System.Collections.Generic.List<T>");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardGrid>.NativeClassPtr, false, ".ctor", "System.Void");
     }

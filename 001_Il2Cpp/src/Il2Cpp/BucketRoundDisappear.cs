@@ -17,7 +17,6 @@ public class BucketRoundDisappear : MonoBehaviour
     {
         Il2CppClassPointerStore<BucketRoundDisappear>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BucketRoundDisappear");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BucketRoundDisappear>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_MoveToFront_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BucketRoundDisappear>.NativeClassPtr, false, "MoveToFront", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BucketRoundDisappear>.NativeClassPtr, false, ".ctor", "System.Void");
     }

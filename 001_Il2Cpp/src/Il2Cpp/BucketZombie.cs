@@ -15,7 +15,6 @@ public class BucketZombie : Zombie
     {
         Il2CppClassPointerStore<BucketZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BucketZombie");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BucketZombie>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BucketZombie>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 

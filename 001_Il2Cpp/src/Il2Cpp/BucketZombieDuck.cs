@@ -4,7 +4,6 @@ namespace Il2Cpp;
 
 public partial class BucketZombieDuck : global::Il2Cpp.BucketZombie
 {
-    // The pointers the static constructor binds were never declared in any piece of this class.
     private static readonly System.IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -57,7 +57,7 @@ public partial class Bullet_butter : global::Il2Cpp.Bullet_cabbage
         // because they all read it.
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_butter");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Bullet_butter>.NativeClassPtr);
-        // Overridden by Bullet_butter_portal; no commit gives its token, so it is resolved by name.
+        // Overridden by Bullet_butter_portal.
         NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Boolean_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, false, "CheckZombie", "System.Boolean", "Zombie");
         // These tokens are tied to the loaded game assembly's metadata and must match it exactly.
         NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Bullet_butter>.NativeClassPtr, 100664809);

@@ -17,7 +17,6 @@ public class Bullet_cannon : Bullet
     {
         Il2CppClassPointerStore<Bullet_cannon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_cannon");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_cannon>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_CannonEffect_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_cannon>.NativeClassPtr, false, "CannonEffect", "System.Boolean");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_cannon>.NativeClassPtr, false, ".ctor", "System.Void");
     }

@@ -15,7 +15,7 @@ public unsafe partial class Bullet_fireMelon : Il2Cpp.Bullet_melon
         // against it.
         Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_fireMelon");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr);
-        // Overridden by Bullet_springMelon; no commit gives its token, so it is resolved by name.
+        // Overridden by Bullet_springMelon.
         NativeMethodInfoPtr_RotateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Il2Cpp.Bullet_fireMelon>.NativeClassPtr, false, "RotateUpdate", "System.Void");
         // These metadata tokens must match the game's compiled assembly. A mismatch binds the
         // wrong method or none.

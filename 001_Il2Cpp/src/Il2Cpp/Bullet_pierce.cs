@@ -67,7 +67,7 @@ namespace Il2Cpp
             // Set first, because class init and the three lookups below depend on it.
             Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_pierce");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr);
-            // Overridden by the subclasses; no commit gives these methods' tokens, so they are resolved by name.
+            // Overridden by the subclasses.
             NativeMethodInfoPtr_OnFire_Public_Virtual_New_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "OnFire", "System.Void", "Plant");
             NativeMethodInfoPtr_OnDeath_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "OnDeath", "System.Void");
             NativeMethodInfoPtr_HitBlock_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "HitBlock", "System.Void");

@@ -16,7 +16,6 @@ public class Bullet_shulkLeaf : Bullet
     {
         Il2CppClassPointerStore<Bullet_shulkLeaf>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_shulkLeaf");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_shulkLeaf>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_KeepHiting_Public_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_shulkLeaf>.NativeClassPtr, false, "KeepHiting", "System.Void", "Zombie");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_shulkLeaf>.NativeClassPtr, false, ".ctor", "System.Void");
     }

@@ -18,7 +18,6 @@ public class CardCoolDown : MonoBehaviour
         Il2CppClassPointerStore<CardCoolDown>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CardCoolDown");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardCoolDown>.NativeClassPtr);
         NativeFieldInfoPtr_coolTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardCoolDown>.NativeClassPtr, "coolTime");
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardCoolDown>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 

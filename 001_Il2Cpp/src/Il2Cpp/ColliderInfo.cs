@@ -18,7 +18,6 @@ public class ColliderInfo : Il2CppSystem.Object
         Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ColliderInfo");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr);
         NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr, "hp");
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_GetEntityCollider_Public_EntityCollider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr, false, "GetEntityCollider", "EntityCollider");
     }
 

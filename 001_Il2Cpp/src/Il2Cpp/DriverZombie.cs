@@ -15,7 +15,6 @@ public class DriverZombie : Zombie
     {
         Il2CppClassPointerStore<DriverZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DriverZombie");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DriverZombie>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DriverZombie>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 

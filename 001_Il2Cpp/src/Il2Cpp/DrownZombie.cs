@@ -17,7 +17,6 @@ public class DrownZombie : Zombie
     {
         Il2CppClassPointerStore<DrownZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DrownZombie");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DrownZombie>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_GetDrownWeapon_Protected_Virtual_New_DrownProjectile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DrownZombie>.NativeClassPtr, false, "GetDrownWeapon", "DrownProjectile");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DrownZombie>.NativeClassPtr, false, ".ctor", "System.Void");
     }

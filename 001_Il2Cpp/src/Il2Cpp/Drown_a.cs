@@ -16,7 +16,6 @@ public class Drown_a : DrownZombie
     {
         Il2CppClassPointerStore<Drown_a>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Drown_a");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Drown_a>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_AnimThrow_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Drown_a>.NativeClassPtr, false, "AnimThrow", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Drown_a>.NativeClassPtr, false, ".ctor", "System.Void");
     }

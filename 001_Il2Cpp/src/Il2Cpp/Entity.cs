@@ -18,7 +18,6 @@ public class Entity : UnityEngine.MonoBehaviour
     {
         Il2CppClassPointerStore<Entity>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Entity");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Entity>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Entity>.NativeClassPtr, false, "Awake", "System.Void");
         NativeMethodInfoPtr_CanAttack_Public_Virtual_New_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Entity>.NativeClassPtr, false, "CanAttack", "System.Boolean", "IDamageable");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Entity>.NativeClassPtr, false, ".ctor", "System.Void");

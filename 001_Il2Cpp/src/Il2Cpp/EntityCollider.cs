@@ -18,7 +18,6 @@ public class EntityCollider : Il2CppSystem.Object
         Il2CppClassPointerStore<EntityCollider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EntityCollider");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityCollider>.NativeClassPtr);
         NativeFieldInfoPtr_distanceToRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityCollider>.NativeClassPtr, "distanceToRight");
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_GetCenter_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityCollider>.NativeClassPtr, false, "GetCenter", "UnityEngine.Vector3");
     }
 

@@ -16,7 +16,6 @@ public class GatlingDoomScaredy : Shooter
     {
         Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GatlingDoomScaredy");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_ScaredEvent_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr, false, "ScaredEvent", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GatlingDoomScaredy>.NativeClassPtr, false, ".ctor", "System.Void");
     }

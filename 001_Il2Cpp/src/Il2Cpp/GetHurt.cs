@@ -17,7 +17,6 @@ public class GetHurt : MonoBehaviour
     {
         Il2CppClassPointerStore<GetHurt>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GetHurt");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetHurt>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetHurt>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GetHurt>.NativeClassPtr, false, ".ctor", "System.Void");
     }

@@ -28,7 +28,6 @@ public class Item : MonoBehaviour
         NativeFieldInfoPtr_originalY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "originalY");
         NativeFieldInfoPtr_pos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "pos");
         NativeFieldInfoPtr_moveTweener = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "moveTweener");
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_MoveToStart_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "MoveToStart", "System.Void");
         NativeMethodInfoPtr_MoveToTarget_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "MoveToTarget", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, ".ctor", "System.Void");

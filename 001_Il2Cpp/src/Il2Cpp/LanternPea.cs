@@ -17,7 +17,6 @@ public class LanternPea : Shooter
     {
         Il2CppClassPointerStore<LanternPea>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LanternPea");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LanternPea>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_get_TargetCount_Protected_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanternPea>.NativeClassPtr, false, "get_TargetCount", "System.Int32");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanternPea>.NativeClassPtr, false, ".ctor", "System.Void");
     }

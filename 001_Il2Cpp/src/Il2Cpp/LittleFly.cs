@@ -18,7 +18,6 @@ public class LittleFly : Plant
     {
         Il2CppClassPointerStore<LittleFly>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LittleFly");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LittleFly>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, "AnimShoot", "System.Void");
         NativeMethodInfoPtr_GetZombie_Public_Virtual_New_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, "GetZombie", "Zombie");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LittleFly>.NativeClassPtr, false, ".ctor", "System.Void");

@@ -96,7 +96,6 @@ namespace Il2Cpp
 			LostMachine.NativeMethodInfoPtr_SetFreeze_Public_Virtual_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672611);
 			LostMachine.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672612);
 			LostMachine.NativeMethodInfoPtr___n__0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, 100672613);
-			// No commit gives this method's token, so it is resolved by name and signature.
 			LostMachine.NativeMethodInfoPtr_BodyTakeDamage_Protected_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, false, "BodyTakeDamage", "System.Void", "System.Int32");
 			LostMachine.NativeFieldInfoPtr_SecondArmor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "SecondArmor");
 			LostMachine.NativeFieldInfoPtr__panel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LostMachine>.NativeClassPtr, "_panel");

@@ -40,10 +40,9 @@ public class Pickaxe_b : Zombie
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr);
         NativeFieldInfoPtr_mState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, "mState");
         NativeFieldInfoPtr_mRiseTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, "mRiseTime");
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_RiseUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, false, "RiseUpdate", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, false, ".ctor", "System.Void");
-        // HypnoJalapenoPickaxeZombie uses these; no commit gives their tokens, so methods are resolved by name.
+        // HypnoJalapenoPickaxeZombie uses these.
         NativeFieldInfoPtr_mCurState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, "mCurState");
         NativeFieldInfoPtr_mAttackState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, "mAttackState");
         NativeFieldInfoPtr_mAttackTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pickaxe_b>.NativeClassPtr, "mAttackTime");

@@ -739,7 +739,7 @@ public partial class Plant : Entity
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
-	// HypnoEmperor and DoomUmbrella call these; no commit gives their tokens, so they are resolved by name.
+	// HypnoEmperor and DoomUmbrella call these.
 	public unsafe int maxHealth
 	{
 		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth));

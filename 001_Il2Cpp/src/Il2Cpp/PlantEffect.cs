@@ -20,7 +20,6 @@ public class PlantEffect : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<PlantEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlantEffect");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlantEffect>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_OnStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlantEffect>.NativeClassPtr, false, "OnStart", "System.Void");
         NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlantEffect>.NativeClassPtr, false, "OnUpdate", "System.Void");
         NativeMethodInfoPtr_OnRemove_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlantEffect>.NativeClassPtr, false, "OnRemove", "System.Void");

@@ -25,7 +25,6 @@ public class PlayerWeapon : UnityEngine.MonoBehaviour
         Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerWeapon");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr);
         NativeFieldInfoPtr_weaponType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr, "weaponType");
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr, false, "Awake", "System.Void");
         NativeMethodInfoPtr_InitData_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr, false, "InitData", "System.Void");
         NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerWeapon>.NativeClassPtr, false, "OnUpdate", "System.Void");

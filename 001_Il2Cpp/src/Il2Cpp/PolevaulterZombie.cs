@@ -19,7 +19,6 @@ public class PolevaulterZombie : Zombie
     {
         Il2CppClassPointerStore<PolevaulterZombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PolevaulterZombie");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PolevaulterZombie>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_JumpFail_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PolevaulterZombie>.NativeClassPtr, false, "JumpFail", "System.Void");
         NativeMethodInfoPtr_JumpOver_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PolevaulterZombie>.NativeClassPtr, false, "JumpOver", "System.Void");
         NativeMethodInfoPtr_PlayJumpSound2_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PolevaulterZombie>.NativeClassPtr, false, "PlayJumpSound2", "System.Void");

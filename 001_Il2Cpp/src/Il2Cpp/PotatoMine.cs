@@ -19,7 +19,6 @@ public class PotatoMine : Plant
     {
         Il2CppClassPointerStore<PotatoMine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PotatoMine");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PotatoMine>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_BombEffect_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PotatoMine>.NativeClassPtr, false, "BombEffect", "System.Void");
         NativeMethodInfoPtr_Explode_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PotatoMine>.NativeClassPtr, false, "Explode", "System.Void");
         NativeMethodInfoPtr_PotatoUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PotatoMine>.NativeClassPtr, false, "PotatoUpdate", "System.Void");

@@ -16,7 +16,6 @@ public class SeedItem : MonoBehaviour
     {
         Il2CppClassPointerStore<SeedItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SeedItem");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SeedItem>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_GetPointFromGridXAndLane_Public_Static_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SeedItem>.NativeClassPtr, false, "GetPointFromGridXAndLane", "UnityEngine.Vector3", "System.Int32", "System.Int32");
     }
 

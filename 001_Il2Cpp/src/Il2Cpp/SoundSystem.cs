@@ -15,7 +15,6 @@ public class SoundSystem : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<SoundSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SoundSystem");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SoundSystem>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_PlaySoundAtLocation_Public_Void_MSound_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundSystem>.NativeClassPtr, false, "PlaySoundAtLocation", "System.Void", "MSound", "UnityEngine.Vector3");
     }
 

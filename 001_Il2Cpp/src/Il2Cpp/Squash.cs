@@ -22,7 +22,6 @@ public class Squash : Plant
     {
         Il2CppClassPointerStore<Squash>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Squash");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Squash>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Squash>.NativeClassPtr, false, "ActionOnZombie", "System.Void", "Zombie");
         NativeMethodInfoPtr_AnimMove_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Squash>.NativeClassPtr, false, "AnimMove", "System.Void");
         NativeMethodInfoPtr_AttackZombie_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Squash>.NativeClassPtr, false, "AttackZombie", "System.Void");

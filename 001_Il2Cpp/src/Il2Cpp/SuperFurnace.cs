@@ -16,7 +16,6 @@ public class SuperFurnace : Plant
     {
         Il2CppClassPointerStore<SuperFurnace>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperFurnace");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperFurnace>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperFurnace>.NativeClassPtr, false, "AnimShoot", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperFurnace>.NativeClassPtr, false, ".ctor", "System.Void");
     }

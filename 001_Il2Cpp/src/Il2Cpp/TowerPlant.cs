@@ -20,7 +20,6 @@ public class TowerPlant : Plant
     {
         Il2CppClassPointerStore<TowerPlant>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TowerPlant");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TowerPlant>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TowerPlant>.NativeClassPtr, false, "AnimShoot", "System.Void");
         NativeMethodInfoPtr_CheckGrave_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TowerPlant>.NativeClassPtr, false, "CheckGrave", "System.Boolean");
         NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TowerPlant>.NativeClassPtr, false, "CheckZombie", "System.Boolean", "Zombie");

@@ -22,7 +22,6 @@ public class UIButton : UnityEngine.MonoBehaviour
     {
         Il2CppClassPointerStore<UIButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIButton");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIButton>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIButton>.NativeClassPtr, false, "Start", "System.Void");
         NativeMethodInfoPtr_OnMouseDown_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIButton>.NativeClassPtr, false, "OnMouseDown", "System.Void");
         NativeMethodInfoPtr_OnMouseEnter_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIButton>.NativeClassPtr, false, "OnMouseEnter", "System.Void");

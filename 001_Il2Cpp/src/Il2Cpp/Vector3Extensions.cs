@@ -17,7 +17,6 @@ public static class Vector3Extensions
     {
         NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Vector3Extensions");
         IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_SetY_Public_Static_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetY", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
     }
 

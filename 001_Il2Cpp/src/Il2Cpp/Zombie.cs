@@ -298,9 +298,9 @@ public unsafe partial class Zombie : Entity
         NativeMethodInfoPtr__Start_b__138_1_Private_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<Start>b__138_1", "System.Boolean", "Zombie");
         NativeMethodInfoPtr__TakeDamage_b__175_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<TakeDamage>b__175_0", "System.Void");
         NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<AttackUpdate>b__193_0", "System.Boolean", "IDamageable");
-        // JumpSun calls isAlive; no commit gives its token, so it is resolved by name.
+        // JumpSun calls isAlive.
         NativeMethodInfoPtr_isAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isAlive", "System.Boolean");
-        // DoomUmbrella calls isMage and isFly; no commit gives their tokens, so they are resolved by name.
+        // DoomUmbrella calls isMage and isFly.
         NativeMethodInfoPtr_isMage_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isMage", "System.Boolean");
         NativeMethodInfoPtr_isFly_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isFly", "System.Boolean");
         // The rows, AI, armor, energy and original zombie that the split peas and the solar sunflower read.

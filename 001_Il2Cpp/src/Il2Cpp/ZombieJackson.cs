@@ -17,7 +17,6 @@ public class ZombieJackson : Zombie
     {
         Il2CppClassPointerStore<ZombieJackson>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ZombieJackson");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZombieJackson>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_GetZombieType_Public_Virtual_New_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieJackson>.NativeClassPtr, false, "GetZombieType", "ZombieType");
         NativeMethodInfoPtr_StopMoonWalk_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieJackson>.NativeClassPtr, false, "StopMoonWalk", "System.Void");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZombieJackson>.NativeClassPtr, false, ".ctor", "System.Void");

@@ -26,7 +26,7 @@ namespace Il2CppGameLevel
 	/// </summary>
 	public partial class ChestChallenge : ChallengeLevelData
 	{
-		// No piece set the outer class pointer, which every nested type's lookup starts from.
+		// Every nested type's lookup starts from this class pointer.
 		static ChestChallenge()
 		{
 			Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "ChestChallenge");

@@ -26,7 +26,6 @@ public class EventNodeBase : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventNodeBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_GetInputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "GetInputPorts", "GameLevel.EventNodes.PortDefinition[]");
         NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "GetOutputPorts", "GameLevel.EventNodes.PortDefinition[]");
         NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, "InitializeConnections", "System.Void", "GameLevel.EventNodes.EventNodeGraph");

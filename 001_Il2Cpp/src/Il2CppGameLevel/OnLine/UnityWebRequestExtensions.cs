@@ -11,8 +11,6 @@ namespace Il2CppGameLevel.OnLine
 {
     public static partial class UnityWebRequestExtensions
     {
-        // No piece held the class pointer, the handles or the static constructors; no commit gives
-        // their tokens, so the methods are resolved by name and signature.
         private static readonly System.IntPtr NativeClassPtr;
         private static readonly System.IntPtr NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_Action_1_Single_0;

@@ -15,7 +15,6 @@ public class CardPlantData : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<CardPlantData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "CardPlantData");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardPlantData>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_GetPlantType_Public_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardPlantData>.NativeClassPtr, false, "GetPlantType", "PlantType");
     }
 

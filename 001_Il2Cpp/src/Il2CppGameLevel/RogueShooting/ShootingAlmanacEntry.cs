@@ -67,7 +67,6 @@ public sealed partial class ShootingAlmanacEntry : Il2CppSystem.Object
 		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Tier_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, 100683527);
 		// The constructor handle is resolved here, but this wrapper never invokes it.
 		ShootingAlmanacEntry.NativeMethodInfoPtr__ctor_Internal_Void_String_ShootingAlmanacCategory_String_String_String_Quality_PlantType_Boolean_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, 100683528);
-		// No commit gives these getters' tokens, so they are resolved by name and signature.
 		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Type_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, false, "get_Type", "System.String");
 		ShootingAlmanacEntry.NativeMethodInfoPtr_get_Source_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingAlmanacEntry>.NativeClassPtr, false, "get_Source", "System.String");
 	}

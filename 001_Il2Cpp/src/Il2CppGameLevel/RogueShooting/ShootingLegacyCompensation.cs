@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2Cpp;
-using GameLevel.RogueShooting;
 
 namespace Il2CppGameLevel.RogueShooting;
 

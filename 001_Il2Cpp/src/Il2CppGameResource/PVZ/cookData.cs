@@ -15,7 +15,6 @@ public class cookData : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<cookData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameResource.PVZ", "cookData");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<cookData>.NativeClassPtr);
-        // No commit gives this method's token, so it is resolved by name and signature.
         NativeMethodInfoPtr_PlantNewName_Public_Static_String_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<cookData>.NativeClassPtr, false, "PlantNewName", "System.String", "PlantType");
     }
 

@@ -18,7 +18,6 @@ public class BaseCurse : BaseBuff<AdvBuff>
     {
         Il2CppClassPointerStore<BaseCurse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting.CurseBuffs", "BaseCurse");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseCurse>.NativeClassPtr);
-        // No commit gives these methods' tokens, so they are resolved by name and signature.
         NativeMethodInfoPtr_get_CanAppear_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseCurse>.NativeClassPtr, false, "get_CanAppear", "System.Boolean");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseCurse>.NativeClassPtr, false, ".ctor", "System.Void");
     }
