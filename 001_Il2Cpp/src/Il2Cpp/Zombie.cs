@@ -298,9 +298,9 @@ public unsafe partial class Zombie : Entity
         NativeMethodInfoPtr__Start_b__138_1_Private_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<Start>b__138_1", "System.Boolean", "Zombie");
         NativeMethodInfoPtr__TakeDamage_b__175_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<TakeDamage>b__175_0", "System.Void");
         NativeMethodInfoPtr__AttackUpdate_b__193_0_Private_Boolean_IDamageable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "<AttackUpdate>b__193_0", "System.Boolean", "IDamageable");
-        // JumpSun calls isAlive; no commit gives its token, so it is resolved by name.
+        // JumpSun calls isAlive.
         NativeMethodInfoPtr_isAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isAlive", "System.Boolean");
-        // DoomUmbrella calls isMage and isFly; no commit gives their tokens, so they are resolved by name.
+        // DoomUmbrella calls isMage and isFly.
         NativeMethodInfoPtr_isMage_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isMage", "System.Boolean");
         NativeMethodInfoPtr_isFly_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "isFly", "System.Boolean");
         // The rows, AI, armor, energy and original zombie that the split peas and the solar sunflower read.
@@ -642,8 +642,8 @@ public unsafe partial class Zombie : Entity
     private static readonly IntPtr NativeFieldInfoPtr_energy;
     private static readonly IntPtr NativeFieldInfoPtr_oriZombie;
 
-    /// <summary>The zombies on the board, in the order they came; the host fills it.</summary>
-    public static System.Collections.Generic.List<Zombie> allZombies { get; set; } = new();
+    /// <summary>The zombies on the board, in the order they came: a copy of the board's zombieArray made at each read.</summary>
+    public static System.Collections.Generic.List<Zombie> allZombies => new(Board.Instance.zombieArray.ToArray());
 
     public Row oriRow
     {
