@@ -7,33 +7,14 @@ namespace Il2CppInterop.Runtime.InteropTypes;
 
 public class Il2CppObjectBase
 {
-    [ThreadStatic]
-    private static Il2CppObjectBase lastRead;
-
-    private readonly IntPtr pointer;
-
-    /// <summary>The native object; reading it records this proxy as the last one read.</summary>
-    public IntPtr Pointer
-    {
-        get
-        {
-            lastRead = this;
-            return pointer;
-        }
-    }
-
-    /// <summary>Whether the proxy whose pointer was read last is the managed object of the native
-    /// object: a proxy method that runs on that object itself was chosen by C#'s own dispatch (a
-    /// base call, or a method its class does not override).</summary>
-    internal static bool LastReadIsManagedObject(IntPtr obj) =>
-        lastRead != null && lastRead.pointer == obj && ReferenceEquals(NativeRuntime.ManagedObject(obj), lastRead);
+    public IntPtr Pointer { get; }
 
     public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(Pointer);
 
     public Il2CppObjectBase(IntPtr pointer)
     {
         if (pointer == IntPtr.Zero) throw new NullReferenceException("a proxy needs a native object");
-        this.pointer = pointer;
+        Pointer = pointer;
     }
 
     public T Cast<T>() where T : Il2CppObjectBase =>

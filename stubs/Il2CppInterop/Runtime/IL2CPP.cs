@@ -60,11 +60,8 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc, int _ = 0) =>
         NativeRuntime.Invoke(method, obj, param, out exc);
 
-    /// <summary>The method a virtual call runs on the object. A proxy method called on an injected
-    /// class's managed object itself passes over that class's managed overrides, so a base call
-    /// reaches the base's body.</summary>
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) =>
-        obj == IntPtr.Zero ? method : NativeRuntime.VirtualMethod(obj, method, Il2CppObjectBase.LastReadIsManagedObject(obj));
+        obj == IntPtr.Zero ? method : NativeRuntime.VirtualMethod(obj, method);
 
     public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeRuntime.Field(field).Offset;
 

@@ -43,6 +43,7 @@ public sealed class NativeMethod
     public NativeClass[] GenericArguments;
     public NativeMethod Overridden;
     internal object slot;
+    internal MethodInfo Managed;
     internal readonly Dictionary<string, NativeMethod> Instantiations = new();
 }
 
@@ -560,9 +561,9 @@ public static unsafe class NativeRuntime
     /// <summary>The method that a virtual call on the object runs: the body of the most derived
     /// class of the object that has one for the method's slot (an override given by
     /// <see cref="SetOverride"/>, an injected class's managed override, or a body given to a proxy's
-    /// method of the same name and signature), else the method itself. With
-    /// <paramref name="skipManaged"/> the injected classes' managed overrides are passed over.</summary>
-    public static IntPtr VirtualMethod(IntPtr obj, IntPtr method, bool skipManaged = false)
+    /// method of the same name and signature), else the method itself. A managed override that is
+    /// already running on this thread is passed over: the call is its base call.</summary>
+    public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
     {
         var slot = SlotOf(Method(method));
         for (var c = ClassOfObject(obj); c != null; c = c.Parent)
@@ -573,10 +574,17 @@ public static unsafe class NativeRuntime
                 if (c.Overrides.TryGetValue(slot, out found)) return found.Handle;
                 if (c.GenericDefinition != null && c.GenericDefinition.Overrides.TryGetValue(slot, out found)) return found.Handle;
             }
-            found = c.IsInjected ? (skipManaged ? null : ManagedOverride(c, slot)) : OwnMethod(c, slot);
-            if (found != null && BodyOf(found) != null) return found.Handle;
+            found = c.IsInjected ? ManagedOverride(c, slot) : OwnMethod(c, slot);
+            if (found != null && BodyOf(found) != null && (found.Managed == null || !IsRunning(found.Managed))) return found.Handle;
         }
         return method;
+    }
+
+    private static bool IsRunning(MethodInfo member)
+    {
+        foreach (var frame in new System.Diagnostics.StackTrace(false).GetFrames())
+            if (frame.GetMethod() is MethodInfo running && running.MethodHandle == member.MethodHandle) return true;
+        return false;
     }
 
     /// <summary>Gives a native method its body (the host's part plays the game's code).</summary>
@@ -726,7 +734,7 @@ public static unsafe class NativeRuntime
         foreach (var member in cls.ManagedType.GetMethods(declared))
         {
             if (member.IsAbstract || !slot.Equals(SlotKey(member))) continue;
-            o = new NativeMethod { Handle = NewHandle(), Class = cls, Name = member.Name, Body = ManagedBody(cls.ManagedType, member) };
+            o = new NativeMethod { Handle = NewHandle(), Class = cls, Name = member.Name, Managed = member, Body = ManagedBody(cls.ManagedType, member) };
             break;
         }
         lock (Sync)
