@@ -45,7 +45,7 @@ public partial class LuckySystemTest
         }
     }
 
-    // 验证概率分布：每个幸运值下概率之和为 1
+    // 验证概率分布：每个幸运值下每个概率都在 0 到 1 之间，且概率之和为 1
     public void TestProbabilityDistribution()
     {
         foreach (int luck in luckSamples)
@@ -53,6 +53,8 @@ public partial class LuckySystemTest
             float sum = GetQualityProbabilities(luck).Values.Sum();
             if (Math.Abs(sum - 1f) > 0.0001f)
                 throw new InvalidOperationException($"幸运值 {luck} 的概率之和为 {sum}");
+            if (GetQualityProbabilities(luck).Values.Any(p => p < 0f || p > 1f))
+                throw new InvalidOperationException($"幸运值 {luck} 的概率不在 0 到 1 之间");
         }
     }
 

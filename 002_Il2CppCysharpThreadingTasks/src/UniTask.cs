@@ -71,13 +71,24 @@ public sealed class UniTask : Il2CppSystem.ValueType
 
     /// <summary>
     /// For managed callers holding a System.Threading token, which the native Delay cannot take.
-    /// A token already cancelled fails the call with OperationCanceledException, as awaiting a
-    /// cancelled delay would; a cancellation that comes later is seen by the next call.
+    /// A token already cancelled fails the call with OperationCanceledException. Otherwise the
+    /// returned task is a promise that the native delay's end completes (or fails with the delay's
+    /// exception), and that a cancellation coming while the delay is pending fails at once with
+    /// OperationCanceledException, as UniTask's own delay does.
     /// </summary>
     public static UniTask Delay(int millisecondsDelay, System.Threading.CancellationToken cancellationToken)
     {
         cancellationToken.ThrowIfCancellationRequested();
-        return Delay(millisecondsDelay, false, PlayerLoopTiming.Update, null, false);
+        var promise = new UniTaskCompletionSource();
+        var registration = cancellationToken.Register(() => promise.TrySetException(new Il2CppSystem.Exception("OperationCanceledException: The operation was canceled.")));
+        UniTask.Awaiter awaiter = Delay(millisecondsDelay, false, PlayerLoopTiming.Update, null, false).GetAwaiter();
+        awaiter.UnsafeOnCompleted(() =>
+        {
+            registration.Dispose();
+            try { awaiter.GetResult(); promise.TrySetResult(); }
+            catch (Il2CppException e) { promise.TrySetException(new Il2CppSystem.Exception(e.NativeException)); }
+        });
+        return promise.Task;
     }
 
     public static unsafe UniTask DelayFrame(int delayFrameCount, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, Il2CppSystem.Threading.CancellationToken cancellationToken = null, bool cancelImmediately = false)

@@ -22,8 +22,26 @@ public class SmallerFoldersTests
         NativeRuntime.SetBody(typeof(UniTask.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(!holdAwaits));
         NativeRuntime.SetBody(typeof(UniTask.Awaiter), "UnsafeOnCompleted", (self, args) => { held.Add(new Il2CppSystem.Action(args[0])); return IntPtr.Zero; });
         NativeRuntime.SetBody(typeof(UniTask), "Delay", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
-        NativeRuntime.SetBody(typeof(UniTask), "GetAwaiter", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr));
-        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "GetResult", (self, args) => IntPtr.Zero);
+        // A promise's task has the promise as its source; the awaiter keeps its task's source, and
+        // GetResult throws the exception that the source was failed with.
+        int source = NativeRuntime.GetField(Il2CppClassPointerStore<UniTask>.NativeClassPtr, "source").Offset;
+        int task = NativeRuntime.GetField(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, "task").Offset - NativeRuntime.HeaderSize;
+        NativeRuntime.SetBody(typeof(UniTaskCompletionSource), "get_Task", (self, args) =>
+        {
+            IntPtr box = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr);
+            *(IntPtr*)(box + source) = self;
+            return box;
+        });
+        NativeRuntime.SetBody(typeof(UniTaskCompletionSource), "TrySetResult", (self, args) => NativeRuntime.Box(!failed.ContainsKey(self)));
+        NativeRuntime.SetBody(typeof(UniTaskCompletionSource), "TrySetException", (self, args) => NativeRuntime.Box(failed.TryAdd(self, args[0])));
+        NativeRuntime.SetBody(typeof(UniTask), "GetAwaiter", (data, args) =>
+        {
+            IntPtr awaiter = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr);
+            *(IntPtr*)(awaiter + task + source) = *(IntPtr*)(data - NativeRuntime.HeaderSize + source);
+            return awaiter;
+        });
+        NativeRuntime.SetBody(typeof(UniTask.Awaiter), "GetResult", (data, args) =>
+            failed.TryGetValue(*(IntPtr*)(data - NativeRuntime.HeaderSize + task + source), out IntPtr thrown) ? throw new Il2CppException(thrown) : IntPtr.Zero);
         NativeRuntime.SetBody(typeof(Lawnf), "WithinRange", (self, args) =>
             NativeRuntime.Box(*(int*)args[0] >= *(int*)args[1] && *(int*)args[0] <= *(int*)args[2]));
     }
@@ -31,6 +49,8 @@ public class SmallerFoldersTests
     // While set, a UniTask awaited is pending and its continuation waits in held.
     static bool holdAwaits;
     static readonly System.Collections.Generic.List<Il2CppSystem.Action> held = new();
+    // The exception each failed promise holds, by the promise.
+    static readonly System.Collections.Generic.Dictionary<IntPtr, IntPtr> failed = new();
 
     // Catches what an async void method throws, which would otherwise end the process.
     sealed class Catcher : System.Threading.SynchronizationContext
@@ -68,23 +88,26 @@ public class SmallerFoldersTests
         try
         {
             buff.OnSelect(board);
-            Assert.Single(held);
+            // Held: the native delay's end, then the buff's wait on the promise it completes.
+            Assert.Equal(2, held.Count);
             Assert.True(overlay.enabled && shielded.hp == 1);
             board.gameManager.state = GameState.Launch;
-            held[0].Invoke();
+            foreach (var resume in held.ToArray()) resume.Invoke();
             Assert.Equal((300, true, 50, false), (shielded.hp, shielded.hasHp, shielded.shield, shielded.hasShield));
             Assert.Equal(2, plain.hp);
             Assert.False(overlay.enabled);
 
-            // Ended before the launch, the pending wait is cancelled and restores nothing.
+            // Ended while the wait is pending, the wait fails and restores nothing, even once the
+            // game launches and the delay ends.
             held.Clear();
             shielded.hp = 1;
             shielded.hasShield = true;
             board.gameManager.state = (GameState)1;
             buff.OnSelect(board);
             buff.EndRuntime();
-            held[0].Invoke();
-            Assert.IsAssignableFrom<OperationCanceledException>(catcher.Thrown);
+            board.gameManager.state = GameState.Launch;
+            foreach (var resume in held.ToArray()) resume.Invoke();
+            Assert.Contains("OperationCanceledException", Assert.IsType<Il2CppException>(catcher.Thrown).Message);
             Assert.Equal(1, shielded.hp);
         }
         finally
@@ -426,5 +449,14 @@ public class SmallerFoldersTests
         Assert.ThrowsAny<Exception>(() => go.SendMessage("Update"));
         Input.SetKey(KeyCode.F6, false);
         Input.NextFrame();
+    }
+
+    [Fact]
+    public void LuckTestFailsAProbabilityOutOfRange()
+    {
+        var luck = new GameObject("luck").AddComponent<LuckySystemTest>();
+        // Gold weighs 150 and silver -50 of 100: probabilities 1.5 and -0.5 that still sum to 1.
+        luck.系数1 = 150f;
+        Assert.Throws<InvalidOperationException>(() => luck.TestProbabilityDistribution());
     }
 }
