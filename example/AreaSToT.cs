@@ -1,5 +1,5 @@
-// Area S–T from the start: a split pea fires its 34 peas at the first zombie in its row on the board, through
-// LevelManager.Summon, whose native body the host gives here.
+// Area S–T from the start: the game's Shooter.Shoot1 on a split pea fires its 34 peas at the first
+// zombie in its row on the board, through LevelManager.Summon, whose native body the host gives here.
 using System;
 using Il2Cpp;
 using Il2CppInterop.Runtime.Runtime;
@@ -37,7 +37,7 @@ internal static class AreaSToT
         Board.Instance.zombieArray.Add(zombie);
 
         Console.WriteLine("split pea targets: " + pea.SearchZombie().name);
-        pea.Shoot1();
-        Console.WriteLine("Shoot1 summoned " + summoned + " peas, the last " + last);
+        Program.CallVirtual(pea.Pointer, Shooter.NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0);
+        Console.WriteLine("the game's Shooter.Shoot1 on the split pea summoned " + summoned + " peas, the last " + last);
     }
 }

@@ -1,9 +1,12 @@
 // Level data: an IZ day's rules and zombies read through its proxies, with bodies the host gives
-// to the few native getters called, and an online upload request filled and sent as JSON.
+// to the few native getters called, a survival level's number read through LevelData, and an
+// online upload request filled and sent as JSON.
 using System;
 using GameLevel.OnLine;
 using Il2Cpp;
+using Il2CppGameLevel;
 using Il2CppGameLevel.IZ;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
@@ -27,6 +30,10 @@ internal static class LevelData
         day._Rules_k__BackingField.Add(new CollapseRule(PlantType.PEASHOOTER, new Rule(), new Rule()));
         IZLevelData level = day;
         Console.WriteLine("IZ day: red line at column " + level.RedLine + ", first rule places " + level.Rules[0].thePlantType + " under " + level.Rules[0].rules.Count + " rules");
+
+        NativeRuntime.SetBody(typeof(SurvivalLevelData), "get_LevelNumber", (self, args) => NativeRuntime.Box(12));
+        var survival = Il2CppObjectPool.Get<Il2CppGameLevel.LevelData>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalLevelData>.NativeClassPtr));
+        Console.WriteLine("survival level's number read through LevelData: " + survival.LevelNumber);
 
         var upload = new OnlineLevelUploadRequest { levelName = "Roof", authorName = "player", levelData = "{}" };
         Console.WriteLine("upload request: " + JsonConvert.SerializeObject(new { upload.levelName, upload.authorName, upload.levelData }));

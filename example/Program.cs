@@ -1,6 +1,7 @@
-// The start: plays the host's part. The native runtime stand-in serves the proxies; the host gives
-// bodies to the few native methods called here, then runs the jobs through the proxies and prints
-// what comes back.
+// The start: plays the loader's and the host's part. The loader makes the mod's plugin and loads it;
+// the native runtime stand-in serves the proxies; the host gives bodies to the few native methods
+// called here, then runs the jobs through the proxies and the game's native calls, and prints what
+// comes back.
 using System;
 using System.Threading.Tasks;
 using Il2Cpp;
@@ -15,6 +16,8 @@ public static class Program
 {
     public static async Task Main()
     {
+        // The loader's part: it makes the mod's plugin and loads it before the game runs.
+        new AutoChess.Plugin().Load();
         UniTaskHost.Install<int>();
 
         var source = new UniTaskCompletionSource<int>();
@@ -66,6 +69,14 @@ public static class Program
         {
             Console.WriteLine("Scared without a native body: " + e.Message);
         }
+    }
+
+    /// <summary>The game's own call of a virtual method: resolved on the object's class, then run.</summary>
+    internal static unsafe IntPtr CallVirtual(IntPtr obj, IntPtr method)
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, method), obj, null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
     }
 
     private static async Task<int> AwaitResult(UniTask<int> task) => await task;

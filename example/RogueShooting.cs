@@ -1,14 +1,19 @@
 // The rogue shooting mode from the host's side: the bamboo dragon starts shooting and summons its
-// flying dragons, then stops; a curse is picked on a board and keeps the wave it was picked on.
+// flying dragons, then stops; a curse is picked on a board and keeps the wave it was picked on. The
+// game reads the mod's curse, plant config and upgrade buff through their base classes.
 using System;
 using System.Reflection;
 using GameLevel.RogueShooting.CurseBuffs;
 using Il2Cpp;
+using Il2CppGameLevel.RogueShooting;
+using Il2CppGameLevel.RogueShooting.CurseBuffs;
+using Il2CppGameResource.PVZ;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
+using LawnMod.RenveLor.Buffs;
 
 namespace Example;
 
@@ -39,6 +44,13 @@ internal static class RogueShooting
         board.curWave.value = 5;
         var curse = new Shooting_不破不立();
         curse.OnSelect(board);
-        Console.WriteLine("curse " + curse.BuffType + " picked on wave " + typeof(Shooting_不破不立).GetField("startWave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(curse) + ", can appear: " + curse.CanAppear);
+        Console.WriteLine("curse " + curse.BuffType + " picked on wave " + typeof(Shooting_不破不立).GetField("startWave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(curse) + ", can appear (read as a BaseCurse): " + new BaseCurse(curse.Pointer).CanAppear);
+
+        var jalapeno = new BaseConfig(new Il2CppGameLevel.RogueShooting.Jalapeno().Pointer);
+        Console.WriteLine("jalapeno config read as a BaseConfig: role " + jalapeno.Role + ", plant " + jalapeno.PlantType);
+
+        NativeRuntime.SetBody(typeof(cookData), "PlantNewName", (self, args) => IL2CPP.ManagedStringToIl2Cpp((*(PlantType*)args[0]).ToString()));
+        var upgrade = new BaseBuff(new UpgradeBuff { sourceType = PlantType.Lilypad, targetType = PlantType.TanglekelpPlant }.Pointer);
+        Console.WriteLine("upgrade buff read as a BaseBuff: " + upgrade.Title + ": " + upgrade.Description);
     }
 }

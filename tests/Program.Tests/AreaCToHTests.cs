@@ -174,7 +174,8 @@ public class AreaCToHTests
         var mages = new HashSet<IntPtr>();
         Bullet fired = null;
         Zombie target = null;
-        NativeRuntime.SetBody(typeof(CornUmbrella), "BlockStart", (self, args) => IntPtr.Zero);
+        int baseStarts = 0;
+        NativeRuntime.SetBody(typeof(CornUmbrella), "BlockStart", (self, args) => { baseStarts++; return IntPtr.Zero; });
         NativeRuntime.SetBody(typeof(UniTask), "DelayFrame", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
         NativeRuntime.SetBody(typeof(UniTask), "GetAwaiter", (self, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr));
         NativeRuntime.SetBody(typeof(UniTask.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(true));
@@ -202,19 +203,22 @@ public class AreaCToHTests
         board.zombies.Add(balloon);
         flying.Add(balloon.Pointer);
         DoomUmbrella umbrella = new GameObject("umbrella").AddComponent<DoomUmbrella>();
-        var blockStart = typeof(DoomUmbrella).GetMethod("BlockStart", BindingFlags.Instance | BindingFlags.NonPublic);
+        // The game starts the block through CornUmbrella's virtual; the override's base call runs
+        // CornUmbrella's own body once.
+        IntPtr blockStart = NativeRuntime.FindMethod(typeof(CornUmbrella), "BlockStart");
 
-        blockStart.Invoke(umbrella, null);
+        Game.NativeCall(umbrella, blockStart);
+        Assert.Equal(1, baseStarts);
         Assert.Equal((20f, new Vector3(2f, 2f, 1f)), (fired.injuredRate, fired.transform.localScale));
         Assert.Equal(balloon.Pointer, target.Pointer);
 
         // A mage is a target too; a zombie that neither flies nor casts is not.
         flying.Clear();
         mages.Add(walker.Pointer);
-        blockStart.Invoke(umbrella, null);
+        Game.NativeCall(umbrella, blockStart);
         Assert.Equal(walker.Pointer, target.Pointer);
         mages.Clear();
-        blockStart.Invoke(umbrella, null);
+        Game.NativeCall(umbrella, blockStart);
         Assert.Null(target);
     }
 

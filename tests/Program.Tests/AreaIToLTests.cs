@@ -209,10 +209,9 @@ public class AreaIToLTests
         Assert.Equal(1, disabled);
     }
 
-    private sealed class HitMachine : LostMachineII
-    {
-        public void Hit(int damage) => BodyTakeDamage(damage);
-    }
+    // The game's hit: LostMachine's virtual BodyTakeDamage called natively with the damage.
+    private static unsafe void Hit(LostMachineII machine, int damage) =>
+        Game.NativeCall(machine, NativeRuntime.FindMethod(typeof(LostMachine), "BodyTakeDamage"), (IntPtr)(&damage));
 
     [Fact]
     public unsafe void LostMachineIIBodyTakesDamageOnlyWhileItHasHealth()
@@ -221,15 +220,15 @@ public class AreaIToLTests
         int uiSets = 0;
         NativeRuntime.SetBody(typeof(LostMachine), "PlaySE", (self, args) => { played.Add((IntPtr)args[0]); return IntPtr.Zero; });
         NativeRuntime.SetBody(typeof(LostMachine), "SetUI", (self, args) => { uiSets++; return IntPtr.Zero; });
-        HitMachine machine = new GameObject("hit machine").AddComponent<HitMachine>();
+        LostMachineII machine = new GameObject("hit machine").AddComponent<LostMachineII>();
         machine.se_BodyTakeDamage = new AudioClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioClip>.NativeClassPtr));
         SaveData.HP = 3;
 
-        machine.Hit(2);
+        Hit(machine, 2);
         Assert.Equal(1, SaveData.HP);
-        machine.Hit(3);
+        Hit(machine, 3);
         Assert.Equal(-2, SaveData.HP);
-        machine.Hit(1);
+        Hit(machine, 1);
         Assert.Equal(-2, SaveData.HP);
         Assert.Equal(new[] { machine.se_BodyTakeDamage.Pointer, machine.se_BodyTakeDamage.Pointer }, played);
         Assert.Equal(2, uiSets);

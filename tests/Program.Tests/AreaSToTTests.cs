@@ -149,7 +149,8 @@ public class AreaSToTTests
         Zombie target = OnBoard(row, 2f);
         OnBoard(row, 3f);
 
-        Assert.Null(pea.Shoot1());
+        // The game shoots through Shooter's virtual Shoot1.
+        Assert.Equal(IntPtr.Zero, Game.NativeCall(pea, Shooter.NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0));
         Assert.Equal(34, summons.Count);
         for (int i = 0; i < 34; i++)
         {

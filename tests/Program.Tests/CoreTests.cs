@@ -1,7 +1,11 @@
 // Jobs of part 001's core: plants and zombies made through their proxies on the engine stand-in,
 // their state in native memory, their methods with bodies the host gives, and native failures.
 using System;
+using System.Collections.Generic;
 using Il2Cpp;
+using Il2CppAdvBuffData;
+using Il2CppGameLevel;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -92,5 +96,40 @@ public class CoreTests
 
         var failure = Assert.Throws<Il2CppException>(() => zombie.Scared());
         Assert.Contains("Zombie::Scared has no native body", failure.Message);
+    }
+
+    [Fact]
+    public unsafe void ACallThroughEitherHandleRunsTheBodyOfTheObjectsMostDerivedClass()
+    {
+        // A body given for the derived proxy's own method answers a call through the base.
+        NativeRuntime.SetBody(typeof(SurvivalLevelData), "get_LevelNumber", (self, args) => NativeRuntime.Box(12));
+        var level = Il2CppObjectPool.Get<LevelData>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalLevelData>.NativeClassPtr));
+        Assert.Equal(12, level.LevelNumber);
+        Assert.Throws<Il2CppException>(() => level.Name);
+
+        // An override given for the base's method answers a call through the derived proxy.
+        IntPtr totem = Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr;
+        NativeRuntime.SetOverride(totem, NativeRuntime.FindMethod(typeof(BaseBuff<AdvBuff>), "get_Description"), (self, args) => IL2CPP.ManagedStringToIl2Cpp("rise once"));
+        Assert.Equal("rise once", new BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0(IL2CPP.il2cpp_object_new(totem)).Description);
+    }
+
+    [Fact]
+    public void LoadGivesEachManagedClassItsOwnNativeClassUnderItsBase()
+    {
+        new AutoChess.Plugin().Load();
+        var classes = new Dictionary<IntPtr, Type>();
+        foreach (var type in typeof(Plant).Assembly.GetTypes())
+        {
+            if (!typeof(Il2CppObjectBase).IsAssignableFrom(type) || type.ContainsGenericParameters) continue;
+            IntPtr klass = NativeRuntime.ClassPointerOf(type);
+            // UIExtend stands for a native class whose binding no file gives.
+            if (type == typeof(UIExtend)) continue;
+            Assert.True(klass != IntPtr.Zero, type.FullName);
+            var cls = NativeRuntime.Class(klass);
+            if (!cls.IsInjected) continue;
+            Assert.True(classes.TryAdd(klass, type), type.FullName);
+            Assert.Equal(NativeRuntime.Class(NativeRuntime.ClassPointerOf(type.BaseType)), cls.Parent);
+        }
+        Assert.Equal(47, classes.Count);
     }
 }

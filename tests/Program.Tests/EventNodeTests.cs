@@ -53,8 +53,8 @@ public unsafe class EventNodeTests
         flowed.Clear();
         var keys = new string[inputs.Length];
         for (int i = 0; i < inputs.Length; i++) portValues[keys[i] = "in" + i] = inputs[i];
-        var node = new IntVariableArithmeticNode { operation = op, map_inputs = keys };
-        node.Execute();
+        // The game runs a node through EventNodeBase's virtual Execute.
+        new EventNodeBase(new IntVariableArithmeticNode { operation = op, map_inputs = keys }.Pointer).Execute();
         Assert.Equal(0, Assert.Single(flowed).port);
         return flowed[0].value;
     }
@@ -75,8 +75,8 @@ public unsafe class EventNodeTests
         Assert.Equal(-3, Run(Op.Division, -7, 2));
         Assert.Equal(int.MinValue, Run(Op.Add, int.MaxValue, 1));
         Assert.Equal(7, Run((Op)9, 7, 2));
-        Assert.Throws<DivideByZeroException>(() => Run(Op.Division, 7, 0));
-        Assert.Throws<OverflowException>(() => Run(Op.Division, int.MinValue, -1));
+        Assert.StartsWith("System.Exception: DivideByZeroException", Assert.Throws<Il2CppException>(() => Run(Op.Division, 7, 0)).Message);
+        Assert.StartsWith("System.Exception: OverflowException", Assert.Throws<Il2CppException>(() => Run(Op.Division, int.MinValue, -1)).Message);
     }
 
     [Fact]
@@ -88,8 +88,9 @@ public unsafe class EventNodeTests
         ui.button_extended.onValueChanged = new ExtendedButton.ValueChangedEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExtendedButton.ValueChangedEvent>.NativeClassPtr));
         options.Clear();
         var node = new IntVariableArithmeticNode { operation = Op.Multiply };
+        var asBase = new EventNodeBase(node.Pointer);
 
-        Assert.Equal(7, node.ShowEditorUI(ui));
+        Assert.Equal(7, asBase.ShowEditorUI(ui));
         Assert.Equal("SMFS.Runtime:新增節點.整數計算.乘", ui.text_body.text);
         Assert.Equal(new[] { "加", "減", "乘", "除" }, options.ConvertAll(o => o[^1..]));
         Il2CppObjectPool.Get<Il2CppSystem.Action<Op>>(listener).Invoke(Op.Division);
@@ -97,7 +98,7 @@ public unsafe class EventNodeTests
 
         node.operation = (Op)9;
         ui.text_body.text = "kept";
-        node.ShowEditorUI(ui);
+        asBase.ShowEditorUI(ui);
         Assert.Equal("kept", ui.text_body.text);
     }
 

@@ -209,8 +209,9 @@ public class RogueShootingTests
     {
         Plant plant = new GameObject("jalapeno").AddComponent<Plant>();
         plant.thePlantMaxHealth = 300;
-        foreach (var (config, type) in new (BaseConfig, PlantType)[] { (new Jalapeno(), PlantType.Jalapeno), (new Firecracker(), PlantType.Firecracker) })
+        foreach (var (managed, type) in new (BaseConfig, PlantType)[] { (new Jalapeno(), PlantType.Jalapeno), (new Firecracker(), PlantType.Firecracker) })
         {
+            var config = new BaseConfig(managed.Pointer);
             config.ReinforcePlant(plant);
             Assert.Equal(type, config.PlantType);
             Assert.Null(config.Buffs);

@@ -127,7 +127,7 @@ public class SmallerFoldersTests
         var buff = new LawnMod.RenveLor.Buffs.UpgradeBuff { sourceType = PlantType.Lilypad, targetType = PlantType.TanglekelpPlant };
         buff.runtimeData = new Il2CppGameLevel.RogueShooting.BuffRuntimeData { cardPlantData = new Il2CppGameLevel.RogueShooting.CardPlantData() };
 
-        Il2CppGameLevel.RogueShooting.BaseBuff asBase = buff;
+        var asBase = new Il2CppGameLevel.RogueShooting.BaseBuff(buff.Pointer);
         Assert.Equal("Plant Evolution", asBase.Title);
         Assert.Equal("Evolves <Lilypad> into <TanglekelpPlant>.", asBase.Description);
         Assert.Equal(PlantType.Jalapeno, asBase.ShowType);
