@@ -72,11 +72,14 @@ public static class Program
     }
 
     /// <summary>The game's own call of a virtual method: resolved on the object's class, then run.</summary>
-    internal static unsafe IntPtr CallVirtual(IntPtr obj, IntPtr method)
+    public static unsafe IntPtr CallVirtual(IntPtr obj, IntPtr method, params IntPtr[] args)
     {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, method), obj, null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result;
+        fixed (IntPtr* slots = args)
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, method), obj, (void**)slots, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result;
+        }
     }
 
     private static async Task<int> AwaitResult(UniTask<int> task) => await task;

@@ -207,7 +207,7 @@ public class AreaCToHTests
         // CornUmbrella's own body once.
         IntPtr blockStart = NativeRuntime.FindMethod(typeof(CornUmbrella), "BlockStart");
 
-        Game.NativeCall(umbrella, blockStart);
+        Example.Program.CallVirtual(umbrella.Pointer, blockStart);
         Assert.Equal(1, baseStarts);
         Assert.Equal((20f, new Vector3(2f, 2f, 1f)), (fired.injuredRate, fired.transform.localScale));
         Assert.Equal(balloon.Pointer, target.Pointer);
@@ -215,10 +215,10 @@ public class AreaCToHTests
         // A mage is a target too; a zombie that neither flies nor casts is not.
         flying.Clear();
         mages.Add(walker.Pointer);
-        Game.NativeCall(umbrella, blockStart);
+        Example.Program.CallVirtual(umbrella.Pointer, blockStart);
         Assert.Equal(walker.Pointer, target.Pointer);
         mages.Clear();
-        Game.NativeCall(umbrella, blockStart);
+        Example.Program.CallVirtual(umbrella.Pointer, blockStart);
         Assert.Null(target);
     }
 

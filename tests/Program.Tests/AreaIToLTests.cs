@@ -211,7 +211,7 @@ public class AreaIToLTests
 
     // The game's hit: LostMachine's virtual BodyTakeDamage called natively with the damage.
     private static unsafe void Hit(LostMachineII machine, int damage) =>
-        Game.NativeCall(machine, NativeRuntime.FindMethod(typeof(LostMachine), "BodyTakeDamage"), (IntPtr)(&damage));
+        Example.Program.CallVirtual(machine.Pointer, NativeRuntime.FindMethod(typeof(LostMachine), "BodyTakeDamage"), (IntPtr)(&damage));
 
     [Fact]
     public unsafe void LostMachineIIBodyTakesDamageOnlyWhileItHasHealth()

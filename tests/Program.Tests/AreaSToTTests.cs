@@ -150,7 +150,7 @@ public class AreaSToTTests
         OnBoard(row, 3f);
 
         // The game shoots through Shooter's virtual Shoot1.
-        Assert.Equal(IntPtr.Zero, Game.NativeCall(pea, Shooter.NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0));
+        Assert.Equal(IntPtr.Zero, Example.Program.CallVirtual(pea.Pointer, Shooter.NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0));
         Assert.Equal(34, summons.Count);
         for (int i = 0; i < 34; i++)
         {

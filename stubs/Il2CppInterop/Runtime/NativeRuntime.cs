@@ -747,9 +747,7 @@ public static unsafe class NativeRuntime
 
     private static NativeMethodBody ManagedBody(Type type, MethodInfo member) => (self, args) =>
     {
-        var parameters = member.GetParameters();
-        var values = new object[parameters.Length];
-        for (int i = 0; i < parameters.Length; i++) values[i] = FromNative(args[i], parameters[i].ParameterType);
+        var values = Arguments(member, args);
         object target = ManagedObject(self) ?? Il2CppObjectPool.Get(type, self);
         try
         {
@@ -913,9 +911,7 @@ public static unsafe class NativeRuntime
 
     private static IntPtr CallManaged(Delegate target, IntPtr* args, ref IntPtr exception)
     {
-        var parameters = target.Method.GetParameters();
-        var values = new object[parameters.Length];
-        for (int i = 0; i < parameters.Length; i++) values[i] = FromNative(args[i], parameters[i].ParameterType);
+        var values = Arguments(target.Method, args);
         try
         {
             return ToNative(target.DynamicInvoke(values), target.Method.ReturnType);
@@ -925,6 +921,15 @@ public static unsafe class NativeRuntime
             exception = e.InnerException is Il2CppException ne ? ne.NativeException : NewException(e.InnerException?.Message);
         }
         return IntPtr.Zero;
+    }
+
+    /// <summary>The argument slots of a native call read as the managed method's arguments.</summary>
+    private static object[] Arguments(MethodInfo method, IntPtr* args)
+    {
+        var parameters = method.GetParameters();
+        var values = new object[parameters.Length];
+        for (int i = 0; i < parameters.Length; i++) values[i] = FromNative(args[i], parameters[i].ParameterType);
+        return values;
     }
 
     /// <summary>Reads an argument slot as a managed value of the given type.</summary>
