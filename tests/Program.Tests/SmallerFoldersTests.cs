@@ -175,6 +175,9 @@ public class SmallerFoldersTests
 
         player.money = 3;
         Assert.False(shop.BuyExperience());
+        shop.rerollCountThisRound = AutoChess.ShopManager.maxRerollsPerRound - 1;
+        Assert.True(shop.RerollShop());
+        Assert.False(shop.RerollShop());
         shop.rerollCountThisRound = AutoChess.ShopManager.maxRerollsPerRound + 1;
         Assert.False(shop.RerollShop());
         shop.OnRoundStart();

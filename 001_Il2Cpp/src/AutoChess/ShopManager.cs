@@ -208,9 +208,9 @@ namespace AutoChess
         /// <returns>是否成功刷新</returns>
         public bool RerollShop()
         {
-            // A reroll goes ahead while the count has not passed maxRerollsPerRound. The count
+            // A reroll goes ahead while the count is below maxRerollsPerRound. The count
             // rises before the refresh.
-            if (rerollCountThisRound <= maxRerollsPerRound)
+            if (rerollCountThisRound < maxRerollsPerRound)
             {
                 rerollCountThisRound++;
                 RefreshShopInternal(false);
