@@ -35,8 +35,8 @@ namespace GameLevel.EventNodes
             Instance = this;
             // The menu starts hidden.
             gameObject.SetActive(false);
-            InitializeLayout();
             InitializeMenuStructure();
+            InitializeLayout();
             // Each new editor becomes the target. OnDestroy removes this handler so the static
             // event stops holding a destroyed component.
             RuntimeEventNodeEditor.OnNewEditor += SetEditor;
@@ -112,7 +112,7 @@ namespace GameLevel.EventNodes
 
             searchBarText = MakeRect(searchContainerRect, "Text").AddComponent<TextMeshProUGUI>();
             // Inset 4 from the top-left. Shrinking by 8 in each axis leaves 4 on every side.
-            searchBarText.rectTransform.anchoredPosition = new(4, 4);
+            searchBarText.rectTransform.anchoredPosition = new(4, -4);
             searchBarText.rectTransform.sizeDelta = new(searchBarText.rectTransform.sizeDelta.x - 8, searchBarText.rectTransform.sizeDelta.y - 8);
             searchBarText.alignment = TextAlignmentOptions.Left;
             searchBarText.enableWordWrapping = false;
@@ -538,18 +538,18 @@ namespace GameLevel.EventNodes
                 Color unitySelectedColor = color.GetUnityColor();
                 unityColor.a = 0.666f;
                 unityHighlightedColor.a = 0.333f;
-                for (int i = 1; i < unitySelectedColor.r; i += 25)
+                for (int i = 1; i < unitySelectedColor.r * 255f; i += 25)
                 {
-                    unitySelectedColor.r += i;
-                    unitySelectedColor.g += i;
-                    unitySelectedColor.b += i;
+                    unitySelectedColor.r += i / 255f;
+                    unitySelectedColor.g += i / 255f;
+                    unitySelectedColor.b += i / 255f;
 
                     if (unitySelectedColor.r >= 1 || unitySelectedColor.g >= 1 || unitySelectedColor.b >= 1)
                         break;
                 }
-                unitySelectedColor.r = MathF.Min(unitySelectedColor.r, 255);
-                unitySelectedColor.g = MathF.Min(unitySelectedColor.g, 255);
-                unitySelectedColor.b = MathF.Min(unitySelectedColor.b, 255);
+                unitySelectedColor.r = MathF.Min(unitySelectedColor.r, 1f);
+                unitySelectedColor.g = MathF.Min(unitySelectedColor.g, 1f);
+                unitySelectedColor.b = MathF.Min(unitySelectedColor.b, 1f);
                 unitySelectedColor.a = 0.35f;
                 unityColor.a = 0.85f;
                 opt.ButtonImage.color = unityColor;
