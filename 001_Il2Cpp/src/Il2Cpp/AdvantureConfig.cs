@@ -378,6 +378,7 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 		// The class must be resolved first, since every field and method lookup below uses this
 		// pointer.
 		Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AdvantureConfig");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr);
 		// Field lookups are by exact native name, so renaming a property here does not affect
 		// which field is read.
 		global::Il2Cpp.AdvantureConfig.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr, "data");
