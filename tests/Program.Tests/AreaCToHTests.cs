@@ -1,6 +1,6 @@
 // Jobs of the Il2Cpp classes C–H: plants and zombies of the range through their proxies, CreatePlant
 // and CreateZombie placing on the board, card UI state, and the managed classes' own logic
-// (HypnoGarlic, HypnoMagnet, DoomUmbrella, GameStrategy, the hypno jalapeno zombies).
+// (HypnoGarlic, HypnoMagnet, HypnoEmperor, DoomUmbrella, GameStrategy, the hypno jalapeno zombies).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -220,6 +220,32 @@ public class AreaCToHTests
         mages.Clear();
         Example.Program.CallVirtual(umbrella.Pointer, blockStart);
         Assert.Null(target);
+    }
+
+    [Fact]
+    public unsafe void HypnoEmperorCountsAMemberPlacedOnItsLastTryAsSummoned()
+    {
+        var tries = new List<int>();
+        int hurts = 0;
+        NativeRuntime.SetBody(typeof(Board), "GetSummonLane", (self, args) => NativeRuntime.Box(2));
+        // The first member is placed on its fourth and last try, the others at once.
+        NativeRuntime.SetBody(typeof(Plant), "Summon", (self, args) =>
+        {
+            tries.Add(*(int*)args[1]);
+            return NativeRuntime.Box(*(int*)args[1] == 3 || tries.Count > 4);
+        });
+        NativeRuntime.SetBody(typeof(GetHurt), "TakeDamage", (self, args) => { hurts++; return IntPtr.Zero; });
+        Board board = NewBoard();
+        board.zombies = new Il2CppSystem.Collections.Generic.List<Zombie>();
+        Zombie summoned = new GameObject("summoned").AddComponent<Zombie>();
+        summoned.gameObject.AddComponent<GetHurt>();
+        board.zombies.Add(summoned);
+        HypnoEmperor emperor = new GameObject("emperor").AddComponent<HypnoEmperor>();
+        emperor.restHealth = 7;
+
+        emperor.Summon();
+        Assert.Equal(new[] { 0, 1, 2, 3, 0, 0, 0, 0, 0 }, tries);
+        Assert.Equal((7, 0), (emperor.restHealth, hurts));
     }
 
     [Fact]

@@ -51,20 +51,21 @@ namespace Il2Cpp
                 for (int i = 0; i < number; i++)
                 {
                     int summontimes = 0;
+                    bool summoned;
                     // Summon is tried before the count check, so a member gets up to four
                     // attempts, each retry on a new lane.
-                    while (!base.Summon(lane, summontimes) && summontimes < 3)
+                    while (!(summoned = base.Summon(lane, summontimes)) && summontimes < 3)
                     {
                         summontimes++;
                         lane = Board.Instance.GetSummonLane();
                     }
-                    if (summontimes >= 3)
+                    if (!summoned)
                     {
                         // Damages the list's last zombie once per member summoned earlier in this
                         // group (i times).
                         for (int j = i - 1; j >= 0; j--)
                         {
-                            Board.Instance.zombies._items[^1].GetComponent<GetHurt>().TakeDamage(1000, 2147483);
+                            Board.Instance.zombies[Board.Instance.zombies.Count - 1].GetComponent<GetHurt>().TakeDamage(1000, 2147483);
                         }
                         // A failed group ends summoning for this frame.
                         break;
@@ -79,16 +80,17 @@ namespace Il2Cpp
             for (int i = 0; i < number; i++)
             {
                 int summontimes = 0;
-                while (!base.Summon(lane, summontimes) && summontimes < 3)
+                bool summoned;
+                while (!(summoned = base.Summon(lane, summontimes)) && summontimes < 3)
                 {
                     summontimes++;
                     lane = Board.Instance.GetSummonLane();
                 }
-                if (summontimes >= 3)
+                if (!summoned)
                 {
                     for (int j = i - 1; j >= 0; j--)
                     {
-                        Board.Instance.zombies._items[^1].GetComponent<GetHurt>().TakeDamage(1000, 2147483);
+                        Board.Instance.zombies[Board.Instance.zombies.Count - 1].GetComponent<GetHurt>().TakeDamage(1000, 2147483);
                     }
                     // Unlike Update, the loop goes on with the remaining members after a failed
                     // one.
