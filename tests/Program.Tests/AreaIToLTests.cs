@@ -264,13 +264,7 @@ public class AreaIToLTests
         NativeRuntime.SetBody(typeof(LanguageCsv), "Get", (self, args) =>
             new Il2CppStringArray(new[] { "-", "text " + *(int*)args[0] + " in " + *(int*)args[1] }).Pointer);
         NativeRuntime.SetBody(typeof(PreviewManager.UShopTower), "UiByInstanceID", (self, args) => ui.Pointer);
-        // The host's player loop: a yield stays pending until the test resumes it.
-        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.UniTask), "Yield_Public_Static_YieldAwaitable_0", (self, args) => NativeRuntime.Box(default(Il2CppCysharp.Threading.Tasks.YieldAwaitable)));
-        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable), "GetAwaiter", (self, args) => NativeRuntime.Box(default(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter)));
-        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), "get_IsCompleted", (self, args) => NativeRuntime.Box(false));
-        NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), "GetResult", (self, args) => IntPtr.Zero);
-        foreach (var m in new[] { "OnCompleted", "UnsafeOnCompleted" })
-            NativeRuntime.SetBody(typeof(Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter), m, (self, args) => resume = (IntPtr)args[0]);
+        Game.HoldYields(r => resume = r);
         new GameObject("Controller").AddComponent<LanguageCsv>().SystemLanguage = 2;
         LanguageCsv.TextIndex = 1;
         LostMachineII machine = new GameObject("breaking machine").AddComponent<LostMachineII>();
@@ -281,8 +275,8 @@ public class AreaIToLTests
         SaveData.LeftUpgradePoint = 1;
         SaveData.HP = 5;
 
-        // The breakdown loop never ends; it runs outside the test framework's context, which would
-        // wait for it.
+        // The breakdown loop runs until the machine is destroyed; it runs outside the test
+        // framework's context, which would wait for it.
         var context = System.Threading.SynchronizationContext.Current;
         System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         machine.OnBreakDown();
@@ -304,5 +298,12 @@ public class AreaIToLTests
         Assert.True(machine.SecondArmor.gameObject.activeSelf);
         Assert.Equal("text 7 in 2", body);
         Assert.Equal(new Vector3(3f, 1f, 0f), respawn);
+
+        // Once the machine is destroyed, the loop ends at its next frame and waits no more.
+        UnityEngine.Object.Destroy(machine.gameObject);
+        IntPtr last = resume;
+        resume = IntPtr.Zero;
+        new Il2CppSystem.Action(last).Invoke();
+        Assert.Equal(IntPtr.Zero, resume);
     }
 }

@@ -8,6 +8,7 @@ namespace Il2Cpp
 {
     public class LostMachineII : LostMachine
     {
+        private int _breakDownRun;
         public LostMachineII() : base(ClassInjector.DerivedConstructorPointer<LostMachineII>())
         {
             ClassInjector.DerivedConstructorBody(this);
@@ -34,6 +35,7 @@ namespace Il2Cpp
         }
         public virtual async void OnBreakDown()
         {
+            int run = ++_breakDownRun;
             IsBroken = true;
             SetUI();
             PreviewManager.UShopTower.UiByInstanceID(transform.GetInstanceID())[4].GetComponent<SkillLevelUp>().ButtonEvent = delegate
@@ -54,9 +56,9 @@ namespace Il2Cpp
                 _panel.SetActive(true);
                 Main.PlaySE(se_ButtonClick);
             };
-            // This loop never exits. While HP is zero or below, this handler is reassigned every
-            // frame, replacing the point-spending handler above.
-            while (true)
+            // This loop runs until the machine is destroyed or breaks down again. While HP is zero
+            // or below, this handler is reassigned every frame, replacing the point-spending handler above.
+            while (this != null && run == _breakDownRun)
             {
                 if (SaveData.HP <= 0) PreviewManager.UShopTower.UiByInstanceID(transform.GetInstanceID())[4].GetComponent<SkillLevelUp>().ButtonEvent = delegate
                 {
