@@ -118,6 +118,7 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 		// The class pointer must be resolved first, because every field and method lookup below is
 		// made against it.
 		Il2CppClassPointerStore<MapData_cs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapData_cs");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr);
 		NativeFieldInfoPtr_SnowMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr, "SnowMaps");
 		NativeFieldInfoPtr_SceneName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr, "SceneName");
 		NativeFieldInfoPtr_OldToNewMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr, "OldToNewMap");
