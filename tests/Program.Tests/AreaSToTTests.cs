@@ -174,6 +174,9 @@ public class AreaSToTTests
         OnBoard(NewRow(0), 1f);
         OnBoard(null, 1f);
         Assert.Null(pea.SearchZombie());
+        // With no zombie to aim at, the whole volley still goes out.
+        Assert.Null(pea.Shoot1());
+        Assert.Equal(34, summons.Count);
 
         Zombie sameNumber = OnBoard(NewRow(1), 3.9f);
         Assert.Equal(sameNumber.gameObject.Pointer, pea.SearchZombie().Pointer);

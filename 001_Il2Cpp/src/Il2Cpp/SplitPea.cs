@@ -25,7 +25,9 @@ namespace Il2Cpp
             {
 
                     GameObject gameObject = LevelManager.Summon(this.planting.oriRow, 5, new Vector3(0f, -0.65f + ((i - 1) * 0.05f), 0f), 1002);
-                    gameObject.GetComponent<Bullet>().targetZombie = this.SearchZombie().GetComponent<Zombie>();
+                    GameObject target = this.SearchZombie();
+                    if (target != null)
+                        gameObject.GetComponent<Bullet>().targetZombie = target.GetComponent<Zombie>();
     
 
             }
