@@ -23,7 +23,9 @@ namespace Il2Cpp
         public override Bullet Shoot1()
         {
             GameObject gameObject = LevelManager.Summon(this.planting.oriRow, 5, new Vector3(0f, -0.55f, 0f), 11);
-            gameObject.GetComponent<Bullet>().targetZombie = this.SearchZombie().GetComponent<Zombie>();
+            var target = this.SearchZombie();
+            if (target != null)
+                gameObject.GetComponent<Bullet>().targetZombie = target.GetComponent<Zombie>();
             return null;
         }
 
@@ -33,7 +35,9 @@ namespace Il2Cpp
         public override Bullet Shoot2()
         {
             GameObject gameObject = LevelManager.Summon(this.planting.oriRow, 5, new Vector3(0f, -0.55f, 0f), 11);
-            gameObject.GetComponent<Bullet>().targetZombie = this.SearchZombie().GetComponent<Zombie>();
+            var target = this.SearchZombie();
+            if (target != null)
+                gameObject.GetComponent<Bullet>().targetZombie = target.GetComponent<Zombie>();
             return null;
         }
     }
