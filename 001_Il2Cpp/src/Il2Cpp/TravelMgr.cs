@@ -1015,6 +1015,8 @@ public partial class TravelMgr : MonoBehaviour
     {
         // Every lookup below takes this pointer, so this line has to stay first.
         Il2CppClassPointerStore<TravelMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelMgr");
+        // Runs the native static initializer before any static field of this type is read.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr);
         // Fields are found by their native names, and each name has to match the game's field
         // exactly.
         NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr, "data");
