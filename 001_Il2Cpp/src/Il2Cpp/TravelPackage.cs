@@ -61,19 +61,18 @@ public unsafe class TravelPackage : Il2CppSystem.Object
     {
         get
         {
-            // Reads the raw reference stored at the field's offset. A zero pointer is returned as
+            // Reads the raw reference stored in the static field. A zero pointer is returned as
             // null instead of a wrapper.
-            IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UniversalDebuffs));
-            IntPtr valuePointer = *(IntPtr*)fieldPointer;
+            IntPtr valuePointer = IntPtr.Zero;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UniversalDebuffs, &valuePointer);
             return valuePointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<List<TravelDebuff>>(valuePointer);
         }
 
         set
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Reference fields go through the GC write barrier so the collector sees the new
+            // The static field is written through the runtime so the collector sees the new
             // reference. Assigning null stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UniversalDebuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UniversalDebuffs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
