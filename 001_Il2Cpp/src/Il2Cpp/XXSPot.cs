@@ -31,7 +31,8 @@ namespace Il2Cpp
 			// Runs the native constructor on the object allocated by the chained constructor.
 			IntPtr intPtr = default(IntPtr);
 			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr exc = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
