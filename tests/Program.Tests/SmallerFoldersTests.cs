@@ -221,14 +221,14 @@ public class SmallerFoldersTests
         Assert.False(environment.panel.activeSelf);
 
         // A right click opens it at the cursor, its buttons a row apart; space closes it.
-        Input.mousePosition = new Vector3(5000f, 100f, 0f);
+        Input.mousePosition = new Vector3(5000f, 700f, 0f);
         Input.SetKey(KeyCode.Mouse1, true);
         tools.SendMessage("Update");
         Assert.True(menu.OnUpdate());
         Input.SetKey(KeyCode.Mouse1, false);
         Input.NextFrame();
         Assert.True(Il2CppCore.RightMenu.RightMenu.on && menu.layout.gameObject.activeSelf && mouse.rightMenuImage.gameObject.activeSelf);
-        Assert.Equal(new Vector3(1920 * 0.4f - Il2CppCore.RightMenu.RightMenu.width, 100f, 0f), menu.layout.localPosition);
+        Assert.Equal(new Vector3(1920 * 0.4f - Il2CppCore.RightMenu.RightMenu.width, 700f - 1080 * 0.5f, 0f), menu.layout.localPosition);
         Assert.Equal(new Vector3(0f, -3 * Il2CppCore.RightMenu.RightMenu.height, 0f), buttons[3].rectTransform.localPosition);
         tools.SendMessage("Update");
         Input.SetKey(KeyCode.Space, true);
@@ -246,6 +246,16 @@ public class SmallerFoldersTests
         Assert.Equal("> Tools", group.m_Text.text);
         Assert.Equal(2, group.subMenu.GetComponentsInChildren<Core.TheButton>(true).Length);
         Assert.Empty(group.subMenu.GetComponentsInChildren<Core.TheButton>());
+        // Opening the group in the open menu hides its siblings, all clones of one prefab, and
+        // shows its options.
+        menu.layout.gameObject.SetActive(true);
+        IntPtr frame = IntPtr.Zero;
+        Game.HoldYields(r => frame = r);
+        group.m_Button.onClick.Invoke();
+        Assert.False(buttons[0].gameObject.activeSelf);
+        Assert.True(group.gameObject.activeSelf);
+        Assert.Equal(2, group.subMenu.GetComponentsInChildren<Core.TheButton>().Length);
+        new Il2CppSystem.Action(frame).Invoke();
     }
 
     [Fact]

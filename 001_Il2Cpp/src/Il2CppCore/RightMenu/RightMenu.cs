@@ -68,7 +68,7 @@ namespace Il2CppCore.RightMenu
                     // The clamp keeps the menu inside ±40% of the screen. The lower bound leaves
                     // room for 14 rows under the cursor and the upper bound for one. With 1080 px
                     // and height 35, y stays in 58..397.
-                    layout.localPosition = new Vector3(Mathf.Clamp(Input.mousePosition.x, -Screen.width * 0.4f + width, Screen.width * 0.4f - width), Mathf.Clamp(Input.mousePosition.y, -Screen.height * 0.4f + height * (15 - 1), Screen.height * 0.4f - height));;
+                    layout.localPosition = new Vector3(Mathf.Clamp(Input.mousePosition.x - Screen.width * 0.5f, -Screen.width * 0.4f + width, Screen.width * 0.4f - width), Mathf.Clamp(Input.mousePosition.y - Screen.height * 0.5f, -Screen.height * 0.4f + height * (15 - 1), Screen.height * 0.4f - height));;
 
                     // Active buttons are stacked downward one row apart, in hierarchy order.
                     int i = 0;
@@ -243,7 +243,7 @@ namespace Il2CppCore.RightMenu
             Transform subMenu = parent.subMenu;
             foreach (TheButton button in layout.GetComponentsInChildren<TheButton>())
             {
-                if (button.name == parent.name)
+                if (button == parent)
                     continue;
                 // Back buttons stay visible while a submenu is open.
                 if(!button.name.Contains("Back"))
