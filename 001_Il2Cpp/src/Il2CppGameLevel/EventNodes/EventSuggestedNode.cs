@@ -84,9 +84,9 @@ public partial class EventSuggestedNode : EventNodeBase
 		// Each method is found by its metadata token, which must match the loaded assembly.
 		EventSuggestedNode.NativeMethodInfoPtr_InitializeConnections_Public_Virtual_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680857u);
 		EventSuggestedNode.NativeMethodInfoPtr_Input_Protected_T_String_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680858u);
-		EventSuggestedNode.NativeMethodInfoPtr_Result_Protected_T_Object_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680859u);
-		EventSuggestedNode.NativeMethodInfoPtr_Complete_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680860u);
-		EventSuggestedNode.NativeMethodInfoPtr_Reject_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680861u);
+		EventSuggestedNode.NativeMethodInfoPtr_Result_Protected_T_Object_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680860u);
+		EventSuggestedNode.NativeMethodInfoPtr_Complete_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680861u);
+		EventSuggestedNode.NativeMethodInfoPtr_Reject_Protected_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680859u);
 		EventSuggestedNode.NativeMethodInfoPtr_Finite_Protected_Static_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680862u);
 		EventSuggestedNode.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventSuggestedNode>.NativeClassPtr, 100680863u);
 	}
