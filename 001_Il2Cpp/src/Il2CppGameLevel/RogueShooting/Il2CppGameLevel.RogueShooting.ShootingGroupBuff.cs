@@ -31,6 +31,7 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 		// field or method name that does not exist in the loaded assembly leaves that handle
 		// unusable for every later call.
 		Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "ShootingGroupBuff");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr);
 		ShootingGroupBuff.NativeFieldInfoPtr_BaseWeights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "BaseWeights");
 		ShootingGroupBuff.NativeFieldInfoPtr_Weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "Weights");
 		ShootingGroupBuff.NativeFieldInfoPtr_BuffCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingGroupBuff>.NativeClassPtr, "BuffCount");
