@@ -141,6 +141,7 @@ namespace Il2CppLanlaRen.Runtime
 		{
 			// The handlers are static, so each -= removes a matching earlier subscription of the
 			// same method.
+			if (m_WebSocketBLiveClient == null) return;
 			m_WebSocketBLiveClient.OnGift -= WebSocketBLiveClientOnGift;
 			m_WebSocketBLiveClient.OnDanmaku -= WebSocketBLiveClientOnDanmaku;
 			m_WebSocketBLiveClient.OnSuperChat -= WebSocketBLiveClientOnSuperChat;
