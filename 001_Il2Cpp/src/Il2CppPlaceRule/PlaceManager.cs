@@ -71,7 +71,8 @@ namespace Il2CppPlaceRule
             {
                 var __thisAsIl2CppPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisAsIl2CppPointer, default(void**), out _));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisAsIl2CppPointer, default(void**), out var __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
