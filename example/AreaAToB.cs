@@ -18,10 +18,10 @@ internal static class AreaAToB
             new Board(args[0]).theSun -= 25;
             return IntPtr.Zero;
         });
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "GetBuffType", (self, args) => NativeRuntime.Box((InvestBuff)1));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "get_Description", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "GetBuffType", (self, args) => NativeRuntime.Box((InvestBuff)1));
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "get_Description", (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp("save up: 50 extra sun"));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "OnSelect", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "OnSelect", (self, args) =>
         {
             new Board(args[0]).extraSun += 50;
             return IntPtr.Zero;
@@ -31,7 +31,7 @@ internal static class AreaAToB
         BaseDebuff debuff = new BaseDebuffPublicTrBuStDegeOnTrgeStVo0();
         debuff.OnSelect(board);
         Console.WriteLine("travel debuff: " + debuff.Description + " -> sun " + board.theSun);
-        InvestBuffData buff = new InvestBuffDataPublicStDeGeIngeOnStVoboBo34();
+        InvestBuffData buff = new Invest_养精蓄锐();
         buff.OnSelect(board);
         Console.WriteLine("investment buff " + (int)buff.GetBuffType() + ": " + buff.Description + " -> extra sun " + board.extraSun);
     }

@@ -14,14 +14,14 @@ internal static class AreaIToL
     public static unsafe void Run()
     {
         NativeRuntime.SetBody(typeof(InitBoard), "AddCard", (self, args) => { new InitBoard(self).board.theSun = 50; return IntPtr.Zero; });
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "OnSelect", (self, args) => { new Board(args[0]).theSun += 100; return IntPtr.Zero; });
+        NativeRuntime.SetBody(typeof(Invest_基层贡献), "OnSelect", (self, args) => { new Board(args[0]).theSun += 100; return IntPtr.Zero; });
         NativeRuntime.SetBody(typeof(Zombie), "isAlive", (self, args) => NativeRuntime.Box(new Zombie(self).theHealth > 0));
 
         InitBoard init = new GameObject("init board").AddComponent<InitBoard>();
         init.board = new GameObject("board").AddComponent<Board>();
         init.AddCard();
         Console.WriteLine("sun after InitBoard.AddCard: " + init.board.theSun);
-        new InvestBuffDataPublicStDeGeIngeOnStVoboBo7().OnSelect(init.board);
+        new Invest_基层贡献().OnSelect(init.board);
         Console.WriteLine("sun after the buff's OnSelect: " + init.board.theSun);
 
         Zombie alive = new GameObject("alive").AddComponent<Zombie>();

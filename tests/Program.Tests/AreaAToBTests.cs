@@ -77,17 +77,17 @@ public class AreaAToBTests
     [Fact]
     public unsafe void InvestmentBuffGivesTypeDescriptionAndOnSelect()
     {
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "GetBuffType", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "GetBuffType", (self, args) =>
             NativeRuntime.Box((InvestBuff)7));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "get_Description", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "get_Description", (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp("more sun later"));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo34), "OnSelect", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_养精蓄锐), "OnSelect", (self, args) =>
         {
             new Board(args[0]).extraSun += 50;
             return IntPtr.Zero;
         });
         var board = new Board();
-        InvestBuffData buff = new InvestBuffDataPublicStDeGeIngeOnStVoboBo34();
+        InvestBuffData buff = new Invest_养精蓄锐();
         Assert.Equal((InvestBuff)7, buff.GetBuffType());
         Assert.Equal("more sun later", buff.Description);
         buff.OnSelect(board);
@@ -99,11 +99,11 @@ public class AreaAToBTests
     {
         int baseRuns = 0;
         NativeRuntime.SetBody(typeof(InvestBuffData), "OnSelect", (self, args) => { baseRuns++; return IntPtr.Zero; });
-        InvestBuffData plain = new InvestBuffDataPublicStDeGeIngeVoSt6();
+        InvestBuffData plain = new Invest_藏一手();
         plain.OnSelect(new Board());
         Assert.Equal(1, baseRuns);
 
-        IntPtr klass = Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr;
+        IntPtr klass = Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr;
         NativeRuntime.SetOverride(klass, NativeRuntime.FindMethod(typeof(InvestBuffData), "OnSelect"), (self, args) =>
         {
             new Board(args[0]).theMoney = 9;

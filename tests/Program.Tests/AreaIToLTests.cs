@@ -69,9 +69,9 @@ public class AreaIToLTests
     [Fact]
     public unsafe void InvestmentBuffGivesItsTypeAndDescriptionAndActsOnTheBoardWhenSelected()
     {
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "GetBuffType", (self, args) => NativeRuntime.Box((InvestBuff)7));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "get_Description", (self, args) => IL2CPP.ManagedStringToIl2Cpp("sun +50"));
-        NativeRuntime.SetBody(typeof(InvestBuffDataPublicStDeGeIngeOnStVoboBo7), "OnSelect", (self, args) =>
+        NativeRuntime.SetBody(typeof(Invest_基层贡献), "GetBuffType", (self, args) => NativeRuntime.Box((InvestBuff)7));
+        NativeRuntime.SetBody(typeof(Invest_基层贡献), "get_Description", (self, args) => IL2CPP.ManagedStringToIl2Cpp("sun +50"));
+        NativeRuntime.SetBody(typeof(Invest_基层贡献), "OnSelect", (self, args) =>
         {
             new Board(args[0]).theSun += 50;
             return IntPtr.Zero;
@@ -79,7 +79,7 @@ public class AreaIToLTests
         Board board = new GameObject("board").AddComponent<Board>();
         board.theSun = 100;
 
-        InvestBuffData buff = new InvestBuffDataPublicStDeGeIngeOnStVoboBo7();
+        InvestBuffData buff = new Invest_基层贡献();
         Assert.Equal((InvestBuff)7, buff.GetBuffType());
         Assert.Equal("sun +50", buff.Description);
         buff.OnSelect(board);
@@ -90,11 +90,11 @@ public class AreaIToLTests
     public unsafe void BuffWithoutItsOwnOnSelectRunsTheNativeOverrideOfItsClassElseFails()
     {
         Board board = new GameObject("plain board").AddComponent<Board>();
-        InvestBuffData plain = new InvestBuffDataPublicStDeGeIngeOnStVoboBo1();
+        InvestBuffData plain = new Invest_气氛组();
         var failure = Assert.Throws<Il2CppException>(() => plain.OnSelect(board));
         Assert.Contains("InvestBuffData::OnSelect has no native body", failure.Message);
 
-        NativeRuntime.SetOverride(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr,
+        NativeRuntime.SetOverride(Il2CppClassPointerStore<Invest_气氛组>.NativeClassPtr,
             NativeRuntime.FindMethod(typeof(InvestBuffData), "OnSelect"), (self, args) =>
             {
                 new Board(args[0]).theSun = 25;

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp
 {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_养精蓄锐")]
-    public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo34 : global::Il2Cpp.InvestBuffData
+    public partial class Invest_养精蓄锐 : global::Il2Cpp.InvestBuffData
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -14,17 +14,17 @@ namespace Il2Cpp
         /// Binds this proxy to its native class once per process. The native class name string must
         /// match the game's class exactly, or every native call below fails.
         /// </summary>
-        static InvestBuffDataPublicStDeGeIngeOnStVoboBo34()
+        static Invest_养精蓄锐()
         {
-            Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_养精蓄锐");
+            Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_养精蓄锐");
             // Runs the native static initializer before any method pointer is fetched or used.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr);
             // Tokens are fixed metadata ids and must stay paired with their members. For example,
             // 100663934 belongs to OnSelect and 100663935 to the constructor.
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr, 100663932);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr, 100663933);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr, 100663934);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr, 100663935);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr, 100663932);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr, 100663933);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr, 100663934);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr, 100663935);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -77,11 +77,11 @@ namespace Il2Cpp
         /// <summary>
         /// Wraps an existing native object and does not run the native constructor.
         /// </summary>
-        public InvestBuffDataPublicStDeGeIngeOnStVoboBo34(nint pointer) : base(pointer) { }
+        public Invest_养精蓄锐(nint pointer) : base(pointer) { }
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo34() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo34>.NativeClassPtr))
+        public unsafe Invest_养精蓄锐() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_养精蓄锐>.NativeClassPtr))
         {
             nint exception;
             nint* args = null;
@@ -94,7 +94,7 @@ namespace Il2Cpp
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_藏一手")]
-    public partial class InvestBuffDataPublicStDeGeIngeVoSt6 : global::Il2Cpp.InvestBuffData
+    public partial class Invest_藏一手 : global::Il2Cpp.InvestBuffData
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -104,14 +104,14 @@ namespace Il2Cpp
         /// This class declares no OnSelect override, so choosing it falls through to the base
         /// InvestBuffData behaviour.
         /// </summary>
-        static InvestBuffDataPublicStDeGeIngeVoSt6()
+        static Invest_藏一手()
         {
-            Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_藏一手");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr);
+            Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_藏一手");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr);
             // Its tokens continue the same numbering, 100663936 through 100663938.
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr, 100663936);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr, 100663937);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr, 100663938);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr, 100663936);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr, 100663937);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr, 100663938);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -140,11 +140,11 @@ namespace Il2Cpp
             }
         }
 
-        public InvestBuffDataPublicStDeGeIngeVoSt6(nint pointer) : base(pointer) { }
+        public Invest_藏一手(nint pointer) : base(pointer) { }
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe InvestBuffDataPublicStDeGeIngeVoSt6() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt6>.NativeClassPtr))
+        public unsafe Invest_藏一手() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_藏一手>.NativeClassPtr))
         {
             nint exception;
             nint* args = null;

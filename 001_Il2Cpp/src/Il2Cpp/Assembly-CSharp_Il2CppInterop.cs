@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp
 {
     [ObfuscatedName("Invest_恢复生机")]
-    public unsafe partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo5 : InvestBuffData
+    public unsafe partial class Invest_恢复生机 : InvestBuffData
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -87,7 +87,7 @@ namespace Il2Cpp
             MetadataInitFlagRva = 0x0
         )]
         [CallerCount(0)]
-        public InvestBuffDataPublicStDeGeIngeOnStVoboBo5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr))
+        public Invest_恢复生机() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr))
         {
             IntPtr exp = default;
             // Invoked directly, with no virtual lookup, so exactly this class's constructor runs.
@@ -99,24 +99,24 @@ namespace Il2Cpp
         /// The class pointer is resolved by its native name and initialized first. Every method
         /// lookup below reads it, so this order must stay.
         /// </summary>
-        static InvestBuffDataPublicStDeGeIngeOnStVoboBo5()
+        static Invest_恢复生机()
         {
-            Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_恢复生机");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr);
+            Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_恢复生机");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr);
             // Each token must match a method of the class resolved just above.
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr, 100663734);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr, 100663735);
-            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr, 100663736);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr, 100663737);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr, 100663734);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr, 100663735);
+            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr, 100663736);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_恢复生机>.NativeClassPtr, 100663737);
         }
 
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public InvestBuffDataPublicStDeGeIngeOnStVoboBo5(IntPtr pointer) : base(pointer){}
+        public Invest_恢复生机(IntPtr pointer) : base(pointer){}
     }
     [ObfuscatedName("Invest_简单模式")]
-    public unsafe partial class InvestBuffDataPublicStDeGeIngeVoSt0 : InvestBuffData
+    public unsafe partial class Invest_简单模式 : InvestBuffData
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -174,7 +174,7 @@ namespace Il2Cpp
             MetadataInitFlagRva = 0x0
         )]
         [CallerCount(0)]
-        public InvestBuffDataPublicStDeGeIngeVoSt0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr))
+        public Invest_简单模式() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr))
         {
             IntPtr exp = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exp);
@@ -185,22 +185,22 @@ namespace Il2Cpp
         /// The native name must match the class exactly, since the three method lookups below all
         /// read this pointer.
         /// </summary>
-        static InvestBuffDataPublicStDeGeIngeVoSt0()
+        static Invest_简单模式()
         {
-            Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_简单模式");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr);
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr, 100663741);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr, 100663742);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt0>.NativeClassPtr, 100663743);
+            Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_简单模式");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr, 100663741);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr, 100663742);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_简单模式>.NativeClassPtr, 100663743);
         }
 
         /// <summary>
         /// Wraps an existing native object; no native constructor runs.
         /// </summary>
-        public InvestBuffDataPublicStDeGeIngeVoSt0(IntPtr pointer) : base(pointer){}
+        public Invest_简单模式(IntPtr pointer) : base(pointer){}
     }
     [ObfuscatedName("Invest_难度修改器")]
-    public unsafe partial class InvestBuffDataPublicStDeGeIngeVoSt1 : InvestBuffData
+    public unsafe partial class Invest_难度修改器 : InvestBuffData
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -244,7 +244,7 @@ namespace Il2Cpp
             MetadataInitFlagRva = 0x0
         )]
         [CallerCount(0)]
-        public InvestBuffDataPublicStDeGeIngeVoSt1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr))
+        public Invest_难度修改器() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr))
         {
             IntPtr exp = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exp);
@@ -254,18 +254,18 @@ namespace Il2Cpp
         /// <summary>
         /// Class pointer first, then lookups, for the same reason as the other two wrappers.
         /// </summary>
-        static InvestBuffDataPublicStDeGeIngeVoSt1()
+        static Invest_难度修改器()
         {
-            Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_难度修改器");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr);
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr, 100663744);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr, 100663745);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt1>.NativeClassPtr, 100663746);
+            Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_难度修改器");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr, 100663744);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr, 100663745);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_难度修改器>.NativeClassPtr, 100663746);
         }
 
         /// <summary>
         /// Wraps an existing native object; no native constructor runs.
         /// </summary>
-        public InvestBuffDataPublicStDeGeIngeVoSt1(IntPtr pointer) : base(pointer){}
+        public Invest_难度修改器(IntPtr pointer) : base(pointer){}
     }
 }

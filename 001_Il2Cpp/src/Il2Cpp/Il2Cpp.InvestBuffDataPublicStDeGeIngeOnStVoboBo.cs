@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
 	[ObfuscatedName("Invest_免费刷新")]
-	public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo9 : InvestBuffData
+	public partial class Invest_免费刷新 : InvestBuffData
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -28,7 +28,7 @@ namespace Il2Cpp
 			// behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_免费刷新.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// A native exception is rethrown here as a managed one. The unbox below must stay
 			// after this check, since a failed call leaves no value to read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ namespace Il2Cpp
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_免费刷新.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(returnValue);
 			}
@@ -67,7 +67,7 @@ namespace Il2Cpp
 			// this call.
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_免费刷新.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -77,32 +77,32 @@ namespace Il2Cpp
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo9()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr))
+		public unsafe Invest_免费刷新()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Invest_免费刷新.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// Wraps an existing native object and runs no native constructor.
 		/// </summary>
-		public InvestBuffDataPublicStDeGeIngeOnStVoboBo9(IntPtr pointer)
+		public Invest_免费刷新(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 
-		static InvestBuffDataPublicStDeGeIngeOnStVoboBo9()
+		static Invest_免费刷新()
 		{
 			// The lookup uses an empty namespace and the native class name from the attribute.
 			// Class init must run before the method lookups below.
-			Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_免费刷新");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr, 100663776);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr, 100663777);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr, 100663778);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo9.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo9>.NativeClassPtr, 100663779);
+			Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_免费刷新");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr);
+			Invest_免费刷新.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr, 100663776);
+			Invest_免费刷新.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr, 100663777);
+			Invest_免费刷新.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr, 100663778);
+			Invest_免费刷新.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_免费刷新>.NativeClassPtr, 100663779);
 		}
 	}
 }

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
 	[ObfuscatedName("Invest_现金为王")]
-	public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo10 : InvestBuffData
+	public partial class Invest_现金为王 : InvestBuffData
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -28,7 +28,7 @@ namespace Il2Cpp
 			// Fails fast in managed code when the wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_现金为王.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Must stay before the unbox, because after a native exception the return pointer
 			// holds no value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ namespace Il2Cpp
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_现金为王.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(returnValue);
 			}
@@ -67,7 +67,7 @@ namespace Il2Cpp
 			// passed as a null pointer instead of throwing.
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_现金为王.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -79,7 +79,7 @@ namespace Il2Cpp
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_现金为王.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -89,32 +89,32 @@ namespace Il2Cpp
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo10()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr))
+		public unsafe Invest_现金为王()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Invest_现金为王.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public InvestBuffDataPublicStDeGeIngeOnStVoboBo10(IntPtr pointer)
+		public Invest_现金为王(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 
-		static InvestBuffDataPublicStDeGeIngeOnStVoboBo10()
+		static Invest_现金为王()
 		{
 			// Resolves the class by assembly, an empty namespace and the attribute's native name.
 			// Class init has to come before the method lookups.
-			Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_现金为王");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr);
+			Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_现金为王");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr);
 			// Tokens run consecutively from 100663780 to 100663784 in member order. Each must name
 			// the matching native method, or a call lands on a different one.
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr, 100663780);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr, 100663781);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr, 100663782);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr, 100663783);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo10.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo10>.NativeClassPtr, 100663784);
+			Invest_现金为王.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr, 100663780);
+			Invest_现金为王.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr, 100663781);
+			Invest_现金为王.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr, 100663782);
+			Invest_现金为王.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr, 100663783);
+			Invest_现金为王.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_现金为王>.NativeClassPtr, 100663784);
 		}
 	}
 }

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
 	[ObfuscatedName("Invest_降本增效")]
-	public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo11 : InvestBuffData
+	public partial class Invest_降本增效 : InvestBuffData
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -27,7 +27,7 @@ namespace Il2Cpp
 			// Throws before any native call if the wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_降本增效.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Keep this ahead of the unbox, because a failed call leaves nothing to read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(InvestBuff*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -44,7 +44,7 @@ namespace Il2Cpp
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_降本增效.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(returnValue);
 			}
@@ -63,7 +63,7 @@ namespace Il2Cpp
 			// One slot, for example 1 * 8 / 8 = 1 in a 64-bit process.
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_降本增效.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -73,29 +73,29 @@ namespace Il2Cpp
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo11()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr))
+		public unsafe Invest_降本增效()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Invest_降本增效.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public InvestBuffDataPublicStDeGeIngeOnStVoboBo11(IntPtr pointer)
+		public Invest_降本增效(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 
-		static InvestBuffDataPublicStDeGeIngeOnStVoboBo11()
+		static Invest_降本增效()
 		{
 			// Empty namespace plus the attribute's native name. Class init must precede the method
 			// lookups.
-			Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_降本增效");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr, 100663785);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr, 100663786);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr, 100663787);
-			InvestBuffDataPublicStDeGeIngeOnStVoboBo11.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo11>.NativeClassPtr, 100663788);
+			Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_降本增效");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr);
+			Invest_降本增效.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr, 100663785);
+			Invest_降本增效.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr, 100663786);
+			Invest_降本增效.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr, 100663787);
+			Invest_降本增效.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_降本增效>.NativeClassPtr, 100663788);
 		}
 	}
 }

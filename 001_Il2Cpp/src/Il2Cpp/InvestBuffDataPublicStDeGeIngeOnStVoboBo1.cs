@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace Il2Cpp;
 
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_气氛组")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBuffData
+public partial class Invest_气氛组 : Il2Cpp.InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -16,18 +16,18 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBu
     /// Resolves the native class once per process; every member below depends on the pointers set
     /// here.
     /// </summary>
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo1()
+    static Invest_气氛组()
     {
-        Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_气氛组");
+        Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_气氛组");
         // The class must be initialized before its methods are looked up or invoked, so this call
         // stays ahead of the token lookups.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr);
         // Methods are found by fixed metadata token, not by name, so these numbers must match the
         // loaded game assembly.
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr, 100663707);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr, 100663708);
-        NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr, 100663709);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr, 100663710);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr, 100663707);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr, 100663708);
+        NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr, 100663709);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr, 100663710);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(3)]
@@ -38,7 +38,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBu
         var __exception = default(System.IntPtr);
         // The override is resolved on the actual native object before the call, so a subclass's
         // version runs rather than only this type's.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_气氛组.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
         // A native exception is rethrown here as a managed one, so nothing after it runs on
         // failure.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,7 +54,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBu
         {
             var __result = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(System.IntPtr);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_气氛组.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result0);
         }
@@ -70,7 +70,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBu
         // call.
         void** __args = stackalloc void*[1];
         *__args = (void*) IL2CPP.Il2CppObjectBaseToPtr(board);
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1.NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_气氛组.NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -80,17 +80,17 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : Il2Cpp.InvestBu
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1>.NativeClassPtr))
+    public unsafe Invest_气氛组() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.Invest_气氛组>.NativeClassPtr))
     {
         var __exception = default(System.IntPtr);
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.Invest_气氛组.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
     /// <summary>
     /// Wraps an already existing native object without running its constructor.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo1(System.IntPtr pointer) : base(pointer)
+    public Invest_气氛组(System.IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_精准暴击")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp.InvestBuffData
+public partial class Invest_精准暴击 : global::Il2Cpp.InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -16,19 +16,19 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp
 	/// Resolves the native class and its method handles once, before any member of this wrapper can
 	/// run.
 	/// </summary>
-	static InvestBuffDataPublicStDeGeIngeOnStVoboBo12()
+	static Invest_精准暴击()
 	{
-		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_精准暴击");
+		Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_精准暴击");
 		// Runs the native static initializer before any method handle is looked up or any instance
 		// is made.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr);
 		// Handles are found by metadata token, so each number must match the loaded game assembly;
 		// a mismatch binds the wrong method.
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663789);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663790);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663791);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663792);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr, 100663793);
+		Invest_精准暴击.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr, 100663789);
+		Invest_精准暴击.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr, 100663790);
+		Invest_精准暴击.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr, 100663791);
+		Invest_精准暴击.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr, 100663792);
+		Invest_精准暴击.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr, 100663793);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -39,7 +39,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp
 		IntPtr* intPtr2 = null;
 		// The virtual lookup picks the override on the native object's runtime class. The null
 		// argument array fits a method with no parameters.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_精准暴击.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// A native exception comes back through intPtr and is rethrown here, so the result below
 		// is never read after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_精准暴击.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
@@ -73,7 +73,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp
 		// pointer.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_精准暴击.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -85,27 +85,27 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo12 : global::Il2Cpp
 		IntPtr intPtr;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_精准暴击.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo12()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo12>.NativeClassPtr))
+	public unsafe Invest_精准暴击()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr))
 	{
 		IntPtr intPtr;
 		IntPtr* intPtr2 = null;
 		// Constructors are not virtual, so the native constructor is invoked directly on the
 		// object just allocated by il2cpp_object_new.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo12.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Invest_精准暴击.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object; the native constructor is not run again.
 	/// </summary>
-	public InvestBuffDataPublicStDeGeIngeOnStVoboBo12(IntPtr pointer)
+	public Invest_精准暴击(IntPtr pointer)
 		: base(pointer)
 	{
 	}

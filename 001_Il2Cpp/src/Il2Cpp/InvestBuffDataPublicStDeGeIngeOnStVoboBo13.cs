@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Invest_百花齐放")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp.InvestBuffData
+public partial class Invest_百花齐放 : global::Il2Cpp.InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -16,18 +16,18 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp
 	/// Binds this wrapper to its native class by name in Assembly-CSharp.dll, with an empty
 	/// namespace, once per process.
 	/// </summary>
-	static InvestBuffDataPublicStDeGeIngeOnStVoboBo13()
+	static Invest_百花齐放()
 	{
-		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_百花齐放");
+		Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_百花齐放");
 		// The native static initializer must finish before the method handles below are used.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr);
 		// Each token must match the loaded game assembly; a stale token binds a different method
 		// or none.
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr, 100663794);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr, 100663795);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr, 100663796);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr, 100663797);
-		InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr, 100663798);
+		Invest_百花齐放.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr, 100663794);
+		Invest_百花齐放.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr, 100663795);
+		Invest_百花齐放.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr, 100663796);
+		Invest_百花齐放.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr, 100663797);
+		Invest_百花齐放.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr, 100663798);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -38,7 +38,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp
 		IntPtr* intPtr2 = null;
 		// Dispatch goes through the native object's runtime class, so a native override is the one
 		// that runs. No arguments, hence the null array.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_百花齐放.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Rethrows any native exception before the boxed result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed enum is unboxed and copied into a managed value.
@@ -54,7 +54,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_百花齐放.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted to a managed string on every read; nothing is cached.
 			return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -69,7 +69,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp
 		IntPtr intPtr;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_百花齐放.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -83,27 +83,27 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo13 : global::Il2Cpp
 		// board is passed as a null pointer rather than rejected here.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Invest_百花齐放.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo13()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo13>.NativeClassPtr))
+	public unsafe Invest_百花齐放()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_百花齐放>.NativeClassPtr))
 	{
 		IntPtr intPtr;
 		IntPtr* intPtr2 = null;
 		// Runs the native constructor on the freshly allocated native object; no virtual lookup is
 		// needed.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(InvestBuffDataPublicStDeGeIngeOnStVoboBo13.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Invest_百花齐放.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	/// <summary>
 	/// Used for objects that already exist natively; no native constructor runs.
 	/// </summary>
-	public InvestBuffDataPublicStDeGeIngeOnStVoboBo13(IntPtr pointer)
+	public Invest_百花齐放(IntPtr pointer)
 		: base(pointer)
 	{
 	}

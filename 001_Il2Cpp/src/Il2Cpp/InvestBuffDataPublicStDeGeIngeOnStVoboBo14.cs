@@ -9,7 +9,7 @@ using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_榜样的力量II")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo14 : InvestBuffData
+public partial class Invest_榜样的力量II : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -17,17 +17,17 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo14 : InvestBuffData
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static InvestBuffDataPublicStDeGeIngeOnStVoboBo14()
+	static Invest_榜样的力量II()
 	{
 		// Resolve the native class first; every method lookup below needs this pointer, and class
 		// init runs its static setup before any call.
-		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_榜样的力量II");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr);
-		NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr, 100663799);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr, 100663800);
-		NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr, 100663801);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr, 100663802);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr, 100663803);
+		Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_榜样的力量II");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr);
+		NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr, 100663799);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr, 100663800);
+		NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr, 100663801);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr, 100663802);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr, 100663803);
 	}
 
 	[CallerCount(0)]
@@ -88,8 +88,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo14 : InvestBuffData
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo14()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo14>.NativeClassPtr))
+	public unsafe Invest_榜样的力量II()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_榜样的力量II>.NativeClassPtr))
 	{
 		// Allocation already happened in the chained constructor, so this only runs the native
 		// constructor body. It is called directly, not through virtual lookup.
@@ -100,7 +100,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo14 : InvestBuffData
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>
-	public InvestBuffDataPublicStDeGeIngeOnStVoboBo14(IntPtr pointer)
+	public Invest_榜样的力量II(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_绕口令")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
+public partial class Invest_绕口令 : InvestBuffData
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -14,20 +14,20 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static InvestBuffDataPublicStDeGeIngeOnStVoboBo16()
+	static Invest_绕口令()
 	{
 		// Every pointer below is resolved against this native class handle, so this lookup must
 		// run first. The class has an empty namespace in Assembly-CSharp.dll.
-		Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_绕口令");
+		Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_绕口令");
 		// Runs the native static initializer before any method lookup or call touches the class.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr);
 		// Methods are found by metadata token, so these numbers must match the loaded game
 		// assembly or the lookups fail.
-		NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, 100663811);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, 100663812);
-		NativeMethodInfoPtr_OnBoardLateStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, 100663813);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, 100663814);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, 100663815);
+		NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, 100663811);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, 100663812);
+		NativeMethodInfoPtr_OnBoardLateStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, 100663813);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, 100663814);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, 100663815);
 	}
 
 	[CallerCount(0)]
@@ -90,8 +90,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo16()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr))
+	public unsafe Invest_绕口令()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr))
 	{
 		// The object was already allocated by the chained constructor; this runs the native
 		// constructor on it.
@@ -106,7 +106,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 	/// <summary>
 	/// Wraps an existing native object and does not run the native constructor.
 	/// </summary>
-	public InvestBuffDataPublicStDeGeIngeOnStVoboBo16(nint pointer)
+	public Invest_绕口令(nint pointer)
 		: base(pointer)
 	{
 	}
@@ -126,7 +126,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 		{
 			// The nested type is looked up under the outer class handle, so the outer static
 			// constructor must already have run.
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo16>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Invest_绕口令>.NativeClassPtr, "<>c");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_固定理财")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : global::Il2Cpp.InvestBuffData
+public partial class Invest_固定理财 : global::Il2Cpp.InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,20 +15,20 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : global::Il2Cpp
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo20()
+    static Invest_固定理财()
     {
         // The native class is looked up by its unmangled name in Assembly-CSharp.dll with an empty
         // namespace. Every method lookup below depends on this pointer, so this line must run
         // first.
-        Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_固定理财");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr);
+        Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_固定理财");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr);
         // Methods are resolved by metadata token, so these numbers only hold for the game build
         // they were taken from.
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr, 100663837);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr, 100663838);
-        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr, 100663839);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr, 100663840);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr, 100663841);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr, 100663837);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr, 100663838);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr, 100663839);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr, 100663840);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.Invest_固定理财>.NativeClassPtr, 100663841);
     }
 
     [CallerCount(0)]
@@ -86,8 +86,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : global::Il2Cpp
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo20()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo20>.NativeClassPtr))
+    public unsafe Invest_固定理财()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_固定理财>.NativeClassPtr))
     {
         nint* args = default(nint*);
         // The native constructor is called directly, not through a virtual lookup, on the object
@@ -99,7 +99,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo20 : global::Il2Cpp
     /// <summary>
     /// This wraps an existing native object and does not run its constructor.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo20(nint pointer)
+    public Invest_固定理财(nint pointer)
         : base(pointer)
     {
     }

@@ -10,7 +10,7 @@ using UnityEngine;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_星变")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
+public partial class Invest_星变 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -31,22 +31,22 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 		{
 			// Found through the outer class pointer, so it relies on that pointer already being
 			// stored.
-			Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, "<>c");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr);
-			Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr, "<>9");
-			Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr, "<>9__3_0");
-			Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr, 100663848);
-			Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr, 100663849);
+			Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr);
+			Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr, "<>9");
+			Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr, "<>9__3_0");
+			Il2Cpp.Invest_星变.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr, 100663848);
+			Il2Cpp.Invest_星变.__c.NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr, 100663849);
 		}
 
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.Invest_星变.__c>.NativeClassPtr))
 		{
 			nint num = 0;
 			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			IL2CPP.il2cpp_runtime_invoke(Il2Cpp.Invest_星变.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			// A native exception comes back through num and is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
@@ -63,7 +63,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			// Called directly, without a virtual lookup, unlike the outer class's overrides.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.Invest_星变.__c.NativeMethodInfoPtr__OnBoardStart_b__3_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime hands back a boxed bool, so the value is read out of the box.
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr2));
@@ -78,21 +78,21 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 		}
 
 
-		public static unsafe Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c __9
+		public static unsafe Il2Cpp.Invest_星变.__c __9
 		{
 			get
 			{
 				nint pValue = 0;
-				IL2CPP.il2cpp_field_static_get_value(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9, &pValue);
+				IL2CPP.il2cpp_field_static_get_value(Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9, &pValue);
 				nint num = pValue;
 				// A zero field reads as null; otherwise the pool supplies the wrapper for that
 				// pointer.
-				return (num != 0) ? Il2CppObjectPool.Get<InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c>(num) : null;
+				return (num != 0) ? Il2CppObjectPool.Get<Invest_星变.__c>(num) : null;
 			}
 			set
 			{
 				// Assigning null stores a zero pointer in the native field.
-				IL2CPP.il2cpp_field_static_set_value(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -101,32 +101,32 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 			get
 			{
 				nint pValue = 0;
-				IL2CPP.il2cpp_field_static_get_value(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9__3_0, &pValue);
+				IL2CPP.il2cpp_field_static_get_value(Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9__3_0, &pValue);
 				nint num = pValue;
 				// Reads as null while the native field is still zero.
 				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(num) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.__c.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Il2Cpp.Invest_星变.__c.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
 
-	static InvestBuffDataPublicStDeGeIngeOnStVoboBo21()
+	static Invest_星变()
 	{
 		// Every later lookup in this constructor uses this class pointer, so it must be stored
 		// first; the empty string is the namespace argument.
-		Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_星变");
+		Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_星变");
 		// Runs the native static initialiser before any method pointer below is used.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr);
 		// Methods are bound by fixed metadata token, so these numbers only hold for the assembly
 		// they were taken from.
-		Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, 100663842);
-		Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, 100663843);
-		Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, 100663844);
-		Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, 100663845);
-		Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr, 100663846);
+		Il2Cpp.Invest_星变.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, 100663842);
+		Il2Cpp.Invest_星变.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, 100663843);
+		Il2Cpp.Invest_星变.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, 100663844);
+		Il2Cpp.Invest_星变.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, 100663845);
+		Il2Cpp.Invest_星变.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr, 100663846);
 	}
 
 	[CallerCount(0)]
@@ -137,7 +137,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 		nint* ptr = null;
 		// Resolved through the object's own virtual table, so an override in a native subclass
 		// runs rather than only this class's body.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_星变.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The enum comes back boxed and is read out of the box as an InvestBuff.
 		return *(global::Il2Cpp.InvestBuff*)(IL2CPP.il2cpp_object_unbox(ptr2));
@@ -152,7 +152,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = 0;
 			nint* ptr = null;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_星变.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native string is converted into a managed string before returning.
 			return IL2CPP.Il2CppStringToManaged(ptr2);
@@ -169,7 +169,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
 		// Dispatched virtually like the other overrides, so a native subclass's OnBoardStart wins
 		// over this class's.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_星变.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -182,25 +182,25 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
 		// Virtual dispatch here too, so OnSelect reaches the most derived native override.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.Invest_星变.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo21()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21>.NativeClassPtr))
+	public unsafe Invest_星变()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.Invest_星变>.NativeClassPtr))
 	{
 		nint num = 0;
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo21.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(Il2Cpp.Invest_星变.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object and runs no native constructor.
 	/// </summary>
-	public InvestBuffDataPublicStDeGeIngeOnStVoboBo21(nint pointer)
+	public Invest_星变(nint pointer)
 		: base(pointer)
 	{
 	}

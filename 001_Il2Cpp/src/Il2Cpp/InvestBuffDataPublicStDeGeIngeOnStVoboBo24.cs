@@ -8,22 +8,22 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp
 {
     [ObfuscatedName("Invest_幸运闪避")]
-    public class InvestBuffDataPublicStDeGeIngeOnStVoboBo24 : Il2Cpp.InvestBuffData
+    public class Invest_幸运闪避 : Il2Cpp.InvestBuffData
     {
-        static InvestBuffDataPublicStDeGeIngeOnStVoboBo24()
+        static Invest_幸运闪避()
         {
             // The class is looked up by name in Assembly-CSharp.dll with an empty namespace. Class
             // init must run before the method lookups below so the native statics exist before any
             // call.
-            Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll","","Invest_幸运闪避");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr);
+            Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll","","Invest_幸运闪避");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr);
             // The tokens must match this class's methods in the loaded Assembly-CSharp.dll. If the
             // lookups run before the class pointer is set, they have no class to search.
-            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr, 100663866);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr, 100663867);
-            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr, 100663868);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr, 100663869);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr, 100663870);
+            NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr, 100663866);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr, 100663867);
+            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr, 100663868);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr, 100663869);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr, 100663870);
         }
 
         [CallerCount(0)]
@@ -84,7 +84,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo24>.NativeClassPtr))
+        public unsafe Invest_幸运闪避() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.Invest_幸运闪避>.NativeClassPtr))
         {
             IntPtr exc;
             IntPtr* __args = null;
@@ -95,7 +95,7 @@ namespace Il2Cpp
         /// <summary>
         /// Wraps a native object that already exists. No native constructor runs.
         /// </summary>
-        public InvestBuffDataPublicStDeGeIngeOnStVoboBo24(IntPtr pointer) : base(pointer)
+        public Invest_幸运闪避(IntPtr pointer) : base(pointer)
         {
         }
         

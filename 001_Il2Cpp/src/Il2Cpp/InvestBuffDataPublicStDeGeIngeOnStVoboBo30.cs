@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_积分大使飘飘")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
+public partial class Invest_积分大使飘飘 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -11,19 +11,19 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo30()
+    static Invest_积分大使飘飘()
     {
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_积分大使飘飘");
+        Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_积分大使飘飘");
         // Class init must run before the method lookups below, so the native static state exists
         // before any of these methods is called.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr);
         // Methods are resolved by metadata token, so these numbers must match the metadata of the
         // loaded game assembly.
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr, 100663903);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr, 100663904);
-        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr, 100663905);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr, 100663906);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr, 100663907);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr, 100663903);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr, 100663904);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr, 100663905);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr, 100663906);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr, 100663907);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -86,8 +86,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
 
     [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo30()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo30>.NativeClassPtr))
+    public unsafe Invest_积分大使飘飘()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_积分大使飘飘>.NativeClassPtr))
     {
         nint num;
         nint* args = null;
@@ -100,7 +100,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
     /// <summary>
     /// Wraps an existing native object without running its native constructor.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo30(nint pointer)
+    public Invest_积分大使飘飘(nint pointer)
         : base(pointer)
     {
     }

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_星辉模仿卡")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
+public partial class Invest_星辉模仿卡 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,17 +15,17 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo33()
+    static Invest_星辉模仿卡()
     {
         // The class pointer must be set and the class initialised before the lookups below,
         // because every method pointer is found by token on this class.
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_星辉模仿卡");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr);
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, 100663921);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, 100663922);
-        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, 100663923);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, 100663924);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, 100663925);
+        Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_星辉模仿卡");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, 100663921);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, 100663922);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, 100663923);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, 100663924);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, 100663925);
     }
     
     [CallerCount(0)]
@@ -97,7 +97,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo33() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr))
+    public unsafe Invest_星辉模仿卡() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr))
     {
         unsafe
         {
@@ -109,7 +109,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
     /// <summary>
     /// Wraps an existing native object, and no native constructor runs.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo33(IntPtr pointer) : base(pointer)
+    public Invest_星辉模仿卡(IntPtr pointer) : base(pointer)
     {
     }
     
@@ -126,7 +126,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo33 : InvestBuffData
         {
             // The nested type is looked up through the outer class pointer, so that pointer has to
             // be set already.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo33>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Invest_星辉模仿卡>.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
             NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");

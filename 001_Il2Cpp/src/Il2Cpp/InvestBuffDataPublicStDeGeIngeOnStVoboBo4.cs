@@ -8,7 +8,7 @@ using System;
 namespace Il2Cpp;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Invest_究极支援")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.InvestBuffData
+public partial class Invest_究极支援 : global::Il2Cpp.InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -28,16 +28,16 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
         {
             // Resolved from the outer class's pointer, so that pointer must already be set when
             // this runs.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr, "<>c");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr, "<>c");
             // Runs the native static initializer before any static field is read or written.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr);
-            global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c.NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr, "<>9");
-            global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c.NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr, "<>9__3_0");
-            global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr, 100663732);
-            global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c.NativeMethodInfoPtr__OnSelect_b__3_0_Internal_Boolean_PlantType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr, 100663733);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr);
+            global::Il2Cpp.Invest_究极支援.__c.NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr, "<>9");
+            global::Il2Cpp.Invest_究极支援.__c.NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr, "<>9__3_0");
+            global::Il2Cpp.Invest_究极支援.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr, 100663732);
+            global::Il2Cpp.Invest_究极支援.__c.NativeMethodInfoPtr__OnSelect_b__3_0_Internal_Boolean_PlantType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr, 100663733);
         }
 
-        public static unsafe global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c __9
+        public static unsafe global::Il2Cpp.Invest_究极支援.__c __9
         {
             get
             {
@@ -47,7 +47,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
                 System.IntPtr intPtr = local;
                 // A zero field value means the native singleton is not set and maps to null;
                 // otherwise the pool hands back a wrapper for the pointer.
-                return intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>(intPtr);
+                return intPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.Invest_究极支援.__c>(intPtr);
             }
             set
             {
@@ -76,12 +76,12 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(1888)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe __c() : this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c>.NativeClassPtr))
+        public unsafe __c() : this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援.__c>.NativeClassPtr))
         {
             System.IntPtr exceptionPtr;
             // The native object is allocated first, so the native constructor runs against an
             // instance that already exists.
-            IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Invest_究极支援.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -93,17 +93,17 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
         }
     }
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo4()
+    static Invest_究极支援()
     {
         // Every lookup below depends on this class pointer, so it must come first.
-        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_究极支援");
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_究极支援");
         // The native static initializer has to run before the method tokens are resolved or any
         // member is called.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr);
-        global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr, 100663727);
-        global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr, 100663728);
-        global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr, 100663729);
-        global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr, 100663730);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr);
+        global::Il2Cpp.Invest_究极支援.NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr, 100663727);
+        global::Il2Cpp.Invest_究极支援.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr, 100663728);
+        global::Il2Cpp.Invest_究极支援.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr, 100663729);
+        global::Il2Cpp.Invest_究极支援.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr, 100663730);
     }
 
     public override unsafe string Description
@@ -126,7 +126,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
 
     [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo4() : this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo4>.NativeClassPtr))
+    public unsafe Invest_究极支援() : this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Invest_究极支援>.NativeClassPtr))
     {
         System.IntPtr exceptionPtr;
         // Any native exception is rethrown as a managed one, leaving the allocated object
@@ -138,7 +138,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo4 : global::Il2Cpp.
     /// <summary>
     /// Wraps a pointer the runtime already owns; no native constructor is run.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo4(System.IntPtr pointer) : base(pointer)
+    public Invest_究极支援(System.IntPtr pointer) : base(pointer)
     {
     }
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
-    public unsafe partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo5
+    public unsafe partial class Invest_恢复生机
     {
         [Serializable]
         [ObfuscatedName("Invest_恢复生机+<>c")]
@@ -61,12 +61,12 @@ namespace Il2Cpp
             /// Reads the native static field on every access. A zero pointer yields null instead of
             /// a wrapper, and the setter stores zero for null.
             /// </summary>
-            public static global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo5.__c __9 { get {
+            public static global::Il2Cpp.Invest_恢复生机.__c __9 { get {
                 IntPtr ret_ptr = default;
                 IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &ret_ptr);
                 var ret_obj = ret_ptr;
                 if (ret_obj == IntPtr.Zero) { return null; }
-                return Il2CppObjectPool.Get<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo5.__c>(ret_obj);
+                return Il2CppObjectPool.Get<global::Il2Cpp.Invest_恢复生机.__c>(ret_obj);
             }
             set {
                 IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, ((value != null) ? value.Pointer : IntPtr.Zero).ToPointer());
@@ -92,7 +92,7 @@ namespace Il2Cpp
             /// </summary>
             static __c()
             {
-                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp.InvestBuffDataPublicStDeGeIngeOnStVoboBo5>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2Cpp.Invest_恢复生机>.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
                 NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");

@@ -8,7 +8,7 @@ using Il2CppSystem;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_当头一棒")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
+public partial class Invest_当头一棒 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -71,7 +71,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
         {
             // The nested class is resolved through the outer class pointer, so that pointer must
             // already be set. Every lookup below depends on this one.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr, "<>c");
             // Runs the native static initializer before any field is read. Without it, the static
             // getters above could read fields that were never initialised.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
@@ -183,8 +183,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo6()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr))
+    public unsafe Invest_当头一棒()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr))
     {
         nint exc = default;
         void** param = null;
@@ -192,19 +192,19 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo6 : InvestBuffData
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo6()
+    static Invest_当头一棒()
     {
         // The class pointer must be set and initialised before the token lookups below, which all
         // read it.
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_当头一棒");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr);
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr, 100663747);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr, 100663748);
-        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr, 100663749);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo6>.NativeClassPtr, 100663750);
+        Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_当头一棒");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr, 100663747);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr, 100663748);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr, 100663749);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_当头一棒>.NativeClassPtr, 100663750);
     }
 
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo6(nint pointer)
+    public Invest_当头一棒(nint pointer)
         : base(pointer)
     {
     }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_基层贡献")]
-public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
+public partial class Invest_基层贡献 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -14,20 +14,20 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static InvestBuffDataPublicStDeGeIngeOnStVoboBo7()
+    static Invest_基层贡献()
     {
         // Looks up the native class by assembly and native name. Every pointer below depends on
         // it, so this lookup must come first.
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_基层贡献");
+        Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_基层贡献");
         // Runs the native static initialiser before any method of the class is looked up or
         // called.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr);
         // Methods are found by metadata token, so these numbers must match the loaded game binary.
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, 100663758);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, 100663759);
-        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, 100663760);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, 100663761);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, 100663762);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, 100663758);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, 100663759);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, 100663760);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, 100663761);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, 100663762);
     }
 
     [CallerCount(0)]
@@ -91,8 +91,8 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe InvestBuffDataPublicStDeGeIngeOnStVoboBo7()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr))
+    public unsafe Invest_基层贡献()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr))
     {
         var arg0 = IntPtr.Zero;
         var arg1 = IntPtr.Zero;
@@ -105,7 +105,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeOnStVoboBo7(IntPtr pointer)
+    public Invest_基层贡献(IntPtr pointer)
         : base(pointer)
     {
     }
@@ -122,7 +122,7 @@ public partial class InvestBuffDataPublicStDeGeIngeOnStVoboBo7 : InvestBuffData
         static __c()
         {
             // Resolved as a nested type of the outer native class, by its native name.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeOnStVoboBo7>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Invest_基层贡献>.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
             NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__3_0");

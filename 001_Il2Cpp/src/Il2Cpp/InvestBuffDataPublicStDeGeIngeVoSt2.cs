@@ -6,7 +6,7 @@ using Il2CppSystem;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_榜样的力量")]
-public partial class InvestBuffDataPublicStDeGeIngeVoSt2 : InvestBuffData
+public partial class Invest_榜样的力量 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -45,8 +45,8 @@ public partial class InvestBuffDataPublicStDeGeIngeVoSt2 : InvestBuffData
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe InvestBuffDataPublicStDeGeIngeVoSt2()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr))
+    public unsafe Invest_榜样的力量()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr))
     {
         nint exc = default;
         void** param = null;
@@ -55,20 +55,20 @@ public partial class InvestBuffDataPublicStDeGeIngeVoSt2 : InvestBuffData
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    static InvestBuffDataPublicStDeGeIngeVoSt2()
+    static Invest_榜样的力量()
     {
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_榜样的力量");
+        Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_榜样的力量");
         // Initialises the native class before its method pointers are resolved and used.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr);
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr, 100663755);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr, 100663756);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt2>.NativeClassPtr, 100663757);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr, 100663755);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr, 100663756);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_榜样的力量>.NativeClassPtr, 100663757);
     }
 
     /// <summary>
     /// Used to wrap a native object that already exists; no native constructor runs.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeVoSt2(nint pointer)
+    public Invest_榜样的力量(nint pointer)
         : base(pointer)
     {
     }

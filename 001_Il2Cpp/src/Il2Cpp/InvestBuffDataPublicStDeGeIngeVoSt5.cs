@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 [ObfuscatedName("Invest_淘宝积分")]
-public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : InvestBuffData
+public partial class Invest_淘宝积分 : InvestBuffData
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -17,13 +17,13 @@ public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : InvestBuffData
     /// The class pointer must be resolved and initialised before the token lookups below, since
     /// each method pointer is found on that class.
     /// </summary>
-    static InvestBuffDataPublicStDeGeIngeVoSt5()
+    static Invest_淘宝积分()
     {
-        Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_淘宝积分");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr);
-        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr, 100663929);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr, 100663930);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr, 100663931);
+        Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_淘宝积分");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr);
+        NativeMethodInfoPtr_GetBuffType_Public_Virtual_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr, 100663929);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr, 100663930);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr, 100663931);
     }
     
     [CallerCount(0)]
@@ -61,7 +61,7 @@ public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : InvestBuffData
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe InvestBuffDataPublicStDeGeIngeVoSt5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InvestBuffDataPublicStDeGeIngeVoSt5>.NativeClassPtr))
+    public unsafe Invest_淘宝积分() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_淘宝积分>.NativeClassPtr))
     {
         unsafe
         {
@@ -75,7 +75,7 @@ public partial class InvestBuffDataPublicStDeGeIngeVoSt5 : InvestBuffData
     /// <summary>
     /// Wraps an existing native object, and no native constructor runs.
     /// </summary>
-    public InvestBuffDataPublicStDeGeIngeVoSt5(IntPtr pointer) : base(pointer)
+    public Invest_淘宝积分(IntPtr pointer) : base(pointer)
     {
     }
 }
