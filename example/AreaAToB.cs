@@ -11,9 +11,9 @@ internal static class AreaAToB
 {
     public static unsafe void Run()
     {
-        NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "get_Description", (self, args) =>
+        NativeRuntime.SetBody(typeof(Debuff_急行军), "get_Description", (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp("the zombies march faster; the board loses 25 sun"));
-        NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "OnSelect", (self, args) =>
+        NativeRuntime.SetBody(typeof(Debuff_急行军), "OnSelect", (self, args) =>
         {
             new Board(args[0]).theSun -= 25;
             return IntPtr.Zero;
@@ -28,7 +28,7 @@ internal static class AreaAToB
         });
 
         var board = new Board { theSun = 150 };
-        BaseDebuff debuff = new BaseDebuffPublicTrBuStDegeOnTrgeStVo0();
+        BaseDebuff debuff = new Debuff_急行军();
         debuff.OnSelect(board);
         Console.WriteLine("travel debuff: " + debuff.Description + " -> sun " + board.theSun);
         InvestBuffData buff = new Invest_养精蓄锐();

@@ -57,17 +57,17 @@ public class AreaAToBTests
     [Fact]
     public unsafe void TravelDebuffDescribesItselfAndActsOnBoard()
     {
-        NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "get_Description", (self, args) =>
+        NativeRuntime.SetBody(typeof(Debuff_急行军), "get_Description", (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp("zombies march faster"));
-        NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "get_BuffType", (self, args) =>
+        NativeRuntime.SetBody(typeof(Debuff_急行军), "get_BuffType", (self, args) =>
             NativeRuntime.Box((TravelDebuff)2));
-        NativeRuntime.SetBody(typeof(BaseDebuffPublicTrBuStDegeOnTrgeStVo0), "OnSelect", (self, args) =>
+        NativeRuntime.SetBody(typeof(Debuff_急行军), "OnSelect", (self, args) =>
         {
             new Board(args[0]).theSun -= 25;
             return IntPtr.Zero;
         });
         var board = new Board { theSun = 100 };
-        BaseDebuff debuff = new BaseDebuffPublicTrBuStDegeOnTrgeStVo0();
+        BaseDebuff debuff = new Debuff_急行军();
         Assert.Equal("zombies march faster", debuff.Description);
         Assert.Equal((TravelDebuff)2, debuff.BuffType);
         debuff.OnSelect(board);

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp
 {
     [ObfuscatedName("Debuff_适应之力")]
-    public partial class BaseDebuffPublicStDeTrBugeOnStgeTrVo1 : BaseDebuff
+    public partial class Debuff_适应之力 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -14,19 +14,19 @@ namespace Il2Cpp
         private static readonly System.IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicStDeTrBugeOnStgeTrVo1()
+        static Debuff_适应之力()
         {
             // Class pointer must be resolved and the class initialized before any method lookup
             // below, because each lookup is relative to this pointer.
-            Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_适应之力");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr);
+            Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_适应之力");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr);
             // Metadata tokens are fixed per build of the native assembly; a token that does not
             // match the shipped assembly resolves to the wrong method or none.
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, 100663612);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, 100663613);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, 100663614);
-            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, 100663615);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, 100663616);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, 100663612);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, 100663613);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, 100663614);
+            NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, 100663615);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, 100663616);
         }
 
         public unsafe override string Description
@@ -108,8 +108,8 @@ namespace Il2Cpp
 
         [CallerCount(45)]
         [CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicStDeTrBugeOnStgeTrVo1() 
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr))
+        public unsafe Debuff_适应之力() 
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr))
         {
             // Allocation happens in the chained constructor; this body only runs the native
             // parameterless constructor on that fresh object, so no argument array is passed.
@@ -126,7 +126,7 @@ namespace Il2Cpp
         /// <summary>
         /// Wraps an existing native object without running its native constructor.
         /// </summary>
-        public BaseDebuffPublicStDeTrBugeOnStgeTrVo1(IntPtr pointer)
+        public Debuff_适应之力(IntPtr pointer)
            : base(pointer)
         {
         }
@@ -144,7 +144,7 @@ namespace Il2Cpp
             {
                 // Resolved through the outer class pointer, so the outer static constructor runs
                 // first.
-                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo1>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Debuff_适应之力>.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
                 // Native field holding the shared instance of the nested "<>c" type.
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");

@@ -11,7 +11,7 @@ namespace Il2Cpp;
 /// implementation, so the debuff's behaviour lives there.
 /// </summary>
 [ObfuscatedName("Debuff_格挡反击")]
-public unsafe class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
+public unsafe class Debuff_格挡反击 : BaseDebuff
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
 
@@ -88,33 +88,33 @@ public unsafe class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 	/// </summary>
 	[CallerCount(45)]
 	[CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicStDeTrBugeOnStgeTrVo2()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr))
+	public unsafe Debuff_格挡反击()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	static BaseDebuffPublicStDeTrBugeOnStgeTrVo2()
+	static Debuff_格挡反击()
 	{
 		// The native class must be resolved and initialised before the method lookups below,
 		// because each lookup is made against this class pointer.
-		Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_格挡反击");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr);
+		Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_格挡反击");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr);
 		// Each method is found by its metadata token, so these numbers must match the loaded
 		// Assembly-CSharp.dll or the stored pointers refer to the wrong methods.
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, 100663620);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, 100663621);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, 100663622);
-		NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, 100663623);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, 100663624);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, 100663620);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, 100663621);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, 100663622);
+		NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, 100663623);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, 100663624);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object without running any native constructor.
 	/// </summary>
-	public BaseDebuffPublicStDeTrBugeOnStgeTrVo2(IntPtr pointer)
+	public Debuff_格挡反击(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -378,7 +378,7 @@ public unsafe class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 		{
 			// The nested type is found through the outer class pointer, so the outer class has to
 			// be resolved before this runs.
-			Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicStDeTrBugeOnStgeTrVo2>.NativeClassPtr, "<>c__DisplayClass5_0");
+			Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Debuff_格挡反击>.NativeClassPtr, "<>c__DisplayClass5_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
 			NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "token");
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "board");

@@ -17,7 +17,7 @@ using UnityEngine.Events;
 namespace Il2Cpp;
 
 [ObfuscatedName("Debuff_信息封锁I")]
-public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo2 : BaseDebuff
+public partial class Debuff_信息封锁I : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -78,22 +78,22 @@ public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo2 : BaseDebuff
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	static BaseDebuffPublicTrBuStDegeOnTrgeStVo2()
+	static Debuff_信息封锁I()
 	{
 		// The class pointer must be set and the class initialized before the method lookups below,
 		// which all depend on it.
-		Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_信息封锁I");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr, 100663656);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr, 100663657);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr, 100663658);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr, 100663659);
+		Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_信息封锁I");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr, 100663656);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr, 100663657);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr, 100663658);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr, 100663659);
 	}
 
 	[CallerCount(45)]
 	[CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe BaseDebuffPublicTrBuStDegeOnTrgeStVo2()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo2>.NativeClassPtr))
+	public unsafe Debuff_信息封锁I()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_信息封锁I>.NativeClassPtr))
 	{
 		nint exception;
 		nint* args = null;
@@ -106,7 +106,7 @@ public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo2 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object without running its constructor again.
 	/// </summary>
-	public BaseDebuffPublicTrBuStDegeOnTrgeStVo2(nint pointer)
+	public Debuff_信息封锁I(nint pointer)
 		: base(pointer)
 	{
 	}

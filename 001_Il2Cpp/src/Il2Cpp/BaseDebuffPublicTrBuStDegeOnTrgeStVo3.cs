@@ -17,7 +17,7 @@ using UnityEngine.Events;
 namespace Il2Cpp;
 
 [ObfuscatedName("Debuff_信息封锁II")]
-public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo3 : BaseDebuff
+public partial class Debuff_信息封锁II : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -75,22 +75,22 @@ public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo3 : BaseDebuff
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	static BaseDebuffPublicTrBuStDegeOnTrgeStVo3()
+	static Debuff_信息封锁II()
 	{
 		// Resolution and class initialization have to come first, because every method lookup by
 		// token needs this pointer.
-		Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_信息封锁II");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr, 100663660);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr, 100663661);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr, 100663662);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr, 100663663);
+		Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_信息封锁II");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr, 100663660);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr, 100663661);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr, 100663662);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr, 100663663);
 	}
 
 	[CallerCount(45)]
 	[CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe BaseDebuffPublicTrBuStDegeOnTrgeStVo3()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeOnTrgeStVo3>.NativeClassPtr))
+	public unsafe Debuff_信息封锁II()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_信息封锁II>.NativeClassPtr))
 	{
 		nint exception;
 		nint* args = null;
@@ -103,7 +103,7 @@ public partial class BaseDebuffPublicTrBuStDegeOnTrgeStVo3 : BaseDebuff
 	/// <summary>
 	/// Used to wrap objects that already exist natively, so no constructor runs.
 	/// </summary>
-	public BaseDebuffPublicTrBuStDegeOnTrgeStVo3(nint pointer)
+	public Debuff_信息封锁II(nint pointer)
 		: base(pointer)
 	{
 	}

@@ -3,7 +3,7 @@ using System;
 namespace Il2Cpp;
 
 [Il2CppInterop.Common.Attributes.ObfuscatedName("Debuff_领袖强化")]
-public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.BaseDebuff
+public partial class Debuff_领袖强化 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -14,17 +14,17 @@ public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.Base
     /// Runs once, before the first use of this type. The class pointer must be stored before the
     /// method tokens below are resolved against it.
     /// </summary>
-    static BaseDebuffPublicTrBuStDegeReTrgeStVo0()
+    static Debuff_领袖强化()
     {
-        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_领袖强化");
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_领袖强化");
         // Native static state must be initialized before any wrapped member is called.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr);
         // Tokens must match methods in the loaded Assembly-CSharp.dll. A mismatch leaves the
         // members below calling the wrong native method or none.
-        global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr, 100663634);
-        global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr, 100663635);
-        global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr, 100663636);
-        global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr, 100663637);
+        global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr, 100663634);
+        global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr, 100663635);
+        global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr, 100663636);
+        global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr, 100663637);
     }
 
     public override unsafe global::Il2Cpp.TravelDebuff BuffType
@@ -38,7 +38,7 @@ public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.Base
             IntPtr* local_parameterPtrs = default;
             // Resolved per call against the object's runtime native type, so overrides there take
             // effect.
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local_parameterPtrs, out local_exception);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local_parameterPtrs, out local_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(local_exception);
             // Unboxes the native result and copies the value out.
             return *(global::Il2Cpp.TravelDebuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -54,7 +54,7 @@ public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.Base
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr local_exception;
             IntPtr* local_parameterPtrs = default;
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local_parameterPtrs, out local_exception);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local_parameterPtrs, out local_exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(local_exception);
             // A null native string comes back as null.
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -70,26 +70,26 @@ public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : global::Il2Cpp.Base
         var __params = stackalloc IntPtr[1];
         // A null zombie is passed on as a zero pointer. Any null check happens on the native side.
         __params[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out local_exception);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out local_exception);
         // Rethrows a native exception as a managed one. The void result is otherwise ignored.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(local_exception);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(45)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe BaseDebuffPublicTrBuStDegeReTrgeStVo0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0>.NativeClassPtr))
+    public unsafe Debuff_领袖强化() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.Debuff_领袖强化>.NativeClassPtr))
     {
         IntPtr local_exception;
         // Called directly with no arguments. A native failure surfaces as an exception from this
         // constructor.
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.BaseDebuffPublicTrBuStDegeReTrgeStVo0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out local_exception);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.Debuff_领袖强化.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out local_exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(local_exception);
     }
 
     /// <summary>
     /// Wraps an existing native object without running the native constructor.
     /// </summary>
-    public BaseDebuffPublicTrBuStDegeReTrgeStVo0(System.IntPtr pointer) : base(pointer)
+    public Debuff_领袖强化(System.IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace Il2Cpp
 {
     [ObfuscatedName("Debuff_空军强化")]
-    public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo2 : BaseDebuff
+    public partial class Debuff_空军强化 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -17,16 +17,16 @@ namespace Il2Cpp
         /// Runs once before first use. Every pointer below is looked up against the class pointer,
         /// so the class must be found by name and initialised first.
         /// </summary>
-        static BaseDebuffPublicTrBuStDegeReTrgeStVo2()
+        static Debuff_空军强化()
         {
-            Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_空军强化");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr);
+            Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_空军强化");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr);
             // Each method token is looked up against this class only. A token that does not match
             // the loaded Assembly-CSharp.dll leaves that method pointer unusable.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr, 100663642);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr, 100663643);
-            NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr, 100663644);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr, 100663645);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr, 100663642);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr, 100663643);
+            NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr, 100663644);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr, 100663645);
         }
 
         public override unsafe TravelDebuff BuffType
@@ -80,8 +80,8 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(45)]
         [CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicTrBuStDegeReTrgeStVo2()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo2>.NativeClassPtr))
+        public unsafe Debuff_空军强化()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_空军强化>.NativeClassPtr))
         {
             void* intPtr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var ex);
@@ -91,7 +91,7 @@ namespace Il2Cpp
         /// <summary>
         /// Wraps a native object that already exists, and no native constructor runs.
         /// </summary>
-        public BaseDebuffPublicTrBuStDegeReTrgeStVo2(nint pointer)
+        public Debuff_空军强化(nint pointer)
             : base(pointer)
         {
         }

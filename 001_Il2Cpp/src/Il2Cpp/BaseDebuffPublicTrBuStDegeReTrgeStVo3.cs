@@ -6,23 +6,23 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace Il2Cpp
 {
     [ObfuscatedName("Debuff_全民皆兵")]
-    public partial class BaseDebuffPublicTrBuStDegeReTrgeStVo3 : BaseDebuff
+    public partial class Debuff_全民皆兵 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicTrBuStDegeReTrgeStVo3()
+        static Debuff_全民皆兵()
         {
             // Resolves the class by name in the empty namespace. The initialisation and the token
             // lookups below depend on this pointer, so this must run first.
-            Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_全民皆兵");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr, 100663652);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr, 100663653);
-            NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr, 100663654);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr, 100663655);
+            Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Debuff_全民皆兵");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr, 100663652);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr, 100663653);
+            NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr, 100663654);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr, 100663655);
         }
 
         public override unsafe TravelDebuff BuffType
@@ -76,8 +76,8 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(45)]
         [CachedScanResults(RefRangeStart = 18850, RefRangeEnd = 18895, XrefRangeStart = 18850, XrefRangeEnd = 18895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicTrBuStDegeReTrgeStVo3()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicTrBuStDegeReTrgeStVo3>.NativeClassPtr))
+        public unsafe Debuff_全民皆兵()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debuff_全民皆兵>.NativeClassPtr))
         {
             void* intPtr = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var ex);
@@ -87,7 +87,7 @@ namespace Il2Cpp
         /// <summary>
         /// Only wraps an existing native pointer. Nothing is allocated or constructed.
         /// </summary>
-        public BaseDebuffPublicTrBuStDegeReTrgeStVo3(nint pointer)
+        public Debuff_全民皆兵(nint pointer)
             : base(pointer)
         {
         }

@@ -11,7 +11,7 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队")]
-public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
+public partial class Shooting_成群结队 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_locked;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
@@ -78,8 +78,8 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicBoloInPoTrBuStDegeOn0()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr))
+	public unsafe Shooting_成群结队()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
@@ -89,23 +89,23 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 	/// <summary>
 	/// This wraps an existing native object and never runs the native constructor.
 	/// </summary>
-	public BaseDebuffPublicBoloInPoTrBuStDegeOn0(IntPtr pointer)
+	public Shooting_成群结队(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicBoloInPoTrBuStDegeOn0()
+	static Shooting_成群结队()
 	{
 		// The class pointer has to be resolved and initialized first, because every field and
 		// method lookup below reads it.
-		Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_成群结队");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr);
-		NativeFieldInfoPtr_locked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, "locked");
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, 100682949);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, 100682950);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, 100682951);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, 100682952);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, 100682953);
+		Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_成群结队");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr);
+		NativeFieldInfoPtr_locked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, "locked");
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, 100682949);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, 100682950);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, 100682951);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, 100682952);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, 100682953);
 	}
 
 	public static unsafe bool locked
@@ -152,7 +152,7 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 		{
 			// The nested type is found through the outer class pointer, so that pointer must
 			// already be set.
-			Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn0>.NativeClassPtr, "<>c__DisplayClass7_0");
+			Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_成群结队>.NativeClassPtr, "<>c__DisplayClass7_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "board");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100682954);

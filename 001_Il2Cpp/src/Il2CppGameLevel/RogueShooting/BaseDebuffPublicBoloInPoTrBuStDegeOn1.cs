@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生")]
-public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
+public partial class Shooting_秽土转生 : BaseDebuff
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_locked;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
@@ -91,15 +91,15 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor.
 	/// </summary>
-	public BaseDebuffPublicBoloInPoTrBuStDegeOn1(IntPtr pointer)
+	public Shooting_秽土转生(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicBoloInPoTrBuStDegeOn1()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr))
+	public unsafe Shooting_秽土转生()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr))
 	{
 		// The chained constructor allocates first, so the native constructor runs on an object
 		// that already exists.
@@ -107,18 +107,18 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	static BaseDebuffPublicBoloInPoTrBuStDegeOn1()
+	static Shooting_秽土转生()
 	{
 		// Set first, because every field and method lookup below resolves against this class
 		// pointer.
-		Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_秽土转生");
+		Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_秽土转生");
 		// Runs native static initialisation before the locked field can be read.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr);
-		NativeFieldInfoPtr_locked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, "locked");
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, 100683080);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, 100683081);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, 100683082);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, 100683083);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, 100683084);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr);
+		NativeFieldInfoPtr_locked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, "locked");
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, 100683080);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, 100683081);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, 100683082);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, 100683083);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, 100683084);
 	}
 }

@@ -7,7 +7,7 @@ using Il2CppSystem;
 
 namespace Il2CppGameLevel.RogueShooting;
 
-public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1
+public partial class Shooting_秽土转生
 {
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生+<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
@@ -67,7 +67,7 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1
 		static __c__DisplayClass7_0()
 		{
 			// Looked up as a nested type, so the outer class pointer must already be set.
-			Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicBoloInPoTrBuStDegeOn1>.NativeClassPtr, "<>c__DisplayClass7_0");
+			Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_秽土转生>.NativeClassPtr, "<>c__DisplayClass7_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr);
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, "board");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr, 100683085);

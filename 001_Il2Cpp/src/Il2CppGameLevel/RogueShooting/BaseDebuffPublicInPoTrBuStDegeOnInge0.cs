@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_丢失幸运")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge0 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_丢失幸运 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -20,17 +20,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge0 : global::Il2Cpp.Base
 	/// Runs once before this type is first used. Every native call below depends on the class and
 	/// method pointers it fills in.
 	/// </summary>
-	static BaseDebuffPublicInPoTrBuStDegeOnInge0()
+	static Shooting_丢失幸运()
 	{
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_丢失幸运");
+		Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_丢失幸运");
 		// The native class must be resolved and initialized before its methods are looked up by
 		// token. Doing these steps in the other order would break every lookup.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr, 100682903);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr, 100682904);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr, 100682905);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr, 100682906);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr, 100682907);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr, 100682903);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr, 100682904);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr, 100682905);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr, 100682906);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr, 100682907);
 	}
 
 	public override unsafe int Point
@@ -100,8 +100,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge0 : global::Il2Cpp.Base
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 282192, XrefRangeEnd = 282193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge0()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge0>.NativeClassPtr))
+	public unsafe Shooting_丢失幸运()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_丢失幸运>.NativeClassPtr))
 	{
 		// The pointer constructor has already allocated the native object. This runs the native
 		// constructor on it directly, without a virtual lookup.
@@ -114,7 +114,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge0 : global::Il2Cpp.Base
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor again.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge0(IntPtr pointer)
+	public Shooting_丢失幸运(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_第一轮强化")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge1 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_第一轮强化 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -20,17 +20,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge1 : global::Il2Cpp.Base
 	/// Runs once before this type is first used. The pointers it stores are read by every member
 	/// below.
 	/// </summary>
-	static BaseDebuffPublicInPoTrBuStDegeOnInge1()
+	static Shooting_第一轮强化()
 	{
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第一轮强化");
+		Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第一轮强化");
 		// Class initialization must precede the token lookups, because each method is resolved
 		// against this class pointer.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr, 100682908);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr, 100682909);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr, 100682910);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr, 100682911);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr, 100682912);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr, 100682908);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr, 100682909);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr, 100682910);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr, 100682911);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr, 100682912);
 	}
 
 	public override unsafe int Point
@@ -98,8 +98,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge1 : global::Il2Cpp.Base
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge1()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge1>.NativeClassPtr))
+	public unsafe Shooting_第一轮强化()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_第一轮强化>.NativeClassPtr))
 	{
 		// Native allocation already happened in the chained constructor. The native constructor is
 		// then invoked directly on that object.
@@ -112,7 +112,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge1 : global::Il2Cpp.Base
 	/// <summary>
 	/// Wraps a native object that already exists and does not run its native constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge1(IntPtr pointer)
+	public Shooting_第一轮强化(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_舞影重重")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
+public partial class Shooting_舞影重重 : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -15,17 +15,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseDebuffPublicInPoTrBuStDegeOnInge10()
+    static Shooting_舞影重重()
     {
         // The class is found by assembly, namespace and native name. It must be initialised before
         // the method pointers below are resolved by token.
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_舞影重重");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, 100682996);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, 100682997);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, 100682998);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, 100682999);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, 100683000);
+        Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_舞影重重");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr);
+        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, 100682996);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, 100682997);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, 100682998);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, 100682999);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, 100683000);
     }
 
     public unsafe override int Point
@@ -91,7 +91,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge10() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr))
+    public unsafe Shooting_舞影重重() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr))
     {
         IntPtr exception;
         // Constructors are invoked directly, not through virtual lookup.
@@ -102,7 +102,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
     /// <summary>
     /// Wraps an existing native object without running the native constructor.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeOnInge10(IntPtr pointer) : base(pointer)
+    public Shooting_舞影重重(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -116,7 +116,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
         static __c__DisplayClass6_0()
         {
             // This nested-type lookup needs the outer class pointer to be set first.
-            Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge10>.NativeClassPtr, "<>c__DisplayClass6_0");
+            Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_舞影重重>.NativeClassPtr, "<>c__DisplayClass6_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
             // The field is bound by its native name, so it must match the name of the captured
             // variable.

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_危机四伏")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeOnInge11 : Il2Cpp.BaseDebuff
+    public partial class Shooting_危机四伏 : Il2Cpp.BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -17,19 +17,19 @@ namespace Il2CppGameLevel.RogueShooting
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicInPoTrBuStDegeOnInge11()
+        static Shooting_危机四伏()
         {
             // The class pointer must be stored before class_init and the token lookups, since all
             // of them read it.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_危机四伏");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr);
+            Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_危机四伏");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr);
             // Each getter and method resolves its native method once here by metadata token, and
             // every call reuses the stored pointer.
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, 100683003);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, 100683004);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, 100683005);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, 100683006);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, 100683007);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, 100683003);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, 100683004);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, 100683005);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, 100683006);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, 100683007);
         }
         
         public override unsafe global::System.Int32 Point
@@ -99,7 +99,7 @@ namespace Il2CppGameLevel.RogueShooting
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge11() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr))
+        public unsafe Shooting_危机四伏() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr))
         {
             global::System.IntPtr ptr;
             global::System.IntPtr* intPtr = default(global::System.IntPtr*);
@@ -110,7 +110,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge11(global::System.IntPtr pointer) : base(pointer)
+        public Shooting_危机四伏(global::System.IntPtr pointer) : base(pointer)
         {
         }
         
@@ -125,7 +125,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // The nested type is found through the outer class's pointer, so that pointer must
                 // already be set.
-                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr, "<>c__DisplayClass6_0");
+                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_危机四伏>.NativeClassPtr, "<>c__DisplayClass6_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
                 // The field is looked up by name, and only its handle is kept. The offset is read
                 // on each board access.

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.RogueShooting;
 
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
+public partial class Shooting_英雄退场
 {
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_英雄退场+<>c")]
 	[Serializable]
@@ -24,36 +24,36 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
 		/// </summary>
 		static __c()
 		{
-			Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, "<>c");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr);
+			Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr);
 			// Fields are resolved by name, so these names must match the native field names
 			// exactly.
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, "<>9");
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, "<>9__6_1");
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, "<>9__6_0");
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, 100683016);
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, 100683017);
-			BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Int32_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr, 100683018);
+			Shooting_英雄退场.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, "<>9");
+			Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, "<>9__6_1");
+			Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, "<>9__6_0");
+			Shooting_英雄退场.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, 100683016);
+			Shooting_英雄退场.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, 100683017);
+			Shooting_英雄退场.__c.NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Int32_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr, 100683018);
 		}
 
-		public static unsafe BaseDebuffPublicInPoTrBuStDegeOnInge12.__c __9
+		public static unsafe Shooting_英雄退场.__c __9
 		{
 			get
 			{
 				IntPtr intPtr;
 				// The static value is copied into the local through its address.
-				IL2CPP.il2cpp_field_static_get_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
 				// A zero pointer becomes null. Any other pointer is returned wrapped from the
 				// object pool.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Shooting_英雄退场.__c>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter passes the object pointer itself, not its address, unlike the getter.
 				// A null value stores zero.
-				IL2CPP.il2cpp_field_static_set_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9, (void*)intPtr);
+				IL2CPP.il2cpp_field_static_set_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9, (void*)intPtr);
 			}
 		}
 
@@ -66,14 +66,14 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_1, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_1, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<PlantType, int>>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_field_static_set_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_1, (void*)intPtr);
+				IL2CPP.il2cpp_field_static_set_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_1, (void*)intPtr);
 			}
 		}
 
@@ -85,25 +85,25 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_field_static_set_value(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeFieldInfoPtr___9__6_0, (void*)intPtr);
+				IL2CPP.il2cpp_field_static_set_value(Shooting_英雄退场.__c.NativeFieldInfoPtr___9__6_0, (void*)intPtr);
 			}
 		}
 
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12.__c>.NativeClassPtr))
+		public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_英雄退场.__c>.NativeClassPtr))
 		{
 			IntPtr exc;
 			// Allocates a new native instance and runs its constructor. The value stored in __9 is
 			// left unchanged.
-			IntPtr garbage = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr garbage = IL2CPP.il2cpp_runtime_invoke(Shooting_英雄退场.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -114,7 +114,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// Invokes the stored method pointer directly, with no virtual lookup and no arguments.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge12.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_英雄退场.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

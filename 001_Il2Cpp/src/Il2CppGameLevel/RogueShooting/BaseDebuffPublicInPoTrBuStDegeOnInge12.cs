@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_英雄退场")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
+public partial class Shooting_英雄退场 : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -18,19 +18,19 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 	/// Runs once before any member is used. Every call below goes through the pointers stored here,
 	/// so they must be set before the first property read, OnSelect or constructor.
 	/// </summary>
-	static BaseDebuffPublicInPoTrBuStDegeOnInge12()
+	static Shooting_英雄退场()
 	{
 		// Looks the class up by assembly, namespace and its native name. If these do not match the
 		// loaded assembly, the pointer is zero and every method lookup below fails.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_英雄退场");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr);
+		Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_英雄退场");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr);
 		// Methods are resolved by metadata token. The token must match the loaded
 		// Assembly-CSharp.dll, or a different method, or none, is bound.
-		BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, 100683010);
-		BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, 100683011);
-		BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, 100683012);
-		BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, 100683013);
-		BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr, 100683014);
+		Shooting_英雄退场.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, 100683010);
+		Shooting_英雄退场.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, 100683011);
+		Shooting_英雄退场.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, 100683012);
+		Shooting_英雄退场.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, 100683013);
+		Shooting_英雄退场.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr, 100683014);
 	}
 
 	public override unsafe int Point
@@ -44,7 +44,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 			IntPtr exc;
 			// The override is resolved on the object's runtime class, so a native subclass
 			// override runs instead of this exact method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_英雄退场.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is rethrown as a managed one before the returned pointer is read.
 			// When exc is set, that pointer must not be used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_英雄退场.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as TravelDebuff, so the managed enum must have the same size and values as the
 			// native one.
@@ -77,7 +77,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_英雄退场.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -93,25 +93,25 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 		// Only this is checked for null. A null board is passed on as a zero pointer.
 		intPtr = IL2CPP.Il2CppObjectBaseToPtr(board);
 		// The argument array holds one pointer per parameter, here just the board.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_英雄退场.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge12() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge12>.NativeClassPtr))
+	public unsafe Shooting_英雄退场() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_英雄退场>.NativeClassPtr))
 	{
 		IntPtr exc;
 		// Construction takes two steps. The base call allocates the native object, then the native
 		// constructor is invoked on it.
-		IntPtr garbage = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge12.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr garbage = IL2CPP.il2cpp_runtime_invoke(Shooting_英雄退场.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object and runs no native constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge12(IntPtr pointer) : base(pointer)
+	public Shooting_英雄退场(IntPtr pointer) : base(pointer)
 	{
 	}
 }

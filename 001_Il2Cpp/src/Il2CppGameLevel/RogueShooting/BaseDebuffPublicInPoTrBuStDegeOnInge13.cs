@@ -10,7 +10,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_人才下沉")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
+public partial class Shooting_人才下沉 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -48,7 +48,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
 		{
 			// The nested class is found through the outer class pointer, so that pointer must
 			// already be set when this runs.
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, "<>c__DisplayClass6_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
 			// These tokens must match the native metadata. A wrong token binds a different method
@@ -134,17 +134,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
 		}
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge13()
+	static Shooting_人才下沉()
 	{
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_人才下沉");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr);
+		Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_人才下沉");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr);
 		// These tokens bind each wrapper member to its native method. Reordering these lines is
 		// harmless, but changing a token is not.
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, 100683025);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, 100683026);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, 100683027);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, 100683028);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr, 100683029);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, 100683025);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, 100683026);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, 100683027);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, 100683028);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr, 100683029);
 	}
 
 	[CallerCount(0)]
@@ -162,15 +162,15 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge13 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge13()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge13>.NativeClassPtr))
+	public unsafe Shooting_人才下沉()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_人才下沉>.NativeClassPtr))
 	{
 		nint result = default(nint);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
-	public BaseDebuffPublicInPoTrBuStDegeOnInge13(nint pointer)
+	public Shooting_人才下沉(nint pointer)
 		: base(pointer)
 	{
 	}

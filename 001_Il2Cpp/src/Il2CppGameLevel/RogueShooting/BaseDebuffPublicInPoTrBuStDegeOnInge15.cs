@@ -9,7 +9,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_飞来横祸")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : BaseDebuff
+public partial class Shooting_飞来横祸 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -17,17 +17,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : BaseDebuff
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge15()
+	static Shooting_飞来横祸()
 	{
 		// The class pointer must be resolved and initialized before the token lookups below, which
 		// all search inside it.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_飞来横祸");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, 100683039);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, 100683040);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, 100683041);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, 100683042);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, 100683043);
+		Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_飞来横祸");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, 100683039);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, 100683040);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, 100683041);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, 100683042);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, 100683043);
 	}
 
 	public override unsafe int Point
@@ -95,8 +95,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge15()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr))
+	public unsafe Shooting_飞来横祸()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr))
 	{
 		nint exc = default(nint);
 		// The native object is allocated first by the chained constructor, and then its native
@@ -108,7 +108,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object. No native constructor runs.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge15(IntPtr pointer)
+	public Shooting_飞来横祸(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -143,7 +143,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge15 : BaseDebuff
 		{
 			// The nested type is found through the outer class pointer, so the outer class pointer
 			// must be set before this runs.
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge15>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_飞来横祸>.NativeClassPtr, "<>c__DisplayClass6_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100683044);

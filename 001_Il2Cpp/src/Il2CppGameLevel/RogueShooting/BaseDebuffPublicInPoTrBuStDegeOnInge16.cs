@@ -10,7 +10,7 @@ namespace Il2CppGameLevel.RogueShooting;
 /// wrapped object and keeps no managed state of its own.
 /// </summary>
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_幸运贷款")]
-public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
+public class Shooting_幸运贷款 : BaseDebuff
 {
 		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 
@@ -22,12 +22,12 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		static BaseDebuffPublicInPoTrBuStDegeOnInge16()
+		static Shooting_幸运贷款()
 		{
 			// The class pointer must be stored first, since the method lookups below and both
 			// constructors read it from this store.
-			Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge16>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_幸运贷款");
-			IntPtr classPtr = Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge16>.NativeClassPtr;
+			Il2CppClassPointerStore<Shooting_幸运贷款>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_幸运贷款");
+			IntPtr classPtr = Il2CppClassPointerStore<Shooting_幸运贷款>.NativeClassPtr;
 			// Runs the native static initialiser now, so no forwarded call can reach an
 			// uninitialised class.
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
@@ -102,8 +102,8 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge16()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge16>.NativeClassPtr))
+		public unsafe Shooting_幸运贷款()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_幸运贷款>.NativeClassPtr))
 		{
 			// The chained constructor allocates the native object first, and only then can the
 			// native constructor run on it.
@@ -113,7 +113,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 		/// <summary>
 		/// Wraps an existing native object without running its constructor again.
 		/// </summary>
-		public BaseDebuffPublicInPoTrBuStDegeOnInge16(IntPtr pointer)
+		public Shooting_幸运贷款(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -134,7 +134,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 			{
 				// Looked up inside the outer class, so the outer class pointer must already be
 				// set.
-				Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge16>.NativeClassPtr, "<>c__DisplayClass6_0");
+				Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_幸运贷款>.NativeClassPtr, "<>c__DisplayClass6_0");
 				IntPtr classPtr = Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr;
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
 				NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(classPtr, "board");

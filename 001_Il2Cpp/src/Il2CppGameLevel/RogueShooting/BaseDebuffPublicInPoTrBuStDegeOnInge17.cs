@@ -9,7 +9,7 @@ namespace Il2CppGameLevel.RogueShooting;
 /// is added.
 /// </summary>
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_永眠之地")]
-public class BaseDebuffPublicInPoTrBuStDegeOnInge17 : BaseDebuff
+public class Shooting_永眠之地 : BaseDebuff
 {
 		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 
@@ -23,11 +23,11 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge17 : BaseDebuff
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		static BaseDebuffPublicInPoTrBuStDegeOnInge17()
+		static Shooting_永眠之地()
 		{
 			// Must be stored before the lookups and constructors below read it.
-			Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge17>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_永眠之地");
-			IntPtr classPtr = Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge17>.NativeClassPtr;
+			Il2CppClassPointerStore<Shooting_永眠之地>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_永眠之地");
+			IntPtr classPtr = Il2CppClassPointerStore<Shooting_永眠之地>.NativeClassPtr;
 			// Native static initialisation runs before any member is called.
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100683053);
@@ -106,8 +106,8 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge17 : BaseDebuff
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge17()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge17>.NativeClassPtr))
+		public unsafe Shooting_永眠之地()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_永眠之地>.NativeClassPtr))
 		{
 			// The chained constructor has already allocated the native object, and the native
 			// constructor then runs on it.
@@ -117,7 +117,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge17 : BaseDebuff
 		/// <summary>
 		/// Wraps an already constructed native object, and its constructor is not run again.
 		/// </summary>
-		public BaseDebuffPublicInPoTrBuStDegeOnInge17(IntPtr pointer)
+		public Shooting_永眠之地(IntPtr pointer)
 			: base(pointer)
 		{
 		}

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_闪电突袭")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_闪电突袭 : global::Il2Cpp.BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -14,18 +14,18 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge18()
+	static Shooting_闪电突袭()
 	{
 		// The class pointer must be set first, because class init and every method lookup below
 		// take it. The lookups go by token, so they match only the Assembly-CSharp.dll build those
 		// tokens belong to.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_闪电突袭");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, 100683059);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, 100683060);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, 100683061);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, 100683062);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, 100683063);
+		Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_闪电突袭");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, 100683059);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, 100683060);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, 100683061);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, 100683062);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, 100683063);
 	}
 
 	public override unsafe int Point
@@ -99,8 +99,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge18()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr))
+	public unsafe Shooting_闪电突袭()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
@@ -112,7 +112,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 	/// Wraps an existing native instance without allocating or constructing it; the pointer must
 	/// refer to an object of this native class.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge18(IntPtr pointer)
+	public Shooting_闪电突袭(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -134,7 +134,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 		{
 			// The nested class is found by name under the outer class pointer, so that pointer
 			// must already be set.
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, "<>c");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			__c.NativeFieldInfoPtr___9__6_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__6_2");
@@ -226,7 +226,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge18 : global::Il2Cpp.Bas
 		/// </summary>
 		static __c__DisplayClass6_0()
 		{
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge18>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_闪电突袭>.NativeClassPtr, "<>c__DisplayClass6_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
 			__c__DisplayClass6_0.NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
 			__c__DisplayClass6_0.NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "<>9__1");

@@ -9,7 +9,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_腐朽之息")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeOnInge19 : BaseDebuff
+    public partial class Shooting_腐朽之息 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -17,19 +17,19 @@ namespace Il2CppGameLevel.RogueShooting
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicInPoTrBuStDegeOnInge19()
+        static Shooting_腐朽之息()
         {
             // The class pointer must be set and the class initialised before any method lookup
             // below, because every lookup is made against it.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_腐朽之息");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr);
+            Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_腐朽之息");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr);
             // Methods are found by metadata token, so each number must match the loaded assembly.
             // A wrong token resolves the wrong method or none.
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, 100683070);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, 100683071);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, 100683072);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, 100683073);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, 100683074);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, 100683070);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, 100683071);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, 100683072);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, 100683073);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, 100683074);
         }
 
         public override unsafe int Point
@@ -101,7 +101,7 @@ namespace Il2CppGameLevel.RogueShooting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge19() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr))
+        public unsafe Shooting_腐朽之息() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr))
         {
             IntPtr intPtr;
             // Constructors are not virtual, so this call uses the method pointer directly instead
@@ -114,7 +114,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// This wraps an existing native object and runs no constructor. The object pool creates
         /// wrappers through it.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge19(IntPtr pointer) : base(pointer) { }
+        public Shooting_腐朽之息(IntPtr pointer) : base(pointer) { }
 
         [ObfuscatedName("GameLevel.RogueShooting.Shooting_腐朽之息+<>c")]
         [Serializable]
@@ -129,7 +129,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // The nested type is found by name inside the outer class, so it depends on the
                 // outer class pointer already being set.
-                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, "<>c");
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
                 NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__6_0");
@@ -220,7 +220,7 @@ namespace Il2CppGameLevel.RogueShooting
 
             static _OnSelect_d__6()
             {
-                Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19>.NativeClassPtr, "<OnSelect>d__6");
+                Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_腐朽之息>.NativeClassPtr, "<OnSelect>d__6");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr);
                 NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr, "<>1__state");
                 NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr, "<>t__builder");
@@ -265,7 +265,7 @@ namespace Il2CppGameLevel.RogueShooting
             /// This allocates a zero-filled box and runs no native constructor. Every field starts
             /// at its default value.
             /// </summary>
-            public _OnSelect_d__6() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge19._OnSelect_d__6>.NativeClassPtr)) { }
+            public _OnSelect_d__6() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_腐朽之息._OnSelect_d__6>.NativeClassPtr)) { }
 
             public unsafe int __1__state
             {
@@ -296,7 +296,7 @@ namespace Il2CppGameLevel.RogueShooting
                 }
             }
 
-            public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge19 __4__this
+            public unsafe Shooting_腐朽之息 __4__this
             {
                 get
                 {
@@ -308,7 +308,7 @@ namespace Il2CppGameLevel.RogueShooting
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<BaseDebuffPublicInPoTrBuStDegeOnInge19>(pointer);
+                    return Il2CppObjectPool.Get<Shooting_腐朽之息>(pointer);
                 }
                 set
                 {

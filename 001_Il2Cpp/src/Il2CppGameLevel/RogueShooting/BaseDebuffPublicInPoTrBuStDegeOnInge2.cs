@@ -9,7 +9,7 @@ using UnityEngine;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_第二轮强化")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge2 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_第二轮强化 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -81,8 +81,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge2 : global::Il2Cpp.Base
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge2()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr))
+	public unsafe Shooting_第二轮强化()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		// il2cpp_object_new only allocates; this call runs the native constructor on the new
@@ -94,22 +94,22 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge2 : global::Il2Cpp.Base
 	/// <summary>
 	/// Wraps an existing native object and runs no constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge2(IntPtr pointer)
+	public Shooting_第二轮强化(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge2()
+	static Shooting_第二轮强化()
 	{
 		// The class pointer must be set first: class_init and every method lookup below read it.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第二轮强化");
+		Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第二轮强化");
 		// Runs the native static initializer before any member of this class is called.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr);
 		// Method tokens must match the loaded native assembly, or the lookup fails.
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr, 100682913);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr, 100682914);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr, 100682915);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr, 100682916);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge2>.NativeClassPtr, 100682917);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr, 100682913);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr, 100682914);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr, 100682915);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr, 100682916);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第二轮强化>.NativeClassPtr, 100682917);
 	}
 }

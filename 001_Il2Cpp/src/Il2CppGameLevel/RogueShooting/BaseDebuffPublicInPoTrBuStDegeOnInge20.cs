@@ -16,7 +16,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_真实伤害")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
+public partial class Shooting_真实伤害 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -24,17 +24,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge20()
+	static Shooting_真实伤害()
 	{
 		// The class pointer must be resolved and the native class initialised before the token
 		// lookups below use it. The tokens must match the loaded Assembly-CSharp.dll.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_真实伤害");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, 100683087);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, 100683088);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, 100683089);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, 100683090);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, 100683091);
+		Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_真实伤害");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, 100683087);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, 100683088);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, 100683089);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, 100683090);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, 100683091);
 	}
 
 	public override unsafe int Point
@@ -103,8 +103,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge20()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr))
+	public unsafe Shooting_真实伤害()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		// The constructor is invoked directly, with no virtual lookup. The chained constructor has
@@ -116,7 +116,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 	/// <summary>
 	/// This wraps an existing native object without running the native constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge20(IntPtr pointer)
+	public Shooting_真实伤害(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -134,7 +134,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge20 : BaseDebuff
 		{
 			// The nested class is found through the outer class pointer, so the outer type must be
 			// registered first.
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge20>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_真实伤害>.NativeClassPtr, "<>c");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__6_0");

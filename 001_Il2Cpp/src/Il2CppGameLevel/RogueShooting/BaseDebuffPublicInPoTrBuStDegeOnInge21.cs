@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_同步治疗")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeOnInge21 : global::Il2Cpp.BaseDebuff
+    public partial class Shooting_同步治疗 : global::Il2Cpp.BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -96,8 +96,8 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge21()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr))
+        public unsafe Shooting_同步治疗()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr))
         {
             IntPtr exc;
             IntPtr* args = null;
@@ -109,7 +109,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps a native object that already exists; no native constructor runs.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge21(IntPtr pointer)
+        public Shooting_同步治疗(IntPtr pointer)
             : base(pointer)
         {
         }
@@ -118,18 +118,18 @@ namespace Il2CppGameLevel.RogueShooting
         /// Order matters here: every method lookup below needs the class pointer, so it is resolved
         /// first.
         /// </summary>
-        static BaseDebuffPublicInPoTrBuStDegeOnInge21()
+        static Shooting_同步治疗()
         {
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_同步治疗");
+            Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_同步治疗");
             // Runs the native class's static initialisation before any of its methods are looked
             // up or called.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr);
             // Each method is resolved by its metadata token within this class.
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, 100683095);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, 100683096);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, 100683097);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, 100683098);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, 100683099);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, 100683095);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, 100683096);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, 100683097);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, 100683098);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, 100683099);
         }
 
         [Serializable]
@@ -147,29 +147,29 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // The nested class is found by name under the parent class, so the parent's class
                 // pointer must already be resolved.
-                Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge21>.NativeClassPtr, "<>c");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr);
+                Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_同步治疗>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr);
                 // Field handles are resolved by name, and the static properties below read and
                 // write through them.
-                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, "<>9");
-                NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, "<>9__6_1");
-                NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, "<>9__6_0");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, 100683101);
-                NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, 100683102);
-                NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr, 100683103);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, "<>9__6_1");
+                NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, "<>9__6_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, 100683101);
+                NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, 100683102);
+                NativeMethodInfoPtr__OnSelect_b__6_1_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr, 100683103);
             }
 
             /// <summary>
             /// Reads the native static field into a pointer; a zero pointer is returned as null,
             /// and any other pointer as a pooled wrapper.
             /// </summary>
-            public static unsafe global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c __9
+            public static unsafe global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c __9
             {
                 get
                 {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)&val);
-                    return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>(val);
+                    return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>(val);
                 }
                 set
                 {
@@ -217,7 +217,7 @@ namespace Il2CppGameLevel.RogueShooting
             [CallerCount(1888)]
             [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c()
-                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge21.__c>.NativeClassPtr))
+                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_同步治疗.__c>.NativeClassPtr))
             {
                 IntPtr exc;
                 IntPtr* args = null;

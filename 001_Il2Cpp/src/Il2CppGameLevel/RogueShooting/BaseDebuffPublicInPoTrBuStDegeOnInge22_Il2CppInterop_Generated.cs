@@ -12,7 +12,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_斗转星移")]
-    public unsafe partial class BaseDebuffPublicInPoTrBuStDegeOnInge22 : BaseDebuff
+    public unsafe partial class Shooting_斗转星移 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -20,17 +20,17 @@ namespace Il2CppGameLevel.RogueShooting
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicInPoTrBuStDegeOnInge22()
+        static Shooting_斗转星移()
         {
             // The class pointer must be resolved and initialised before any method lookup below,
             // because every token is resolved against it.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr = IL2CPP.GetIl2CppClass(@"Assembly-CSharp.dll", @"GameLevel.RogueShooting", @"Shooting_斗转星移");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, 100683104);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, 100683105);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, 100683106);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, 100683107);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, 100683108);
+            Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr = IL2CPP.GetIl2CppClass(@"Assembly-CSharp.dll", @"GameLevel.RogueShooting", @"Shooting_斗转星移");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, 100683104);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, 100683105);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, 100683106);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, 100683107);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, 100683108);
         }
         public override int Point
         {
@@ -86,7 +86,7 @@ namespace Il2CppGameLevel.RogueShooting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public BaseDebuffPublicInPoTrBuStDegeOnInge22() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr))
+        public Shooting_斗转星移() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr))
         {
             // Allocates the native object first, then runs its constructor directly by method
             // pointer, without virtual lookup.
@@ -97,7 +97,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps an existing native object and never runs its constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge22(IntPtr pointer) : base(pointer)
+        public Shooting_斗转星移(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -112,7 +112,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // Looked up under the outer class's native pointer, so that pointer must already
                 // be set before this runs.
-                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge22>.NativeClassPtr, "<>c__DisplayClass6_0");
+                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_斗转星移>.NativeClassPtr, "<>c__DisplayClass6_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
                 NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100683109);

@@ -8,7 +8,7 @@ using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2CppGameLevel.RogueShooting;
 
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23
+public partial class Shooting_战个痛快
 {
     /// <summary>
     /// Holds the board and cancellation token captured when OnSelect sets up its follow-up step.
@@ -26,7 +26,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23
         {
             // The type is found by name under the parent's class pointer, so that pointer must
             // already be set when this runs.
-            Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, "<>c__DisplayClass6_0");
+            Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, "<>c__DisplayClass6_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
             // Field names must match the native fields exactly. A failed lookup is not checked
             // here and only shows up at first access.
@@ -111,7 +111,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23
             {
                 // This depends on the display class pointer being set first, since the lookup is
                 // nested under it.
-                Il2CppClassPointerStore<__c__DisplayClass6_0.__OnSelect_b__0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23.__c__DisplayClass6_0>.NativeClassPtr, "<<OnSelect>b__0>d");
+                Il2CppClassPointerStore<__c__DisplayClass6_0.__OnSelect_b__0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_战个痛快.__c__DisplayClass6_0>.NativeClassPtr, "<<OnSelect>b__0>d");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0.__OnSelect_b__0_d>.NativeClassPtr);
                 NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0.__OnSelect_b__0_d>.NativeClassPtr, "<>1__state");
                 NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0.__OnSelect_b__0_d>.NativeClassPtr, "<>t__builder");

@@ -7,7 +7,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_战个痛快")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
+public partial class Shooting_战个痛快 : BaseDebuff
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -19,15 +19,15 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
     /// The class pointer is stored first because every token lookup below resolves against it.
     /// class_init runs the native static initializer before any member is called.
     /// </summary>
-    static BaseDebuffPublicInPoTrBuStDegeOnInge23()
+    static Shooting_战个痛快()
     {
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_战个痛快");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, 100683111);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, 100683112);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, 100683113);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, 100683114);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr, 100683115);
+        Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_战个痛快");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr);
+        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, 100683111);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, 100683112);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, 100683113);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, 100683114);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr, 100683115);
     }
 
     public override unsafe int Point
@@ -96,8 +96,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge23()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge23>.NativeClassPtr))
+    public unsafe Shooting_战个痛快()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_战个痛快>.NativeClassPtr))
     {
         // il2cpp_object_new only allocates, so the native constructor is run explicitly here. The
         // pointer constructor below skips it.
@@ -109,7 +109,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
     /// <summary>
     /// This wraps an existing native object without running its constructor again.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeOnInge23(IntPtr pointer)
+    public Shooting_战个痛快(IntPtr pointer)
         : base(pointer)
     {
     }

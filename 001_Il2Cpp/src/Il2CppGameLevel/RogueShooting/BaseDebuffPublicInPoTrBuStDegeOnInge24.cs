@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_小丑派对 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -81,7 +81,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.Bas
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr))
+    public unsafe Shooting_小丑派对() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr))
     {
         nint exceptionPtr;
         nint* args = null;
@@ -93,20 +93,20 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.Bas
     /// <summary>
     /// Wraps an existing native object without running its native constructor.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeOnInge24(nint pointer) : base(pointer)
+    public Shooting_小丑派对(nint pointer) : base(pointer)
     {
     }
-    static BaseDebuffPublicInPoTrBuStDegeOnInge24()
+    static Shooting_小丑派对()
     {
         // The class pointer must be stored and the class initialized before the lookups below,
         // since every lookup is made against it.
-        Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_小丑派对");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, 100683120);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, 100683121);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, 100683122);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, 100683123);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, 100683124);
+        Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_小丑派对");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr);
+        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, 100683120);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, 100683121);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, 100683122);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, 100683123);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, 100683124);
     }
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_小丑派对+<>c__DisplayClass6_0")]
     public sealed partial class __c__DisplayClass6_0 : global::Il2CppSystem.Object
@@ -147,7 +147,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.Bas
         }
         [CallerCount(1888)]
         [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr))
+        public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr))
         {
             nint exceptionPtr;
             nint* args = null;
@@ -172,11 +172,11 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge24 : global::Il2Cpp.Bas
         {
             // The nested class is found through the outer class pointer, so that pointer has to be
             // set first.
-            Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24>.NativeClassPtr, "<>c__DisplayClass6_0");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr);
-            NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr, "board");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr, 100683125);
-            NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_DamageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeOnInge24.__c__DisplayClass6_0>.NativeClassPtr, 100683126);
+            Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对>.NativeClassPtr, "<>c__DisplayClass6_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr);
+            NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr, "board");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr, 100683125);
+            NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_DamageInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_小丑派对.__c__DisplayClass6_0>.NativeClassPtr, 100683126);
         }
     }
 }

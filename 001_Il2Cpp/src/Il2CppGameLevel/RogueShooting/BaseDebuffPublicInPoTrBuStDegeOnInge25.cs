@@ -13,7 +13,7 @@ using Il2CppSystem.Text;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_随从号令")]
-public class BaseDebuffPublicInPoTrBuStDegeOnInge25 : BaseDebuff
+public class Shooting_随从号令 : BaseDebuff
 {
     private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -21,13 +21,13 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge25 : BaseDebuff
     private static readonly nint NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseDebuffPublicInPoTrBuStDegeOnInge25()
+    static Shooting_随从号令()
     {
         // The class pointer must be stored before class_init and the token lookups below, because
         // every lookup resolves against it. Tokens only match this native class, so a different
         // class here makes each lookup fail or bind the wrong method.
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge25>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_随从号令");
-        nint classPtr = Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge25>.NativeClassPtr;
+        Il2CppClassPointerStore<Shooting_随从号令>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_随从号令");
+        nint classPtr = Il2CppClassPointerStore<Shooting_随从号令>.NativeClassPtr;
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100683127);
         NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100683128);
@@ -101,8 +101,8 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge25 : BaseDebuff
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge25()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge25>.NativeClassPtr))
+    public unsafe Shooting_随从号令()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_随从号令>.NativeClassPtr))
     {
         nint* args = null;
         // The constructor is invoked through its own method info, not a virtual lookup, so only
@@ -115,7 +115,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge25 : BaseDebuff
     /// This wraps an existing native object and runs no native constructor. The pointer must refer
     /// to an instance of this native class.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeOnInge25(nint pointer)
+    public Shooting_随从号令(nint pointer)
         : base(pointer)
     {
     }
@@ -133,7 +133,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge25 : BaseDebuff
         {
             // The nested type is looked up by name under the outer class pointer, so that pointer
             // must already be set.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge25>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_随从号令>.NativeClassPtr, "<>c");
             nint classPtr = Il2CppClassPointerStore<__c>.NativeClassPtr;
             IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");

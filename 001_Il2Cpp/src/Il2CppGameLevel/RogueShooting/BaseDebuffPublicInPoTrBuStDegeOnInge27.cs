@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_膨胀危机")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
+public partial class Shooting_膨胀危机 : Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -19,17 +19,17 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
     /// class pointer, so that pointer must be set first. A token that does not match the native
     /// metadata leaves that call unusable.
     /// </summary>
-    static BaseDebuffPublicInPoTrBuStDegeOnInge27()
+    static Shooting_膨胀危机()
     {
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_膨胀危机");
+        Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_膨胀危机");
         // Runs the native type's static initialisation so no later call reaches an uninitialised
         // class.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, 100683147);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, 100683148);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, 100683149);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, 100683150);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, 100683151);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr);
+        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, 100683147);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, 100683148);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, 100683149);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, 100683150);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, 100683151);
     }
     public override unsafe int Point
     {
@@ -98,7 +98,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge27() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr))
+    public unsafe Shooting_膨胀危机() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr))
     {
         IntPtr ex;
         IntPtr* ptr = (IntPtr*)(void*)null;
@@ -109,7 +109,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
     /// Wraps an existing native object. No native constructor runs, so its state is whatever the
     /// native side already holds.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeOnInge27(IntPtr pointer) : base(pointer)
+    public Shooting_膨胀危机(IntPtr pointer) : base(pointer)
     {
     }
     [Serializable]
@@ -126,7 +126,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
         /// </summary>
         static __c()
         {
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge27>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_膨胀危机>.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
             NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__6_0");
@@ -163,14 +163,14 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
         /// Reads the native static field. A zero handle gives null instead of a wrapper around
         /// nothing.
         /// </summary>
-        public static unsafe BaseDebuffPublicInPoTrBuStDegeOnInge27.__c __9
+        public static unsafe Shooting_膨胀危机.__c __9
         {
             get
             {
                 IntPtr handle = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &handle);
                 IntPtr num = handle;
-                BaseDebuffPublicInPoTrBuStDegeOnInge27.__c result;
+                Shooting_膨胀危机.__c result;
                 if (num == IntPtr.Zero)
                 {
                     result = null;
@@ -178,7 +178,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge27 : Il2Cpp.BaseDebuff
                 else
                 {
                     // Returns the managed wrapper for this native pointer from the pool.
-                    result = Il2CppObjectPool.Get<BaseDebuffPublicInPoTrBuStDegeOnInge27.__c>(num);
+                    result = Il2CppObjectPool.Get<Shooting_膨胀危机.__c>(num);
                 }
                 return result;
             }

@@ -17,18 +17,18 @@ namespace Il2CppGameLevel.RogueShooting
     /// forwards OnSelect.
     /// </summary>
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_猫瓜纪元")]
-    public class BaseDebuffPublicInPoTrBuStDegeOnInge28 : BaseDebuff
+    public class Shooting_猫瓜纪元 : BaseDebuff
     {
-        static BaseDebuffPublicInPoTrBuStDegeOnInge28()
+        static Shooting_猫瓜纪元()
         {
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_猫瓜纪元");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr);
-            BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, 100683175);
-            BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, 100683176);
-            BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, 100683177);
+            Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_猫瓜纪元");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr);
+            Shooting_猫瓜纪元.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, 100683175);
+            Shooting_猫瓜纪元.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, 100683176);
+            Shooting_猫瓜纪元.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, 100683177);
             // Token for OnSelect, tied to the same native build as the other tokens.
-            BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, 100683178);
-            BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, 100683179);
+            Shooting_猫瓜纪元.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, 100683178);
+            Shooting_猫瓜纪元.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, 100683179);
         }
 
         public override unsafe int Point
@@ -38,7 +38,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_猫瓜纪元.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The int comes back boxed and is unboxed here.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -52,7 +52,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_猫瓜纪元.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 // A native exception is rethrown here before the boxed enum is read.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(TravelDebuff*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -67,7 +67,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_猫瓜纪元.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -86,7 +86,7 @@ namespace Il2CppGameLevel.RogueShooting
             IntPtr ptr2;
             // Virtual lookup, so an override of OnSelect on the object's native class runs rather
             // than this class's.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_猫瓜纪元.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -96,17 +96,17 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge28() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr))
+        public unsafe Shooting_猫瓜纪元() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr))
         {
             IntPtr ptr;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge28.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_猫瓜纪元.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge28(IntPtr pointer) : base(pointer)
+        public Shooting_猫瓜纪元(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -131,13 +131,13 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // Found by name under the outer class's pointer, so the outer class must resolve
                 // first and this name must match the native nested type.
-                Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28>.NativeClassPtr, "<>c__DisplayClass6_0");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr);
+                Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_猫瓜纪元>.NativeClassPtr, "<>c__DisplayClass6_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr);
                 // The board field is looked up by name, so renaming it natively breaks both
                 // accessors below.
-                BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr, "board");
-                BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr, 100683180);
-                BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr, 100683181);
+                Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr, "board");
+                Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr, 100683180);
+                Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr, 100683181);
             }
 
             public unsafe Board board
@@ -146,7 +146,7 @@ namespace Il2CppGameLevel.RogueShooting
                 {
                     // Reads the raw reference at the field's offset inside the native object. The
                     // offset is fetched from the field info on every access.
-                    IntPtr num = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeFieldInfoPtr_board)));
+                    IntPtr num = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeFieldInfoPtr_board)));
                     IntPtr intPtr = *(IntPtr*)num;
                     // A zero pointer means no board. Otherwise Il2CppObjectPool supplies the
                     // managed wrapper.
@@ -158,7 +158,7 @@ namespace Il2CppGameLevel.RogueShooting
                     // Stores through the GC write barrier so the collector sees the new reference;
                     // a plain memory write could let it miss the board. A null value stores a zero
                     // pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((void*)(num + (int)IL2CPP.il2cpp_field_get_offset(BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((void*)(num + (int)IL2CPP.il2cpp_field_get_offset(Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -167,10 +167,10 @@ namespace Il2CppGameLevel.RogueShooting
             /// </summary>
             [CallerCount(1888)]
             [CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass6_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_猫瓜纪元.__c__DisplayClass6_0>.NativeClassPtr))
             {
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -184,7 +184,7 @@ namespace Il2CppGameLevel.RogueShooting
                 IntPtr ptr2;
                 // Called directly through its method pointer, with no virtual lookup, unlike the
                 // outer class's members.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeOnInge28.__c__DisplayClass6_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Shooting_猫瓜纪元.__c__DisplayClass6_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                 Il2CppException.RaiseExceptionIfNecessary(ptr2);
             }
 

@@ -9,7 +9,7 @@ using UnityEngine;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_第三轮强化")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge3 : global::Il2Cpp.BaseDebuff
+public partial class Shooting_第三轮强化 : global::Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -81,8 +81,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge3 : global::Il2Cpp.Base
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge3()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr))
+	public unsafe Shooting_第三轮强化()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		// The object was only allocated above; this invokes its native constructor.
@@ -93,22 +93,22 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge3 : global::Il2Cpp.Base
 	/// <summary>
 	/// Wraps a native object that already exists and runs no constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge3(IntPtr pointer)
+	public Shooting_第三轮强化(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge3()
+	static Shooting_第三轮强化()
 	{
 		// Every lookup below depends on this class pointer, so it has to be set first.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第三轮强化");
+		Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_第三轮强化");
 		// Initializes the native class statics before any member is used.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr);
 		// These tokens must match the loaded native assembly, or the methods are not found.
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr, 100682918);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr, 100682919);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr, 100682920);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr, 100682921);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge3>.NativeClassPtr, 100682922);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr, 100682918);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr, 100682919);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr, 100682920);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr, 100682921);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_第三轮强化>.NativeClassPtr, 100682922);
 	}
 }

@@ -8,7 +8,7 @@ using global::Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
+public partial class Shooting_领袖危机 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -56,7 +56,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
 		{
 			// The nested type is found through the outer class pointer, so that pointer must be
 			// set before this runs.
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, "<>c__DisplayClass6_0");
 			// Native static initialisation runs before any field or method of the type is looked
 			// up.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
@@ -99,20 +99,20 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
 		}
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge4()
+	static Shooting_领袖危机()
 	{
 		// The class is looked up by assembly, namespace and its native name, which differs from
 		// this wrapper's name.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_领袖危机");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, 100682923);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, 100682924);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, 100682925);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, 100682926);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr, 100682927);
+		Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_领袖危机");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, 100682923);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, 100682924);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, 100682925);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, 100682926);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr, 100682927);
 	}
 
-	public BaseDebuffPublicInPoTrBuStDegeOnInge4(IntPtr pointer)
+	public Shooting_领袖危机(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -182,8 +182,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge4()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge4>.NativeClassPtr))
+	public unsafe Shooting_领袖危机()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_领袖危机>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;

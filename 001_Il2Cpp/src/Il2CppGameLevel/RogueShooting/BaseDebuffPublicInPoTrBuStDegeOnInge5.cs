@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_人才引进")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge5 : BaseDebuff
+public partial class Shooting_人才引进 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -50,7 +50,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge5 : BaseDebuff
 		{
 			// The nested class is found through the outer class pointer, so the outer class must
 			// already be resolved.
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, "<>c__DisplayClass6_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
 			// Methods are bound by metadata token, so these numbers must match the loaded game
@@ -151,30 +151,30 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge5 : BaseDebuff
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge5()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr))
+	public unsafe Shooting_人才引进()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge5()
+	static Shooting_人才引进()
 	{
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_人才引进");
+		Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_人才引进");
 		// Runs native static initialisation before the method tokens below are looked up.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, 100682942);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, 100682943);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, 100682944);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, 100682945);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge5>.NativeClassPtr, 100682946);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, 100682942);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, 100682943);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, 100682944);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, 100682945);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_人才引进>.NativeClassPtr, 100682946);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge5(IntPtr pointer)
+	public Shooting_人才引进(IntPtr pointer)
 		: base(pointer)
 	{
 	}

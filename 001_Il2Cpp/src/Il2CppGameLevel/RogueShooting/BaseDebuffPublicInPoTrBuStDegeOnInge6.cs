@@ -16,7 +16,7 @@ using UnityEngine.Rendering;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_特立独行")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeOnInge6 : BaseDebuff
+    public partial class Shooting_特立独行 : BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -24,20 +24,20 @@ namespace Il2CppGameLevel.RogueShooting
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseDebuffPublicInPoTrBuStDegeOnInge6()
+        static Shooting_特立独行()
         {
             // The class pointer must be stored before the method lookups below, because each
             // lookup by token runs against it.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_特立独行");
+            Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_特立独行");
             // Runs the native static initializer once, before any wrapped member can be called.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr);
             // The tokens are fixed numbers; if the native assembly changes, these lookups no
             // longer match the members they are named for.
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, 100682956);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, 100682957);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, 100682958);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, 100682959);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, 100682960);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, 100682956);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, 100682957);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, 100682958);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, 100682959);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, 100682960);
         }
 
         public override unsafe int Point
@@ -107,7 +107,7 @@ namespace Il2CppGameLevel.RogueShooting
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge6() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr))
+        public unsafe Shooting_特立独行() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr))
         {
             IntPtr intPtr;
             // The chained constructor only allocates the native object; this call runs its native
@@ -119,7 +119,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps an existing native object and never runs its native constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeOnInge6(IntPtr pointer) : base(pointer)
+        public Shooting_特立独行(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -134,7 +134,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 // Resolved as a nested type of the outer class, so the outer class pointer must
                 // already be set.
-                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, "<>c__DisplayClass6_0");
+                Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, "<>c__DisplayClass6_0");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
                 // Looked up by field name, not by token.
                 NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");
@@ -196,7 +196,7 @@ namespace Il2CppGameLevel.RogueShooting
 
             static __c__DisplayClass6_1()
             {
-                Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge6>.NativeClassPtr, "<>c__DisplayClass6_1");
+                Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_特立独行>.NativeClassPtr, "<>c__DisplayClass6_1");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr);
                 NativeFieldInfoPtr_zombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr, "zombie");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr, 100682963);

@@ -11,7 +11,7 @@ using CancellationToken = Il2CppSystem.Threading.CancellationToken;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_步步紧逼")]
-public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
+public class Shooting_步步紧逼 : BaseDebuff
 {
 	private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 
@@ -74,7 +74,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 			}
 		}
 
-		public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge7 __4__this
+		public unsafe Shooting_步步紧逼 __4__this
 		{
 			get
 			{
@@ -85,7 +85,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<BaseDebuffPublicInPoTrBuStDegeOnInge7>(pointer);
+				return Il2CppObjectPool.Get<Shooting_步步紧逼>(pointer);
 			}
 			set
 			{
@@ -133,7 +133,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 		{
 			// The nested type is found by name under the outer class pointer, so that pointer must
 			// already be resolved.
-			Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, "<OnSelect>d__6");
+			Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, "<OnSelect>d__6");
 			// The class is initialized before any field or method lookup against it.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr);
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__6>.NativeClassPtr, "<>1__state");
@@ -180,17 +180,17 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 		}
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge7()
+	static Shooting_步步紧逼()
 	{
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_步步紧逼");
+		Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_步步紧逼");
 		// Initialization runs before the method lookups below, which all use this class pointer.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682973);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682974);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682975);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682976);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682977);
-		NativeMethodInfoPtr___n__0_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr, 100682978);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682973);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682974);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682975);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682976);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682977);
+		NativeMethodInfoPtr___n__0_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr, 100682978);
 	}
 
 	public unsafe override int Point
@@ -258,8 +258,8 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge7()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge7>.NativeClassPtr))
+	public unsafe Shooting_步步紧逼()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_步步紧逼>.NativeClassPtr))
 	{
 		nint num = default(nint);
 		// il2cpp_object_new only allocates, so the native constructor has to be invoked explicitly
@@ -284,7 +284,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object without running the native constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge7(IntPtr pointer)
+	public Shooting_步步紧逼(IntPtr pointer)
 		: base(pointer)
 	{
 	}

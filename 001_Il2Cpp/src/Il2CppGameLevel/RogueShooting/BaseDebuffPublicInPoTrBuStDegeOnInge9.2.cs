@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.RogueShooting;
 
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9
+public partial class Shooting_生化危机
 {
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_生化危机+<>c__DisplayClass6_0")]
 	public sealed partial class __c__DisplayClass6_0 : Il2CppSystem.Object
@@ -68,7 +68,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9
 		{
 			// Resolved as a nested type of the outer class, so the outer class pointer must
 			// already be set.
-			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, "<>c__DisplayClass6_0");
+			Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, "<>c__DisplayClass6_0");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr);
 			// Looked up by name, and the board property reads and writes through this field info.
 			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "board");

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_生化危机")]
-public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9 : BaseDebuff
+public partial class Shooting_生化危机 : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -79,8 +79,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9 : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge9()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr))
+	public unsafe Shooting_生化危机()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr))
 	{
 		nint exc;
 		// Allocating the object runs no constructor, so the native one is invoked explicitly
@@ -92,22 +92,22 @@ public partial class BaseDebuffPublicInPoTrBuStDegeOnInge9 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object, and no native constructor runs.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeOnInge9(nint pointer)
+	public Shooting_生化危机(nint pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeOnInge9()
+	static Shooting_生化危机()
 	{
 		// The class pointer must be set and the class initialized before the method lookups below,
 		// since they all resolve against it.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_生化危机");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr);
+		Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_生化危机");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr);
 		// These tokens are tied to the metadata of the loaded game assembly.
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, 0x6004CED);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, 0x6004CEE);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, 0x6004CEF);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, 0x6004CF0);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge9>.NativeClassPtr, 0x6004CF1);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, 0x6004CED);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, 0x6004CEE);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, 0x6004CEF);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, 0x6004CF0);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_生化危机>.NativeClassPtr, 0x6004CF1);
 	}
 }

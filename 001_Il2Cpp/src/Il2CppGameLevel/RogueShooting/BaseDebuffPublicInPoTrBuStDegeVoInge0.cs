@@ -8,7 +8,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_榜样激励")]
-public partial class BaseDebuffPublicInPoTrBuStDegeVoInge0 : BaseDebuff
+public partial class Shooting_榜样激励 : BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -72,8 +72,8 @@ public partial class BaseDebuffPublicInPoTrBuStDegeVoInge0 : BaseDebuff
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge0()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr))
+	public unsafe Shooting_榜样激励()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
@@ -84,20 +84,20 @@ public partial class BaseDebuffPublicInPoTrBuStDegeVoInge0 : BaseDebuff
 	/// <summary>
 	/// Wraps an existing native object and does not run its native constructor.
 	/// </summary>
-	public BaseDebuffPublicInPoTrBuStDegeVoInge0(IntPtr pointer)
+	public Shooting_榜样激励(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicInPoTrBuStDegeVoInge0()
+	static Shooting_榜样激励()
 	{
 		// The class pointer is set before class init and before the token lookups that take it.
 		// The tokens must match the loaded Assembly-CSharp.dll.
-		Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_榜样激励");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr, 100682938);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr, 100682939);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr, 100682940);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge0>.NativeClassPtr, 100682941);
+		Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_榜样激励");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr, 100682938);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr, 100682939);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr, 100682940);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_榜样激励>.NativeClassPtr, 100682941);
 	}
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.RogueShooting {
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_冷冻冬眠")]
-	public class BaseDebuffPublicInPoTrBuStDegeVoInge1 : Il2Cpp.BaseDebuff {
+	public class Shooting_冷冻冬眠 : Il2Cpp.BaseDebuff {
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -18,15 +18,15 @@ namespace Il2CppGameLevel.RogueShooting {
 		/// Runs once before first use. The native class must be found and initialized before its
 		/// methods are looked up by token, and every accessor below depends on these pointers.
 		/// </summary>
-		static BaseDebuffPublicInPoTrBuStDegeVoInge1() {
-			Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_冷冻冬眠");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr);
+		static Shooting_冷冻冬眠() {
+			Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_冷冻冬眠");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr);
 			// These tokens match only one build of Assembly-CSharp.dll. If that assembly changes,
 			// these lookups resolve to the wrong methods or to none.
-			NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr, 100682965);
-			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr, 100682966);
-			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr, 100682967);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr, 100682968);
+			NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr, 100682965);
+			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr, 100682966);
+			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr, 100682967);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr, 100682968);
 		}
 
 		public unsafe override int Point
@@ -80,8 +80,8 @@ namespace Il2CppGameLevel.RogueShooting {
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge1()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge1>.NativeClassPtr)) {
+		public unsafe Shooting_冷冻冬眠()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_冷冻冬眠>.NativeClassPtr)) {
 			System.IntPtr ret;
 			IntPtr* args = null;
 			// The chained call only allocates the object. The native constructor has to run here
@@ -93,7 +93,7 @@ namespace Il2CppGameLevel.RogueShooting {
 		/// <summary>
 		/// Wraps an existing native object without running its constructor.
 		/// </summary>
-		public BaseDebuffPublicInPoTrBuStDegeVoInge1(System.IntPtr pointer) : base(pointer) {
+		public Shooting_冷冻冬眠(System.IntPtr pointer) : base(pointer) {
 		}
 	}
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGameLevel.RogueShooting {
 	[ObfuscatedName("GameLevel.RogueShooting.Shooting_神魂不稳")]
-	public class BaseDebuffPublicInPoTrBuStDegeVoInge2 : Il2Cpp.BaseDebuff {
+	public class Shooting_神魂不稳 : Il2Cpp.BaseDebuff {
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -18,15 +18,15 @@ namespace Il2CppGameLevel.RogueShooting {
 		/// Same setup as the other debuff wrapper, but for a different native class with its own
 		/// tokens. The two wrappers cannot share pointers.
 		/// </summary>
-		static BaseDebuffPublicInPoTrBuStDegeVoInge2() {
-			Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_神魂不稳");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr);
+		static Shooting_神魂不稳() {
+			Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_神魂不稳");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr);
 			// These tokens continue from the other wrapper's range, and each one is valid only for
 			// the game build it came from.
-			NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr, 100682969);
-			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr, 100682970);
-			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr, 100682971);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr, 100682972);
+			NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr, 100682969);
+			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr, 100682970);
+			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr, 100682971);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr, 100682972);
 		}
 
 		public unsafe override int Point
@@ -80,8 +80,8 @@ namespace Il2CppGameLevel.RogueShooting {
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge2()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge2>.NativeClassPtr)) {
+		public unsafe Shooting_神魂不稳()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_神魂不稳>.NativeClassPtr)) {
 			System.IntPtr ret;
 			IntPtr* args = null;
 			// Runs the native constructor on the object allocated by the chained call. Any native
@@ -93,7 +93,7 @@ namespace Il2CppGameLevel.RogueShooting {
 		/// <summary>
 		/// Wraps an existing native object without allocating or constructing it.
 		/// </summary>
-		public BaseDebuffPublicInPoTrBuStDegeVoInge2(System.IntPtr pointer) : base(pointer) {
+		public Shooting_神魂不稳(System.IntPtr pointer) : base(pointer) {
 		}
 	}
 }

@@ -12,19 +12,19 @@ using Il2CppSystem.Text;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_首领号令")]
-public class BaseDebuffPublicInPoTrBuStDegeVoInge3 : BaseDebuff
+public class Shooting_首领号令 : BaseDebuff
 {
     private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
     private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseDebuffPublicInPoTrBuStDegeVoInge3()
+    static Shooting_首领号令()
     {
         // This must run before class_init and the lookups below, which all use this pointer. These
         // tokens belong to this native class only.
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_首领号令");
-        nint classPtr = Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge3>.NativeClassPtr;
+        Il2CppClassPointerStore<Shooting_首领号令>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_首领号令");
+        nint classPtr = Il2CppClassPointerStore<Shooting_首领号令>.NativeClassPtr;
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100683135);
         NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100683136);
@@ -82,8 +82,8 @@ public class BaseDebuffPublicInPoTrBuStDegeVoInge3 : BaseDebuff
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge3()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge3>.NativeClassPtr))
+    public unsafe Shooting_首领号令()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_首领号令>.NativeClassPtr))
     {
         nint* args = null;
         // A fresh native object is allocated first, then only this class's native constructor runs
@@ -96,7 +96,7 @@ public class BaseDebuffPublicInPoTrBuStDegeVoInge3 : BaseDebuff
     /// This wraps an existing native object without running its constructor. The pointer must be an
     /// instance of this native class.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeVoInge3(nint pointer)
+    public Shooting_首领号令(nint pointer)
         : base(pointer)
     {
     }

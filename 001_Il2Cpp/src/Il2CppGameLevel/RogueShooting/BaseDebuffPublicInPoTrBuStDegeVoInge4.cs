@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_廉价审美")]
-public partial class BaseDebuffPublicInPoTrBuStDegeVoInge4 : Il2Cpp.BaseDebuff
+public partial class Shooting_廉价审美 : Il2Cpp.BaseDebuff
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -16,14 +16,14 @@ public partial class BaseDebuffPublicInPoTrBuStDegeVoInge4 : Il2Cpp.BaseDebuff
     /// Same setup as the other debuff, with its own tokens. There is no OnSelect lookup, because
     /// this class does not override it. Picking this debuff runs only what the base class does.
     /// </summary>
-    static BaseDebuffPublicInPoTrBuStDegeVoInge4()
+    static Shooting_廉价审美()
     {
-        Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_廉价审美");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr, 100683155);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr, 100683156);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr, 100683157);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr, 100683158);
+        Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_廉价审美");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr);
+        NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr, 100683155);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr, 100683156);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr, 100683157);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr, 100683158);
     }
     public override unsafe int Point
     {
@@ -72,7 +72,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeVoInge4 : Il2Cpp.BaseDebuff
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge4() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge4>.NativeClassPtr))
+    public unsafe Shooting_廉价审美() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_廉价审美>.NativeClassPtr))
     {
         IntPtr ex;
         IntPtr* ptr = (IntPtr*)(void*)null;
@@ -82,7 +82,7 @@ public partial class BaseDebuffPublicInPoTrBuStDegeVoInge4 : Il2Cpp.BaseDebuff
     /// <summary>
     /// Wraps an existing native object without running any constructor.
     /// </summary>
-    public BaseDebuffPublicInPoTrBuStDegeVoInge4(IntPtr pointer) : base(pointer)
+    public Shooting_廉价审美(IntPtr pointer) : base(pointer)
     {
     }
 }

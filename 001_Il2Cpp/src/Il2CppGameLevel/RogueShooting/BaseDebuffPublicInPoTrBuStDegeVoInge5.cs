@@ -5,7 +5,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_高贵审美")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeVoInge5 : Il2Cpp.BaseDebuff
+    public partial class Shooting_高贵审美 : Il2Cpp.BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -16,18 +16,18 @@ namespace Il2CppGameLevel.RogueShooting
         /// Runs once, before this type is first used. Every member below relies on the native class
         /// and method pointers it stores.
         /// </summary>
-        static BaseDebuffPublicInPoTrBuStDegeVoInge5()
+        static Shooting_高贵审美()
         {
             // The class pointer must be stored first, because the class init and all four method
             // lookups below read it.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_高贵审美");
+            Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_高贵审美");
             // Runs the native class's static initialization before any of its methods is invoked
             // from here.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr, 100683159);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr, 100683160);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr, 100683161);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr, 100683162);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr, 100683159);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr, 100683160);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr, 100683161);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr, 100683162);
         }
 
         public override unsafe int Point
@@ -83,7 +83,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge5>.NativeClassPtr))
+        public unsafe Shooting_高贵审美() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_高贵审美>.NativeClassPtr))
         {
             nint exc;
             // Called directly rather than through virtual lookup, because constructors are not
@@ -95,7 +95,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps a native object that already exists. No native constructor runs.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeVoInge5(nint pointer) : base(pointer)
+        public Shooting_高贵审美(nint pointer) : base(pointer)
         {
         }
     }

@@ -5,7 +5,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_点钻成金")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeVoInge6 : Il2Cpp.BaseDebuff
+    public partial class Shooting_点钻成金 : Il2Cpp.BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -16,17 +16,17 @@ namespace Il2CppGameLevel.RogueShooting
         /// Runs once, before this type is first used. The getters and the parameterless constructor
         /// all read the pointers set here.
         /// </summary>
-        static BaseDebuffPublicInPoTrBuStDegeVoInge6()
+        static Shooting_点钻成金()
         {
             // The class pointer is stored first, because the class init and the method lookups
             // that follow all take it as input.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_点钻成金");
+            Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_点钻成金");
             // The native class must be initialized before any of its methods is invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr, 100683163);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr, 100683164);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr, 100683165);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr, 100683166);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr, 100683163);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr, 100683164);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr, 100683165);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr, 100683166);
         }
 
         public override unsafe int Point
@@ -82,7 +82,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge6() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge6>.NativeClassPtr))
+        public unsafe Shooting_点钻成金() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_点钻成金>.NativeClassPtr))
         {
             nint exc;
             // Invoked directly, not through virtual lookup, because a constructor is not picked by
@@ -94,7 +94,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Only wraps an existing native object. No native constructor is called.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeVoInge6(nint pointer) : base(pointer)
+        public Shooting_点钻成金(nint pointer) : base(pointer)
         {
         }
     }

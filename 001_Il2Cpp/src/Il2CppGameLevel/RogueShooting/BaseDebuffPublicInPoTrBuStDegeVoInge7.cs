@@ -5,7 +5,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_恃强凌弱")]
-    public partial class BaseDebuffPublicInPoTrBuStDegeVoInge7 : Il2Cpp.BaseDebuff
+    public partial class Shooting_恃强凌弱 : Il2Cpp.BaseDebuff
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;
@@ -16,18 +16,18 @@ namespace Il2CppGameLevel.RogueShooting
         /// Runs once, before this type is first used. Every member below depends on the native
         /// pointers it stores.
         /// </summary>
-        static BaseDebuffPublicInPoTrBuStDegeVoInge7()
+        static Shooting_恃强凌弱()
         {
             // Stored before anything else, because class init and each method lookup below read
             // this class pointer.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_恃强凌弱");
+            Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_恃强凌弱");
             // Runs native static initialization before any method of the class is called from
             // here.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr, 100683167);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr, 100683168);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr, 100683169);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr, 100683170);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr, 100683167);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr, 100683168);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr, 100683169);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr, 100683170);
         }
 
         public override unsafe int Point
@@ -83,7 +83,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge7() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge7>.NativeClassPtr))
+        public unsafe Shooting_恃强凌弱() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_恃强凌弱>.NativeClassPtr))
         {
             nint exc;
             // A direct call with no virtual lookup, because constructors are not chosen by runtime
@@ -95,7 +95,7 @@ namespace Il2CppGameLevel.RogueShooting
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeVoInge7(nint pointer) : base(pointer)
+        public Shooting_恃强凌弱(nint pointer) : base(pointer)
         {
         }
     }

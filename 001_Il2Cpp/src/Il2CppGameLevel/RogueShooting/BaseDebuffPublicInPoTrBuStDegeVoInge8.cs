@@ -15,20 +15,20 @@ namespace Il2CppGameLevel.RogueShooting
     /// class's native code.
     /// </summary>
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_白银时代")]
-    public class BaseDebuffPublicInPoTrBuStDegeVoInge8 : BaseDebuff
+    public class Shooting_白银时代 : BaseDebuff
     {
-        static BaseDebuffPublicInPoTrBuStDegeVoInge8()
+        static Shooting_白银时代()
         {
             // The assembly, namespace and class name must match the native build exactly.
-            Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_白银时代");
+            Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_白银时代");
             // Runs the native static initializer before any member pointer is used.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr);
             // Methods are looked up by metadata token, so these numbers hold only for the native
             // build they were taken from. Each getter relies on its pointer.
-            BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr, 100683171);
-            BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr, 100683172);
-            BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr, 100683173);
-            BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr, 100683174);
+            Shooting_白银时代.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr, 100683171);
+            Shooting_白银时代.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr, 100683172);
+            Shooting_白银时代.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr, 100683173);
+            Shooting_白银时代.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr, 100683174);
         }
 
         public override unsafe int Point
@@ -41,7 +41,7 @@ namespace Il2CppGameLevel.RogueShooting
                 IntPtr ptr;
                 // Resolves the method on the object's actual native class, so a native override of
                 // Point runs. The int comes back boxed and is unboxed below.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_白银时代.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 // A native exception is reported through ptr and rethrown here, before the boxed
                 // result is read.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -56,7 +56,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_白银时代.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The enum is read directly out of the native box, so TravelDebuff must keep the
                 // native enum's size.
@@ -72,7 +72,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_白银时代.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -84,17 +84,17 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge8() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeVoInge8>.NativeClassPtr))
+        public unsafe Shooting_白银时代() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_白银时代>.NativeClassPtr))
         {
             IntPtr ptr;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuffPublicInPoTrBuStDegeVoInge8.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_白银时代.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeVoInge8(IntPtr pointer) : base(pointer)
+        public Shooting_白银时代(IntPtr pointer) : base(pointer)
         {
         }
 

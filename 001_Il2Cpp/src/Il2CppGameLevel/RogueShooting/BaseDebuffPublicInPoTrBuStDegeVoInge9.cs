@@ -7,25 +7,25 @@ namespace Il2CppGameLevel.RogueShooting
 {
     // GameLevel.RogueShooting.Shooting_积重难返
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_积重难返")]
-    public class BaseDebuffPublicInPoTrBuStDegeVoInge9 : global::Il2Cpp.BaseDebuff
+    public class Shooting_积重难返 : global::Il2Cpp.BaseDebuff
     {
         /// <summary>
         /// Runs before the first use of this type. Every native pointer the members below rely on
         /// is set here, so each stays zero until this finishes.
         /// </summary>
-        static BaseDebuffPublicInPoTrBuStDegeVoInge9()
+        static Shooting_积重难返()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_积重难返");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_积重难返");
             // Runs the native class's static initializer before any method is looked up or any
             // instance is created.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr);
 
             // Each of the four consecutive tokens names one method of this class in
             // Assembly-CSharp.dll, so each must match that assembly's metadata.
-            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr, 100683182);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr, 100683183);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr, 100683184);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr, 100683185);
+            NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr, 100683182);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr, 100683183);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr, 100683184);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr, 100683185);
         }
 
         public unsafe override string Description
@@ -40,7 +40,7 @@ namespace Il2CppGameLevel.RogueShooting
                 IntPtr exception;
                 // The method is resolved on the actual native object, so an override in a native
                 // subclass is the one that runs.
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.Shooting_积重难返.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // A native exception is rethrown as a managed one here, before the returned
                 // pointer is read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,19 +55,19 @@ namespace Il2CppGameLevel.RogueShooting
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseDebuffPublicInPoTrBuStDegeVoInge9() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9>.NativeClassPtr))
+        public unsafe Shooting_积重难返() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGameLevel.RogueShooting.Shooting_积重难返>.NativeClassPtr))
         {
             IntPtr exception;
             // The constructor is called directly rather than through the virtual table, since it
             // belongs to this exact class.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.RogueShooting.Shooting_积重难返.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
         /// Wraps a native object that already exists. No native constructor runs here.
         /// </summary>
-        public BaseDebuffPublicInPoTrBuStDegeVoInge9(IntPtr pointer) : base(pointer)
+        public Shooting_积重难返(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -78,7 +78,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.Shooting_积重难返.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed, so the int is read out of the box.
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
@@ -92,7 +92,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.BaseDebuffPublicInPoTrBuStDegeVoInge9.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppGameLevel.RogueShooting.Shooting_积重难返.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // This is boxed like Point, and the enum value is copied out of the box.
                 return *(global::Il2Cpp.TravelDebuff*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);

@@ -9,7 +9,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火")]
-public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
+public partial class Shooting_植物熄火 : BaseDebuff
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_timer;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
@@ -33,7 +33,7 @@ public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 		/// </summary>
 		static __c()
 		{
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, "<>c");
 			// Runs the native static initializer before "<>9" and "<>9__7_0" are read through the
 			// properties below.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
@@ -202,8 +202,8 @@ public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuffPublicSitiInPoTrBuStDeUnique()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr))
+	public unsafe Shooting_植物熄火()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
@@ -211,23 +211,23 @@ public partial class BaseDebuffPublicSitiInPoTrBuStDeUnique : BaseDebuff
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public BaseDebuffPublicSitiInPoTrBuStDeUnique(IntPtr pointer)
+	public Shooting_植物熄火(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseDebuffPublicSitiInPoTrBuStDeUnique()
+	static Shooting_植物熄火()
 	{
 		// The class pointer must be set first, because class init and every field and method
 		// lookup take it. Methods are found by metadata token, so the tokens must match the loaded
 		// Assembly-CSharp.dll.
-		Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_植物熄火");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr);
-		NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, "timer");
-		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, 100682930);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, 100682931);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, 100682932);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, 100682933);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuffPublicSitiInPoTrBuStDeUnique>.NativeClassPtr, 100682934);
+		Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_植物熄火");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr);
+		NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, "timer");
+		NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, 100682930);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, 100682931);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, 100682932);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, 100682933);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_植物熄火>.NativeClassPtr, 100682934);
 	}
 }
