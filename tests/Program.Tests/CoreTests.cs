@@ -108,9 +108,9 @@ public class CoreTests
         Assert.Throws<Il2CppException>(() => level.Name);
 
         // An override given for the base's method answers a call through the derived proxy.
-        IntPtr totem = Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr;
+        IntPtr totem = Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr;
         NativeRuntime.SetOverride(totem, NativeRuntime.FindMethod(typeof(BaseBuff<AdvBuff>), "get_Description"), (self, args) => IL2CPP.ManagedStringToIl2Cpp("rise once"));
-        Assert.Equal("rise once", new BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0(IL2CPP.il2cpp_object_new(totem)).Description);
+        Assert.Equal("rise once", new Random_不死图腾(IL2CPP.il2cpp_object_new(totem)).Description);
     }
 
     [Fact]

@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_硬化1")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26 : BaseBuff<AdvBuff>
+public partial class Shooting_硬化1 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,15 +15,15 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26 : BaseBuff<Adv
     /// Same setup as the other upgrade choices, plus a lookup for OnSelect. There is one token per
     /// wrapped member, all resolved against the class pointer set just before.
     /// </summary>
-    static unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26()
+    static unsafe Shooting_硬化1()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化1");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化1");
         // Class initialization has to come before the token lookups, which depend on this pointer.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr, 100679376);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr, 100679377);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr, 100679378);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr, 100679379);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr, 100679376);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr, 100679377);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr, 100679378);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr, 100679379);
     }
 
     public override unsafe Il2Cpp.AdvBuff BuffType
@@ -80,7 +80,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26 : BaseBuff<Adv
     /// allocated.
     /// </summary>
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233790, XrefRangeEnd = 233793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26>.NativeClassPtr))
+    public unsafe Shooting_硬化1() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化1>.NativeClassPtr))
     {
         System.IntPtr exception = default(System.IntPtr);
         System.IntPtr* param = null;
@@ -91,7 +91,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26 : BaseBuff<Adv
     /// <summary>
     /// Used when native code hands back an existing object; no native constructor runs.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo26(System.IntPtr pointer) : base(pointer)
+    public Shooting_硬化1(System.IntPtr pointer) : base(pointer)
     {
     }
 }

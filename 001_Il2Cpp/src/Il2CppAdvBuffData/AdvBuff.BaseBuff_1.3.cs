@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_硬化2")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27 : BaseBuff<AdvBuff>
+public partial class Shooting_硬化2 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,15 +15,15 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27 : BaseBuff<Adv
     /// Resolves the native class and its four members by token. Any lookup made before class
     /// initialization would run against an uninitialized class.
     /// </summary>
-    static unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27()
+    static unsafe Shooting_硬化2()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化2");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化2");
         // Must precede the method lookups below.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr, 100679380);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr, 100679381);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr, 100679382);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr, 100679383);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr, 100679380);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr, 100679381);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr, 100679382);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr, 100679383);
     }
 
     public override unsafe Il2Cpp.AdvBuff BuffType
@@ -81,7 +81,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27 : BaseBuff<Adv
     /// object.
     /// </summary>
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233799, XrefRangeEnd = 233802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27>.NativeClassPtr))
+    public unsafe Shooting_硬化2() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_硬化2>.NativeClassPtr))
     {
         System.IntPtr exception = default(System.IntPtr);
         System.IntPtr* param = null;
@@ -92,7 +92,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27 : BaseBuff<Adv
     /// <summary>
     /// Adopts an existing native object without constructing it again.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo27(System.IntPtr pointer) : base(pointer)
+    public Shooting_硬化2(System.IntPtr pointer) : base(pointer)
     {
     }
 }

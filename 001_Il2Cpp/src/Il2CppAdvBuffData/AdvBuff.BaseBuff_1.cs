@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_明月Max")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBuff>
+public partial class Shooting_明月Max : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,15 +15,15 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBu
     /// pointer below is therefore set before any call reads it. This class declares no OnSelect, so
     /// picking it uses what BaseBuff&lt;AdvBuff&gt; does.
     /// </summary>
-    static unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17()
+    static unsafe Shooting_明月Max()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_明月Max");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_明月Max");
         // The class must be initialized in the runtime before its methods are looked up. Each
         // token is resolved only against this exact class pointer.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr, 100679373);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr, 100679374);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr, 100679375);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr, 100679373);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr, 100679374);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr, 100679375);
     }
 
     public override unsafe Il2Cpp.AdvBuff BuffType
@@ -65,7 +65,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBu
     /// the native fields keep their default values.
     /// </summary>
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233781, XrefRangeEnd = 233784, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17>.NativeClassPtr))
+    public unsafe Shooting_明月Max() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_明月Max>.NativeClassPtr))
     {
         System.IntPtr exception = default(System.IntPtr);
         System.IntPtr* param = null;
@@ -76,7 +76,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17 : BaseBuff<AdvBu
     /// <summary>
     /// Wraps a native object that already exists and does not run its constructor again.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt17(System.IntPtr pointer) : base(pointer)
+    public Shooting_明月Max(System.IntPtr pointer) : base(pointer)
     {
     }
 }

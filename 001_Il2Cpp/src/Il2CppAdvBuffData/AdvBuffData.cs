@@ -13,29 +13,29 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppAdvBuffData
 {
     [ObfuscatedName("AdvBuffData.Shooting_木桩1")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21 : BaseBuff<AdvBuff>
+    public partial class Shooting_木桩1 : BaseBuff<AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21()
+        static Shooting_木桩1()
         {
             // The class pointer must be stored before the token lookups below, because each lookup
             // resolves against it. If this class name is not found in Assembly-CSharp.dll, every
             // later lookup and call in this type has nothing to bind to.
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩1");
+            Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩1");
             // This runs the native static initializer once, before any native method of this class
             // can be invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr);
             // Each method is found by its metadata token, so these numbers must match the loaded
             // game assembly exactly. Here the tokens run in sequence, 100679311 to 100679314, one
             // per member.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr, 100679311);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr, 100679312);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr, 100679313);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr, 100679314);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr, 100679311);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr, 100679312);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr, 100679313);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr, 100679314);
         }
         
         public unsafe override AdvBuff BuffType
@@ -91,7 +91,7 @@ namespace Il2CppAdvBuffData
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233636, XrefRangeEnd = 233639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21>.NativeClassPtr))
+        public unsafe Shooting_木桩1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_木桩1>.NativeClassPtr))
         {
             IntPtr exceptionPtr = default;
             IntPtr* intPtr = (IntPtr*)(void*)null;
@@ -106,12 +106,12 @@ namespace Il2CppAdvBuffData
         /// This wraps an existing native object without running any native constructor. It is used
         /// when the runtime hands back an instance that already exists.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo21(IntPtr pointer) : base(pointer)
+        public Shooting_木桩1(IntPtr pointer) : base(pointer)
         {
         }
     }
     [ObfuscatedName("AdvBuffData.Shooting_木桩2")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3 : BaseBuff<AdvBuff>
+    public partial class Shooting_木桩2 : BaseBuff<AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -122,15 +122,15 @@ namespace Il2CppAdvBuffData
         /// does not override OnSelect, so selecting it uses whatever BaseBuff&lt;AdvBuff&gt;
         /// provides.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3()
+        static Shooting_木桩2()
         {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩2");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr, 100679315);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr, 100679316);
+            Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr, 100679315);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr, 100679316);
             // The constructor token directly follows the Description token because there is no
             // OnSelect member between them.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr, 100679317);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr, 100679317);
         }
         
         public unsafe override AdvBuff BuffType
@@ -164,7 +164,7 @@ namespace Il2CppAdvBuffData
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233641, XrefRangeEnd = 233644, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3>.NativeClassPtr))
+        public unsafe Shooting_木桩2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_木桩2>.NativeClassPtr))
         {
             IntPtr exceptionPtr = default;
             IntPtr* intPtr = (IntPtr*)(void*)null;
@@ -172,12 +172,12 @@ namespace Il2CppAdvBuffData
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         
-        public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3(IntPtr pointer) : base(pointer)
+        public Shooting_木桩2(IntPtr pointer) : base(pointer)
         {
         }
     }
     [ObfuscatedName("AdvBuffData.Shooting_木桩3")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22 : BaseBuff<AdvBuff>
+    public partial class Shooting_木桩3 : BaseBuff<AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -188,14 +188,14 @@ namespace Il2CppAdvBuffData
         /// This is the same setup as the first class, using tokens 100679318 to 100679321. Both
         /// this class and the first run their own native OnSelect.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22()
+        static Shooting_木桩3()
         {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩3");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr, 100679318);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr, 100679319);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr, 100679320);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr, 100679321);
+            Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩3");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr, 100679318);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr, 100679319);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr, 100679320);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr, 100679321);
         }
         
         public unsafe override AdvBuff BuffType
@@ -242,7 +242,7 @@ namespace Il2CppAdvBuffData
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233655, XrefRangeEnd = 233658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22>.NativeClassPtr))
+        public unsafe Shooting_木桩3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_木桩3>.NativeClassPtr))
         {
             IntPtr exceptionPtr = default;
             IntPtr* intPtr = (IntPtr*)(void*)null;
@@ -250,7 +250,7 @@ namespace Il2CppAdvBuffData
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo22(IntPtr pointer) : base(pointer)
+        public Shooting_木桩3(IntPtr pointer) : base(pointer)
         {
         }
     }

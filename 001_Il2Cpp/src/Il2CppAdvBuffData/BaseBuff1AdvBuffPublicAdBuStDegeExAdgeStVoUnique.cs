@@ -8,7 +8,7 @@ namespace Il2CppAdvBuffData;
 // AdvBuffData.元素反应
 // Namespace: AdvBuffData
 [ObfuscatedName("AdvBuffData.元素反应")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff<AdvBuff>
+public partial class 元素反应 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -45,18 +45,18 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff
 		}
 	}
 
-	static BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique()
+	static 元素反应()
 	{
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "元素反应");
+		Il2CppClassPointerStore<元素反应>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "元素反应");
 		// Runs the native class's static initialization before any of its methods are looked up or
 		// called.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<元素反应>.NativeClassPtr);
 		// Each method is found by its metadata token, so this must follow setting the class
 		// pointer.
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr, 100679280);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr, 100679281);
-		NativeMethodInfoPtr_Explode_Public_Static_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr, 100679282);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr, 100679283);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<元素反应>.NativeClassPtr, 100679280);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<元素反应>.NativeClassPtr, 100679281);
+		NativeMethodInfoPtr_Explode_Public_Static_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<元素反应>.NativeClassPtr, 100679282);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<元素反应>.NativeClassPtr, 100679283);
 	}
 
 	[CallerCount(4)]
@@ -76,8 +76,8 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233355, XrefRangeEnd = 233358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique>.NativeClassPtr))
+	public unsafe 元素反应()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<元素反应>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -86,7 +86,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique : BaseBuff
 	/// <summary>
 	/// Wraps an existing native object without running its constructor.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeExAdgeStVoUnique(IntPtr pointer)
+	public 元素反应(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -10,26 +10,26 @@ namespace Il2CppAdvBuffData
 {
     // AdvBuffData.Random_超多阳光
     [Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_超多阳光")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+    public partial class Random_超多阳光 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0()
+        static Random_超多阳光()
         {
             // The native class must be resolved before the class init and the method lookups
             // below, which all read this pointer.
-            Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_超多阳光");
+            Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_超多阳光");
             // Runs the native static initializer once, so the native methods called below see an
             // initialized class.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr);
             // Tokens must match the loaded Assembly-CSharp.dll; a mismatch makes the lookups fail.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr, 100679148);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr, 100679149);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr, 100679150);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr, 100679151);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr, 100679148);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr, 100679149);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr, 100679150);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_超多阳光>.NativeClassPtr, 100679151);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -79,7 +79,7 @@ namespace Il2CppAdvBuffData
         /// constructors are not virtual.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232481, XrefRangeEnd = 232484, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0>.NativeClassPtr))
+        public unsafe Random_超多阳光() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_超多阳光>.NativeClassPtr))
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -88,7 +88,7 @@ namespace Il2CppAdvBuffData
         /// <summary>
         /// Wraps an existing native object without running its native constructor.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0(global::System.IntPtr pointer) : base(pointer) {}
+        public Random_超多阳光(global::System.IntPtr pointer) : base(pointer) {}
         
     }
 }

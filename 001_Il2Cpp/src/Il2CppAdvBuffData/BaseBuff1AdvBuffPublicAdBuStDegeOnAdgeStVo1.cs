@@ -10,25 +10,25 @@ using Il2CppSystem.Collections.Generic;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Random_鱼丸护体")]
-	public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+	public partial class Random_鱼丸护体 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1()
+		static Random_鱼丸护体()
 		{
 			// The native class has to be resolved first, because every method and nested-type
 			// lookup below is made against this pointer.
-			Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_鱼丸护体");
+			Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_鱼丸护体");
 			// Runs the native static initialiser before any member is looked up or called, so the
 			// native statics are set up before first use.
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr);
-			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr, 100679152);
-			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr, 100679153);
-			NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr, 100679154);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr, 100679155);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr);
+			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr, 100679152);
+			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr, 100679153);
+			NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr, 100679154);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr, 100679155);
 		}
 
 		public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -89,8 +89,8 @@ namespace Il2CppAdvBuffData
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232541, XrefRangeEnd = 232544, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr))
+		public unsafe Random_鱼丸护体()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_鱼丸护体>.NativeClassPtr))
 		{
 			IntPtr exc;
 			// The constructor is invoked by its token directly, not through a virtual lookup.
@@ -101,7 +101,7 @@ namespace Il2CppAdvBuffData
 		/// <summary>
 		/// Wraps a native object that already exists; no native constructor runs here.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1(IntPtr pointer)
+		public Random_鱼丸护体(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -123,21 +123,21 @@ namespace Il2CppAdvBuffData
 			{
 				// Found by name inside the outer class, so it relies on the outer class pointer
 				// already being resolved.
-				Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1>.NativeClassPtr, "<>c");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr);
+				Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr);
 				// Fields are looked up by name, while the methods below are looked up by token.
-				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, "<>9");
-				NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, "<>9__4_0");
-				NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, "<>9__4_1");
-				NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, "<>9__4_2");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, 100679157);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, "<>9__4_0");
+				NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, "<>9__4_1");
+				NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, "<>9__4_2");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, 100679157);
 				// The three handler bodies that OnSelect passes each plant to.
-				NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, 100679158);
-				NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, 100679159);
-				NativeMethodInfoPtr__OnSelect_b__4_2_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr, 100679160);
+				NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, 100679158);
+				NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, 100679159);
+				NativeMethodInfoPtr__OnSelect_b__4_2_Internal_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr, 100679160);
 			}
 
-			public static unsafe global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c __9
+			public static unsafe global::Il2CppAdvBuffData.Random_鱼丸护体.__c __9
 			{
 				get
 				{
@@ -146,7 +146,7 @@ namespace Il2CppAdvBuffData
 					// field is unset.
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &o);
 					IntPtr intPtr = o;
-					global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c result;
+					global::Il2CppAdvBuffData.Random_鱼丸护体.__c result;
 					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
@@ -155,7 +155,7 @@ namespace Il2CppAdvBuffData
 					{
 						// Non-zero pointers are handed to the object pool instead of always
 						// building a fresh wrapper.
-						result = Il2CppObjectPool.Get<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>(intPtr);
+						result = Il2CppObjectPool.Get<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>(intPtr);
 					}
 					return result;
 				}
@@ -244,7 +244,7 @@ namespace Il2CppAdvBuffData
 			[global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c()
-				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1.__c>.NativeClassPtr))
+				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_鱼丸护体.__c>.NativeClassPtr))
 			{
 				IntPtr exc;
 				IL2CPP.il2cpp_runtime_invoke(

@@ -11,22 +11,22 @@ using Il2CppSystem.Threading;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Random_力场护盾")]
-	public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10 : BaseBuff<AdvBuff>
+	public class Random_力场护盾 : BaseBuff<AdvBuff>
 	{
-		static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10()
+		static Random_力场护盾()
 		{
 			// The native class is found by assembly, namespace and class name as they stand. It
 			// must be resolved and class-initialised before any method token below is looked up
 			// against it.
-			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_力场护盾");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr);
+			Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_力场护盾");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr);
 			// These tokens must match the loaded game assembly; if they do not, the lookup finds
 			// no method and every call through that pointer fails.
-			BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, 100679218);
-			BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, 100679219);
-			BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, 100679220);
-			BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, 100679221);
-			BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, 100679222);
+			Random_力场护盾.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, 100679218);
+			Random_力场护盾.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, 100679219);
+			Random_力场护盾.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, 100679220);
+			Random_力场护盾.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, 100679221);
+			Random_力场护盾.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, 100679222);
 		}
 
 		public unsafe override AdvBuff BuffType
@@ -41,7 +41,7 @@ namespace Il2CppAdvBuffData
 				// Looking the method up through the object's own class means a native override in
 				// a further subclass is the one that runs. The argument list is null because the
 				// getter takes no parameters.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Random_力场护盾.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				// A native exception is rethrown as a managed one only after the call has
 				// returned.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ namespace Il2CppAdvBuffData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
 				IntPtr* ptr = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Random_力场护盾.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -73,7 +73,7 @@ namespace Il2CppAdvBuffData
 			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Random_力场护盾.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Nothing is returned; the asynchronous selection work continues in the native state
 			// machine declared below.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -87,17 +87,17 @@ namespace Il2CppAdvBuffData
 			IntPtr exception;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Random_力场护盾.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233008, XrefRangeEnd = 233011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr))
+		public unsafe Random_力场护盾() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr))
 		{
 			IntPtr exception;
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Random_力场护盾.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -105,7 +105,7 @@ namespace Il2CppAdvBuffData
 		/// This wraps an existing native object and runs no native constructor, so it is the path
 		/// used when native code hands an object to managed code.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10(IntPtr pointer) : base(pointer)
+		public Random_力场护盾(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -126,16 +126,16 @@ namespace Il2CppAdvBuffData
 			{
 				// The nested type is resolved through the outer class pointer, so that pointer has
 				// to be set first.
-				Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>.NativeClassPtr, "<OnSelect>d__4");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr);
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "<>1__state");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "<>t__builder");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "<>4__this");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "board");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr__token_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "<token>5__2");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, "<>u__1");
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, 100679223);
-				BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr, 100679224);
+				Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Random_力场护盾>.NativeClassPtr, "<OnSelect>d__4");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr);
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "<>1__state");
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "<>t__builder");
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "<>4__this");
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "board");
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr__token_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "<token>5__2");
+				Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, "<>u__1");
+				Random_力场护盾._OnSelect_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, 100679223);
+				Random_力场护盾._OnSelect_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr, 100679224);
 			}
 
 			[CallerCount(0)]
@@ -147,7 +147,7 @@ namespace Il2CppAdvBuffData
 				IntPtr* ptr = null;
 				// The state machine is a value type, so its native methods are invoked on the
 				// unboxed data pointer rather than on the boxed object that this wrapper holds.
-				IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(Random_力场护盾._OnSelect_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -161,7 +161,7 @@ namespace Il2CppAdvBuffData
 				// argument is passed through as zero.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(Random_力场护盾._OnSelect_d__4.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -173,7 +173,7 @@ namespace Il2CppAdvBuffData
 			/// This only allocates the native state machine; unlike the outer class's parameterless
 			/// constructor, it runs no native constructor.
 			/// </summary>
-			public _OnSelect_d__4() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4>.NativeClassPtr))
+			public _OnSelect_d__4() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_力场护盾._OnSelect_d__4>.NativeClassPtr))
 			{
 			}
 
@@ -184,11 +184,11 @@ namespace Il2CppAdvBuffData
 					// Reads and writes go straight to native memory at the field's runtime offset.
 					// By the usual async convention, -2 marks a finished machine and a
 					// non-negative value marks a pending await.
-					return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___1__state)));
+					return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___1__state)));
 				}
 				set
 				{
-					*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___1__state))) = value;
 				}
 			}
 
@@ -200,25 +200,25 @@ namespace Il2CppAdvBuffData
 			{
 				get
 				{
-					return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___t__builder))));
+					return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___t__builder))));
 				}
 			}
 
-			public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10 __4__this
+			public unsafe Random_力场护盾 __4__this
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___4__this));
+					IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___4__this));
 					// A zero field maps to null; otherwise the object pool supplies the managed
 					// wrapper for that native object.
-					return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10>(pointer);
+					return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Random_力场护盾>(pointer);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The store goes through the GC write barrier so the collector sees the new
 					// reference; a plain pointer write would bypass it.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -226,13 +226,13 @@ namespace Il2CppAdvBuffData
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr_board));
+					IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr_board));
 					return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(pointer);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -243,7 +243,7 @@ namespace Il2CppAdvBuffData
 			{
 				get
 				{
-					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr__token_5__2))));
+					return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr__token_5__2))));
 				}
 			}
 
@@ -254,7 +254,7 @@ namespace Il2CppAdvBuffData
 			{
 				get
 				{
-					return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10._OnSelect_d__4.NativeFieldInfoPtr___u__1))));
+					return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Random_力场护盾._OnSelect_d__4.NativeFieldInfoPtr___u__1))));
 				}
 			}
 

@@ -1,7 +1,7 @@
 namespace Il2CppAdvBuffData
 {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.电力相生")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+    public partial class 电力相生 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -99,7 +99,7 @@ namespace Il2CppAdvBuffData
         
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233512, XrefRangeEnd = 233515, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr))
+        public unsafe 电力相生() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr))
         {
             // The chained constructor only allocates. The native parameterless constructor is
             // invoked here so native field initialisers run. Without this call every native field
@@ -112,26 +112,26 @@ namespace Il2CppAdvBuffData
         /// Wraps a native object that already exists, without running any native constructor. Use
         /// it for pointers handed back by the game.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20(System.IntPtr pointer) : base(pointer)
+        public 电力相生(System.IntPtr pointer) : base(pointer)
         {
         }
         
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20()
+        static 电力相生()
         {
             // The class is resolved by assembly, namespace and name. The name must match the
             // native type exactly, including its non-Latin characters.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "电力相生");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "电力相生");
             // Runs the native static initialiser before any method pointer below is used.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr);
             // Method pointers are looked up by token against the class pointer set above, so these
             // lines depend on the two before them. The tokens are tied to the loaded game
             // assembly.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679292);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679293);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679294);
-            NativeMethodInfoPtr_Checking_Private_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679295);
-            NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679296);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, 100679297);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679292);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679293);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679294);
+            NativeMethodInfoPtr_Checking_Private_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679295);
+            NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679296);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, 100679297);
         }
         
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.电力相生+<Checking>d__5")]
@@ -181,7 +181,7 @@ namespace Il2CppAdvBuffData
             /// Allocates a zeroed native instance without running any native constructor, so every
             /// field starts at its default, state included.
             /// </summary>
-            public _Checking_d__5() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr))
+            public _Checking_d__5() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr))
             {
             }
             
@@ -220,20 +220,20 @@ namespace Il2CppAdvBuffData
                 }
             }
             
-            public unsafe global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20 __4__this
+            public unsafe global::Il2CppAdvBuffData.电力相生 __4__this
             {
                 get
                 {
                     nint il2cpp_object_pointer_NotNull = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var value = (nint)((byte*)il2cpp_object_pointer_NotNull + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     var __TYPE_RESULT = *(nint*)value;
-                    global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20 ___4__this;
+                    global::Il2CppAdvBuffData.电力相生 ___4__this;
                     // A zero native pointer maps to null instead of being passed to the object
                     // pool.
                     if (__TYPE_RESULT == default)
                         ___4__this = default;
                     else
-                        ___4__this = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>(__TYPE_RESULT);
+                        ___4__this = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.电力相生>(__TYPE_RESULT);
                     return ___4__this;
                 }
                 set
@@ -302,20 +302,20 @@ namespace Il2CppAdvBuffData
             {
                 // The nested type is resolved through the outer class pointer, so that pointer has
                 // to be set before this runs.
-                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20>.NativeClassPtr, "<Checking>d__5");
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr);
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生>.NativeClassPtr, "<Checking>d__5");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr);
                 // Fields are looked up by their native names, angle brackets included. The managed
                 // property names differ from these and would not be found.
-                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "<>1__state");
-                NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "<>t__builder");
-                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "<>4__this");
-                NativeFieldInfoPtr_board = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "board");
-                NativeFieldInfoPtr__token_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "<token>5__2");
-                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_board = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "board");
+                NativeFieldInfoPtr__token_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "<token>5__2");
+                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, "<>u__1");
                 // Like the outer class, these tokens are resolved against the nested class pointer
                 // set above.
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, 100679298);
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo20._Checking_d__5>.NativeClassPtr, 100679299);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, 100679298);
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.电力相生._Checking_d__5>.NativeClassPtr, 100679299);
             }
         }
     }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_烈阳1")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+    public partial class Shooting_烈阳1 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
@@ -15,17 +15,17 @@ namespace Il2CppAdvBuffData {
         /// Binds this wrapper to its native class once; all later calls go through the method
         /// pointers stored here.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23() {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳1");
+        static Shooting_烈阳1() {
+            Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳1");
             // The native static initialisation has to run before any method of the class is
             // invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr);
             // The tokens are looked up against the class pointer stored above, so that assignment
             // must come first.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr, 100679325);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr, 100679326);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr, 100679327);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr, 100679328);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr, 100679325);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr, 100679326);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr, 100679327);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr, 100679328);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -79,7 +79,7 @@ namespace Il2CppAdvBuffData {
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233680, XrefRangeEnd = 233683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23>.NativeClassPtr)) {
+        public unsafe Shooting_烈阳1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_烈阳1>.NativeClassPtr)) {
             IntPtr exception;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ namespace Il2CppAdvBuffData {
         /// <summary>
         /// Used when the runtime hands back an instance; no native constructor runs.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo23(IntPtr pointer) : base(pointer) {
+        public Shooting_烈阳1(IntPtr pointer) : base(pointer) {
         }
     }
 }

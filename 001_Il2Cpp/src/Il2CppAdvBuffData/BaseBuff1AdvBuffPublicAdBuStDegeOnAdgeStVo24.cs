@@ -8,7 +8,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_裂空1")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24 : BaseBuff<AdvBuff>
+public partial class Shooting_裂空1 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -73,30 +73,30 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24 : BaseBuff<Adv
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233731, XrefRangeEnd = 233734, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr))
+	public unsafe Shooting_裂空1()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr))
 	{
 		IntPtr* intPtr = default(IntPtr*);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24()
+	static Shooting_裂空1()
 	{
 		// The class must be found and initialized before the four method lookups below, which all
 		// resolve against this pointer.
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_裂空1");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr, 100679350);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr, 100679351);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr, 100679352);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24>.NativeClassPtr, 100679353);
+		Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_裂空1");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr, 100679350);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr, 100679351);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr, 100679352);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空1>.NativeClassPtr, 100679353);
 	}
 
 	/// <summary>
 	/// Wraps a native object that already exists; no native constructor runs.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24(IntPtr pointer)
+	public Shooting_裂空1(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -1,7 +1,7 @@
 namespace Il2CppAdvBuffData
 {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_明月1")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+    public partial class Shooting_明月1 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -12,20 +12,20 @@ namespace Il2CppAdvBuffData
         /// Binds this wrapper to the native class named in the attribute. Runs once, before any
         /// member below is used. Unlike the sibling effects, this one also resolves OnSelect.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25()
+        static Shooting_明月1()
         {
             // The class has to be resolved first, because every method lookup below searches this
             // class pointer.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_明月1");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_明月1");
             // Runs the native static initialiser now, so native static state is ready before the
             // first call goes through.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr);
             // Each token has to name the native method its field is named for. A mismatched token
             // makes the wrapper call some other native method.
-            global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr, 100679363);
-            global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr, 100679364);
-            global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr, 100679365);
-            global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr, 100679366);
+            global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr, 100679363);
+            global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr, 100679364);
+            global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr, 100679365);
+            global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr, 100679366);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -39,7 +39,7 @@ namespace Il2CppAdvBuffData
                 void** __args = stackalloc void*[0];
                 // Resolves the override for the object's actual native type, so a native
                 // subclass's BuffType is the one that runs.
-                System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
+                System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 // A native exception is rethrown as a managed one, and the result is never read in
                 // that case.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -57,7 +57,7 @@ namespace Il2CppAdvBuffData
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exception;
                 void** __args = stackalloc void*[0];
-                System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
+                System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Copies the native string into a new managed string.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
@@ -82,7 +82,7 @@ namespace Il2CppAdvBuffData
             __args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(board);
             // Virtual lookup, so an override in a native subclass of this class is the one that
             // runs.
-            System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
+            System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             // Any exception thrown natively while handling the board surfaces here as a managed
             // exception.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -94,20 +94,20 @@ namespace Il2CppAdvBuffData
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233766, XrefRangeEnd = 233769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25>.NativeClassPtr))
+        public unsafe Shooting_明月1() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppAdvBuffData.Shooting_明月1>.NativeClassPtr))
         {
             System.IntPtr __exception;
             void** __args = stackalloc void*[0];
             // The constructor is called directly rather than through a virtual lookup, because
             // constructors are not dispatched virtually.
-            System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
+            System.IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Shooting_明月1.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
         /// <summary>
         /// Wraps a native object that already exists. No native constructor runs.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo25(System.IntPtr pointer) : base(pointer)
+        public Shooting_明月1(System.IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -14,7 +14,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData
 {
     [ObfuscatedName("AdvBuffData.Shooting_硬化3")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28 : BaseBuff<AdvBuff>
+    public partial class Shooting_硬化3 : BaseBuff<AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -80,31 +80,31 @@ namespace Il2CppAdvBuffData
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233808, XrefRangeEnd = 233811, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr))
+        public unsafe Shooting_硬化3()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr))
         {
             IntPtr ptr;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28()
+        static Shooting_硬化3()
         {
             // Must be set first, because every token lookup below resolves against this class
             // pointer.
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化3");
+            Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化3");
             // Runs the native class's static initialisation before any member is used.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr, 100679384);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr, 100679385);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr, 100679386);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28>.NativeClassPtr, 100679387);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr, 100679384);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr, 100679385);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr, 100679386);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化3>.NativeClassPtr, 100679387);
         }
 
         /// <summary>
         /// Wraps a native object that already exists, without running its native constructor.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28(IntPtr pointer)
+        public Shooting_硬化3(IntPtr pointer)
             : base(pointer)
         {
         }

@@ -14,7 +14,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData
 {
     [ObfuscatedName("AdvBuffData.Shooting_硬化Max")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29 : BaseBuff<AdvBuff>
+    public partial class Shooting_硬化Max : BaseBuff<AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -96,34 +96,34 @@ namespace Il2CppAdvBuffData
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233848, XrefRangeEnd = 233851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr))
+        public unsafe Shooting_硬化Max()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr))
         {
             IntPtr ptr;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29()
+        static Shooting_硬化Max()
         {
             // Assigned before the lookups below, which all resolve their tokens against this class
             // pointer.
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化Max");
+            Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_硬化Max");
             // Makes the native class's static state ready before any method pointer is invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr, 100679388);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr, 100679389);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr, 100679390);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr, 100679388);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr, 100679389);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr, 100679390);
             // No virtual lookup is done for OnPlantInjured, so this pointer is exactly the method
             // that runs.
-            NativeMethodInfoPtr_OnPlantInjured_Private_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr, 100679391);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29>.NativeClassPtr, 100679392);
+            NativeMethodInfoPtr_OnPlantInjured_Private_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr, 100679391);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_硬化Max>.NativeClassPtr, 100679392);
         }
 
         /// <summary>
         /// Wraps a native object that is already alive. No native constructor runs.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29(IntPtr pointer)
+        public Shooting_硬化Max(IntPtr pointer)
             : base(pointer)
         {
         }

@@ -1,7 +1,7 @@
 namespace Il2CppAdvBuffData;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_交易1")]
-public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
+public class Shooting_交易1 : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
 {
     // Fields
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
@@ -9,19 +9,19 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : Il2Cpp.BaseBuff<Il2C
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30()
+    static Shooting_交易1()
     {
         // The class must be found and initialised before any token lookup below. Those lookups
         // resolve against this class pointer, and class init runs the native static constructor
         // first.
-        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_交易1");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr);
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_交易1");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr);
         // These tokens must match the loaded Assembly-CSharp metadata. A different build can map
         // them to other methods or to none.
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr, 100679393);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr, 100679394);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr, 100679395);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr, 100679396);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr, 100679393);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr, 100679394);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr, 100679395);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr, 100679396);
     }
 
     // Properties
@@ -60,7 +60,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : Il2Cpp.BaseBuff<Il2C
     // Constructors
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(XrefRangeStart = 233882, XrefRangeEnd = 233885, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr))
+    public unsafe Shooting_交易1() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr))
     {
         System.IntPtr exception;
         // The native .ctor is called directly, without a virtual lookup, on the object just
@@ -72,7 +72,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : Il2Cpp.BaseBuff<Il2C
     /// <summary>
     /// Wraps an existing native object, and no native constructor runs.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30(System.IntPtr pointer) : base(pointer)
+    public Shooting_交易1(System.IntPtr pointer) : base(pointer)
     {
     }
 
@@ -112,7 +112,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : Il2Cpp.BaseBuff<Il2C
             // The nested type is found through the outer class pointer. The outer static
             // constructor must therefore have run first, and referencing that class here makes
             // sure it has.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30>.NativeClassPtr, "<OnSelect>d__4");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_交易1>.NativeClassPtr, "<OnSelect>d__4");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr);
             // Fields are looked up by their exact native names, so the names must match character
             // for character.

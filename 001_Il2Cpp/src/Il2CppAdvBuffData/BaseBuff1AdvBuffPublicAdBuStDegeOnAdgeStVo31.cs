@@ -13,7 +13,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData
 {
     [ObfuscatedName("AdvBuffData.Shooting_交易2")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31 : BaseBuff<Il2Cpp.AdvBuff>
+    public partial class Shooting_交易2 : BaseBuff<Il2Cpp.AdvBuff>
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -25,14 +25,14 @@ namespace Il2CppAdvBuffData
         /// each token is resolved against it; the class init runs the native static setup before
         /// any call.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31()
+        static Shooting_交易2()
         {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_交易2");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr);
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr, 100679399);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr, 100679400);
-            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr, 100679401);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr, 100679402);
+            Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_交易2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr, 100679399);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr, 100679400);
+            NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr, 100679401);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr, 100679402);
         }
 
         public override unsafe Il2Cpp.AdvBuff BuffType
@@ -95,8 +95,8 @@ namespace Il2CppAdvBuffData
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233916, XrefRangeEnd = 233919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr))
+        public unsafe Shooting_交易2()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr))
         {
             IntPtr num;
             IntPtr* intPtr = stackalloc IntPtr[(int)(UIntPtr)0];
@@ -109,7 +109,7 @@ namespace Il2CppAdvBuffData
         /// <summary>
         /// Wraps a native object that already exists. No native constructor runs.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31(IntPtr pointer)
+        public Shooting_交易2(IntPtr pointer)
             : base(pointer)
         {
         }
@@ -127,7 +127,7 @@ namespace Il2CppAdvBuffData
             {
                 // Resolved by name under the outer class's pointer, so the outer class must
                 // already be resolved.
-                Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31>.NativeClassPtr, "<OnSelect>d__4");
+                Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_交易2>.NativeClassPtr, "<OnSelect>d__4");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr);
                 NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr, "<>1__state");
                 NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__4>.NativeClassPtr, "<>t__builder");

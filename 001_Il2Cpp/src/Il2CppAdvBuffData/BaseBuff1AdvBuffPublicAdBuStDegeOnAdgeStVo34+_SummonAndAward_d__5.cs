@@ -13,7 +13,7 @@ using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2CppAdvBuffData;
 
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
+public partial class Shooting_宝藏1
 {
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏1+<SummonAndAward>d__5")]
 	public sealed partial class _SummonAndAward_d__5 : Il2CppSystem.ValueType
@@ -170,7 +170,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 		/// reference fields are null until set.
 		/// </summary>
 		public _SummonAndAward_d__5()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr))
 		{
 		}
 
@@ -178,17 +178,17 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 		{
 			// The nested type is resolved through the outer class pointer, so that class must
 			// already be initialised.
-			Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, "<SummonAndAward>d__5");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr);
-			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "<>1__state");
-			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "<>t__builder");
-			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "board");
-			NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "health");
-			NativeFieldInfoPtr_lucky = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "lucky");
-			NativeFieldInfoPtr__zombies_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "<zombies>5__2");
-			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, 100679423);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34._SummonAndAward_d__5>.NativeClassPtr, 100679424);
+			Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1>.NativeClassPtr, "<SummonAndAward>d__5");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "board");
+			NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "health");
+			NativeFieldInfoPtr_lucky = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "lucky");
+			NativeFieldInfoPtr__zombies_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "<zombies>5__2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, 100679423);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1._SummonAndAward_d__5>.NativeClassPtr, 100679424);
 		}
 	}
 }

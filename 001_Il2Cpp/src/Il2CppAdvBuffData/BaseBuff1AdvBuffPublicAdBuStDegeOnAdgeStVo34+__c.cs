@@ -13,7 +13,7 @@ using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2CppAdvBuffData;
 
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
+public partial class Shooting_宝藏1
 {
 	[Serializable]
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏1+<>c")]
@@ -28,13 +28,13 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 		/// Shared instance held in a native static field. It reads back as null while unset;
 		/// otherwise Il2CppObjectPool supplies the wrapper.
 		/// </summary>
-		public static unsafe Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c __9
+		public static unsafe Il2CppAdvBuffData.Shooting_宝藏1.__c __9
 		{
 			get
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				return (Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c)((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>(value));
+				return (Il2CppAdvBuffData.Shooting_宝藏1.__c)((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppAdvBuffData.Shooting_宝藏1.__c>(value));
 			}
 			set
 			{
@@ -65,7 +65,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -100,14 +100,14 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
 		/// </summary>
 		static __c()
 		{
-			Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, "<>c");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr);
+			Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr);
 			// Fields are looked up by their exact native names, angle brackets included; any
 			// spelling change makes the lookup fail.
-			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr, "<>9");
-			NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr, "<>9__5_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr, 100679421);
-			NativeMethodInfoPtr__SummonAndAward_b__5_0_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34.__c>.NativeClassPtr, 100679422);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr, "<>9__5_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr, 100679421);
+			NativeMethodInfoPtr__SummonAndAward_b__5_0_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppAdvBuffData.Shooting_宝藏1.__c>.NativeClassPtr, 100679422);
 		}
 	}
 }

@@ -14,7 +14,7 @@ using Il2CppCysharp.Threading.Tasks;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_宝藏1")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34 : BaseBuff<AdvBuff>
+public partial class Shooting_宝藏1 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -79,8 +79,8 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34 : BaseBuff<Adv
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234080, XrefRangeEnd = 234083, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr))
+	public unsafe Shooting_宝藏1()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -91,7 +91,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34 : BaseBuff<Adv
 	/// Wraps an existing native object; no native constructor runs, so the pointer must already
 	/// reference an initialised instance of this class.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34(IntPtr pointer)
+	public Shooting_宝藏1(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -100,16 +100,16 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34 : BaseBuff<Adv
 	/// The class pointer must be stored and the class initialised before any lookup, because every
 	/// method lookup below uses that pointer.
 	/// </summary>
-	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34()
+	static Shooting_宝藏1()
 	{
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_宝藏1");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr);
+		Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_宝藏1");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr);
 		// Methods are found by metadata token, so these values only hold for the
 		// Assembly-CSharp.dll they were read from.
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, 100679415);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, 100679416);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, 100679417);
-		NativeMethodInfoPtr_SummonAndAward_Protected_Void_Board_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, 100679418);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34>.NativeClassPtr, 100679419);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr, 100679415);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr, 100679416);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr, 100679417);
+		NativeMethodInfoPtr_SummonAndAward_Protected_Void_Board_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr, 100679418);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_宝藏1>.NativeClassPtr, 100679419);
 	}
 }

@@ -7,25 +7,25 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_全能Max")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<AdvBuff>
+public partial class Shooting_全能Max : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39()
+    static Shooting_全能Max()
     {
         // The class pointer must be resolved and initialised before any method lookup below,
         // because each lookup searches this class by metadata token.
-        Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_全能Max");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr);
+        Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_全能Max");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr);
         // Each token selects one native method of this class, so a token that doesn't match the
         // native assembly would bind the wrong method or none.
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr, 100679502);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr, 100679503);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr, 100679504);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr, 100679505);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr, 100679502);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr, 100679503);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr, 100679504);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr, 100679505);
     }
 
     public override unsafe AdvBuff BuffType
@@ -83,7 +83,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<Adv
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234643, XrefRangeEnd = 234646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr))
+    public unsafe Shooting_全能Max() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr))
     {
         nint exception;
         nint* args = null;
@@ -94,7 +94,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<Adv
     /// <summary>
     /// Wraps an existing native object. No native constructor runs.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39(nint pointer) : base(pointer) {}
+    public Shooting_全能Max(nint pointer) : base(pointer) {}
 
     [Serializable]
     [ObfuscatedName("AdvBuffData.Shooting_全能Max+<>c")]
@@ -109,7 +109,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39 : BaseBuff<Adv
         {
             // The nested type is looked up under the outer class's pointer, so that pointer must
             // already be set.
-            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo39>.NativeClassPtr, "<>c");
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_全能Max>.NativeClassPtr, "<>c");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
             NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");

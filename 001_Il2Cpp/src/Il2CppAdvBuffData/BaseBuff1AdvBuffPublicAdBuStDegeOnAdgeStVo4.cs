@@ -1,7 +1,7 @@
 namespace Il2CppAdvBuffData;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_应有尽有")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+public partial class Random_应有尽有 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -62,7 +62,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
     // Constructors
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232656, XrefRangeEnd = 232659, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr))
+    public unsafe Random_应有尽有() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr))
     {
         // The object is only allocated at this point; the native constructor still has to run on
         // it.
@@ -74,20 +74,20 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
     /// <summary>
     /// Wraps an existing native instance without running its constructor.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4(nint pointer) : base(pointer)
+    public Random_应有尽有(nint pointer) : base(pointer)
     {
     }
 
-    static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4()
+    static Random_应有尽有()
     {
         // Every lookup below needs this class pointer, so it has to be set first.
-        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_应有尽有");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr);
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_应有尽有");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr);
         // Tokens map these wrapper members to native methods; they must match the loaded assembly.
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr, 100679175);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr, 100679176);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr, 100679177);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr, 100679178);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr, 100679175);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr, 100679176);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr, 100679177);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr, 100679178);
     }
 
     // Nested Types
@@ -101,7 +101,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
         private static readonly System.IntPtr NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0;
 
         // Properties
-        public static unsafe global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c __9
+        public static unsafe global::Il2CppAdvBuffData.Random_应有尽有.__c __9
         {
             get
             {
@@ -111,7 +111,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &ptr);
                 // The pool gives back a wrapper around the same native object rather than a new
                 // native instance.
-                return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>(ptr);
+                return ptr == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.Random_应有尽有.__c>(ptr);
             }
             // Writes the native pointer straight into the static field, so every reader sees the
             // new value.
@@ -137,11 +137,11 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
         // Constructors
         [global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr))
+        public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr))
         {
             // Runs the native constructor on the object allocated just above.
             nint exc = default;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_应有尽有.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -156,7 +156,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
             var ptrs = stackalloc nint[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(plant) };
             // Called directly through its method pointer with no virtual lookup, since the helper
             // is not an override.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c.NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_应有尽有.__c.NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -171,16 +171,16 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4 : global::Il2Cp
         {
             // The nested class is found through the outer class pointer by its native name, so
             // that pointer has to be set already.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4>.NativeClassPtr, "<>c");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr);
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有>.NativeClassPtr, "<>c");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr);
             // Fields are looked up by native name, not by token; a name that no longer matches
             // leaves the property accessors without a field.
-            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr, "<>9");
-            NativeFieldInfoPtr___9__4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr, "<>9__4_0");
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr, "<>9__4_0");
             // Method tokens have to belong to this nested class, since they are resolved against
             // its pointer.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr, 100679180);
-            NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo4.__c>.NativeClassPtr, 100679181);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr, 100679180);
+            NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Void_Plant_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_应有尽有.__c>.NativeClassPtr, 100679181);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Il2CppAdvBuffData;
 /// Binds the native class named in the attribute; every member forwards to the runtime.
 /// </summary>
 [ObfuscatedName("AdvBuffData.Random_规则之力")]
-public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5 : BaseBuff<AdvBuff>
+public class Random_规则之力 : BaseBuff<AdvBuff>
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 
@@ -27,17 +27,17 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5 : BaseBuff<AdvBuff>
 	/// Runs once, before any member is used. The class pointer must be stored before the method
 	/// lookups, which all read it.
 	/// </summary>
-	static unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5()
+	static unsafe Random_规则之力()
 	{
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_规则之力");
+		Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_规则之力");
 		// Runs the native static initializer so no call reaches an uninitialized class.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr);
 		// The tokens must match the loaded assembly, or the lookup yields a method that does not
 		// belong to this class.
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr, 100679182);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr, 100679183);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr, 100679184);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr, 100679185);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr, 100679182);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr, 100679183);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr, 100679184);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr, 100679185);
 	}
 
 	public override unsafe AdvBuff BuffType
@@ -92,8 +92,8 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5 : BaseBuff<AdvBuff>
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 232679, RefRangeEnd = 232680, XrefRangeStart = 232676, XrefRangeEnd = 232679, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5>.NativeClassPtr))
+	public unsafe Random_规则之力()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_规则之力>.NativeClassPtr))
 	{
 		IntPtr exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -103,7 +103,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5 : BaseBuff<AdvBuff>
 	/// <summary>
 	/// Wraps an existing native object and does not run its constructor.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo5(IntPtr pointer)
+	public Random_规则之力(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -14,7 +14,7 @@ namespace Il2CppAdvBuffData;
 /// callback type.
 /// </summary>
 [ObfuscatedName("AdvBuffData.Random_英雄登场")]
-public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6 : BaseBuff<AdvBuff>
+public class Random_英雄登场 : BaseBuff<AdvBuff>
 {
 	/// <summary>
 	/// Nested native type whose static fields hold one shared instance and a cached per-plant
@@ -38,7 +38,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6 : BaseBuff<AdvBuff>
 		/// </summary>
 		static unsafe __c()
 		{
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr, "<>c");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");
@@ -131,15 +131,15 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6 : BaseBuff<AdvBuff>
 	/// Runs once, before any member is used. The class pointer is stored first because every lookup
 	/// below reads it.
 	/// </summary>
-	static unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6()
+	static unsafe Random_英雄登场()
 	{
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_英雄登场");
+		Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_英雄登场");
 		// Runs the native static initializer before any method is called.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr, 100679186);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr, 100679187);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr, 100679188);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr, 100679189);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr, 100679186);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr, 100679187);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr, 100679188);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr, 100679189);
 	}
 
 	public override unsafe AdvBuff BuffType
@@ -195,8 +195,8 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6 : BaseBuff<AdvBuff>
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232706, XrefRangeEnd = 232709, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6>.NativeClassPtr))
+	public unsafe Random_英雄登场()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_英雄登场>.NativeClassPtr))
 	{
 		IntPtr exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -206,7 +206,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6 : BaseBuff<AdvBuff>
 	/// <summary>
 	/// Wraps an existing native object without running its constructor.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo6(IntPtr pointer)
+	public Random_英雄登场(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Random_战力飙升")]
-	public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7 : BaseBuff<AdvBuff>
+	public partial class Random_战力飙升 : BaseBuff<AdvBuff>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -71,8 +71,8 @@ namespace Il2CppAdvBuffData
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232763, XrefRangeEnd = 232766, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr))
+		public unsafe Random_战力飙升()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -91,23 +91,23 @@ namespace Il2CppAdvBuffData
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7()
+		static Random_战力飙升()
 		{
 			// Every token lookup below resolves against this class pointer, so it must be set and
 			// the class initialised first.
-			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_战力飙升");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr);
-			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, 100679193);
-			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, 100679194);
-			NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, 100679195);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, 100679196);
-			NativeMethodInfoPtr__OnSelect_b__4_1_Private_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, 100679197);
+			Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_战力飙升");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr);
+			NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, 100679193);
+			NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, 100679194);
+			NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, 100679195);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, 100679196);
+			NativeMethodInfoPtr__OnSelect_b__4_1_Private_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, 100679197);
 		}
 
 		/// <summary>
 		/// Wraps an existing native object; no native constructor runs.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7(IntPtr pointer)
+		public Random_战力飙升(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -189,7 +189,7 @@ namespace Il2CppAdvBuffData
 			{
 				// Resolved as a nested type of the outer class's native pointer, so that pointer
 				// must be set before this runs.
-				Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, "<>c");
+				Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, "<>c");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 				NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");
@@ -255,7 +255,7 @@ namespace Il2CppAdvBuffData
 			{
 				// Like the other nested class, this lookup depends on the outer class pointer
 				// already being set.
-				Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7>.NativeClassPtr, "<>c__DisplayClass4_0");
+				Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Random_战力飙升>.NativeClassPtr, "<>c__DisplayClass4_0");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
 				NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "p");
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, 100679201);

@@ -4,29 +4,29 @@ using Il2CppInterop.Runtime;
 namespace Il2CppAdvBuffData;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_腐化契约")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+public partial class Random_腐化契约 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8()
+	static Random_腐化契约()
 	{
 		// The class pointer is resolved by assembly, namespace and class name, and it must be
 		// stored before anything below runs, because every method and field lookup in this type
 		// reads it back from the store.
-		Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_腐化契约");
+		Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_腐化契约");
 		// Runs the native static initializer before any method pointer is fetched or any instance
 		// is created, so native statics are set up before the first call.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr);
 		// The metadata tokens here must match the loaded native assembly. A mismatched token
 		// resolves to a different method or to none, and later calls then fail or run the wrong
 		// code.
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, 100679203);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, 100679204);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, 100679205);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, 100679206);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, 100679203);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, 100679204);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, 100679205);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, 100679206);
 	}
 
 	/// <summary>
@@ -43,7 +43,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			// The method is resolved against the object's runtime class, so a native override of
 			// the getter is the one that runs. The getter takes no arguments, which is why the
 			// argument array is null.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Random_腐化契约.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			// Rethrows any native exception as a managed one before the boxed result is touched.
 			// Skipping this would unbox a pointer that may not be valid.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -65,7 +65,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
 			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Random_腐化契约.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Converts the native string into a managed string for callers.
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -85,7 +85,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(board);
 		// Virtual dispatch here too, so the native class's own OnSelect runs.
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppAdvBuffData.Random_腐化契约.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -94,14 +94,14 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232923, XrefRangeEnd = 232926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8()
-		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr))
+	public unsafe Random_腐化契约()
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr))
 	{
 		IntPtr ptr;
 		IntPtr* intPtr = null;
 		// The constructor is invoked directly, not through virtual lookup, because constructors
 		// are not dispatched by runtime class.
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -109,7 +109,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 	/// Wraps an existing native object. No native constructor runs, so the pointer must already
 	/// refer to a built instance of this class.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8(IntPtr pointer)
+	public Random_腐化契约(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -129,24 +129,24 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 		/// </summary>
 		static __c()
 		{
-			Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, "<>c");
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr);
+			Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, "<>c");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr);
 			// Field handles are looked up by their exact native names. Renaming them here would
 			// break the lookup.
-			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr, "<>9");
-			NativeFieldInfoPtr___9__4_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr, "<>9__4_1");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr, 100679208);
-			NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Boolean_ZombieType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr, 100679209);
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__4_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr, "<>9__4_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr, 100679208);
+			NativeMethodInfoPtr__OnSelect_b__4_1_Internal_Boolean_ZombieType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr, 100679209);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
-			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>.NativeClassPtr))
+			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c>.NativeClassPtr))
 		{
 			IntPtr ptr;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -158,21 +158,21 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 		/// <summary>
 		/// Static field on the native class holding a shared instance.
 		/// </summary>
-		public unsafe static global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c __9
+		public unsafe static global::Il2CppAdvBuffData.Random_腐化契约.__c __9
 		{
 			get
 			{
 				IntPtr ptr;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c.NativeFieldInfoPtr___9, &ptr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppAdvBuffData.Random_腐化契约.__c.NativeFieldInfoPtr___9, &ptr);
 				IntPtr intPtr = ptr;
 				// A zero pointer in the field reads as null. Otherwise the wrapper comes from the
 				// object pool rather than being built directly here.
-				return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c>(intPtr) : null;
+				return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.Random_腐化契约.__c>(intPtr) : null;
 			}
 			set
 			{
 				// A null value is written as a zero pointer.
-				IL2CPP.il2cpp_field_static_set_value(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c.NativeFieldInfoPtr___9, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(global::Il2CppAdvBuffData.Random_腐化契约.__c.NativeFieldInfoPtr___9, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -185,13 +185,13 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			get
 			{
 				IntPtr ptr;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c.NativeFieldInfoPtr___9__4_1, &ptr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2CppAdvBuffData.Random_腐化契约.__c.NativeFieldInfoPtr___9__4_1, &ptr);
 				IntPtr intPtr = ptr;
 				return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::Il2Cpp.ZombieType, bool>>(intPtr) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c.NativeFieldInfoPtr___9__4_1, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(global::Il2CppAdvBuffData.Random_腐化契约.__c.NativeFieldInfoPtr___9__4_1, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -208,21 +208,21 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 		/// </summary>
 		static __c__DisplayClass4_0()
 		{
-			Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8>.NativeClassPtr, "<>c__DisplayClass4_0");
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr);
-			NativeFieldInfoPtr_board = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr, "board");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr, 100679210);
-			NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Plant_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr, 100679211);
+			Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约>.NativeClassPtr, "<>c__DisplayClass4_0");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr);
+			NativeFieldInfoPtr_board = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr, "board");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr, 100679210);
+			NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Plant_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr, 100679211);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1888)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass4_0()
-			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr))
+			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr))
 		{
 			IntPtr ptr;
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -237,7 +237,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			IntPtr ptr;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
-			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Plant_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.NativeMethodInfoPtr__OnSelect_b__0_Internal_Void_Plant_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -255,7 +255,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			{
 				// The offset is asked of the runtime on every access. The field value is the raw
 				// object pointer, and zero maps to null.
-				IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.NativeFieldInfoPtr_board));
+				IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.NativeFieldInfoPtr_board));
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.Board>(intPtr) : null;
 			}
@@ -264,7 +264,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 				IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier. A plain pointer write would
 				// bypass it, and the collector could then miss the stored reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.NativeFieldInfoPtr_board)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.NativeFieldInfoPtr_board)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -285,15 +285,15 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			/// </summary>
 			static __OnSelect_b__0_d()
 			{
-				Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>.NativeClassPtr, "<<OnSelect>b__0>d");
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr);
-				NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>1__state");
-				NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>t__builder");
-				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>4__this");
-				NativeFieldInfoPtr__zombies_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<zombies>5__2");
-				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>u__1");
-				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, 100679212);
-				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, 100679213);
+				Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>.NativeClassPtr, "<<OnSelect>b__0>d");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr__zombies_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<zombies>5__2");
+				NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, "<>u__1");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, 100679212);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr, 100679213);
 			}
 
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -306,7 +306,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 				// This type is a value type, so the native method receives the unboxed data
 				// pointer as its instance and not the box header. Passing the box itself would
 				// shift every field access.
-				IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+				IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -320,7 +320,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 				*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Same unboxed instance rule as MoveNext. The state machine argument is passed in
 				// the single argument slot, and null goes through as zero.
-				IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
+				IL2CPP.il2cpp_runtime_invoke(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -334,7 +334,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			/// field starts at its native default.
 			/// </summary>
 			public __OnSelect_b__0_d()
-				: base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr))
+				: base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d>.NativeClassPtr))
 			{
 			}
 
@@ -345,13 +345,13 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___1__state));
+					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___1__state));
 					return (global::System.Int32)(*(int*)(void*)ptr);
 				}
 				// Being an int rather than a reference, this store needs no write barrier.
 				set
 				{
-					*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___1__state)) = (int)value;
+					*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___1__state)) = (int)value;
 				}
 			}
 
@@ -363,7 +363,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___t__builder));
+					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___t__builder));
 					// Boxes the struct found at the field's address to hand back a managed wrapper
 					// for it.
 					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, ptr));
@@ -373,18 +373,18 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			/// <summary>
 			/// The closure instance that owns this callback, which gives it access to the board.
 			/// </summary>
-			public unsafe global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0 __4__this
+			public unsafe global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0 __4__this
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___4__this));
+					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___4__this));
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
-					return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0>(intPtr) : null;
+					return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0>(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___4__this)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -396,14 +396,14 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr__zombies_5__2));
+					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr__zombies_5__2));
 					IntPtr intPtr = *(IntPtr*)(void*)ptr;
 					return (!(IntPtr.Zero == intPtr)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.Zombie>>(intPtr) : null;
 				}
 				set
 				{
 					IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr__zombies_5__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr__zombies_5__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -416,7 +416,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : global::Il2Cp
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___u__1));
+					IntPtr ptr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(global::System.Int32)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppAdvBuffData.Random_腐化契约.__c__DisplayClass4_0.__OnSelect_b__0_d.NativeFieldInfoPtr___u__1));
 					return new global::Il2CppCysharp.Threading.Tasks.UniTask.Awaiter(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, ptr));
 				}
 			}

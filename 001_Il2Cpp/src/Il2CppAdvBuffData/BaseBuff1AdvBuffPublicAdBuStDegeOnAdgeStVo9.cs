@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Random_终极时刻")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+public partial class Random_终极时刻 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -15,20 +15,20 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9 : global::Il2Cp
     /// <summary>
     /// Wraps an existing native object; no native constructor runs.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9(System.IntPtr pointer) : base(pointer)
+    public Random_终极时刻(System.IntPtr pointer) : base(pointer)
     {
     }
     
-    static BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9()
+    static Random_终极时刻()
     {
         // The class pointer must be set and the class initialized before the token lookups below,
         // which depend on it.
-        Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_终极时刻");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr);
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr, 100679214);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr, 100679215);
-        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr, 100679216);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr, 100679217);
+        Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_终极时刻");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr, 100679214);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr, 100679215);
+        NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr, 100679216);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr, 100679217);
     }
     
     public unsafe override global::Il2Cpp.AdvBuff BuffType
@@ -72,8 +72,8 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9 : global::Il2Cp
     }
     
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232951, XrefRangeEnd = 232954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9()
-    : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9>.NativeClassPtr))
+    public unsafe Random_终极时刻()
+    : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random_终极时刻>.NativeClassPtr))
     {
         // The native object was allocated by this(...) but its constructor only runs here.
         var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);

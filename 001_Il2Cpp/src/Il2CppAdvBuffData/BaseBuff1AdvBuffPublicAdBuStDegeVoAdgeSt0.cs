@@ -1,7 +1,7 @@
 namespace Il2CppAdvBuffData;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Random_不死图腾")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+public partial class Random_不死图腾 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -44,7 +44,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0 : global::Il2Cpp.
     // Constructors
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 232608, XrefRangeEnd = 232611, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr))
+    public unsafe Random_不死图腾() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr))
     {
         // il2cpp_object_new only allocates, so the native constructor has to run here before the
         // object is set up.
@@ -56,20 +56,20 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0 : global::Il2Cpp.
     /// <summary>
     /// Wraps a native object that already exists, so no native constructor runs.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0(nint pointer) : base(pointer)
+    public Random_不死图腾(nint pointer) : base(pointer)
     {
     }
 
-    static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0()
+    static Random_不死图腾()
     {
         // The class pointer is resolved first because class_init and every token lookup below take
         // it.
-        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_不死图腾");
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr);
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Random_不死图腾");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr);
         // Each token binds one wrapper member to one native method and has to match the loaded
         // assembly.
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr, 100679172);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr, 100679173);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt0>.NativeClassPtr, 100679174);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr, 100679172);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr, 100679173);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Random_不死图腾>.NativeClassPtr, 100679174);
     }
 }

@@ -8,7 +8,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_战锤4")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11 : BaseBuff<AdvBuff>
+public partial class Shooting_战锤4 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -56,29 +56,29 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11 : BaseBuff<AdvBu
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233715, XrefRangeEnd = 233718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr))
+	public unsafe Shooting_战锤4()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr))
 	{
 		IntPtr* intPtr = default(IntPtr*);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11()
+	static Shooting_战锤4()
 	{
 		// The class must be found and initialized first, because the method lookups below resolve
 		// their tokens against this pointer.
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤4");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr, 100679347);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr, 100679348);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11>.NativeClassPtr, 100679349);
+		Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤4");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr, 100679347);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr, 100679348);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤4>.NativeClassPtr, 100679349);
 	}
 
 	/// <summary>
 	/// Wraps a native object that already exists; no native constructor runs.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt11(IntPtr pointer)
+	public Shooting_战锤4(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -8,7 +8,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_裂空2")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12 : BaseBuff<AdvBuff>
+public partial class Shooting_裂空2 : BaseBuff<AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -56,29 +56,29 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12 : BaseBuff<AdvBu
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233736, XrefRangeEnd = 233739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr))
+	public unsafe Shooting_裂空2()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr))
 	{
 		IntPtr* intPtr = default(IntPtr*);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12()
+	static Shooting_裂空2()
 	{
 		// The class must be found and initialized first, because the method lookups below resolve
 		// their tokens against this pointer.
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_裂空2");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr);
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr, 100679354);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr, 100679355);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12>.NativeClassPtr, 100679356);
+		Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_裂空2");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr, 100679354);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr, 100679355);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_裂空2>.NativeClassPtr, 100679356);
 	}
 
 	/// <summary>
 	/// Wraps a native object that already exists; no native constructor runs.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt12(IntPtr pointer)
+	public Shooting_裂空2(IntPtr pointer)
 		: base(pointer)
 	{
 	}

@@ -7,23 +7,23 @@ using Il2CppInterop.Runtime.Injection;
 namespace Il2CppAdvBuffData;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_光棱Max")]
-public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
+public partial class Shooting_光棱Max : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23()
+    static Shooting_光棱Max()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_光棱Max");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_光棱Max");
         // Running the native class initializer here means the game's static setup for this buff
         // has already happened before any method lookup or call below.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr);
         // Each lookup depends on the class pointer stored above, so these lines must stay after
         // it.
-        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr, 100679467);
-        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr, 100679468);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr, 100679469);
+        NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr, 100679467);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr, 100679468);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr, 100679469);
     }
 
     public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -65,7 +65,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23 : global::Il2Cpp
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234354, XrefRangeEnd = 234357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23>.NativeClassPtr))
+    public unsafe Shooting_光棱Max() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_光棱Max>.NativeClassPtr))
     {
         nint exception;
         void** args = null;
@@ -75,7 +75,7 @@ public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23 : global::Il2Cpp
     /// <summary>
     /// Wraps a native object that already exists. The game's constructor is not run again.
     /// </summary>
-    public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23(nint pointer) : base(pointer)
+    public Shooting_光棱Max(nint pointer) : base(pointer)
     {
     }
 }

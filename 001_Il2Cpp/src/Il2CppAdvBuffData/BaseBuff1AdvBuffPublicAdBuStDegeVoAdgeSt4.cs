@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_木桩Max")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+    public partial class Shooting_木桩Max : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -14,16 +14,16 @@ namespace Il2CppAdvBuffData {
         /// Binds this wrapper to its native class once per process; every member below uses the
         /// pointers set here.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4() {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩Max");
+        static Shooting_木桩Max() {
+            Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_木桩Max");
             // Runs the native class's static initialisation before any of its methods can be
             // invoked through this wrapper.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr);
             // Each token must name a method of the class stored above, so the class pointer has to
             // be set first.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr, 100679322);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr, 100679323);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr, 100679324);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr, 100679322);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr, 100679323);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr, 100679324);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -61,7 +61,7 @@ namespace Il2CppAdvBuffData {
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233660, XrefRangeEnd = 233663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4>.NativeClassPtr)) {
+        public unsafe Shooting_木桩Max() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_木桩Max>.NativeClassPtr)) {
             IntPtr exception;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ namespace Il2CppAdvBuffData {
         /// <summary>
         /// Wraps a native object that already exists, running no native constructor.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt4(IntPtr pointer) : base(pointer) {
+        public Shooting_木桩Max(IntPtr pointer) : base(pointer) {
         }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_烈阳2")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+    public partial class Shooting_烈阳2 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -14,15 +14,15 @@ namespace Il2CppAdvBuffData {
         /// Resolves the native class by assembly, namespace and name, once per process, before any
         /// member is used.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5() {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳2");
+        static Shooting_烈阳2() {
+            Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳2");
             // The native class must be initialised before its methods are invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr);
             // These tokens only make sense for the class pointer stored above, so it is resolved
             // first.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr, 100679329);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr, 100679330);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr, 100679331);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr, 100679329);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr, 100679330);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr, 100679331);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -60,7 +60,7 @@ namespace Il2CppAdvBuffData {
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233685, XrefRangeEnd = 233688, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5>.NativeClassPtr)) {
+        public unsafe Shooting_烈阳2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_烈阳2>.NativeClassPtr)) {
             IntPtr exception;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ namespace Il2CppAdvBuffData {
         /// <summary>
         /// Wraps an existing native object; no native constructor runs.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt5(IntPtr pointer) : base(pointer) {
+        public Shooting_烈阳2(IntPtr pointer) : base(pointer) {
         }
     }
 }

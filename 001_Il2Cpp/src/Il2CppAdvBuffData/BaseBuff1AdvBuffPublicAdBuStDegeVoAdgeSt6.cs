@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppAdvBuffData {
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("AdvBuffData.Shooting_烈阳3")]
-    public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
+    public partial class Shooting_烈阳3 : global::Il2Cpp.BaseBuff<global::Il2Cpp.AdvBuff> {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -14,14 +14,14 @@ namespace Il2CppAdvBuffData {
         /// Looks up the native class once per process and stores every method pointer the members
         /// below need.
         /// </summary>
-        static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6() {
-            Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳3");
+        static Shooting_烈阳3() {
+            Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳3");
             // Initialises the native class before any of its methods run.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr);
             // Token lookups depend on the class pointer assigned just above.
-            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr, 100679332);
-            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr, 100679333);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr, 100679334);
+            NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr, 100679332);
+            NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr, 100679333);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr, 100679334);
         }
 
         public override unsafe global::Il2Cpp.AdvBuff BuffType
@@ -59,7 +59,7 @@ namespace Il2CppAdvBuffData {
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233690, XrefRangeEnd = 233693, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6>.NativeClassPtr)) {
+        public unsafe Shooting_烈阳3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_烈阳3>.NativeClassPtr)) {
             IntPtr exception;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ namespace Il2CppAdvBuffData {
         /// <summary>
         /// Wraps an already existing native object without constructing it again.
         /// </summary>
-        public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt6(IntPtr pointer) : base(pointer) {
+        public Shooting_烈阳3(IntPtr pointer) : base(pointer) {
         }
     }
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Shooting_烈阳Max")]
-	public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7 : BaseBuff<AdvBuff>
+	public partial class Shooting_烈阳Max : BaseBuff<AdvBuff>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -27,7 +27,7 @@ namespace Il2CppAdvBuffData
 				IntPtr obj;
 				// Looking up the virtual slot on the live object runs any native override instead
 				// of this class's own body.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_烈阳Max.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				// A native exception comes back through obj and is rethrown here, before the
 				// result is read.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -45,7 +45,7 @@ namespace Il2CppAdvBuffData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_烈阳Max.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -56,29 +56,29 @@ namespace Il2CppAdvBuffData
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233695, XrefRangeEnd = 233698, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr))
+		public unsafe Shooting_烈阳Max() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr))
 		{
 			IntPtr obj;
-			IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+			IL2CPP.il2cpp_runtime_invoke(Shooting_烈阳Max.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
 		/// <summary>
 		/// Wraps an existing native object without running the native constructor.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7(IntPtr pointer) : base(pointer)
+		public Shooting_烈阳Max(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7()
+		static Shooting_烈阳Max()
 		{
-			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳Max");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr);
+			Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_烈阳Max");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr);
 			// The method lookups by token resolve against the class pointer stored above, so they
 			// must stay after it.
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr, 100679335);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr, 100679336);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt7>.NativeClassPtr, 100679337);
+			Shooting_烈阳Max.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr, 100679335);
+			Shooting_烈阳Max.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr, 100679336);
+			Shooting_烈阳Max.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_烈阳Max>.NativeClassPtr, 100679337);
 		}
 	}
 }

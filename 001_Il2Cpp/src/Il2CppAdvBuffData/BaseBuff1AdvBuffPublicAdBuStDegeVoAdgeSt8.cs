@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Shooting_战锤1")]
-	public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8 : BaseBuff<AdvBuff>
+	public partial class Shooting_战锤1 : BaseBuff<AdvBuff>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -27,7 +27,7 @@ namespace Il2CppAdvBuffData
 				IntPtr obj;
 				// The slot is resolved on the actual object, so a native subclass's override is
 				// the one invoked.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_战锤1.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				// Any native exception is delivered in obj and rethrown before the result is
 				// touched.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -45,7 +45,7 @@ namespace Il2CppAdvBuffData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_战锤1.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -56,29 +56,29 @@ namespace Il2CppAdvBuffData
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233700, XrefRangeEnd = 233703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr))
+		public unsafe Shooting_战锤1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr))
 		{
 			IntPtr obj;
-			IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+			IL2CPP.il2cpp_runtime_invoke(Shooting_战锤1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
 		/// <summary>
 		/// Used to wrap a native object that already exists; no native constructor runs.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8(IntPtr pointer) : base(pointer)
+		public Shooting_战锤1(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8()
+		static Shooting_战锤1()
 		{
-			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤1");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr);
+			Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr);
 			// All three token lookups need the class pointer set two lines up, so that assignment
 			// must come first.
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr, 100679338);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr, 100679339);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt8>.NativeClassPtr, 100679340);
+			Shooting_战锤1.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr, 100679338);
+			Shooting_战锤1.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr, 100679339);
+			Shooting_战锤1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤1>.NativeClassPtr, 100679340);
 		}
 	}
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Shooting_战锤2")]
-	public partial class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9 : BaseBuff<AdvBuff>
+	public partial class Shooting_战锤2 : BaseBuff<AdvBuff>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
@@ -27,7 +27,7 @@ namespace Il2CppAdvBuffData
 				IntPtr obj;
 				// The virtual method is found on the live object, so a native override takes
 				// precedence over this class's version.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_战锤2.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				// Native failures come back in obj and are rethrown here, before any result is
 				// used.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -45,7 +45,7 @@ namespace Il2CppAdvBuffData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_战锤2.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -56,29 +56,29 @@ namespace Il2CppAdvBuffData
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233705, XrefRangeEnd = 233708, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr))
+		public unsafe Shooting_战锤2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr))
 		{
 			IntPtr obj;
-			IL2CPP.il2cpp_runtime_invoke(BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
+			IL2CPP.il2cpp_runtime_invoke(Shooting_战锤2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
 		/// <summary>
 		/// Wraps an already existing native object and skips the native constructor.
 		/// </summary>
-		public BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9(IntPtr pointer) : base(pointer)
+		public Shooting_战锤2(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9()
+		static Shooting_战锤2()
 		{
-			Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤2");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr);
+			Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_战锤2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr);
 			// These lookups take the class pointer stored above, so the order of assignments here
 			// must be kept.
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679341);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679342);
-			BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt9>.NativeClassPtr, 100679343);
+			Shooting_战锤2.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr, 100679341);
+			Shooting_战锤2.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr, 100679342);
+			Shooting_战锤2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_战锤2>.NativeClassPtr, 100679343);
 		}
 	}
 }

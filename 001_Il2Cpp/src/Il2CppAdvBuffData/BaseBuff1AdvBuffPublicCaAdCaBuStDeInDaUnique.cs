@@ -16,7 +16,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_业火1")]
-public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<AdvBuff>
+public partial class Shooting_业火1 : BaseBuff<AdvBuff>
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_CancellationTokenSource;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
@@ -124,8 +124,8 @@ public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<Adv
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234265, XrefRangeEnd = 234268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr))
+	public unsafe Shooting_业火1()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr))
 	{
 		IntPtr exc;
 		IntPtr* param = null;
@@ -136,28 +136,28 @@ public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<Adv
 	/// <summary>
 	/// This wraps an existing native object, and no native constructor runs.
 	/// </summary>
-	public BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique(IntPtr pointer)
+	public Shooting_业火1(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique()
+	static Shooting_业火1()
 	{
 		// The class pointer must be set and the class initialised before any field or method
 		// lookup below, because every lookup takes this pointer.
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_业火1");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr);
-		NativeFieldInfoPtr_CancellationTokenSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, "CancellationTokenSource");
+		Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_业火1");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr);
+		NativeFieldInfoPtr_CancellationTokenSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, "CancellationTokenSource");
 		// Methods are resolved by metadata token, so the tokens must match the loaded native
 		// assembly. A mismatch binds to the wrong method or to none.
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679437u);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679438u);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679439u);
-		NativeMethodInfoPtr_EndRuntime_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679440u);
-		NativeMethodInfoPtr_ClickUpdate_Private_Void_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679441u);
-		NativeMethodInfoPtr_get_Damage_Private_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679442u);
-		NativeMethodInfoPtr_Explode_Private_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679443u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, 100679444u);
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679437u);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679438u);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679439u);
+		NativeMethodInfoPtr_EndRuntime_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679440u);
+		NativeMethodInfoPtr_ClickUpdate_Private_Void_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679441u);
+		NativeMethodInfoPtr_get_Damage_Private_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679442u);
+		NativeMethodInfoPtr_Explode_Private_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679443u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, 100679444u);
 	}
 
 	public unsafe Il2CppSystem.Threading.CancellationTokenSource CancellationTokenSource
@@ -219,13 +219,13 @@ public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<Adv
 			}
 		}
 
-		public unsafe Il2CppAdvBuffData.BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique __4__this
+		public unsafe Il2CppAdvBuffData.Shooting_业火1 __4__this
 		{
 			get
 			{
 				IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppAdvBuffData.BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>(intPtr2) : null;
+				return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppAdvBuffData.Shooting_业火1>(intPtr2) : null;
 			}
 			set
 			{
@@ -318,7 +318,7 @@ public partial class BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique : BaseBuff<Adv
 		{
 			// The nested type is looked up through the outer class pointer, so that pointer must
 			// already be set.
-			Il2CppClassPointerStore<_ClickUpdate_d__7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicCaAdCaBuStDeInDaUnique>.NativeClassPtr, "<ClickUpdate>d__7");
+			Il2CppClassPointerStore<_ClickUpdate_d__7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_业火1>.NativeClassPtr, "<ClickUpdate>d__7");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ClickUpdate_d__7>.NativeClassPtr);
 			// These field names, angle brackets included, must match the native field names
 			// exactly, or the lookup fails.

@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Il2CppAdvBuffData;
 
 [ObfuscatedName("AdvBuffData.Shooting_天罚1")]
-public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
+public partial class Shooting_天罚1 : Il2Cpp.BaseBuff<Il2Cpp.AdvBuff>
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_clouds;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
@@ -36,7 +36,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 		/// </summary>
 		static __c()
 		{
-			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, "<>c");
 			// The class is initialised before its fields are looked up, so its native static
 			// constructor has run first.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
@@ -141,7 +141,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 		/// </summary>
 		static _OnSelect_d__5()
 		{
-			Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, "<OnSelect>d__5");
+			Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, "<OnSelect>d__5");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr);
 			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr, "<>1__state");
 			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnSelect_d__5>.NativeClassPtr, "<>t__builder");
@@ -218,12 +218,12 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 			}
 		}
 
-		public unsafe BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique __4__this
+		public unsafe Shooting_天罚1 __4__this
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>(value) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Shooting_天罚1>(value) : null;
 			}
 			set
 			{
@@ -286,21 +286,21 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 		}
 	}
 
-	static BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique()
+	static Shooting_天罚1()
 	{
 		// The assembly, namespace and class name must match the native names exactly, including
 		// the non-ASCII name.
-		Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_天罚1");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr);
+		Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AdvBuffData", "Shooting_天罚1");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr);
 		// The field and methods are resolved once here, and every member below relies on these
 		// pointers.
-		NativeFieldInfoPtr_clouds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, "clouds");
-		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679470);
-		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679471);
-		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679472);
-		NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679473);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679474);
-		NativeMethodInfoPtr___n__0_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr, 100679475);
+		NativeFieldInfoPtr_clouds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, "clouds");
+		NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679470);
+		NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679471);
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679472);
+		NativeMethodInfoPtr_OnRemoved_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679473);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679474);
+		NativeMethodInfoPtr___n__0_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr, 100679475);
 	}
 
 	public override unsafe Il2Cpp.AdvBuff BuffType
@@ -360,8 +360,8 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234487, XrefRangeEnd = 234497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique>.NativeClassPtr))
+	public unsafe Shooting_天罚1()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_天罚1>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
@@ -382,7 +382,7 @@ public partial class BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique : Il2Cpp.BaseBu
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public BaseBuff1AdvBuffPublicLi1clLiAdBuStDeUnique(IntPtr pointer)
+	public Shooting_天罚1(IntPtr pointer)
 		: base(pointer)
 	{
 	}

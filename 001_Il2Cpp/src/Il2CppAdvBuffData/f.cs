@@ -6,7 +6,7 @@ using Il2Cpp;
 namespace Il2CppAdvBuffData
 {
 	[ObfuscatedName("AdvBuffData.Shooting_宝藏2")]
-	public partial class Shooting_宝藏2 : BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo34
+	public partial class Shooting_宝藏2 : Shooting_宝藏1
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
