@@ -197,11 +197,11 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			{
 				// A value-type field is read straight from the object at its native offset, so no
 				// wrapper or unboxing is involved.
-				return *(PlantType*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType));
+				return *(PlantType*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType));
 			}
 			set
 			{
-				*(PlantType*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType)) = value;
+				*(PlantType*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType)) = value;
 			}
 		}
 
@@ -210,7 +210,7 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			get
 			{
 				// A reference field holds a native object pointer; zero means null.
-				IntPtr intPtr = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission));
+				IntPtr intPtr = *(IntPtr*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -219,7 +219,7 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+				IntPtr intPtr = this.Pointer;
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference; a plain pointer write would bypass it.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -231,11 +231,11 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			get
 			{
 				// Read in place at the field offset, like needType.
-				return *(MissionResult*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result));
+				return *(MissionResult*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result));
 			}
 			set
 			{
-				*(MissionResult*)((nint)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result)) = value;
+				*(MissionResult*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result)) = value;
 			}
 		}
 	}

@@ -72,7 +72,7 @@ public partial class AdvantureManager : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -81,15 +81,15 @@ public partial class AdvantureManager : MonoBehaviour
 		get
 		{
 			// The field offset is fetched from the field info on every access, never cached here.
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award));
+			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AdvantureAward>(ptr);
 		}
 		set
 		{
-			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// References are stored through the garbage collector's write barrier so the collector
 			// sees the new reference. A plain pointer write would skip that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -97,13 +97,13 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(ptr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,13 +111,13 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission));
+			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission));
 			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<AdvantureMission>(ptr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -127,12 +127,12 @@ public partial class AdvantureManager : MonoBehaviour
 		{
 			// The pointer cast requires an unmanaged type, so this value holds no object
 			// reference. It is read and written in place with no write barrier.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
 			return *(AdvantureLevel*)(void*)ptr;
 		}
 		set
 		{
-			*(AdvantureLevel*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+			*(AdvantureLevel*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
 		}
 	}
 
@@ -143,12 +143,12 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode));
+			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode));
 			return *(bool*)(void*)ptr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode)) = value;
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode)) = value;
 		}
 	}
 
@@ -170,9 +170,9 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		// The returned pointer is discarded; the call only checks that this wrapper still points
 		// at a native object before invoking.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -180,9 +180,9 @@ public partial class AdvantureManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 189662, XrefRangeEnd = 189674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -190,15 +190,15 @@ public partial class AdvantureManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 189674, XrefRangeEnd = 189753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ReinforcePlant(Plant plant)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		// The argument array has one slot per native parameter, in declaration order. It lives on
 		// the stack only for this call.
 		void** ptr = stackalloc void*[1]
 		{
-			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(plant)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinforcePlant_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinforcePlant_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -206,9 +206,9 @@ public partial class AdvantureManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 189912, RefRangeEnd = 189913, XrefRangeStart = 189866, XrefRangeEnd = 189912, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnGameStart()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameStart_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGameStart_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 }

@@ -63,7 +63,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     {
         // Resolves the override on the object's real native class first, so a subclass's Awake
         // runs instead of this class's.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
         // Turns a native exception into a managed throw. It must come before any use of the call's
         // result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     {
         // ChangeType is not virtual, so the stored method pointer is called directly with no
         // per-object lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeType_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeType_Public_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,7 +85,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     {
         IntPtr exc;
         // Dispatched virtually, like Awake, so a subclass's Shoot1 is the one that runs.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), this.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val2 = val;
         // A zero pointer means the native call returned null, and null is returned. Otherwise the
@@ -97,7 +97,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101025, XrefRangeEnd = 101031, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void PlantShootUpdate()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -106,7 +106,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     public unsafe override GameObject SearchZombie()
     {
         IntPtr exc;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), this.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val2 = val;
         return (val != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(val2) : null;
@@ -116,7 +116,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101070, XrefRangeEnd = 101079, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ShootType3()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType3_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType3_Private_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,7 +128,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exc;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, this.Pointer, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native bool comes back boxed. Unboxing gives a pointer to the raw value, which is
         // read as one bool. This is not reached if the call threw.
@@ -139,7 +139,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     [CachedScanResults(RefRangeStart = 101095, RefRangeEnd = 101096, XrefRangeStart = 101082, XrefRangeEnd = 101095, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ShootType2()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType2_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType2_Private_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -147,7 +147,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     [CachedScanResults(RefRangeStart = 101106, RefRangeEnd = 101107, XrefRangeStart = 101096, XrefRangeEnd = 101106, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ShootType1()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType1_Protected_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootType1_Protected_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -155,7 +155,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101121, XrefRangeEnd = 101129, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ExtraBullet()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtraBullet_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtraBullet_Private_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -168,7 +168,7 @@ public partial class AllPeater : global::Il2Cpp.Shooter
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AllPeater>.NativeClassPtr))
     {
         // il2cpp_object_new only allocates memory. This call runs the native field setup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

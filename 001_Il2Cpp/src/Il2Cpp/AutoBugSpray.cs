@@ -38,7 +38,7 @@ public partial class AutoBugSpray : global::Il2Cpp.GardenEquipment
     public unsafe override void TimeUp ()
     {
       // The checked conversion runs first because the virtual lookup below uses the unchecked one.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       // Resolves the override for the object's runtime class, so a native subclass's TimeUp runs
       // rather than this one.

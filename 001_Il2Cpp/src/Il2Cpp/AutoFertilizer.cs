@@ -34,7 +34,7 @@ public partial class AutoFertilizer : global::Il2Cpp.GardenEquipment
     [CallerCount(0)]
     public unsafe override void TimeUp ()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       // Dispatch goes through the virtual table; the null argument array means TimeUp takes no
       // parameters.

@@ -36,7 +36,7 @@ public partial class AutoPhonograph : global::Il2Cpp.GardenEquipment
     public unsafe override void TimeUp ()
     {
       // Checks that this wrapper has a native object before dispatching.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       // Looking up the virtual method makes a call on a subclass instance reach that subclass's
       // TimeUp.

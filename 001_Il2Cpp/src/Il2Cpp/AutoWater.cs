@@ -34,7 +34,7 @@ public partial class AutoWater : global::Il2Cpp.GardenEquipment
     [CallerCount(0)]
     public unsafe override void TimeUp ()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       // Virtual dispatch by the object's runtime class; the returned pointer is ignored since
       // TimeUp returns nothing.

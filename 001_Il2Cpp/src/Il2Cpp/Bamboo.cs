@@ -31,10 +31,10 @@ namespace Il2Cpp
     {
       // Checks the native object up front, because the lookup below uses the unchecked pointer
       // conversion.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The override is looked up on the object's runtime class, so a native subclass's Start runs
       // instead of this one.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bamboo.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bamboo.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
       // An exception set by the native call is rethrown here as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -43,8 +43,8 @@ namespace Il2Cpp
     [CallerCount(0)]
     public override unsafe void ReplaceSprite()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bamboo.NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bamboo.NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -52,12 +52,12 @@ namespace Il2Cpp
     [CallerCount(0)]
     public unsafe void OnTriggerStay2D(Collider2D collision)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) collision);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
       // This private method is called directly with no virtual lookup. The single argument slot
       // holds the collider's native pointer.
-      IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out IntPtr exception);
+      IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -67,7 +67,7 @@ namespace Il2Cpp
     {
       // The native object is allocated before this constructor runs, so a throw here comes after
       // the allocation.
-      IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      IL2CPP.il2cpp_runtime_invoke(Bamboo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -38,7 +38,7 @@ public partial class BambooSpruce : global::Il2Cpp.SpruceShooter
     {
         IntPtr exc;
         // Dispatched virtually, so a native subclass's Shoot1 is called.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), this.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val2 = val;
         // Returns null when the native call returns a null pointer.
@@ -54,7 +54,7 @@ public partial class BambooSpruce : global::Il2Cpp.SpruceShooter
         *args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exc;
         // The native method returns void, so only the exception slot is checked.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashWithZombie_Public_Void_Zombie_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashWithZombie_Public_Void_Zombie_0, this.Pointer, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -64,7 +64,7 @@ public partial class BambooSpruce : global::Il2Cpp.SpruceShooter
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BambooSpruce>.NativeClassPtr))
     {
         // Runs the native constructor on the object that il2cpp_object_new allocated.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -85,7 +85,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             // The address is the object pointer plus the field offset. For example, an object at
             // 0x1000 with a field offset of 0x18 reads the pointer stored at 0x1018.
-            var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab));
+            var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab));
             UnityEngine.GameObject gameObject;
             // A zero pointer maps to null, so callers get null rather than a wrapper around no
             // object.
@@ -103,11 +103,11 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
         set
         {
-            var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
+            var intPtr = this.Pointer;
             // The store goes through the garbage collector's write barrier so the native collector
             // sees the new reference. A plain pointer write would skip the barrier, and the
             // referenced object could be collected while this field still holds it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -183,7 +183,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     {
         get
         {
-            var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes));
+            var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes));
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2Cpp.BigSpikeRock.SpikeState> il2CppReferenceArray;
             if (value == IntPtr.Zero)
             {
@@ -198,9 +198,9 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
         set
         {
-            var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
+            var intPtr = this.Pointer;
             // Replacing the array goes through the write barrier, just like the prefab reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -212,13 +212,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     public override unsafe void Awake()
     {
         // Fails early if this wrapper has no native object, before any native call is made.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method takes no parameters, so a null argument array is passed.
         void* ptr = null;
         IntPtr exceptionPtr;
         // Looks up the override for this object's actual native class and then invokes it. A more
         // derived native override runs instead of this class's body.
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         // Native exceptions come back in exceptionPtr instead of being thrown. This call rethrows
         // them as managed exceptions, so it must run before any result is read or unboxed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -234,10 +234,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76790, XrefRangeEnd = 76802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* ptr = null;
             IntPtr exceptionPtr;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_get_Cols_Protected_Virtual_get_Il2CppReferenceArray_1_Collider2D_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_get_Cols_Protected_Virtual_get_Il2CppReferenceArray_1_Collider2D_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             var intPtr = result;
             // Checked after the exception rethrow, so a failed native call never reaches the null
@@ -257,10 +257,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76802, XrefRangeEnd = 76808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void UpdateAttackCountDown()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -271,10 +271,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76808, XrefRangeEnd = 76827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void ReadyToAttack()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_ReadyToAttack_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -285,10 +285,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76827, XrefRangeEnd = 76843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void AnimAttack()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_AnimAttack_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -300,13 +300,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76857, RefRangeEnd = 76859, XrefRangeStart = 76843, XrefRangeEnd = 76857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool CanSpikeTarget(Il2Cpp.Zombie zombie)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One slot per native parameter, each holding a native object pointer. Unlike the
         // receiver, the argument is converted without the not-null check.
         nint* ptr2 = stackalloc nint[1];
-        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie);
+        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_CanSpikeTarget_Private_Boolean_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_CanSpikeTarget_Private_Boolean_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The boxed result is unboxed to reach the bool inside. This must stay after the exception
         // check, because a failed call has no result to unbox.
@@ -321,10 +321,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76881, RefRangeEnd = 76883, XrefRangeStart = 76859, XrefRangeEnd = 76881, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2Cpp.Zombie FindSpikeTarget()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_FindSpikeTarget_Private_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_FindSpikeTarget_Private_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         var intPtr = result;
         // A zero pointer from the native side becomes null rather than a wrapper.
@@ -343,13 +343,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76928, RefRangeEnd = 76929, XrefRangeStart = 76883, XrefRangeEnd = 76928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void StartSpike(Il2Cpp.BigSpikeRock.SpikeState spike, Il2Cpp.Zombie target)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Two pointer-sized slots: slot 0 holds the spike and slot 1 holds the target.
         nint* num = stackalloc nint[2];
-        *num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spike);
-        num[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)target);
+        *num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(spike);
+        num[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_StartSpike_Private_Void_SpikeState_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)num, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_StartSpike_Private_Void_SpikeState_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -360,10 +360,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76929, XrefRangeEnd = 76932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnUpdate()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -375,11 +375,11 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76960, RefRangeEnd = 76961, XrefRangeStart = 76955, XrefRangeEnd = 76960, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool KillCar(Il2Cpp.Zombie zombie)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr2 = stackalloc nint[1];
-        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)zombie);
+        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_KillCar_Private_Boolean_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_KillCar_Private_Boolean_Zombie_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -391,11 +391,11 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76972, RefRangeEnd = 76974, XrefRangeStart = 76961, XrefRangeEnd = 76972, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SampleSpikeAnimation(Il2Cpp.BigSpikeRock.SpikeState spike)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr2 = stackalloc nint[1];
-        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spike);
+        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(spike);
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_SampleSpikeAnimation_Private_Void_SpikeState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_SampleSpikeAnimation_Private_Void_SpikeState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -407,11 +407,11 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 76980, RefRangeEnd = 76982, XrefRangeStart = 76974, XrefRangeEnd = 76980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void StopSpike(Il2Cpp.BigSpikeRock.SpikeState spike)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr2 = stackalloc nint[1];
-        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spike);
+        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(spike);
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_StopSpike_Private_Void_SpikeState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_StopSpike_Private_Void_SpikeState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -422,10 +422,10 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76982, XrefRangeEnd = 76984, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDisable()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void* ptr = null;
         IntPtr exceptionPtr;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -441,7 +441,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         IntPtr exceptionPtr;
         // Without this call the native object would keep zeroed fields, and any native field
         // initializers would never run.
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -490,7 +490,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance));
+                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance));
                 UnityEngine.GameObject gameObject;
                 if (value == IntPtr.Zero)
                 {
@@ -505,8 +505,8 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
             set
             {
-                var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                var intPtr = this.Pointer;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -518,7 +518,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator));
+                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator));
                 UnityEngine.Animator animator;
                 if (value == IntPtr.Zero)
                 {
@@ -533,8 +533,8 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
             set
             {
-                var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                var intPtr = this.Pointer;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -545,7 +545,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup));
+                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup));
                 UnityEngine.Rendering.SortingGroup sortingGroup;
                 if (value == IntPtr.Zero)
                 {
@@ -560,8 +560,8 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
             set
             {
-                var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                var intPtr = this.Pointer;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -572,7 +572,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target));
+                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target));
                 Il2Cpp.Zombie zombie;
                 if (value == IntPtr.Zero)
                 {
@@ -587,8 +587,8 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
 
             set
             {
-                var intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                var intPtr = this.Pointer;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -600,7 +600,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (UnityEngine.Vector3*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
+                var value = (UnityEngine.Vector3*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
                 return *(UnityEngine.Vector3*)value;
             }
 
@@ -608,7 +608,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             {
                 // Value fields are written in place without a write barrier, because they hold no
                 // object reference.
-                var ptr = (UnityEngine.Vector3*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
+                var ptr = (UnityEngine.Vector3*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
                 *(UnityEngine.Vector3*)ptr = value;
             }
         }
@@ -621,13 +621,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (float*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
+                var value = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
                 return *(float*)value;
             }
 
             set
             {
-                var ptr = (float*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
+                var ptr = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
                 *(float*)ptr = value;
             }
         }
@@ -639,13 +639,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (float*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
+                var value = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
                 return *(float*)value;
             }
 
             set
             {
-                var ptr = (float*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
+                var ptr = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
                 *(float*)ptr = value;
             }
         }
@@ -657,13 +657,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (bool*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
+                var value = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
                 return *(bool*)value;
             }
 
             set
             {
-                var ptr = (bool*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
+                var ptr = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
                 *(bool*)ptr = value;
             }
         }
@@ -675,13 +675,13 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (bool*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
+                var value = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
                 return *(bool*)value;
             }
 
             set
             {
-                var ptr = (bool*)((nint)((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
+                var ptr = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
                 *(bool*)ptr = value;
             }
         }
@@ -696,7 +696,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             void* ptr = null;
             IntPtr exceptionPtr;
-            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.SpikeState.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BigSpikeRock.SpikeState.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

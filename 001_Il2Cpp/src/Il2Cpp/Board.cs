@@ -244,12 +244,12 @@ public partial class Board : MonoBehaviour
 	{
 		// This converts the wrapper to its native pointer only so the call fails early when there
 		// is none. The result is dropped because the invoke call below converts it again.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// This receives the native exception pointer. It stays zero when the native method returns
 		// normally.
 		IntPtr ptr = default(IntPtr);
 		// The native method takes no arguments, so null is passed in place of an argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SeedRainUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SeedRainUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		// This must run straight after the invoke, so a native exception becomes a managed one
 		// before any result is used or the next call is made.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -263,9 +263,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55222, RefRangeEnd = 55223, XrefRangeStart = 55204, XrefRangeEnd = 55222, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void InitSeedPool()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitSeedPool_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitSeedPool_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -273,9 +273,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55406, RefRangeEnd = 55407, XrefRangeStart = 55223, XrefRangeEnd = 55406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void NewZombieUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewZombieUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewZombieUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -283,9 +283,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55445, RefRangeEnd = 55447, XrefRangeStart = 55407, XrefRangeEnd = 55445, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SupplyGrave()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SupplyGrave_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SupplyGrave_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -293,9 +293,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55480, RefRangeEnd = 55481, XrefRangeStart = 55447, XrefRangeEnd = 55480, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void HammerSummonZombie()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HammerSummonZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HammerSummonZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -303,9 +303,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55519, RefRangeEnd = 55520, XrefRangeStart = 55481, XrefRangeEnd = 55519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SurvivalPunish()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SurvivalPunish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SurvivalPunish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -317,14 +317,14 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55532, RefRangeEnd = 55554, XrefRangeStart = 55520, XrefRangeEnd = 55532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetHealthInTravel(Zombie z)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		// One stack slot holds the single argument, passed as the raw object pointer.
 		// Il2CppObjectBaseToPtr, unlike the NotNull form, turns a null z into a zero pointer
 		// rather than throwing.
 		IntPtr* stackPtr = stackalloc IntPtr[1];
-		*stackPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)z);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHealthInTravel_Public_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackPtr, out ptr);
+		*stackPtr = IL2CPP.Il2CppObjectBaseToPtr(z);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHealthInTravel_Public_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -336,9 +336,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55554, XrefRangeEnd = 55559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe IEnumerator CheckZombieNum()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombieNum_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombieNum_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// A zero result maps to null. Otherwise Il2CppObjectPool supplies the managed wrapper for
 		// the returned native object.
@@ -349,9 +349,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55643, RefRangeEnd = 55647, XrefRangeStart = 55559, XrefRangeEnd = 55643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EnterNextRound()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -359,9 +359,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55647, XrefRangeEnd = 55648, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Travel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Travel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Travel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -373,9 +373,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55696, RefRangeEnd = 55699, XrefRangeStart = 55690, XrefRangeEnd = 55696, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void TravelNextRound()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TravelNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TravelNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -383,9 +383,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55699, XrefRangeEnd = 55741, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartNextRound()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartNextRound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -393,9 +393,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55761, RefRangeEnd = 55763, XrefRangeStart = 55741, XrefRangeEnd = 55761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ClearTheBoard()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearTheBoard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearTheBoard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -403,9 +403,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55763, XrefRangeEnd = 55786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetSuperTorch()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSuperTorch_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSuperTorch_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -413,9 +413,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55786, XrefRangeEnd = 55801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetSuperKelp()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSuperKelp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSuperKelp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -423,9 +423,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55859, RefRangeEnd = 55860, XrefRangeStart = 55836, XrefRangeEnd = 55859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MeteoriteUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeteoriteUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeteoriteUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -433,9 +433,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55903, RefRangeEnd = 55904, XrefRangeStart = 55860, XrefRangeEnd = 55903, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CreateSolar()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSolar_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSolar_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -443,9 +443,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55935, RefRangeEnd = 55936, XrefRangeStart = 55904, XrefRangeEnd = 55935, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CreateLunar()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateLunar_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateLunar_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -453,9 +453,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55968, RefRangeEnd = 55969, XrefRangeStart = 55936, XrefRangeEnd = 55968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void PassiveCreateMeteorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PassiveCreateMeteorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PassiveCreateMeteorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -463,9 +463,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 55997, RefRangeEnd = 55998, XrefRangeStart = 55969, XrefRangeEnd = 55997, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ActiveCreateMeteorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCreateMeteorite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCreateMeteorite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -473,9 +473,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 55998, XrefRangeEnd = 56014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BigStar CreatePassiveMateorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePassiveMateorite_Public_BigStar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePassiveMateorite_Public_BigStar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// A zero native result comes back as null, so callers need to check the BigStar before
 		// using it.
@@ -486,9 +486,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56014, XrefRangeEnd = 56030, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BigStar CreateActiveMateorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateActiveMateorite_Public_BigStar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateActiveMateorite_Public_BigStar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// As with the passive variant, a zero native result is returned as null instead of raising
 		// an error.
@@ -499,9 +499,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 56060, RefRangeEnd = 56061, XrefRangeStart = 56030, XrefRangeEnd = 56060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void PassiveUltimateMeteorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PassiveUltimateMeteorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PassiveUltimateMeteorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -513,9 +513,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56061, XrefRangeEnd = 56077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CreateUltimateMateorite2()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUltimateMateorite2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUltimateMateorite2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -523,9 +523,9 @@ public partial class Board : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 56077, XrefRangeEnd = 56093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CreateUltimateMateorite()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUltimateMateorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUltimateMateorite_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 	public unsafe int GetSummonLane()

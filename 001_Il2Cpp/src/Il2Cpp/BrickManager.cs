@@ -25,11 +25,11 @@ public class BrickManager : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23056, XrefRangeEnd = 23091, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void Awake()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // The native method takes no arguments, so the argument array is null. A native exception
     // comes back through exc and is rethrown on the next line rather than being lost.
-    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -37,9 +37,9 @@ public class BrickManager : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23091, XrefRangeEnd = 23092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void Start()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -47,9 +47,9 @@ public class BrickManager : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23092, XrefRangeEnd = 23098, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void Update()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -57,9 +57,9 @@ public class BrickManager : MonoBehaviour
   [CachedScanResults(RefRangeStart = 23103, RefRangeEnd = 23104, XrefRangeStart = 23098, XrefRangeEnd = 23103, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void SetGraves()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_SetGraves_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr_SetGraves_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -95,7 +95,7 @@ public class BrickManager : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrickManager>.NativeClassPtr))
   {
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(BrickManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -147,7 +147,7 @@ public class BrickManager : MonoBehaviour
     }
     set
     {
-      IL2CPP.il2cpp_field_static_set_value(BrickManager.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(BrickManager.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -157,16 +157,16 @@ public class BrickManager : MonoBehaviour
     {
       // The offset is looked up on every access rather than cached. The slot holds a raw object
       // pointer, which is turned into a wrapper below.
-      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_board));
+      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_board));
       return objectPointer == IntPtr.Zero ? (Board) null : Il2CppObjectPool.Get<Board>(objectPointer);
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The reference is stored through the GC write barrier because a managed reference is being
       // written into a heap object. The int and float fields below are written directly, since
       // they hold no references.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -175,11 +175,11 @@ public class BrickManager : MonoBehaviour
     get
     {
       // This is a raw 4-byte read and write. Nothing in this wrapper keeps graveCount within max.
-      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_graveCount));
+      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_graveCount));
     }
     set
     {
-      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_graveCount)) = value;
+      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_graveCount)) = value;
     }
   }
 
@@ -187,11 +187,11 @@ public class BrickManager : MonoBehaviour
   {
     get
     {
-      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_max));
+      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_max));
     }
     set
     {
-      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_max)) = value;
+      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_max)) = value;
     }
   }
 
@@ -199,13 +199,13 @@ public class BrickManager : MonoBehaviour
   {
     get
     {
-      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_launcher));
+      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_launcher));
       return objectPointer == IntPtr.Zero ? (BallLauncher) null : Il2CppObjectPool.Get<BallLauncher>(objectPointer);
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_launcher)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_launcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -215,11 +215,11 @@ public class BrickManager : MonoBehaviour
     {
       // timer is read and written as a raw float at its field offset. No unit or range is applied
       // here.
-      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_timer));
+      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_timer));
     }
     set
     {
-      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_timer)) = value;
+      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_timer)) = value;
     }
   }
 
@@ -227,11 +227,11 @@ public class BrickManager : MonoBehaviour
   {
     get
     {
-      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_level));
+      return *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_level));
     }
     set
     {
-      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_level)) = value;
+      *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(BrickManager.NativeFieldInfoPtr_level)) = value;
     }
   }
 }

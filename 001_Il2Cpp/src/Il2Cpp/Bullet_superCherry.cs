@@ -17,14 +17,14 @@ namespace Il2Cpp
         {
             // Fails before any native call if this wrapper has no native object; the returned
             // pointer is not needed.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // One argument slot, because the native method takes a single parameter.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)zombie);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             // The method is looked up on the object's own native class, so a native override in a
             // subclass runs instead of this class's entry.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_superCherry.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_superCherry.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // Must follow the invoke: a native exception comes back only through this out pointer
             // and is raised here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -34,11 +34,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40686L, XrefRangeEnd = 40692L)]
         public override unsafe void HitLand()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // Null argument array, because HitLand takes no parameters.
             IntPtr* ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_superCherry.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_superCherry.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -46,11 +46,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40692L, XrefRangeEnd = 40701L)]
         public override unsafe void HitPlant(Plant plant)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_superCherry.NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(plant);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_superCherry.NativeMethodInfoPtr_HitPlant_Protected_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -75,7 +75,7 @@ namespace Il2Cpp
             // constructor directly, without a virtual lookup.
             IntPtr intPtr;
             IntPtr* ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Bullet_superCherry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Bullet_superCherry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

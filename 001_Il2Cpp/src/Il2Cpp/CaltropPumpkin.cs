@@ -26,11 +26,11 @@ public partial class CaltropPumpkin : Pumpkin
 		{
 			// The native field is one byte. Any nonzero value reads as true, and the setter writes
 			// only 0 or 1. The offset is looked up on every access.
-			return *(byte*)(void*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropPumpkin.NativeFieldInfoPtr_crashedFrame)) != 0;
+			return *(byte*)(void*)((byte*)this.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropPumpkin.NativeFieldInfoPtr_crashedFrame)) != 0;
 		}
 		set
 		{
-			*((byte*)((Il2CppObjectBase)this).Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropPumpkin.NativeFieldInfoPtr_crashedFrame)) = (byte)(value ? 1 : 0);
+			*((byte*)this.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropPumpkin.NativeFieldInfoPtr_crashedFrame)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -52,7 +52,7 @@ public partial class CaltropPumpkin : Pumpkin
 	{
 		// The override is resolved on the native object first, so a native subclass's OnUpdate
 		// runs instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, CaltropPumpkin.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, CaltropPumpkin.NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -61,7 +61,7 @@ public partial class CaltropPumpkin : Pumpkin
 	public unsafe CaltropPumpkin()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaltropPumpkin>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(CaltropPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

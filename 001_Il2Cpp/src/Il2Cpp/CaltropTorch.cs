@@ -29,11 +29,11 @@ public partial class CaltropTorch : Plant
 		{
 			// Read and written as a 32-bit int at the native field offset. No range is checked on
 			// either side.
-			return *(int*)(void*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropTorch.NativeFieldInfoPtr_count));
+			return *(int*)(void*)((byte*)this.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropTorch.NativeFieldInfoPtr_count));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropTorch.NativeFieldInfoPtr_count)) = value;
+			*(int*)((byte*)this.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(CaltropTorch.NativeFieldInfoPtr_count)) = value;
 		}
 	}
 
@@ -60,7 +60,7 @@ public partial class CaltropTorch : Plant
 	{
 		// Virtual lookup on the native object, so an override in a native subclass is the one that
 		// runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, CaltropTorch.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, CaltropTorch.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -74,7 +74,7 @@ public partial class CaltropTorch : Plant
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// Invoked directly without virtual lookup, so this always runs CaltropTorch's own
 		// implementation.
-		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, this.Pointer, (void**)ptr, out var exc);
 		// A native exception is rethrown here as a managed one after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -83,7 +83,7 @@ public partial class CaltropTorch : Plant
 	[CallerCount(0)]
 	public unsafe void SummonCaltrop()
 	{
-		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_SummonCaltrop_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_SummonCaltrop_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,7 +91,7 @@ public partial class CaltropTorch : Plant
 	[CallerCount(0)]
 	public unsafe void FireUpdate()
 	{
-		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_FireUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_FireUpdate_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -99,7 +99,7 @@ public partial class CaltropTorch : Plant
 	[CallerCount(2)]
 	public unsafe void SummonFire()
 	{
-		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_SummonFire_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr_SummonFire_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -110,7 +110,7 @@ public partial class CaltropTorch : Plant
 	{
 		// The chained constructor allocates the native object before the native constructor runs
 		// on it here.
-		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(CaltropTorch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -46,11 +46,11 @@ public partial class DarkManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174122, XrefRangeEnd = 174126, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr method_Exception;
         // Runs the native Start with no arguments. A native exception comes back through
         // method_Exception and is rethrown as a managed exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out method_Exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out method_Exception);
         Il2CppException.RaiseExceptionIfNecessary(method_Exception);
     }
 
@@ -58,10 +58,10 @@ public partial class DarkManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174126, XrefRangeEnd = 174136, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr method_Exception;
         // Same call pattern as Start, used for the native per-frame step.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out method_Exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out method_Exception);
         Il2CppException.RaiseExceptionIfNecessary(method_Exception);
     }
 
@@ -74,7 +74,7 @@ public partial class DarkManager : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DarkManager>.NativeClassPtr))
     {
         IntPtr method_Exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out method_Exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out method_Exception);
         Il2CppException.RaiseExceptionIfNecessary(method_Exception);
     }
 
@@ -92,11 +92,11 @@ public partial class DarkManager : MonoBehaviour
         {
             // Reads the field straight from native memory at the object address plus the field
             // offset. It throws if this wrapper has no native object.
-            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEnter));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEnter));
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEnter)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEnter)) = value;
         }
     }
 
@@ -104,7 +104,7 @@ public partial class DarkManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
             SpriteRenderer result;
             // A zero pointer means the field holds no renderer, so null is returned instead of a
             // wrapper.
@@ -120,10 +120,10 @@ public partial class DarkManager : MonoBehaviour
         }
         set
         {
-            IntPtr m_Value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr m_Value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier so the collector sees the
             // new reference. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(m_Value, (IntPtr)((byte*)m_Value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(m_Value, (IntPtr)((byte*)m_Value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -132,11 +132,11 @@ public partial class DarkManager : MonoBehaviour
         get
         {
             // Color holds no references, so it is read and written as raw bytes without a barrier.
-            return *(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+            return *(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
         }
         set
         {
-            *(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color)) = value;
+            *(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color)) = value;
         }
     }
 
@@ -144,11 +144,11 @@ public partial class DarkManager : MonoBehaviour
     {
         get
         {
-            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime));
         }
         set
         {
-            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime)) = value;
         }
     }
 }

@@ -31,7 +31,7 @@ public partial class DoomPaper : ElitePaperZombie
         {
             // The field offset is looked up on every access, then the raw reference stored at that
             // offset in the native object is read.
-            IntPtr num = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head));
+            IntPtr num = *(IntPtr*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head));
             // A zero reference means the native field is empty. It maps to null rather than to a
             // wrapper around a zero pointer.
             if (num == IntPtr.Zero)
@@ -42,10 +42,10 @@ public partial class DoomPaper : ElitePaperZombie
         }
         set
         {
-            IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
+            IntPtr intPtr = this.Pointer;
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. Assigning null stores zero and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head)), value?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -56,7 +56,7 @@ public partial class DoomPaper : ElitePaperZombie
     {
         get
         {
-            IntPtr num = *(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry));
+            IntPtr num = *(IntPtr*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry));
             if (num == IntPtr.Zero)
             {
                 return null;
@@ -65,8 +65,8 @@ public partial class DoomPaper : ElitePaperZombie
         }
         set
         {
-            IntPtr intPtr = ((Il2CppObjectBase)this).Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+            IntPtr intPtr = this.Pointer;
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry)), value?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -76,7 +76,7 @@ public partial class DoomPaper : ElitePaperZombie
     {
         // The method is resolved on this object's actual native class, so an override in a native
         // subclass runs instead of this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, DoomPaper.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DoomPaper.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         // A native exception raised by the call is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -85,7 +85,7 @@ public partial class DoomPaper : ElitePaperZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 122206, XrefRangeEnd = 122209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void AttributeEvent()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, DoomPaper.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DoomPaper.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,7 +93,7 @@ public partial class DoomPaper : ElitePaperZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void SecondArmorBroken()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, DoomPaper.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DoomPaper.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -103,7 +103,7 @@ public partial class DoomPaper : ElitePaperZombie
     {
         // The method info is invoked directly with no virtual lookup, so only this class's native
         // body can run.
-        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr_AnimShoot_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr_AnimShoot_Private_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -116,7 +116,7 @@ public partial class DoomPaper : ElitePaperZombie
     public unsafe DoomPaper()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoomPaper>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +124,7 @@ public partial class DoomPaper : ElitePaperZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 122223, XrefRangeEnd = 122232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _Awake_b__2_0()
     {
-        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr__Awake_b__2_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(DoomPaper.NativeMethodInfoPtr__Awake_b__2_0_Private_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

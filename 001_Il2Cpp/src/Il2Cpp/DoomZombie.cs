@@ -21,7 +21,7 @@ public partial class DoomZombie : Zombie
     {
         // The virtual lookup lets a native override in a subclass run in place of this class's
         // Awake.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, DoomZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DoomZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -29,7 +29,7 @@ public partial class DoomZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 122236, XrefRangeEnd = 122239, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void AttributeEvent()
     {
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, DoomZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DoomZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -40,7 +40,7 @@ public partial class DoomZombie : Zombie
     {
         // A new native object is allocated, then its native constructor is run. A native exception
         // from that constructor is rethrown as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(DoomZombie.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(DoomZombie.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

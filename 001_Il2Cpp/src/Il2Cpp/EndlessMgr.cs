@@ -35,10 +35,10 @@ public partial class EndlessMgr : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174137, XrefRangeEnd = 174155, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr method_Exception;
         // Runs the native Awake. A native exception is rethrown as a managed one after the call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out method_Exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out method_Exception);
         Il2CppException.RaiseExceptionIfNecessary(method_Exception);
     }
 
@@ -52,7 +52,7 @@ public partial class EndlessMgr : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EndlessMgr>.NativeClassPtr))
     {
         IntPtr method_Exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out method_Exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out method_Exception);
         Il2CppException.RaiseExceptionIfNecessary(method_Exception);
     }
 
@@ -66,11 +66,11 @@ public partial class EndlessMgr : MonoBehaviour
         get
         {
             // Raw int access at the field offset. No range check is applied on read or write.
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLevel)) = value;
         }
     }
 }

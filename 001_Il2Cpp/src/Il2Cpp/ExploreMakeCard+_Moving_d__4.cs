@@ -33,11 +33,11 @@ public partial class ExploreMakeCard
 			{
 				// Value-typed fields are read and written in place at the offset taken from the
 				// field handle. No barrier is needed because no reference is stored.
-				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -45,14 +45,14 @@ public partial class ExploreMakeCard
 		{
 			get
 			{
-				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				// A zero pointer maps to null. Otherwise the pool hands back a wrapper for the
 				// native object.
 				return (Object)(object)((num == 0) ? null : Il2CppObjectPool.Get<Object>(num));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A plain pointer write could leave the target unnoticed and
 				// collected. A null value stores zero.
@@ -64,12 +64,12 @@ public partial class ExploreMakeCard
 		{
 			get
 			{
-				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
+				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
 				return (RectTransform)(object)((num == 0) ? null : Il2CppObjectPool.Get<RectTransform>(num));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -78,12 +78,12 @@ public partial class ExploreMakeCard
 		{
 			get
 			{
-				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return (num == 0) ? null : Il2CppObjectPool.Get<ExploreMakeCard>(num);
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -124,11 +124,11 @@ public partial class ExploreMakeCard
 		[CachedScanResults(RefRangeStart = 2258, RefRangeEnd = 16298, XrefRangeStart = 2258, XrefRangeEnd = 16298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void* obj = null;
 			// Dispose takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			// Turns a native exception into a managed one. Without it, a failure in the native
 			// body would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -140,10 +140,10 @@ public partial class ExploreMakeCard
 		{
 			// Throws on a null wrapper before anything is sent to the native runtime; the result
 			// itself is not used.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void* obj = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it is unboxed here. True means the coroutine
 			// has another step.
@@ -156,12 +156,12 @@ public partial class ExploreMakeCard
 			[CachedScanResults(RefRangeStart = 16351, RefRangeEnd = 16365, XrefRangeStart = 16351, XrefRangeEnd = 16365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				void* obj = null;
 				// The generic and non-generic Current getters each call their own native method.
 				// Either one returns null for a zero result.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (Object)(object)((num == 0) ? null : Il2CppObjectPool.Get<Object>(num));
 			}
@@ -171,12 +171,12 @@ public partial class ExploreMakeCard
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 118193, XrefRangeEnd = 118198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void* obj = null;
 			// Reset is forwarded as is. Any exception the native iterator raises on reset surfaces
 			// as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -186,10 +186,10 @@ public partial class ExploreMakeCard
 			[CachedScanResults(RefRangeStart = 16351, RefRangeEnd = 16365, XrefRangeStart = 16351, XrefRangeEnd = 16365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				void* obj = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (Object)(object)((num == 0) ? null : Il2CppObjectPool.Get<Object>(num));
 			}

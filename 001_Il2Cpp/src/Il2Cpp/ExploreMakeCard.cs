@@ -27,14 +27,14 @@ public partial class ExploreMakeCard : TheCard
 	{
 		get
 		{
-			nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu));
+			nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu));
 			return (ExploreMakeMenu)(object)((num == 0) ? null : Il2CppObjectPool.Get<ExploreMakeMenu>(num));
 		}
 		set
 		{
 			// Stored through the write barrier, like the other reference fields, so the native GC
 			// tracks menu.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -45,11 +45,11 @@ public partial class ExploreMakeCard : TheCard
 		{
 			// selected and dying are read and written straight at their native offset. Changes
 			// reach the native object at once, with no notification.
-			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selected));
+			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selected));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selected)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selected)) = value;
 		}
 	}
 
@@ -57,11 +57,11 @@ public partial class ExploreMakeCard : TheCard
 	{
 		get
 		{
-			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dying));
+			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dying));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dying)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dying)) = value;
 		}
 	}
 
@@ -88,7 +88,7 @@ public partial class ExploreMakeCard : TheCard
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 118198, XrefRangeEnd = 118231, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnPointerDown(PointerEventData eventData)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		// This one-slot argument array holds the native pointer of eventData. A null eventData
 		// passes zero.
@@ -96,7 +96,7 @@ public partial class ExploreMakeCard : TheCard
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		// Resolves the virtual slot on the actual native object, so an override in a native
 		// subclass runs. This differs from the direct calls elsewhere in this class.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,12 +104,12 @@ public partial class ExploreMakeCard : TheCard
 	[CachedScanResults(RefRangeStart = 118237, RefRangeEnd = 118238, XrefRangeStart = 118231, XrefRangeEnd = 118237, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Moving(RectTransform rectTransform)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* obj = stackalloc nint[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(rectTransform);
 		// Invoked directly through the method handle, without virtual lookup.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Moving_Private_IEnumerator_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Moving_Private_IEnumerator_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null, so callers of Moving may receive null instead of an
 		// enumerator.
@@ -127,7 +127,7 @@ public partial class ExploreMakeCard : TheCard
 	{
 		nint exc = default(nint);
 		void* obj = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)obj, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

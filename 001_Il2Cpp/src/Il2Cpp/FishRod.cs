@@ -41,7 +41,7 @@ public partial class FishRod : global::UnityEngine.MonoBehaviour
     public unsafe void Start ()
     {
       // Fails before the native call if this wrapper has no native object.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) (null)), out objectPointer);
       Il2CppException.RaiseExceptionIfNecessary(objectPointer);
@@ -51,7 +51,7 @@ public partial class FishRod : global::UnityEngine.MonoBehaviour
     [CallerCount(14040)]
     public unsafe void Update ()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase) (this)));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr objectPointer;
       // Forwards one native Update call; calling it extra times runs the native per-frame logic
       // extra times.

@@ -35,11 +35,11 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 			{
 				// The field offset is looked up on every access from the handle cached in the
 				// static constructor.
-				return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -49,7 +49,7 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 			{
 				// Boxing copies the field's bytes, so changes made through the returned builder
 				// are not written back, and no setter is offered.
-				nint num = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
+				nint num = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(num);
 			}
 		}
@@ -58,17 +58,17 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// A zero field maps to null, and any other value goes through the object pool
 				// rather than a fresh wrapper each read.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FlyingThreePeater_sp>(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the GC write barrier so the collector sees
 				// the new reference; the value fields only need a plain write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -76,11 +76,11 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2));
+				return *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2));
 			}
 			set
 			{
-				*(float*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2)) = value;
+				*(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2)) = value;
 			}
 		}
 
@@ -88,11 +88,11 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__damage_5__3));
+				return *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__damage_5__3));
 			}
 			set
 			{
-				*(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__damage_5__3)) = value;
+				*(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__damage_5__3)) = value;
 			}
 		}
 
@@ -100,11 +100,11 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				return *(PlantType*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__4));
+				return *(PlantType*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__4));
 			}
 			set
 			{
-				*(PlantType*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__4)) = value;
+				*(PlantType*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__4)) = value;
 			}
 		}
 
@@ -112,15 +112,15 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr);
 			}
 			set
 			{
 				// Same barrier rule as the owner field, because the board is also a managed
 				// reference.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -128,11 +128,11 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		{
 			get
 			{
-				return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cnt_5__6));
+				return *(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cnt_5__6));
 			}
 			set
 			{
-				*(int*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cnt_5__6)) = value;
+				*(int*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cnt_5__6)) = value;
 			}
 		}
 
@@ -142,7 +142,7 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 			{
 				// Same as the builder: the awaiter is a boxed copy of the field and is read-only
 				// from here.
-				nint num = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
+				nint num = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
 				return new UniTask.Awaiter(num);
 			}
 		}
@@ -172,12 +172,12 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 102749, XrefRangeEnd = 102780, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = null;
 			IntPtr exc;
 			// The native method runs on the struct's data, so the boxed object is unboxed to pass
 			// a pointer to its fields rather than to the box.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			// Turns a native exception into a managed one, so failures surface here and not later.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -186,12 +186,12 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One argument slot, holding the native pointer of the state machine.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -226,12 +226,12 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 	[CallerCount(0)]
 	public unsafe override void Zhnahou8()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = null;
 		IntPtr exc;
 		// Looks the method up on the object's actual class, so a native override runs instead of
 		// this class's own body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -244,7 +244,7 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 		// explicitly with no arguments.
 		void** ptr = null;
 		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -120,7 +120,7 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			IntPtr exc;
 			// A constructor has no return value, so only exc is inspected.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
 			// Turns a native exception into a managed throw, so a failing native constructor
 			// surfaces here instead of being ignored.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,7 +135,7 @@ public partial class GoldGargantuar : Gargantuar
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(z);
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckDie_b__17_0_Internal_Boolean_Zombie_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckDie_b__17_0_Internal_Boolean_Zombie_0, this.Pointer, (void**)ptr, out exc);
 			// This check must run before the unbox below, because when the native method throws,
 			// intPtr carries no boxed result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -198,11 +198,11 @@ public partial class GoldGargantuar : Gargantuar
 				// The field address is the object pointer plus the field offset, looked up again
 				// on every access. For example, an object at 0x1000 with an offset of 0x18 is read
 				// at 0x1018.
-				return *(int*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -210,7 +210,7 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			get
 			{
-				nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				if (val == 0)
 				{
 					return null;
@@ -219,11 +219,11 @@ public partial class GoldGargantuar : Gargantuar
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr pointer = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// Reference stores go through il2cpp_gc_wbarrier_set_field so the native garbage
 				// collector records the new reference. Writing the pointer into the field directly
 				// would skip that barrier.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -232,7 +232,7 @@ public partial class GoldGargantuar : Gargantuar
 			get
 			{
 				// A zero pointer means no GoldGargantuar is attached and reads back as null.
-				nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				if (val == 0)
 				{
 					return null;
@@ -241,8 +241,8 @@ public partial class GoldGargantuar : Gargantuar
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr pointer = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -255,7 +255,7 @@ public partial class GoldGargantuar : Gargantuar
 			get
 			{
 				IntPtr exc;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter may return no object, which becomes null here.
 				if (intPtr == IntPtr.Zero)
@@ -273,7 +273,7 @@ public partial class GoldGargantuar : Gargantuar
 			get
 			{
 				IntPtr exc;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -288,7 +288,7 @@ public partial class GoldGargantuar : Gargantuar
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -299,7 +299,7 @@ public partial class GoldGargantuar : Gargantuar
 			IntPtr exc;
 			// MoveNext runs entirely in native code; the fields exposed above can be read between
 			// calls.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result arrives boxed and is only unboxed after the exception check above has
 			// passed.
@@ -311,7 +311,7 @@ public partial class GoldGargantuar : Gargantuar
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -361,11 +361,11 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			get
 			{
-				return *(int*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -373,7 +373,7 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			get
 			{
-				nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				if (val == 0)
 				{
 					return null;
@@ -382,8 +382,8 @@ public partial class GoldGargantuar : Gargantuar
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr pointer = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -391,7 +391,7 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			get
 			{
-				nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				if (val == 0)
 				{
 					return null;
@@ -400,8 +400,8 @@ public partial class GoldGargantuar : Gargantuar
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr pointer = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -413,11 +413,11 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			get
 			{
-				return *(float*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2));
+				return *(float*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2));
 			}
 			set
 			{
-				*(float*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2)) = value;
+				*(float*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__2)) = value;
 			}
 		}
 
@@ -428,7 +428,7 @@ public partial class GoldGargantuar : Gargantuar
 			get
 			{
 				IntPtr exc;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -445,7 +445,7 @@ public partial class GoldGargantuar : Gargantuar
 			get
 			{
 				IntPtr exc;
-				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -460,7 +460,7 @@ public partial class GoldGargantuar : Gargantuar
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -469,7 +469,7 @@ public partial class GoldGargantuar : Gargantuar
 		public unsafe bool MoveNext()
 		{
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result arrives boxed and is only unboxed after the exception check above has
 			// passed.
@@ -481,7 +481,7 @@ public partial class GoldGargantuar : Gargantuar
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr exc;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -541,7 +541,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void Awake()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -550,7 +550,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void SetWeapon()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetWeapon_Protected_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -559,7 +559,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void FirstArmorBroken()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -570,7 +570,7 @@ public partial class GoldGargantuar : Gargantuar
 		IntPtr exc;
 		// Private native methods are invoked straight through their bound method pointer, with no
 		// virtual lookup, so the GoldGargantuar implementation always runs.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PurifyDebuffs_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PurifyDebuffs_Private_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -581,7 +581,7 @@ public partial class GoldGargantuar : Gargantuar
 		IntPtr exc;
 		// Runs the native routine directly. Any native exception it raises is rethrown by the next
 		// line.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartBigger_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartBigger_Private_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -590,7 +590,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe void EndABigger()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndABigger_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndABigger_Private_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -599,7 +599,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe global::Il2CppSystem.Collections.IEnumerator Bigger()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bigger_Private_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bigger_Private_IEnumerator_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns null when the native method hands back no enumerator; otherwise it returns a
 		// wrapper over the native one.
@@ -611,7 +611,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe void AnimRise()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimRise_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimRise_Private_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -620,7 +620,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe global::Il2CppSystem.Collections.IEnumerator CheckDie()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDie_Private_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDie_Private_IEnumerator_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns null when the native method hands back no enumerator; otherwise it returns a
 		// wrapper over the native one.
@@ -632,7 +632,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void AnimCrash()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimCrash_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimCrash_Protected_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -641,7 +641,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void SetJalaed()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -650,7 +650,7 @@ public partial class GoldGargantuar : Gargantuar
 	public unsafe override void AddPoisonLevel()
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_Void_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -660,7 +660,7 @@ public partial class GoldGargantuar : Gargantuar
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GoldGargantuar>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -678,11 +678,11 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			// A native bool occupies one byte. Any nonzero byte reads as true, and the setter
 			// writes exactly 1 or 0.
-			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purified)) != 0;
+			return *(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purified)) != 0;
 		}
 		set
 		{
-			*(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purified)) = (byte)(value ? 1 : 0);
+			*(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purified)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -692,11 +692,11 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			// Uses the same one-byte layout as purified: nonzero reads as true, and the setter
 			// writes 1 or 0.
-			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pardoded)) != 0;
+			return *(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pardoded)) != 0;
 		}
 		set
 		{
-			*(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pardoded)) = (byte)(value ? 1 : 0);
+			*(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pardoded)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -704,11 +704,11 @@ public partial class GoldGargantuar : Gargantuar
 	{
 		get
 		{
-			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigCrash)) != 0;
+			return *(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigCrash)) != 0;
 		}
 		set
 		{
-			*(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigCrash)) = (byte)(value ? 1 : 0);
+			*(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigCrash)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -718,11 +718,11 @@ public partial class GoldGargantuar : Gargantuar
 		{
 			// Uses the same one-byte layout as purified: nonzero reads as true, and the setter
 			// writes 1 or 0.
-			return *(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wudi)) != 0;
+			return *(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wudi)) != 0;
 		}
 		set
 		{
-			*(byte*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wudi)) = (byte)(value ? 1 : 0);
+			*(byte*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wudi)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -730,13 +730,13 @@ public partial class GoldGargantuar : Gargantuar
 	{
 		get
 		{
-			nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
+			nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
 			// A zero field value reads as null; otherwise the native list is wrapped.
 			return (val == 0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Zombie>>(val);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			// The object pointer is used twice: once as the owner handed to the write barrier, and
 			// once as the base that the field offset is added to.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -747,13 +747,13 @@ public partial class GoldGargantuar : Gargantuar
 	{
 		get
 		{
-			nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
+			nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
 			// A zero field value reads as null; otherwise the native SpriteRenderer is wrapped.
 			return (val == 0) ? null : Il2CppObjectPool.Get<SpriteRenderer>(val);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -762,13 +762,13 @@ public partial class GoldGargantuar : Gargantuar
 	{
 		get
 		{
-			nint val = *(nint*)(((Il2CppObjectBase)this).Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigger));
+			nint val = *(nint*)(this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigger));
 			// A zero field value reads as null; otherwise the native Coroutine is wrapped.
 			return (val == 0) ? null : Il2CppObjectPool.Get<Coroutine>(val);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigger), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}

@@ -17,7 +17,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             void* ptr = null;
             // A null argument array is passed because the native constructor takes no parameters.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception reported through intPtr is rethrown as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

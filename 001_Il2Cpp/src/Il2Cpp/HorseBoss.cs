@@ -186,8 +186,8 @@ public unsafe partial class HorseBoss : Zombie
             {
                 // The casts through object select the Il2CppObjectBase overloads. Both calls
                 // behave the same as in the other reference setters.
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -687,7 +687,7 @@ public unsafe partial class HorseBoss : Zombie
         // for an interface-typed argument. An explicit cast from object throws
         // InvalidCastException when target is not an Il2CppObjectBase.
         nint* args = stackalloc nint[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)target);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(target);
         // CanAttack is virtual, so it is resolved against this object's native class before the
         // call. That way a native subclass's version decides.
         nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
@@ -703,7 +703,7 @@ public unsafe partial class HorseBoss : Zombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         nint* args = stackalloc nint[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
         // OnTriggerStay2D is private natively and is invoked directly, with collision passed as
         // the single argument pointer.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);

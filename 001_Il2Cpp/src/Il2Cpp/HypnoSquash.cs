@@ -32,15 +32,15 @@ public unsafe partial class HypnoSquash : Squash
 	[CallerCount(0)]
 	public override unsafe void ActionOnZombie(global::Il2Cpp.Zombie zombie)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		// One argument slot, holding the zombie's native pointer. It lives on the stack only for
 		// this call.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// Resolved on the object's actual native class, so an override further down the hierarchy
 		// runs.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ActionOnZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -39,12 +39,12 @@ public unsafe partial class HypnoTorch : TorchWood
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82159, XrefRangeEnd = 82164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool OnEat(global::Il2Cpp.Zombie zombie)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// Virtual lookup on the native class, so a subclass override of OnEat is the one called.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		// Must come before the unbox below. The returned box is only read once no native exception
 		// was reported.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
@@ -57,12 +57,12 @@ public unsafe partial class HypnoTorch : TorchWood
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82164, XrefRangeEnd = 82170, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnTriggerEnter2D(Collider2D collision)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		// One slot for the collider's native pointer, valid only during this call.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

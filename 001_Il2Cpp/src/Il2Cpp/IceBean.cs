@@ -47,7 +47,7 @@ public unsafe partial class IceBean : Plant
 			{
 				// Stores the native pointer of value, so the native side sees the object this
 				// wrapper refers to.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.IceBean.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.IceBean.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -76,7 +76,7 @@ public unsafe partial class IceBean : Plant
 			}
 			set
 			{
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.IceBean.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.IceBean.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -89,21 +89,21 @@ public unsafe partial class IceBean : Plant
 			// here.
 			IntPtr val = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.IceBean.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.IceBean.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
 		[CallerCount(0)]
 		public bool _AttributeEvent_b__1_0(global::Il2Cpp.Plant plant)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			// One slot for the plant's native pointer, valid only for the call.
 			IntPtr* ptr2 = stackalloc IntPtr[1];
-			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)plant);
+			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
 			// Invoked with the stored method pointer directly, without virtual lookup, so no
 			// override is resolved.
-			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.IceBean.__c.NativeMethodInfoPtr__AttributeEvent_b__1_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
+			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.IceBean.__c.NativeMethodInfoPtr__AttributeEvent_b__1_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			// Checked before the unbox on the next line, which reads the returned bool from its
 			// box.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

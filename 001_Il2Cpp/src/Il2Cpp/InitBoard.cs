@@ -47,11 +47,11 @@ public partial class InitBoard : MonoBehaviour
 			{
 				// Reads the int at the field's offset from the object pointer. The NotNull
 				// conversion throws rather than read through a zero pointer.
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -59,7 +59,7 @@ public partial class InitBoard : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 				// The builder is a struct field, so it is returned as a boxed value built from the
 				// bytes at that offset.
 				return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, intPtr));
@@ -70,7 +70,7 @@ public partial class InitBoard : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// A zero pointer in the slot maps to null. Otherwise the object pool supplies the
 				// managed wrapper for that native object.
@@ -78,10 +78,10 @@ public partial class InitBoard : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -89,7 +89,7 @@ public partial class InitBoard : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));
 			}
 		}
@@ -103,12 +103,12 @@ public partial class InitBoard : MonoBehaviour
 		public unsafe void MoveNext()
 		{
 			// Fails early on a null or released wrapper, before any native call is made.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = (IntPtr)(void*)null;
 			// The native method runs on the struct itself, so it receives the unboxed data
 			// pointer, not the box.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)(void*)intPtr, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr, out exc);
 			// Rethrows any exception the native call reported through exc as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -117,13 +117,13 @@ public partial class InitBoard : MonoBehaviour
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, RefRangeStart = 0, RefRangeEnd = 0)]
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// One argument slot holds the state machine pointer. A null stateMachine passes a zero
 			// pointer.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -272,7 +272,7 @@ public partial class InitBoard : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -284,11 +284,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) = (byte)(value ? 1 : 0);
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -296,14 +296,14 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Board>(intPtr2) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -311,14 +311,14 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<InGameUI>(intPtr2) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -330,11 +330,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_beforeInit));
+			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_beforeInit));
 		}
 		set
 		{
-			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_beforeInit)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_beforeInit)) = value;
 		}
 	}
 
@@ -342,11 +342,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_select));
+			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_select));
 		}
 		set
 		{
-			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_select)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_select)) = value;
 		}
 	}
 
@@ -354,11 +354,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_startGame));
+			return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_startGame));
 		}
 		set
 		{
-			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_startGame)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_camPos_startGame)) = value;
 		}
 	}
 
@@ -366,11 +366,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_showPos));
+			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_showPos));
 		}
 		set
 		{
-			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_showPos)) = value;
+			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_showPos)) = value;
 		}
 	}
 
@@ -378,11 +378,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_hidePos));
+			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_hidePos));
 		}
 		set
 		{
-			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_hidePos)) = value;
+			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seedBank_hidePos)) = value;
 		}
 	}
 
@@ -390,11 +390,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_showPos));
+			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_showPos));
 		}
 		set
 		{
-			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_showPos)) = value;
+			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_showPos)) = value;
 		}
 	}
 
@@ -402,11 +402,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_hidePos));
+			return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_hidePos));
 		}
 		set
 		{
-			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_hidePos)) = value;
+			*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bottom_hidePos)) = value;
 		}
 	}
 
@@ -417,11 +417,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiMoveDuring));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiMoveDuring));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiMoveDuring)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiMoveDuring)) = value;
 		}
 	}
 
@@ -433,10 +433,10 @@ public partial class InitBoard : MonoBehaviour
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 52740, XrefRangeEnd = 52797, RefRangeStart = 52797, RefRangeEnd = 52798)]
 	public unsafe void AddCard()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = (IntPtr)(void*)null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -451,7 +451,7 @@ public partial class InitBoard : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = (IntPtr)(void*)null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -24,12 +24,12 @@ public partial class InputButton : UIButton
 			// Reads the field straight from the native object's memory at the offset the runtime
 			// reports for keyCode. Il2CppObjectBaseToPtrNotNull throws if this wrapper has no
 			// native object behind it.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode));
 			return *(KeyCode*)(void*)intPtr;
 		}
 		set
 		{
-			*(KeyCode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode)) = value;
+			*(KeyCode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode)) = value;
 		}
 	}
 
@@ -59,11 +59,11 @@ public partial class InputButton : UIButton
 	public unsafe override void OnMouseDown()
 	{
 		// Throws before the call if the wrapper has no native object.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Resolves the virtual method on the object's own native class, so an override in a native
 		// subclass is the one that runs. It takes no arguments, hence null.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnMouseDown_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseDown_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns an exception raised on the native side into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -72,9 +72,9 @@ public partial class InputButton : UIButton
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 163856, XrefRangeEnd = 163865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnMouseUp()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnMouseUp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUp_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -82,9 +82,9 @@ public partial class InputButton : UIButton
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 163865, XrefRangeEnd = 163874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnMouseUpAsButton()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -95,7 +95,7 @@ public partial class InputButton : UIButton
 	{
 		IntPtr exc = default(IntPtr);
 		// The native object is allocated first, then the native constructor runs on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -129,7 +129,7 @@ public class IronGargantuar : Zombie
 		// form, so a null collider reaches the native method as a null pointer rather than
 		// throwing here.
 		System.IntPtr* param_ptrs = stackalloc System.IntPtr[1];
-		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)collision);
+		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_ptrs, out exc_ptr);
 
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
@@ -141,7 +141,7 @@ public class IronGargantuar : Zombie
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc_ptr;
 		System.IntPtr* param_ptrs = stackalloc System.IntPtr[1];
-		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)collision);
+		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// The method is private in the game. It is invoked directly with its own method pointer
 		// because there is no virtual slot to resolve.
 		System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_ptrs, out exc_ptr);

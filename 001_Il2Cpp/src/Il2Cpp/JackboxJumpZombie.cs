@@ -39,7 +39,7 @@ public class JackboxJumpZombie : SuperPogoZombie
 		// A single argument slot. A null arm passes through as a null native pointer instead of
 		// throwing in managed code.
 		System.IntPtr* param_ptrs = stackalloc System.IntPtr[1];
-		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)arm);
+		*param_ptrs = IL2CPP.Il2CppObjectBaseToPtr(arm);
 		// Resolved through the object's native vtable, so an override further down the game's
 		// class hierarchy is the one that runs.
 		System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_ptrs, out exc_ptr);

@@ -32,10 +32,10 @@ public partial class Kirov_a : Zombie
 		{
 			// Throws before any native call if this wrapper holds no native object. The result is
 			// thrown away on purpose.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
 			// This has to run before unboxing, because when the native side threw, the return
 			// pointer is not a boxed float.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -53,10 +53,10 @@ public partial class Kirov_a : Zombie
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -66,9 +66,9 @@ public partial class Kirov_a : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 126787, XrefRangeEnd = 126788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Awake()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -76,9 +76,9 @@ public partial class Kirov_a : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 126804, XrefRangeEnd = 126831, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AttributeEvent()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -86,10 +86,10 @@ public partial class Kirov_a : Zombie
 	[CachedScanResults(RefRangeStart = 126864, RefRangeEnd = 126865, XrefRangeStart = 126831, XrefRangeEnd = 126864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AnimShoot()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -97,13 +97,13 @@ public partial class Kirov_a : Zombie
 	[CachedScanResults(RefRangeStart = 16370, RefRangeEnd = 16549, XrefRangeStart = 16370, XrefRangeEnd = 16549, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool CanAttack(IDamageable target)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// One slot holds the single argument. A null target is passed on as a null pointer rather
 		// than rejected here.
 		void** intPtr = stackalloc void*[1];
-		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)target);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref exc);
+		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -111,10 +111,10 @@ public partial class Kirov_a : Zombie
 	[CallerCount(0)]
 	public unsafe void CrashEvent()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -129,7 +129,7 @@ public partial class Kirov_a : Zombie
 	{
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -174,11 +174,11 @@ public partial class Kirov_a : Zombie
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField));
+			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField)) = value;
+			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField)) = value;
 		}
 	}
 }

@@ -71,7 +71,7 @@ public class LegionZombie : Zombie
 	{
 		// The method is resolved through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		// An exception raised on the native side is rethrown here as a managed exception. Without
 		// this call a native failure would go unnoticed by the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127233, XrefRangeEnd = 127269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()
 	{
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -95,7 +95,7 @@ public class LegionZombie : Zombie
 		// for the duration of this call.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(arm);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -105,7 +105,7 @@ public class LegionZombie : Zombie
 	{
 		IntPtr exc = default(IntPtr);
 		// The native call returns the bool boxed as an object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_CheckAllLegionFall_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_CheckAllLegionFall_Private_Boolean_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing reads the bool out of the returned box. This line is reached only when no
 		// native exception was raised.
@@ -116,7 +116,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127302, XrefRangeEnd = 127307, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void AttributeEvent()
 	{
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -124,7 +124,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127308, XrefRangeEnd = 127342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void SecondArmorBroken()
 	{
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -132,7 +132,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127414, XrefRangeEnd = 127463, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void SecondArmorFall()
 	{
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, LegionZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, LegionZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,7 +142,7 @@ public class LegionZombie : Zombie
 	{
 		// This native method is private and is invoked directly on the stored handle, with no
 		// virtual lookup, so subclasses cannot redirect it.
-		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimQuickMove_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimQuickMove_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -150,7 +150,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127473, XrefRangeEnd = 127502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AnimQuickMoveOver()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimQuickMoveOver_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimQuickMoveOver_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,7 +158,7 @@ public class LegionZombie : Zombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127502, XrefRangeEnd = 127508, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AnimExplode()
 	{
-		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimExplode_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_AnimExplode_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -167,7 +167,7 @@ public class LegionZombie : Zombie
 	public unsafe IEnumerator DelayExplode()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_DelayExplode_Private_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr_DelayExplode_Private_IEnumerator_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return maps to null rather than to a wrapper around a null pointer.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
@@ -181,7 +181,7 @@ public class LegionZombie : Zombie
 		// The chained constructor above has already allocated the native object. This call runs
 		// the native constructor body on it, so the object is not fully set up until it returns.
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +193,7 @@ public class LegionZombie : Zombie
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(z);
 		// Passes z as the single native argument. The bool result is unboxed the same way as in
 		// CheckAllLegionFall.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr__CheckAllLegionFall_b__11_0_Private_Boolean_Zombie_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LegionZombie.NativeMethodInfoPtr__CheckAllLegionFall_b__11_0_Private_Boolean_Zombie_0, this.Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -252,14 +252,14 @@ public class LegionZombie : Zombie
 	{
 		get
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_particle);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_particle);
 			// A zero native pointer comes back as null. Otherwise the pool supplies a wrapper for
 			// that pointer.
 			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ParticleSystem>(*(IntPtr*)(void*)intPtr) : null;
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new reference. Writing the pointer straight into the field would skip that step.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_particle), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -272,11 +272,11 @@ public class LegionZombie : Zombie
 		{
 			// The native bool takes one byte. Any nonzero byte reads as true, and the setter
 			// writes only 1 or 0.
-			return *(byte*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_leader)) != 0;
+			return *(byte*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_leader)) != 0;
 		}
 		set
 		{
-			*(byte*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_leader)) = (byte)(value ? 1 : 0);
+			*(byte*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_leader)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -287,11 +287,11 @@ public class LegionZombie : Zombie
 			// Raw read of the native int with no range check. The value is whatever the native
 			// side or a caller last stored, and nothing here keeps startColumn at or below
 			// endColumn.
-			return *(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_startColumn));
+			return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_startColumn));
 		}
 		set
 		{
-			*(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_startColumn)) = value;
+			*(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_startColumn)) = value;
 		}
 	}
 
@@ -299,11 +299,11 @@ public class LegionZombie : Zombie
 	{
 		get
 		{
-			return *(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_endColumn));
+			return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_endColumn));
 		}
 		set
 		{
-			*(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_endColumn)) = value;
+			*(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_endColumn)) = value;
 		}
 	}
 
@@ -311,14 +311,14 @@ public class LegionZombie : Zombie
 	{
 		get
 		{
-			IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_teammate);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_teammate);
 			// A zero pointer in the native field means there is no teammate, and the getter yields
 			// null.
 			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)(void*)intPtr) : null;
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_teammate), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -356,7 +356,7 @@ public class LegionZombie : Zombie
 		[CachedScanResults(RefRangeStart = 2258, RefRangeEnd = 16298, XrefRangeStart = 2258, XrefRangeEnd = 16298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -366,7 +366,7 @@ public class LegionZombie : Zombie
 		{
 			// Advances the native enumerator. By the usual IEnumerator contract, the box holds
 			// false once there are no more items.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -379,7 +379,7 @@ public class LegionZombie : Zombie
 			{
 				// Goes through the generic interface getter. The non-generic getter below calls a
 				// separate native method, so the two are resolved independently.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
@@ -389,7 +389,7 @@ public class LegionZombie : Zombie
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127227, XrefRangeEnd = 127232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -401,7 +401,7 @@ public class LegionZombie : Zombie
 			{
 				// Uses the non-generic interface getter. A zero result maps to null, as in the
 				// generic getter.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LegionZombie._DelayExplode_d__21.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
@@ -439,11 +439,11 @@ public class LegionZombie : Zombie
 			{
 				// The enumerator's native state value, read and written as a raw int with no
 				// validation.
-				return *(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___1__state));
+				return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -451,12 +451,12 @@ public class LegionZombie : Zombie
 		{
 			get
 			{
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___2__current);
+				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___2__current);
 				return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(*(IntPtr*)(void*)intPtr) : null;
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = this.Pointer;
 				// The current value is a reference, so it is stored through the write barrier like
 				// the outer reference fields.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -468,12 +468,12 @@ public class LegionZombie : Zombie
 			get
 			{
 				// A zero pointer here yields null instead of a LegionZombie wrapper.
-				IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___4__this);
+				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___4__this);
 				return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)(void*)intPtr) : null;
 			}
 			set
 			{
-				IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+				IntPtr pointer = this.Pointer;
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -482,11 +482,11 @@ public class LegionZombie : Zombie
 		{
 			get
 			{
-				return *(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__i_5__2));
+				return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__i_5__2));
 			}
 			set
 			{
-				*(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__i_5__2)) = value;
+				*(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__i_5__2)) = value;
 			}
 		}
 
@@ -494,11 +494,11 @@ public class LegionZombie : Zombie
 		{
 			get
 			{
-				return *(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__j_5__3));
+				return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__j_5__3));
 			}
 			set
 			{
-				*(int*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__j_5__3)) = value;
+				*(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr__j_5__3)) = value;
 			}
 		}
 	}

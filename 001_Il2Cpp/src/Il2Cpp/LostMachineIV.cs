@@ -54,9 +54,9 @@ namespace Il2Cpp
             {
                 // The return value is discarded. The call only fails early if the wrapper no
                 // longer points at a live native object.
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___ret_throw_exc;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBroken_Public_Virtual_Final_New_get_Boolean_0, this.Pointer, (void**)null, out ___ret_throw_exc);
                 // A native exception is rethrown here as a managed one, so callers see failures
                 // from the game code as ordinary exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
@@ -72,9 +72,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127949, XrefRangeEnd = 127950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Awake()
         {
-            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___ret_throw_exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, (void**)null, out ___ret_throw_exc);
             Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
         }
         
@@ -85,9 +85,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127950, XrefRangeEnd = 127954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void AttributeEvent()
         {
-            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___ret_throw_exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), this.Pointer, (void**)null, out ___ret_throw_exc);
             Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
         }
         
@@ -98,9 +98,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127954, XrefRangeEnd = 127969, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void AnimShoot()
         {
-            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___ret_throw_exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, this.Pointer, (void**)null, out ___ret_throw_exc);
             Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
         }
         
@@ -112,9 +112,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127969, XrefRangeEnd = 127975, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnBreakDown()
         {
-            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___ret_throw_exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreakDown_Public_Virtual_Final_New_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreakDown_Public_Virtual_Final_New_Void_0, this.Pointer, (void**)null, out ___ret_throw_exc);
             Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
         }
         
@@ -128,7 +128,7 @@ namespace Il2Cpp
         public unsafe LostMachineIV() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2Cpp.LostMachineIV>.NativeClassPtr))
         {
             IntPtr ___ret_throw_exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out ___ret_throw_exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out ___ret_throw_exc);
             Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
         }
         
@@ -146,7 +146,7 @@ namespace Il2Cpp
             {
                 // The field's address is the object pointer plus the field offset. For example, an
                 // offset of 0x20 on an object at 0x1000 reads the reference stored at 0x1020.
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_red));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_red));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SpriteRenderer result;
                 // A zero pointer means the native field holds no sprite renderer, so null is
@@ -163,10 +163,10 @@ namespace Il2Cpp
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference field must be written through the GC write barrier so the native
                 // collector keeps track of the new value. Passing null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_red)), IL2CPP.Il2CppObjectBaseToPtr(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_red)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -178,12 +178,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsBroken_k__BackingField));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsBroken_k__BackingField));
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsBroken_k__BackingField)) = value;
+                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsBroken_k__BackingField)) = value;
             }
         }
         
@@ -217,12 +217,12 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127883, XrefRangeEnd = 127949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()
             {
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___ret_throw_exc;
                 // Instance methods on a value type take a pointer to the struct data, not to the
                 // box. The box is therefore unboxed first, and changes land in the boxed copy this
                 // wrapper holds.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))), (void**)null, out ___ret_throw_exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___ret_throw_exc);
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
             }
             
@@ -230,13 +230,13 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
-                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
+                global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___ret_throw_exc;
                 // The single argument is passed as an array holding one object pointer. The stack
                 // buffer only lives for the duration of this call.
                 IntPtr* reference = stackalloc IntPtr[1];
-                *reference = IL2CPP.Il2CppObjectBaseToPtr(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine));
-                var obj = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))), (void**)reference, out ___ret_throw_exc);
+                *reference = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                var obj = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)reference, out ___ret_throw_exc);
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
             }
             
@@ -256,12 +256,12 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                     return new global::Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, intPtr));
                 }
             }
@@ -282,7 +282,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     global::Il2Cpp.LostMachineIV result;
                     // A zero pointer yields null, which means the routine holds no owning machine.
@@ -298,8 +298,8 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -311,7 +311,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                     return new global::Il2CppCysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, intPtr));
                 }
             }

@@ -130,12 +130,12 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		{
 			// Fails early if this wrapper no longer has a native object behind it, before any
 			// argument is prepared.
-			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// Parameterless native calls still need a valid address for the argument array, so
 			// this empty slot stands in.
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drawing_Public_get_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drawing_Public_get_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			// Turns an exception raised inside the game code into a managed exception here, rather
 			// than letting it pass silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -148,13 +148,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17131, XrefRangeEnd = 17132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
-			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			// This one-slot argument array lives on the stack. That is enough because
 			// il2cpp_runtime_invoke finishes before the method returns.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Drawing_Private_set_Void_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Drawing_Private_set_Void_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -164,10 +164,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
 		{
-			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tool_Public_get_Int32_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tool_Public_get_Int32_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed int. Unboxing gives the address of the value, which
 			// is copied out here.
@@ -183,10 +183,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
 		{
-			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -201,11 +201,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17132, XrefRangeEnd = 17137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_OnColorPicked(global::Il2CppSystem.Action<UnityEngine.Color> value)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnColorPicked_Public_add_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnColorPicked_Public_add_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -218,11 +218,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17137, XrefRangeEnd = 17142, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_OnColorPicked(global::Il2CppSystem.Action<UnityEngine.Color> value)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnColorPicked_Public_rem_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnColorPicked_Public_rem_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -234,10 +234,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17142, XrefRangeEnd = 17160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Awake()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -249,11 +249,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 17169, RefRangeEnd = 17172, XrefRangeStart = 17160, XrefRangeEnd = 17169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe UnityEngine.Vector2 Point(UnityEngine.EventSystems.PointerEventData data)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
-		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Point_Private_Vector2_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Point_Private_Vector2_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result comes back boxed. The Vector2 is copied out of the box, so the caller owns an
 		// independent value.
@@ -268,11 +268,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17172, XrefRangeEnd = 17177, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnPointerDown(UnityEngine.EventSystems.PointerEventData data)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -280,11 +280,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17177, XrefRangeEnd = 17180, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnDrag(UnityEngine.EventSystems.PointerEventData data)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -292,11 +292,11 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17180, XrefRangeEnd = 17183, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnPointerUp(UnityEngine.EventSystems.PointerEventData data)
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out exception);
+		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -307,10 +307,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17185, XrefRangeEnd = 17186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void EndStroke()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStroke_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStroke_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -322,10 +322,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDisable()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -333,10 +333,10 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 17186, XrefRangeEnd = 17204, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDestroy()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -347,7 +347,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -370,19 +370,19 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		{
 			// The field offset is looked up on every access and added to the object's native
 			// address.
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField));
 			IntPtr intPtr = *(IntPtr*)(void*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MaLiangCanvasData>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference. The int and Vector2 fields below hold no references and are written
 			// in place.
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -468,13 +468,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tool_k__BackingField));
 			return *(int*)(void*)pointer;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tool_k__BackingField)) = value;
 		}
 	}
@@ -488,16 +488,16 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked));
 			IntPtr intPtr = *(IntPtr*)(void*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<UnityEngine.Color>>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -508,16 +508,16 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect));
 			IntPtr intPtr = *(IntPtr*)(void*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.RectTransform>(intPtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -528,13 +528,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointer));
 			return *(int*)(void*)pointer;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointer)) = value;
 		}
 	}
@@ -547,13 +547,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeStart));
 			return *(UnityEngine.Vector2*)(void*)pointer;
 		}
 		set
 		{
-			*(UnityEngine.Vector2*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)
+			*(UnityEngine.Vector2*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeStart)) = value;
 		}
 	}

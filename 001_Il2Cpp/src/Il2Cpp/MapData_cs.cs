@@ -51,7 +51,7 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 		{
 			// Stores the native pointer of the given set into the static field, replacing it for
 			// all native readers.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SnowMaps, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SnowMaps, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -80,7 +80,7 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 		[param: DisallowNull]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SceneName, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SceneName, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -109,7 +109,7 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 		[param: DisallowNull]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OldToNewMap, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OldToNewMap, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

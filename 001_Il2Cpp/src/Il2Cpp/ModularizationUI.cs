@@ -24,7 +24,7 @@ public partial class ModularizationUI : MonoBehaviour
 		{
 			// The field is read at this object's native address plus the field offset; this needs
 			// a live native object behind the wrapper.
-			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu);
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu);
 			nint num = *(nint*)(void*)obj;
 			BaseMenu result;
 			if (num != 0)
@@ -41,10 +41,10 @@ public partial class ModularizationUI : MonoBehaviour
 		[param: DisallowNull]
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the GC write barrier so the native collector tracks the new
 			// reference; a plain store at the offset would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -95,12 +95,12 @@ public partial class ModularizationUI : MonoBehaviour
 	public unsafe void CreateUI(string name)
 	{
 		// Only checks that this wraps a non-null native object; the result is discarded.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native string's address serves as the one-element argument array passed to the
 		// invoke call.
 		nint num = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUI_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&num), out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUI_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&num), out obj);
 		// A failure inside the native method is raised here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -120,7 +120,7 @@ public partial class ModularizationUI : MonoBehaviour
 	public unsafe void CreateButton()
 	{
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -139,7 +139,7 @@ public partial class ModularizationUI : MonoBehaviour
 	public unsafe void CreateEnter()
 	{
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEnter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEnter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -161,7 +161,7 @@ public partial class ModularizationUI : MonoBehaviour
 		nint obj;
 		// il2cpp_object_new only allocates, so the native constructor is invoked explicitly on the
 		// new object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

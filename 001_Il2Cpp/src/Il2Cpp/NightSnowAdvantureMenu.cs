@@ -35,7 +35,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -61,13 +61,13 @@ public class NightSnowAdvantureMenu : BaseMenu
 		public unsafe bool _InitLevels_b__2_0(TheButton button)
 		{
 			// Fails before any marshalling when this wrapper holds no native object.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
 			// One pointer slot per native parameter.
 			nint* intPtrArgs = stackalloc nint[1];
 			// A null button is allowed here and is passed as a zero pointer.
-			intPtrArgs[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)button);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__2_0_Internal_Boolean_TheButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrArgs, out exc);
+			intPtrArgs[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__2_0_Internal_Boolean_TheButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns a boxed bool, which is unboxed and read in place.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -87,7 +87,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -105,7 +105,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			{
 				// Static reference fields are set through the runtime so the value stays visible
 				// to the native collector.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -127,7 +127,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr))
 		{
 			nint exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -150,9 +150,9 @@ public class NightSnowAdvantureMenu : BaseMenu
 		[CallerCount(0)]
 		public unsafe void _InitLevels_b__1()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -161,12 +161,12 @@ public class NightSnowAdvantureMenu : BaseMenu
 			get
 			{
 				// The field offset is queried from the runtime on every access, not cached.
-				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID));
+				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID));
 				return *(int*)(void*)addr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID)) = value;
 			}
 		}
 
@@ -174,16 +174,16 @@ public class NightSnowAdvantureMenu : BaseMenu
 		{
 			get
 			{
-				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				nint num = *(nint*)(void*)addr;
 				return (num != 0) ? Il2CppObjectPool.Get<global::Il2Cpp.NightSnowAdvantureMenu>(num) : null;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier rule as the levels setter, because this field holds an object
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -202,7 +202,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 	{
 		get
 		{
-			nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
+			nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
 			nint num = *(nint*)(void*)addr;
 			// A zero native pointer maps to null. Otherwise the pool hands back a wrapper for that
 			// address.
@@ -210,10 +210,10 @@ public class NightSnowAdvantureMenu : BaseMenu
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new list. A raw pointer write could let it be collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -221,10 +221,10 @@ public class NightSnowAdvantureMenu : BaseMenu
 	[CallerCount(1)]
 	public unsafe void InitLevels()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// The returned pointer is ignored because InitLevels returns void.
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLevels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLevels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -232,11 +232,11 @@ public class NightSnowAdvantureMenu : BaseMenu
 	[CallerCount(0)]
 	public override unsafe void Awake()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// The method is resolved on the object's runtime class, so a native override of Awake runs
 		// instead of the base entry.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception into a managed throw. Without this check a failed call would
 		// return silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -262,7 +262,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NightSnowAdvantureMenu>.NativeClassPtr))
 	{
 		nint exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -65,12 +65,12 @@ public partial class NormalZombie : Zombie
     {
         // Checked first so a proxy with no native object fails here rather than inside the runtime
         // call.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
         // The method is resolved against the object's runtime class, so a subclass override runs.
         // There are no arguments, so the argument array is null.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         // Exceptions thrown in native code come back through the out parameter and are rethrown
         // here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -80,10 +80,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128597, XrefRangeEnd = 128607, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe override void Start()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -91,10 +91,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128607, XrefRangeEnd = 128612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe override void OnAnimatorMove()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAnimatorMove_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -102,11 +102,11 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128612, XrefRangeEnd = 128616, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe void MoveWaterUpdate()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
         // The private, non-virtual method is invoked directly with no virtual lookup.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveWaterUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveWaterUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -114,10 +114,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe override void FirstArmorBroken()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -125,10 +125,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128616, XrefRangeEnd = 128617, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe override void SecondArmorBroken()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -136,10 +136,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 128635, RefRangeEnd = 128638, XrefRangeStart = 128617, XrefRangeEnd = 128635, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe void EnterWater()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterWater_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterWater_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -147,10 +147,10 @@ public partial class NormalZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128638, XrefRangeEnd = 128656, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe void ExitWater()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitWater_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitWater_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -160,7 +160,7 @@ public partial class NormalZombie : Zombie
     {
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     

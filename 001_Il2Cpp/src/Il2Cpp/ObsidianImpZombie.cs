@@ -28,11 +28,11 @@ public partial class ObsidianImpZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128662, XrefRangeEnd = 128669, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe void SetParticle()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
         // The private method is called directly, with no virtual lookup and no arguments.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -40,26 +40,26 @@ public partial class ObsidianImpZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 128669, XrefRangeEnd = 128670, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0L)]
     public unsafe override void Awake()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
         // Dispatch goes through the object's runtime class, so an override further down still
         // runs.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
     [CallerCount(0)]
     public unsafe override bool CanAttack(global::Il2Cpp.IDamageable target)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = IntPtr.Zero;
         // A one-slot argument array: the runtime takes each argument as a pointer, and a reference
         // argument is passed as its object pointer.
         var ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) target);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
         // The virtual lookup picks the most derived CanAttack for this object before invoking it.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The bool comes back boxed as a runtime object, so it is unboxed and read through the
         // data pointer.
@@ -72,7 +72,7 @@ public partial class ObsidianImpZombie : Zombie
     {
         var __exception = IntPtr.Zero;
         var ptr = (IntPtr*) null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     

@@ -24,11 +24,11 @@ public class PaddleController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23105, XrefRangeEnd = 23108, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void Start()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // The native method is called with no arguments. Any native exception is returned through exc
     // and rethrown on the next line.
-    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -36,9 +36,9 @@ public class PaddleController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23108, XrefRangeEnd = 23133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void Update()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -62,7 +62,7 @@ public class PaddleController : MonoBehaviour
     // The native object already exists from il2cpp_object_new in the initializer. This call runs
     // its native constructor on it.
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(PaddleController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -95,11 +95,11 @@ public class PaddleController : MonoBehaviour
   {
     get
     {
-      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_speed));
+      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_speed));
     }
     set
     {
-      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_speed)) = value;
+      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_speed)) = value;
     }
   }
 
@@ -108,11 +108,11 @@ public class PaddleController : MonoBehaviour
     get
     {
       // boundaryX is stored as one float. This wrapper applies no clamping with it.
-      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_boundaryX));
+      return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_boundaryX));
     }
     set
     {
-      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_boundaryX)) = value;
+      *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_boundaryX)) = value;
     }
   }
 
@@ -121,11 +121,11 @@ public class PaddleController : MonoBehaviour
     get
     {
       // The field is read as a single byte through a bool pointer at its offset.
-      return *(bool*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_mouse));
+      return *(bool*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_mouse));
     }
     set
     {
-      *(bool*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_mouse)) = value;
+      *(bool*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_mouse)) = value;
     }
   }
 
@@ -133,16 +133,16 @@ public class PaddleController : MonoBehaviour
   {
     get
     {
-      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_board));
+      IntPtr objectPointer = *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_board));
       // A zero pointer yields null rather than a wrapper.
       return objectPointer == IntPtr.Zero ? (Board) null : Il2CppObjectPool.Get<Board>(objectPointer);
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The GC write barrier is needed because an object reference is written into a heap object.
       // Writing the pointer directly could hide it from the collector.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((long) pointer + (long) IL2CPP.il2cpp_field_get_offset(PaddleController.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

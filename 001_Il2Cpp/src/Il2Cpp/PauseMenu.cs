@@ -46,7 +46,7 @@ namespace Il2Cpp
             set
             {
                 // A null value clears the native static field by storing a zero pointer.
-                IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -76,7 +76,7 @@ namespace Il2Cpp
                 // barrier rather than by a raw pointer store, so the collector sees the new
                 // reference. A null value is stored as a zero pointer, which the getter reads back
                 // as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_checkQuit)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_checkQuit)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -98,7 +98,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_checkRestart)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_checkRestart)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -121,7 +121,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnLookAlmanac)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnLookAlmanac)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -144,7 +144,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnRestart)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnRestart)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -167,7 +167,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnQuit)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_btnQuit)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -190,7 +190,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_backToGame)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_backToGame)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -214,7 +214,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_travelBuff)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_travelBuff)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -238,7 +238,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookBuff)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookBuff)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -262,7 +262,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_save)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_save)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -286,7 +286,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookCrisis)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookCrisis)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -310,7 +310,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookJigs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookJigs)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -334,7 +334,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookTreasure)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.PauseMenu.NativeFieldInfoPtr_lookTreasure)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -40,7 +40,7 @@ namespace Il2Cpp
                     nint __v1;
                     // Throws if this wrapper has no native object behind it, before any pointer
                     // arithmetic is done.
-                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_plant));
+                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_plant));
                     nint __v2;
                     __v2 = *(nint*)__v1;
                     Plant result;
@@ -58,10 +58,10 @@ namespace Il2Cpp
                 set
                 {
                     nint __v2;
-                    __v2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    __v2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The store goes through the GC write barrier so the collector sees the new
                     // reference. A null value stores zero and clears the field.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__v2, (nint)((byte*)__v2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_plant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__v2, (nint)((byte*)__v2 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_plant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Int32 value
@@ -69,13 +69,13 @@ namespace Il2Cpp
                 get
                 {
                     nint __v1;
-                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_value));
+                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_value));
                     // Plain integer read with no barrier, since the field holds no reference.
                     return *(Int32*)__v1;
                 }
                 set
                 {
-                    *(Int32*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_value)) = value;
+                    *(Int32*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_value)) = value;
                 }
             }
             public unsafe Boolean real
@@ -83,13 +83,13 @@ namespace Il2Cpp
                 get
                 {
                     nint __v1;
-                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_real));
+                    __v1 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_real));
                     // Read as a single byte, the same way the setter writes it.
                     return *(bool*)__v1;
                 }
                 set
                 {
-                    *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_real)) = value;
+                    *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Plant.PlantHealthChangeData.NativeFieldInfoPtr_real)) = value;
                 }
             }
         }

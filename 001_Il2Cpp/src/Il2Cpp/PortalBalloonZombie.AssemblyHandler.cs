@@ -64,11 +64,11 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	{
 		// Throws if this wrapper has no native object, so nothing is invoked on a dead instance.
 		// The returned pointer is discarded.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// The override is resolved on the object's runtime class, so a native subclass's version
 		// runs rather than necessarily this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception comes back through intPtr and is rethrown here as a managed one.
 		// Without this line it would be lost silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -78,9 +78,9 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void FirstArmorBroken()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -88,14 +88,14 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129683, XrefRangeEnd = 129692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ChangeArmSpirte(UnityEngine.GameObject arm)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// There is one slot per native parameter, holding arm's pointer. Stack memory is enough
 		// because the invoke completes before the method returns. Unlike this, arm uses the
 		// conversion without the not-null check.
 		nint* args = stackalloc nint[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arm);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out intPtr);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(arm);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -103,9 +103,9 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129692, XrefRangeEnd = 129712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnFixedUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -113,9 +113,9 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129717, XrefRangeEnd = 129764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Fall()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Fall_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Fall_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -123,11 +123,11 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	[CachedScanResults(RefRangeStart = 18408, RefRangeEnd = 18482, XrefRangeStart = 18408, XrefRangeEnd = 18482, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override UnityEngine.GameObject DropArmor()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// The return value is a raw native object pointer and is only meaningful after the
 		// exception check below passes.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		// A zero pointer from native code becomes null. Any other pointer is wrapped as a managed
@@ -144,7 +144,7 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	public unsafe PortalBalloonZombie()
 		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PortalBalloonZombie>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var ret);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -165,11 +165,11 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	{
 		get
 		{
-			return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake));
+			return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake));
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)) = value;
+			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)) = value;
 		}
 	}
 
@@ -178,7 +178,7 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 		get
 		{
 			// Reads the raw reference stored in the native field.
-			IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget));
+			IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget));
 			// A zero field value reads as null rather than as an empty wrapper.
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PortalBalloonZombie>(value);
 		}
@@ -186,10 +186,10 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 		{
 			// The receiver must have a native object, or the field address computed below would be
 			// meaningless.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector sees the new reference.
 			// A raw pointer write here would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -47,11 +47,11 @@ public partial class PortalPolevaulter : PolevaulterZombie
     public unsafe override void FirstArmorBroken()
     {
         // Throws for a wrapper without a native object before any call is attempted.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // Dispatch goes through the object's runtime class, so native overrides below this class
         // are honoured.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // Rethrows a native exception as a managed one so a failure inside the game's code is not
         // silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,13 +61,13 @@ public partial class PortalPolevaulter : PolevaulterZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129765, XrefRangeEnd = 129774, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void ChangeArmSpirte(UnityEngine.GameObject arm)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // One slot holds arm's native pointer. The stack buffer only has to live until the invoke
         // returns.
         nint* args = stackalloc nint[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arm);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out intPtr);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(arm);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -75,9 +75,9 @@ public partial class PortalPolevaulter : PolevaulterZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129774, XrefRangeEnd = 129820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void PlayJumpSound2()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_PlayJumpSound2_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayJumpSound2_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -85,10 +85,10 @@ public partial class PortalPolevaulter : PolevaulterZombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 129820, XrefRangeEnd = 129835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override UnityEngine.GameObject DropArmor()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // The raw returned pointer is used only after the exception check.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr value = intPtr2;
         // A zero pointer becomes null. Any other pointer is wrapped as a managed GameObject.
@@ -98,9 +98,9 @@ public partial class PortalPolevaulter : PolevaulterZombie
     [CallerCount(0)]
     public unsafe override void LoseHeadEvent()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -113,7 +113,7 @@ public partial class PortalPolevaulter : PolevaulterZombie
     public unsafe PortalPolevaulter()
         : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PortalPolevaulter>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

@@ -46,7 +46,7 @@ public class RogueStartMenu : BaseMenu
         IntPtr num;
         // A native exception comes back through num instead of unwinding, and the next line
         // rethrows it as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr_EnterGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr_EnterGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -58,8 +58,8 @@ public class RogueStartMenu : BaseMenu
         // The one-slot argument array holds the native pointer of card. card may be null, but this
         // may not.
         IntPtr* ptr1 = stackalloc IntPtr[1];
-        *ptr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) card);
-        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr_SetLeader_Public_Void_RogueLeaderCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr1, out num);
+        *ptr1 = IL2CPP.Il2CppObjectBaseToPtr(card);
+        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr_SetLeader_Public_Void_RogueLeaderCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -69,7 +69,7 @@ public class RogueStartMenu : BaseMenu
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RogueStartMenu>.NativeClassPtr))
     {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(RogueStartMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -83,15 +83,15 @@ public class RogueStartMenu : BaseMenu
         {
             // The field offset is looked up at runtime on every read. A zero pointer becomes null
             // rather than a wrapper.
-            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_currentSelected));
+            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_currentSelected));
             return num != IntPtr.Zero ? Il2CppObjectPool.Get<RogueLeaderCard>(num) : (RogueLeaderCard) null;
         }
         set
         {
-            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier tells the garbage collector about the new reference. A null value
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_currentSelected)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_currentSelected)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -99,13 +99,13 @@ public class RogueStartMenu : BaseMenu
     {
         get
         {
-            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_leaderDescription));
+            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_leaderDescription));
             return num != IntPtr.Zero ? Il2CppObjectPool.Get<TextMeshProUGUI>(num) : (TextMeshProUGUI) null;
         }
         set
         {
-            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_leaderDescription)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(RogueStartMenu.NativeFieldInfoPtr_leaderDescription)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -120,7 +120,7 @@ public class RogueStartMenu : BaseMenu
             return num != IntPtr.Zero ? Il2CppObjectPool.Get<Dictionary<LeaderType, string>>(num) : (Dictionary<LeaderType, string>) null;
         }
         // This replaces the one shared dictionary seen by every instance, not a per-menu copy.
-        set => IL2CPP.il2cpp_field_static_set_value(RogueStartMenu.NativeFieldInfoPtr_LeaderDescriptionDic, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        set => IL2CPP.il2cpp_field_static_set_value(RogueStartMenu.NativeFieldInfoPtr_LeaderDescriptionDic, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public static unsafe Dictionary<LeaderType, string> LeaderNameDic
@@ -131,6 +131,6 @@ public class RogueStartMenu : BaseMenu
             IL2CPP.il2cpp_field_static_get_value(RogueStartMenu.NativeFieldInfoPtr_LeaderNameDic, (void*) &num);
             return num != IntPtr.Zero ? Il2CppObjectPool.Get<Dictionary<LeaderType, string>>(num) : (Dictionary<LeaderType, string>) null;
         }
-        set => IL2CPP.il2cpp_field_static_set_value(RogueStartMenu.NativeFieldInfoPtr_LeaderNameDic, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        set => IL2CPP.il2cpp_field_static_set_value(RogueStartMenu.NativeFieldInfoPtr_LeaderNameDic, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

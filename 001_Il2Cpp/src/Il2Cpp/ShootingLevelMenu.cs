@@ -38,7 +38,7 @@ public class ShootingLevelMenu : BaseMenu
         IntPtr num;
         // The call has no arguments, so null is passed for the argument array. A native exception
         // is rethrown on the next line.
-        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -50,7 +50,7 @@ public class ShootingLevelMenu : BaseMenu
     public unsafe void InitPlants()
     {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr_InitPlants_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr_InitPlants_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -60,7 +60,7 @@ public class ShootingLevelMenu : BaseMenu
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingLevelMenu>.NativeClassPtr))
     {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(ShootingLevelMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -73,15 +73,15 @@ public class ShootingLevelMenu : BaseMenu
         get
         {
             // A zero pointer means no Transform is assigned and reads as null.
-            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ShootingLevelMenu.NativeFieldInfoPtr_cardsHead));
+            IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(ShootingLevelMenu.NativeFieldInfoPtr_cardsHead));
             return num != IntPtr.Zero ? Il2CppObjectPool.Get<Transform>(num) : (Transform) null;
         }
         set
         {
-            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the collector tracks the new Transform. A null
             // value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(ShootingLevelMenu.NativeFieldInfoPtr_cardsHead)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((byte*) num1 + (nint) IL2CPP.il2cpp_field_get_offset(ShootingLevelMenu.NativeFieldInfoPtr_cardsHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

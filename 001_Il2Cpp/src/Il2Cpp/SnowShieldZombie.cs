@@ -62,13 +62,13 @@ public partial class SnowShieldZombie : Zombie
     {
         // Called only for its check: it throws if this wrapper no longer points at a native
         // object, so no native call is attempted on a dead object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
         // The slot is looked up on the object's runtime class, so a native override in a further
         // subclass runs instead of this class's body. The result is unused because the method
         // returns nothing.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception from the call as a managed one. Without this, a failure
         // inside the game code would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,13 +78,13 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130927, XrefRangeEnd = 130936, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void ChangeArmSpirte(global::UnityEngine.GameObject arm)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         // One slot per argument, on the stack, so nothing has to be freed after the call. Unlike
         // the receiver, arm is converted without a null check.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arm);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(arm);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -92,10 +92,10 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130936, XrefRangeEnd = 130970, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void SecondArmorBroken()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -103,10 +103,10 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 130970, XrefRangeEnd = 131023, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void SecondArmorFall()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -114,10 +114,10 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131023, XrefRangeEnd = 131025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void FixedUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -125,10 +125,10 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131025, XrefRangeEnd = 131030, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -136,12 +136,12 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 131085, RefRangeEnd = 131086, XrefRangeStart = 131030, XrefRangeEnd = 131085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ReboundUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
         // This is a private native method, so it is invoked directly through its own handle with
         // no virtual lookup.
-        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_ReboundUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_ReboundUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -149,11 +149,11 @@ public partial class SnowShieldZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131099, XrefRangeEnd = 131125, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void AnimRebound()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
         // Invoked directly like ReboundUpdate, with no virtual lookup.
-        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_AnimRebound_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr_AnimRebound_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -166,7 +166,7 @@ public partial class SnowShieldZombie : Zombie
         // constructor, so fields get their native defaults.
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowShieldZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -187,14 +187,14 @@ public partial class SnowShieldZombie : Zombie
     {
         get
         {
-            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bulletLayer));
+            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bulletLayer));
             // Returns a copy, so changing the returned mask has no effect on the zombie until it
             // is assigned back.
             return *(global::UnityEngine.LayerMask*)fieldPtr;
         }
         set
         {
-            *(global::UnityEngine.LayerMask*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bulletLayer)) = value;
+            *(global::UnityEngine.LayerMask*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bulletLayer)) = value;
         }
     }
 
@@ -206,13 +206,13 @@ public partial class SnowShieldZombie : Zombie
     {
         get
         {
-            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bounding));
+            nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bounding));
             // Any nonzero byte reads as true.
             return *(bool*)fieldPtr != false;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bounding)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SnowShieldZombie.NativeFieldInfoPtr_bounding)) = value;
         }
     }
 }

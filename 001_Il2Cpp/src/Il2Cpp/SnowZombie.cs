@@ -36,12 +36,12 @@ public partial class SnowZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Awake()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
         // Dispatches through the object's runtime class, so a native override in a subclass is the
         // one that runs.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -49,12 +49,12 @@ public partial class SnowZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131129, XrefRangeEnd = 131133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void AttributeEvent()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
         // Any exception raised by the native attribute event is rethrown as managed on the next
         // line.
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -62,12 +62,12 @@ public partial class SnowZombie : Zombie
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131133, XrefRangeEnd = 131142, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void ChangeArmSpirte(global::UnityEngine.GameObject arm)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         // The receiver was checked for null above, but arm is converted without that check.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)arm);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(arm);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SnowZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -80,7 +80,7 @@ public partial class SnowZombie : Zombie
         // constructor on it, and the pointer overload skips both steps.
         nint exception;
         IntPtr* args = (IntPtr*)(void*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SnowZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -19,12 +19,12 @@ namespace Il2Cpp
             {
                 // The field offset is looked up on every access, and the int is read in place with
                 // no barrier because it holds no reference.
-                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
                 return *(int*)fieldAddress;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
             }
         }
 
@@ -32,7 +32,7 @@ namespace Il2Cpp
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trophy));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trophy));
                 nint objectPointer = *(nint*)fieldAddress;
                 // A zero field means no trophy and comes back as null rather than a wrapper around
                 // address zero.
@@ -40,10 +40,10 @@ namespace Il2Cpp
             }
             set
             {
-                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the native collector records the new
                 // reference. A plain pointer store could let the collector miss the trophy object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trophy)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trophy)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -51,13 +51,13 @@ namespace Il2Cpp
         {
             get
             {
-                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainLine));
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainLine));
                 // mainLine is read and written as a single byte at its field offset.
                 return *(bool*)fieldAddress;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainLine)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainLine)) = value;
             }
         }
 
@@ -83,10 +83,10 @@ namespace Il2Cpp
         public unsafe void Awake()
         {
             // Throws early if this wrapper has no native object, before anything is invoked.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             // A native exception comes back through the out value and is rethrown here as a
             // managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,12 +96,12 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 185320, XrefRangeEnd = 185349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void OnMouseUpAsButton()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* arguments = null;
             // The method is resolved against the object's runtime class, so a native override in a
             // subclass runs instead of this class's body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -114,7 +114,7 @@ namespace Il2Cpp
             // the game's own constructor on it.
             nint exception;
             nint* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -122,10 +122,10 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 185349, XrefRangeEnd = 185351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void _OnMouseUpAsButton_b__4_0()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnMouseUpAsButton_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnMouseUpAsButton_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

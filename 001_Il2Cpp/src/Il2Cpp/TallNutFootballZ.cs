@@ -27,11 +27,11 @@ namespace Il2Cpp
 		{
 			// The result is discarded; this only throws if the wrapper has no native object,
 			// before anything is invoked.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// The method is resolved through the native object's own virtual table, so an override
 			// in a native subclass runs instead of this class's version.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TallNutFootballZ.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TallNutFootballZ.NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,9 +40,9 @@ namespace Il2Cpp
 		[CallerCount(0)]
 		public unsafe override void LoseHeadEvent()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TallNutFootballZ.NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TallNutFootballZ.NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -50,9 +50,9 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 133036, XrefRangeEnd = 133051, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe override GameObject DropArmor()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TallNutFootballZ.NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TallNutFootballZ.NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A zero pointer from native code becomes null rather than a wrapper around nothing.
@@ -67,13 +67,13 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 2258, RefRangeEnd = 16298, XrefRangeStart = 2258, XrefRangeEnd = 16298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe void ChangeArmSpirte(GameObject arm)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// A single-slot argument array on the stack. Arm is converted without the not-null
 			// check, so a null arm is passed on rather than rejected here.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)arm);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TallNutFootballZ.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(arm);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TallNutFootballZ.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -85,7 +85,7 @@ namespace Il2Cpp
 			// native parameterless constructor on it, called directly rather than through virtual
 			// lookup.
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(TallNutFootballZ.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TallNutFootballZ.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -65,7 +65,7 @@ namespace Il2Cpp
         {
             // Looks up the override on the object's actual native class before invoking, so a
             // native subclass's Awake runs instead of this class's when one exists.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), this.Pointer, null, out var ___exception_ptr);
             // Turns a native exception into a managed throw. Without it a native failure would go
             // unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
@@ -73,7 +73,7 @@ namespace Il2Cpp
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72280, XrefRangeEnd = 72286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void FixedUpdate()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
         /// <summary>
@@ -83,19 +83,19 @@ namespace Il2Cpp
         [CallerCount(1), CachedScanResults(RefRangeStart = 72314, RefRangeEnd = 72315, XrefRangeStart = 72286, XrefRangeEnd = 72314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void GrabUpdate()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_GrabUpdate_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_GrabUpdate_Protected_Virtual_New_Void_0), this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72315, XrefRangeEnd = 72327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Grab()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_Grab_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_Grab_Protected_Virtual_New_Void_0), this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72327, XrefRangeEnd = 72336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void GrabPrepare()
         {
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_GrabPrepare_Protected_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_GrabPrepare_Protected_Virtual_New_Void_0), this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -104,7 +104,7 @@ namespace Il2Cpp
         {
             // The native method only creates and returns the iterator. Nothing moves until the
             // caller steps it, for example by starting it as a coroutine.
-            IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, Tanglekelp.NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Tanglekelp.NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0), this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // A zero pointer from native code maps to null. Otherwise the wrapper comes from the
             // object pool rather than a fresh allocation.
@@ -120,7 +120,7 @@ namespace Il2Cpp
         {
             // Without this call the new native object keeps zeroed field defaults. It invokes the
             // constructor handle directly, without virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(Tanglekelp.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+            IL2CPP.il2cpp_runtime_invoke(Tanglekelp.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var ___exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         }
 
@@ -134,11 +134,11 @@ namespace Il2Cpp
             get
             {
                 // The field offset is asked for on every access, not cached.
-                return *(Vector2*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range));
+                return *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range));
             }
             set
             {
-                *(Vector2*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range)) = value;
+                *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range)) = value;
             }
         }
 
@@ -150,13 +150,13 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grab));
+                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grab));
                 // A zero field maps to null, so an unassigned grab reads as null.
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldValue);
             }
             set
             {
-                IntPtr thisPointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr thisPointer = this.Pointer;
                 // Stores through the write barrier so the native GC sees the new reference. A raw
                 // pointer store here would skip it.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grab), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -167,12 +167,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_main));
+                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_main));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldValue);
             }
             set
             {
-                IntPtr thisPointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr thisPointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_main), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -181,12 +181,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grabSort));
+                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grabSort));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<SortingGroup>(fieldValue);
             }
             set
             {
-                IntPtr thisPointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr thisPointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grabSort), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -263,7 +263,7 @@ namespace Il2Cpp
             {
                 // Unlike the outer class, the nested class calls its method handles directly, with
                 // no virtual lookup, since the type is sealed.
-                IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             }
             /// <summary>
@@ -272,7 +272,7 @@ namespace Il2Cpp
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72217, XrefRangeEnd = 72246, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
-                IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+                IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 // The native call returns its bool boxed, so it is unboxed before being read.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(nativeMethodResult);
@@ -286,7 +286,7 @@ namespace Il2Cpp
                 [CallerCount(14), CachedScanResults(RefRangeStart = 16351, RefRangeEnd = 16365, XrefRangeStart = 16351, XrefRangeEnd = 16365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+                    IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var ___exception_ptr);
                     Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                     return nativeMethodResult == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeMethodResult);
                 }
@@ -294,7 +294,7 @@ namespace Il2Cpp
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 72246, XrefRangeEnd = 72251, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+                IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             }
             /// <summary>
@@ -305,7 +305,7 @@ namespace Il2Cpp
                 [CallerCount(14), CachedScanResults(RefRangeStart = 16351, RefRangeEnd = 16365, XrefRangeStart = 16351, XrefRangeEnd = 16365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out var ___exception_ptr);
+                    IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var ___exception_ptr);
                     Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                     return nativeMethodResult == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeMethodResult);
                 }
@@ -322,11 +322,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(int*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state));
+                    return *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -334,12 +334,12 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___2__current));
+                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___2__current));
                     return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
                 }
                 set
                 {
-                    IntPtr thisPointer = ((Il2CppObjectBase)this).Pointer;
+                    IntPtr thisPointer = this.Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -348,12 +348,12 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___4__this));
                     return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Tanglekelp>(fieldValue);
                 }
                 set
                 {
-                    IntPtr thisPointer = ((Il2CppObjectBase)this).Pointer;
+                    IntPtr thisPointer = this.Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -365,11 +365,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(float*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2));
+                    return *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2));
                 }
                 set
                 {
-                    *(float*)(void*)((IntPtr)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2)) = value;
+                    *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2)) = value;
                 }
             }
 

@@ -46,7 +46,7 @@ public partial class Tower_threeMine
 			set
 			{
 				// A null value is stored as a zero pointer.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -74,7 +74,7 @@ public partial class Tower_threeMine
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__16_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__16_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -98,7 +98,7 @@ public partial class Tower_threeMine
 			// Allocation alone leaves the object uninitialized, so the native constructor is run
 			// here.
 			IntPtr exc = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -108,11 +108,11 @@ public partial class Tower_threeMine
 		{
 			// Invoked directly by its pointer with one zombie argument. A null zombie is passed to
 			// native code as a zero pointer.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 			IntPtr exc = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Explode_b__16_0_Internal_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Explode_b__16_0_Internal_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -42,11 +42,11 @@ public partial class Tower_threeMine : TowerPlant
 		{
 			// Throws a managed exception if this wrapper holds no native object, before any memory
 			// is read.
-			return *(bool*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)));
+			return *(bool*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooting)) = value;
 		}
 	}
 
@@ -58,11 +58,11 @@ public partial class Tower_threeMine : TowerPlant
 	{
 		get
 		{
-			return *(float*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)));
+			return *(float*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingTimer)) = value;
 		}
 	}
 
@@ -74,11 +74,11 @@ public partial class Tower_threeMine : TowerPlant
 	{
 		get
 		{
-			return *(float*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)));
+			return *(float*)(void*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingCD)) = value;
 		}
 	}
 
@@ -118,11 +118,11 @@ public partial class Tower_threeMine : TowerPlant
 	{
 		// Fails early with a managed exception if the wrapper has no native object, so nothing is
 		// invoked.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// The virtual lookup makes a native subclass override run instead of this class's body.
 		// The result is unused because the method returns void.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native exception as a managed one. It must run before any use of the invoke
 		// result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,9 +132,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114707, XrefRangeEnd = 114748, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void AnimShoot()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,9 +142,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114750, XrefRangeEnd = 114753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -152,11 +152,11 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114753, XrefRangeEnd = 114754, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SuperUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// This private method is invoked through its own pointer with no virtual lookup, so
 		// overrides are not consulted.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuperUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuperUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -164,9 +164,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114754, XrefRangeEnd = 114755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool Shootable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The invoke returns a boxed bool, which is unboxed here. This is only valid after the
 		// exception check, since a failed call returns no box.
@@ -177,9 +177,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114755, XrefRangeEnd = 114797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void FixedUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -187,9 +187,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114797, XrefRangeEnd = 114809, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void AttributeEvent()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -197,15 +197,15 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114809, XrefRangeEnd = 114814, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnTriggerStay2D(Collider2D collision)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A one-slot argument array for the single reference argument. It lives on the stack for
 		// this call only.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		IntPtr exc = default(IntPtr);
 		// The non-throwing pointer conversion above lets a null collision reach native code as a
 		// zero pointer instead of failing here.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -213,13 +213,13 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114814, XrefRangeEnd = 114821, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool CheckZombie(Zombie zombie)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// A null zombie is passed to native code as a zero pointer and is not rejected on the
 		// managed side.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing must come after the exception check, for the same reason as in Shootable.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -229,9 +229,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114821, XrefRangeEnd = 114839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe bool CheckGrave()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -240,9 +240,9 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 114852, RefRangeEnd = 114853, XrefRangeStart = 114839, XrefRangeEnd = 114852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Zombie DetectFirstZombie()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetectFirstZombie_Private_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = intPtr;
 		Zombie result;
@@ -264,10 +264,10 @@ public partial class Tower_threeMine : TowerPlant
 	[CachedScanResults(RefRangeStart = 114890, RefRangeEnd = 114892, XrefRangeStart = 114854, XrefRangeEnd = 114890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Explode()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Invoked directly rather than through a virtual lookup, like the other private methods.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -289,7 +289,7 @@ public partial class Tower_threeMine : TowerPlant
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tower_threeMine>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

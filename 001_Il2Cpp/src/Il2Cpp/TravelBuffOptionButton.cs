@@ -31,7 +31,7 @@ public partial class TravelBuffOptionButton : UIButton
 			// Field address is the native object's base pointer plus the field offset taken from
 			// the class metadata. The NotNull conversion throws if this wrapper has no native
 			// object behind it.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_axis));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_axis));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::UnityEngine.Transform result;
 			// A zero pointer in the native field maps to a managed null. Callers must check for
@@ -50,11 +50,11 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native garbage collector must see reference stores, so the write goes through
 			// the write barrier rather than a raw pointer store. A null value converts to a zero
 			// pointer and clears the field, while a null this throws before anything is written.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_axis)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_axis)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class TravelBuffOptionButton : UIButton
 		get
 		{
 			// Same offset-based read as the other reference fields. A zero pointer yields null.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_introduce));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_introduce));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::Il2CppTMPro.TextMeshProUGUI result;
 			if (valuePointer == 0)
@@ -78,8 +78,8 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_introduce)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_introduce)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -92,7 +92,7 @@ public partial class TravelBuffOptionButton : UIButton
 		get
 		{
 			// Same offset-based read as the other reference fields. A zero pointer yields null.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_manager));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_manager));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::Il2Cpp.TravelMgr result;
 			if (valuePointer == 0)
@@ -107,8 +107,8 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_manager)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_manager)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,7 +117,7 @@ public partial class TravelBuffOptionButton : UIButton
 		get
 		{
 			// Same offset-based read as the other reference fields. A zero pointer yields null.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_background));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_background));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::UnityEngine.UI.Image result;
 			if (valuePointer == 0)
@@ -132,8 +132,8 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_background)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_background)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -141,7 +141,7 @@ public partial class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_set));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_set));
 			// A bool is stored inline in the object, so it is read straight from the field
 			// address. No pointer is followed and no write barrier applies.
 			return *(bool*)fieldAddress;
@@ -149,7 +149,7 @@ public partial class TravelBuffOptionButton : UIButton
 		// No write barrier is needed because a bool holds no reference.
 		set
 		{
-			*(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_set)) = value;
+			*(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_set)) = value;
 		}
 	}
 
@@ -162,7 +162,7 @@ public partial class TravelBuffOptionButton : UIButton
 		get
 		{
 			// Same offset-based read as the other reference fields. A zero pointer yields null.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_buff));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_buff));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::Il2CppSystem.Object result;
 			if (valuePointer == 0)
@@ -177,8 +177,8 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_buff)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_buff)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -186,14 +186,14 @@ public partial class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex));
 			// InvestBuff is stored inline as a value type and copied out of the field. Changing
 			// the returned value does not touch the field, so write it back through the setter.
 			return *(global::Il2Cpp.InvestBuff*)fieldAddress;
 		}
 		set
 		{
-			*(global::Il2Cpp.InvestBuff*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex)) = value;
+			*(global::Il2Cpp.InvestBuff*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex)) = value;
 		}
 	}
 
@@ -202,7 +202,7 @@ public partial class TravelBuffOptionButton : UIButton
 		get
 		{
 			// Same offset-based read as the other reference fields. A zero pointer yields null.
-			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_show));
+			nint fieldAddress = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_show));
 			nint valuePointer = *(nint*)fieldAddress;
 			global::UnityEngine.GameObject result;
 			if (valuePointer == 0)
@@ -217,8 +217,8 @@ public partial class TravelBuffOptionButton : UIButton
 		}
 		set
 		{
-			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_show)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			nint objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelBuffOptionButton.NativeFieldInfoPtr_show)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -233,13 +233,13 @@ public partial class TravelBuffOptionButton : UIButton
 	public unsafe void Awake()
 	{
 		// Throws early if the wrapper's native object is gone, before any native call is made.
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		// The method takes no parameters, so a null argument array is passed.
 		nint* arguments = null;
 		// The return value is unused because the native method returns void. Any native exception
 		// is reported through the out parameter rather than thrown.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		// Turns a native exception captured during the call into a managed throw, so a failure in
 		// native code surfaces to the caller here.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -249,13 +249,13 @@ public partial class TravelBuffOptionButton : UIButton
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117182, XrefRangeEnd = 117187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Start()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = null;
 		// Start is virtual, so the method is resolved against the object's runtime class first. A
 		// native subclass override then runs instead of this class's body. Awake, SetPlant and
 		// OnAnimOver call their method pointer directly instead.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -263,12 +263,12 @@ public partial class TravelBuffOptionButton : UIButton
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117187, XrefRangeEnd = 117198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void Clear()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = null;
 		// Resolved through the object's runtime class for the same reason as Start, so overrides
 		// of Clear are honoured.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -276,12 +276,12 @@ public partial class TravelBuffOptionButton : UIButton
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 117232, RefRangeEnd = 117236, XrefRangeStart = 117201, XrefRangeEnd = 117232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetPlant()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = null;
 		// Calls the parameterless native SetPlant directly by its method pointer. No virtual
 		// lookup is done.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_SetPlant_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_SetPlant_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -289,11 +289,11 @@ public partial class TravelBuffOptionButton : UIButton
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117279, XrefRangeEnd = 117280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnAnimOver()
 	{
-		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* arguments = null;
 		// Forwards the end of the animation to native code. This wrapper itself changes no state.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_OnAnimOver_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr_OnAnimOver_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -309,7 +309,7 @@ public partial class TravelBuffOptionButton : UIButton
 		nint* arguments = null;
 		// A native constructor failure is raised as a managed exception after allocation, leaving
 		// the allocated object unconstructed.
-		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arguments, out exception);
+		nint returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelBuffOptionButton.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -53,9 +53,9 @@ public partial class UIZombieNum : MonoBehaviour
   {
     // This call's result is discarded. It only makes the call throw early if this wrapper no
     // longer points at a live native object.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr num;
-    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
     // Native exceptions come back only through num. Without this check, a failure inside the
     // native Awake would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(num);
@@ -65,9 +65,9 @@ public partial class UIZombieNum : MonoBehaviour
   [CallerCount(0)]
   public unsafe void Start()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr num;
-    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -75,9 +75,9 @@ public partial class UIZombieNum : MonoBehaviour
   [CallerCount(0)]
   public unsafe void Update()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr num;
-    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -87,7 +87,7 @@ public partial class UIZombieNum : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIZombieNum>.NativeClassPtr))
   {
     IntPtr num;
-    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+    IL2CPP.il2cpp_runtime_invoke(UIZombieNum.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -95,7 +95,7 @@ public partial class UIZombieNum : MonoBehaviour
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_t));
+      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_t));
       IntPtr num2 = *(IntPtr*) (void*) num1;
       // A zero pointer in the field means no object and maps to null. Otherwise the pool supplies
       // the managed wrapper for that pointer.
@@ -103,10 +103,10 @@ public partial class UIZombieNum : MonoBehaviour
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The store must go through the GC write barrier so the native collector sees the new
       // reference. A raw pointer write could let it free the text element.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_t)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_t)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -114,14 +114,14 @@ public partial class UIZombieNum : MonoBehaviour
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_board));
+      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_board));
       IntPtr num2 = *(IntPtr*) (void*) num1;
       return num2 == IntPtr.Zero ? (Board) null : Il2CppObjectPool.Get<Board>(num2);
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -136,7 +136,7 @@ public partial class UIZombieNum : MonoBehaviour
     set
     {
       // This uses the non-throwing conversion, so assigning null clears the shared instance.
-      IL2CPP.il2cpp_field_static_set_value(UIZombieNum.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(UIZombieNum.NativeFieldInfoPtr_Instance, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -144,15 +144,15 @@ public partial class UIZombieNum : MonoBehaviour
   {
     get
     {
-      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_textUpdate));
+      IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_textUpdate));
       IntPtr num2 = *(IntPtr*) (void*) num1;
       // A null here means no text update hook is attached.
       return num2 == IntPtr.Zero ? (Il2CppSystem.Action<TextMeshProUGUI>) null : Il2CppObjectPool.Get<Il2CppSystem.Action<TextMeshProUGUI>>(num2);
     }
     set
     {
-      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_textUpdate)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_textUpdate)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

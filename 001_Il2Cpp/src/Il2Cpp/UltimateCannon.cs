@@ -20,12 +20,12 @@ namespace Il2Cpp
         {
             // The result is discarded. The call only guards against a wrapper with no native
             // object before anything is invoked.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null argument array, because none of these native methods take parameters.
             IntPtr* ptr = default(IntPtr*);
             // The method is resolved against the native object's own class, so an override in a
             // native subclass runs instead of this class's version.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             // A native exception is caught in the out value and thrown again here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -35,9 +35,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93461, XrefRangeEnd = 93462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void FirstLoad()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_FirstLoad_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstLoad_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -45,9 +45,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93462, XrefRangeEnd = 93476, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void AnimShoot()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -55,9 +55,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93476, XrefRangeEnd = 93488, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Update()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -65,11 +65,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93488, XrefRangeEnd = 93499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SubShootUpdate()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = default(IntPtr*);
             // This method is private and not virtual, so its method info is invoked directly with
             // no per-object lookup. Any override in a native subclass is never reached this way.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -77,11 +77,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93499, XrefRangeEnd = 93514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void AnimSubShoot()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = default(IntPtr*);
             // This resolves through the native object's vtable as well, so native subclasses that
             // redefine the secondary-shot animation get their own version.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AnimSubShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSubShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -93,7 +93,7 @@ namespace Il2Cpp
             IntPtr* ptr = default(IntPtr*);
             // This runs the native constructor on the object just allocated. Without it, the
             // native fields stay uninitialized.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

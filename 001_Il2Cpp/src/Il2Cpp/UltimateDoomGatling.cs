@@ -21,7 +21,7 @@ public partial class UltimateDoomGatling : Shooter
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110860, XrefRangeEnd = 110879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Bullet Shoot1()
 	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, UltimateDoomGatling.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateDoomGatling.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), this.Pointer, null, out var exc);
 		// Rethrows a native exception as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer yields null instead of a wrapper around nothing.
@@ -35,7 +35,7 @@ public partial class UltimateDoomGatling : Shooter
 	{
 		// The native constructor body runs only through this call, since the allocation above does
 		// not run it.
-		IL2CPP.il2cpp_runtime_invoke(UltimateDoomGatling.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimateDoomGatling.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

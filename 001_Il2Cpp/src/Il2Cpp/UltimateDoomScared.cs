@@ -63,7 +63,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -73,7 +73,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 			// One-slot argument array holding the native pointer of p.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__Shoot1_b__3_0_Internal_Boolean_Plant_0, ((Il2CppObjectBase)this).Pointer, ptr, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__Shoot1_b__3_0_Internal_Boolean_Plant_0, this.Pointer, ptr, out var exc);
 			// This must run before unboxing, because if the native call threw there is no boxed
 			// bool to read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,11 +107,11 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coordination));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coordination));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coordination)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coordination)) = value;
 		}
 	}
 
@@ -121,7 +121,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateDoomScared>.NativeClassPtr))
 	{
 		// Runs the native constructor on the object allocated by il2cpp_object_new above.
-		IL2CPP.il2cpp_runtime_invoke(UltimateDoomScared.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(UltimateDoomScared.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,7 +139,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 	{
 		// Dispatched on the object's native type, so a native override runs in place of this
 		// class's method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, UltimateDoomScared.NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateDoomScared.NativeMethodInfoPtr_ScaredEvent_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,7 +148,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 	public unsafe override void PlantShootUpdate()
 	{
 		// Same virtual dispatch, with no result, and native exceptions are rethrown as managed.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, UltimateDoomScared.NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateDoomScared.NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -156,7 +156,7 @@ public partial class UltimateDoomScared : GatlingDoomScaredy
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110884, XrefRangeEnd = 110926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Bullet Shoot1()
 	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, UltimateDoomScared.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UltimateDoomScared.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer yields null, not an empty wrapper.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);

@@ -52,8 +52,8 @@ namespace Il2Cpp
             IntPtr* __args = stackalloc IntPtr[0];
             // Looks up the override for the object's actual native class. If a native subclass
             // overrides FixedUpdate, its version is the one that runs.
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             // A native exception is handed back through __exception and rethrown here as a managed
             // exception. Without this call the failure would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -65,8 +65,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_SummonAndRecover_Public_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SummonAndRecover_Public_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -76,8 +76,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -87,7 +87,7 @@ namespace Il2Cpp
         {
             // il2cpp_object_new only allocates memory. The native constructor is invoked here so
             // the object's fields get their native initial values before any use.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -56,8 +56,8 @@ namespace Il2Cpp
             IntPtr* __args = stackalloc IntPtr[0];
             // Dispatch is resolved from the native object's class. A native subclass's Awake is
             // called in preference to this class's body.
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             // Turns a native exception reported through __exception into a managed throw, so the
             // caller sees the failure.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -69,8 +69,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -84,8 +84,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_LimCount_Protected_Virtual_New_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_LimCount_Protected_Virtual_New_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -99,8 +99,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -108,7 +108,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 95218, XrefRangeEnd = 95251, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void RecoverAll(global::Il2Cpp.Plant _plant)
         {
-            var __this = ((Il2CppObjectBase)this).Pointer;
+            var __this = this.Pointer;
             IntPtr __result;
             // If _plant is null, it is passed to the native method as a zero pointer. Whatever
             // happens with no plant is decided on the native side.
@@ -139,8 +139,8 @@ namespace Il2Cpp
         {
             IntPtr __result;
             IntPtr* __args = stackalloc IntPtr[0];
-            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0);
-            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, ((Il2CppObjectBase)this).Pointer, (void**) __args, out IntPtr __exception);
+            var ___inflatedMethod = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0);
+            __result = IL2CPP.il2cpp_runtime_invoke(___inflatedMethod, this.Pointer, (void**) __args, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -150,7 +150,7 @@ namespace Il2Cpp
         {
             // The native object was allocated with its fields left unset. The native constructor
             // runs here before the wrapper is handed to the caller.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out IntPtr __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

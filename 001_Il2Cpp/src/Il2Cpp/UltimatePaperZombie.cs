@@ -276,7 +276,7 @@ namespace Il2Cpp
 			// The cast throws InvalidCastException for any IDamageable that is not an Il2Cpp
 			// object wrapper. A null target passes through as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native bool comes back boxed, so it is unboxed and read in place.
@@ -526,7 +526,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Unboxed for the same reason as MoveNext. stateMachine is cast to
 				// Il2CppObjectBase, so a non-wrapper implementation throws InvalidCastException.
 				IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie._SecondArmorFall_d__12.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);

@@ -77,7 +77,7 @@ public class WaterJackboxJumpZombie : Zombie
 		IntPtr* args = stackalloc IntPtr[1];
 		// The target must be an interop object, since this cast throws for any other
 		// implementation of IDamageable.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -410,7 +410,7 @@ namespace Il2Cpp
         {
             // One argument slot, holding the native pointer of target. The cast requires target to
             // be an interop-wrapped object.
-            void** __args = stackalloc void*[1] { (void*) IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) target) };
+            void** __args = stackalloc void*[1] { (void*) IL2CPP.Il2CppObjectBaseToPtr(target) };
             // Virtual lookup happens on every call. It is not cached, so a subclass override is
             // always honoured.
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ZombieBoss.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), base.Pointer, __args, out var exc);
@@ -1075,7 +1075,7 @@ namespace Il2Cpp
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {
                 // Single argument slot for the state machine, passed by its native pointer.
-                void** __args = stackalloc void*[1] { (void*) IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) stateMachine) };
+                void** __args = stackalloc void*[1] { (void*) IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
                 // Invoked on the unboxed data for the same reason as MoveNext.
                 IL2CPP.il2cpp_runtime_invoke(ZombieBoss._DieAnimOver_d__49.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(base.Pointer), __args, out var exc);
                 if (exc != System.IntPtr.Zero) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);

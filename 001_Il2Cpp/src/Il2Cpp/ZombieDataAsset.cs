@@ -47,14 +47,14 @@ namespace Il2Cpp
                     // 0x10, the flag would be the single byte at the object address plus 0x10. The
                     // pointer cast must match the native field's width, or neighbouring bytes are
                     // read.
-                    return *(bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats));
+                    return *(bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats));
                 }
             }
             set
             {
                 unsafe
                 {
-                    *(bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats)) = value;
+                    *(bool*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats)) = value;
                 }
             }
         }
@@ -67,7 +67,7 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+                    IntPtr fieldValue = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
                     // A zero pointer means the native field holds no object, so null is returned
                     // instead of a wrapper around address zero.
                     if (fieldValue == IntPtr.Zero)
@@ -84,7 +84,7 @@ namespace Il2Cpp
                     // Reference stores go through the GC write barrier so the native collector
                     // sees the new reference. A bare pointer write could leave the assigned object
                     // collectable while the field still points at it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -98,7 +98,7 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)));
                 }
             }
             set
@@ -107,7 +107,7 @@ namespace Il2Cpp
                 {
                     // Each assignment allocates a new native string from the managed value and
                     // stores it through the write barrier.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories));
+                    IntPtr fieldValue = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories));
                     if (fieldValue == IntPtr.Zero)
                         return (Il2CppSystem.Collections.Generic.List<string>) null;
                     return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(fieldValue);
@@ -131,7 +131,7 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -145,14 +145,14 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterForm)));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterForm)));
                 }
             }
             set
             {
                 unsafe
                 {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterForm)), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterForm)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
         }
@@ -166,11 +166,11 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj;
                     // The getter takes no arguments, hence the null argument array. A native
                     // exception is reported through obj instead of unwinding through this frame.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_ZombieType_Public_get_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     // This must come before the result is used, because after a native throw num
                     // is not a valid boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -186,11 +186,11 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj;
                     // Reads through the native getter, whereas the notes property above reads the
                     // stored field directly.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_Notes_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_Notes_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return IL2CPP.Il2CppStringToManaged(intPtr);
                 }
@@ -202,11 +202,11 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj;
                     // Reads through the native getter; hasStats above touches the stored field
                     // directly.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return *(bool*) IL2CPP.il2cpp_object_unbox(num);
                 }
@@ -222,9 +222,9 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj;
-                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_Categories_Public_get_IReadOnlyList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_Categories_Public_get_IReadOnlyList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     IntPtr native = obj2;
                     // A null from the native getter is passed on as null rather than wrapped.
@@ -240,11 +240,11 @@ namespace Il2Cpp
             {
                 unsafe
                 {
-                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr obj;
                     // The native getter returns a ZombieType even though the stored waterForm
                     // field is a string.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_WaterForm_Public_get_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_get_WaterForm_Public_get_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return *(Il2Cpp.ZombieType*) IL2CPP.il2cpp_object_unbox(num);
                 }
@@ -260,9 +260,9 @@ namespace Il2Cpp
         {
             unsafe
             {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj;
-                IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_CreateRuntimeData_Public_ZombieData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr_CreateRuntimeData_Public_ZombieData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 IntPtr native = obj2;
                 if (!(obj2 == IntPtr.Zero))
@@ -282,7 +282,7 @@ namespace Il2Cpp
             unsafe
             {
                 IntPtr obj;
-                IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }

@@ -39,7 +39,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         set
         {
             // Replaces the whole table the native side reads for every stage, not one entry of it.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ZombieLevelConfigs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ZombieLevelConfigs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -124,7 +124,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -139,7 +139,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -153,7 +153,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -167,7 +167,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_2, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -181,7 +181,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -195,7 +195,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -206,7 +206,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         {
             // The chained constructor only allocates the native object. This call runs the native
             // constructor on it, so skipping it leaves the object's native fields unset.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -214,14 +214,14 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217550, XrefRangeEnd = 217551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _GetZombieLevelProbabilitySmart_b__2_0(Il2CppSystem.Collections.Generic.KeyValuePair<int, int> x)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One slot, matching the one native parameter. The stackalloc memory ends with this
             // method, so the pointer in it must not be kept after the call.
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)x));
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
             // il2cpp_runtime_invoke takes value-type arguments by address, so the single slot
             // holds a pointer into the unboxed KeyValuePair data rather than a boxed object.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_0_Internal_Boolean_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed bool, which is unboxed only after the exception
             // check.
@@ -232,10 +232,10 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217551, XrefRangeEnd = 217552, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int _GetZombieLevelProbabilitySmart_b__2_1(Il2CppSystem.Collections.Generic.KeyValuePair<int, int> x)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)x));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var exc);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             // A native exception surfaces here as a managed one, before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
@@ -247,10 +247,10 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217552, XrefRangeEnd = 217553, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int _GetZombieLevelProbabilitySmart_b__2_2(Il2CppSystem.Collections.Generic.KeyValuePair<int, int> x)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)x));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_2_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var exc);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetZombieLevelProbabilitySmart_b__2_2_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
             // check.
@@ -261,10 +261,10 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217553, XrefRangeEnd = 217554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int _GetRandomZombieLevel_b__3_1(Il2CppSystem.Collections.Generic.KeyValuePair<int, int> x)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)x));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRandomZombieLevel_b__3_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var exc);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRandomZombieLevel_b__3_1_Internal_Int32_KeyValuePair_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
             // check.

@@ -42,7 +42,7 @@ namespace Il2Cpp
             IntPtr* intPtr = null;
             // Resolves the override on the object's actual native type, so a subclass's InitType
             // runs instead of this one.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitType_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitType_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -56,7 +56,7 @@ namespace Il2Cpp
 ;
             // Private and non-virtual natively, so the method pointer is invoked directly with no
             // override lookup.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)value, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -69,7 +69,7 @@ namespace Il2Cpp
             IntPtr* intPtr = null;
             // The allocation above only reserves the native object; this call runs its native
             // constructor.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

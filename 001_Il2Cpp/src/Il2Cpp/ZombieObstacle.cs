@@ -35,7 +35,7 @@ namespace Il2Cpp
 ;
             // Goes through virtual dispatch, so a native subclass override of OnTriggerEnter2D
             // handles the contact.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)value, out ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -47,7 +47,7 @@ namespace Il2Cpp
             IntPtr ptr = default(IntPtr);
             IntPtr* intPtr = null;
             // Runs the native constructor on the object just allocated by il2cpp_object_new.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

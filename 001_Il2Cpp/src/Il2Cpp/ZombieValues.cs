@@ -47,7 +47,7 @@ namespace Il2Cpp
                     {
                         // Reads the native string pointer at the field's offset and converts it to
                         // a new managed string on every read.
-                        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)));
+                        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)));
                     }
                 }
                 set
@@ -56,7 +56,7 @@ namespace Il2Cpp
                     {
                         // Goes through the write barrier because the field now references a newly
                         // allocated native string.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)), IL2CPP.ManagedStringToIl2Cpp(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theZombieType)), IL2CPP.ManagedStringToIl2Cpp(value));
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theAttackDamage));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theAttackDamage));
                     }
                 }
                 // Written as given with no range check. Negative or very large values reach the
@@ -78,7 +78,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theAttackDamage)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theAttackDamage)) = value;
                     }
                 }
             }
@@ -91,7 +91,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth));
                     }
                 }
                 // Any int is stored directly, and nothing here keeps it at or above zero.
@@ -99,7 +99,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMaxHealth)) = value;
                     }
                 }
             }
@@ -113,7 +113,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstArmorMaxHealth));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstArmorMaxHealth));
                     }
                 }
                 // Zero is stored like any other value; nothing here treats it specially.
@@ -121,7 +121,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstArmorMaxHealth)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstArmorMaxHealth)) = value;
                     }
                 }
             }
@@ -134,14 +134,14 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondArmorMaxHealth));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondArmorMaxHealth));
                     }
                 }
                 set
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondArmorMaxHealth)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondArmorMaxHealth)) = value;
                     }
                 }
             }
@@ -154,7 +154,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
                     }
                 }
                 // The cast must stay int to match the native field, so four bytes are read and
@@ -163,7 +163,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost)) = value;
                     }
                 }
             }
@@ -176,14 +176,14 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonLevel));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonLevel));
                     }
                 }
                 set
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonLevel)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonLevel)) = value;
                     }
                 }
             }
@@ -196,7 +196,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonWeight));
+                        return *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonWeight));
                     }
                 }
                 // Stored unchecked, so a zero or negative weight reaches the native record as is.
@@ -204,7 +204,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonWeight)) = value;
+                        *(int*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summonWeight)) = value;
                     }
                 }
             }
@@ -218,14 +218,14 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor));
+                        return *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor));
                     }
                 }
                 set
                 {
                     unsafe
                     {
-                        *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor)) = value;
+                        *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_armor)) = value;
                     }
                 }
             }
@@ -238,7 +238,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        return *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
+                        return *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
                     }
                 }
                 // Stored as a float, so fractional cooldowns such as 2.5 are kept exactly as
@@ -247,7 +247,7 @@ namespace Il2Cpp
                 {
                     unsafe
                     {
-                        *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd)) = value;
+                        *(float*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd)) = value;
                     }
                 }
             }
@@ -265,7 +265,7 @@ namespace Il2Cpp
                     IntPtr obj;
                     // No arguments are passed. A native exception comes back through obj and is
                     // rethrown on the next line.
-                    IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.ZombieValues.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out obj);
+                    IL2CPP.il2cpp_runtime_invoke(ZombieDataAsset.ZombieValues.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                 }
             }

@@ -41,7 +41,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			void** ptr = null;
 			// The call goes through the object's virtual method lookup, so the override for this
 			// instance's native runtime type runs, not necessarily the AutoChessLevel body.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			// This check must come before the unbox. When the native getter throws, the returned
 			// pointer is zero and reading through it would fault.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -60,7 +60,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A zero native string pointer becomes a null managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -76,7 +76,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(SceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -94,7 +94,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_get_CardCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_CardCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -108,7 +108,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -124,8 +124,8 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		// while parameterless calls pass a null array. A null board goes through as a zero pointer
 		// with no managed check.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)board);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_OnBoardAwake_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -136,8 +136,8 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)board);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_OnBoardStart_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -148,7 +148,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)board);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
 		// This call goes straight through the method info with no virtual lookup, so no native
 		// override of FillGraves is consulted. InitZombieRows and StartAutoChess are called the
 		// same way.
@@ -174,7 +174,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)board);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
 		IL2CPP.il2cpp_runtime_invoke(AutoChessLevel.NativeMethodInfoPtr_StartAutoChess_Public_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -186,10 +186,10 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)plant);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(plant);
 		// This uses virtual dispatch like the getters, and the plant is passed as its native
 		// object pointer. The zombie overload below follows the same pattern.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -200,8 +200,8 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zombie);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -212,8 +212,8 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)card);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AutoChessLevel.NativeMethodInfoPtr_ClickCard_Public_Virtual_Boolean_CardUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(card);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_ClickCard_Public_Virtual_Boolean_CardUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool is read from the boxed return only after the exception check above, because a
 		// throwing call leaves no result to unbox.

@@ -39,7 +39,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 			// is not needed here.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_New_get_VictoryType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception is captured in exc and rethrown here, before the result pointer
 			// is touched, since that pointer is not usable after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// Plain call without virtual lookup, unlike VictoryType.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Victiory_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Victiory_Public_get_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer means no callback is set and maps to null; otherwise the pool hands
@@ -74,7 +74,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 			// null value becomes a zero pointer, so the native setter receives null.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Victiory_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Victiory_Public_set_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -86,7 +86,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CheckCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CheckCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -103,7 +103,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -119,7 +119,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Check_Protected_Virtual_New_Boolean_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Check_Protected_Virtual_New_Boolean_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool is read as one byte; any nonzero value counts as true.
 		byte result = *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -132,7 +132,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Win_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Win_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -146,7 +146,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 		: this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardVictory>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

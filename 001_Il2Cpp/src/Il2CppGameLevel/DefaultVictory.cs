@@ -27,7 +27,7 @@ public partial class DefaultVictory : BoardVictory
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_get_VictoryType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_VictoryType_Public_Virtual_get_VictoryType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(VictoryType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -43,7 +43,7 @@ public partial class DefaultVictory : BoardVictory
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
 		// Same virtual dispatch as the base Check; the boxed bool is read as one byte, nonzero
 		// meaning true.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Check_Protected_Virtual_Boolean_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Check_Protected_Virtual_Boolean_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		byte result = *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
 		return (byte)result != 0;
@@ -59,7 +59,7 @@ public partial class DefaultVictory : BoardVictory
 		: this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultVictory>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

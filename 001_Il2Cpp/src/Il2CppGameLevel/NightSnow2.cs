@@ -139,11 +139,11 @@ namespace Il2CppGameLevel
             // conversion, so a null board reaches native code as a zero pointer.
             var intPtr = stackalloc IntPtr[1]
             {
-              IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board)
+              IL2CPP.Il2CppObjectBaseToPtr(board)
             };
             // Dispatched virtually like the getters, so a native override of OnAnimUIOver is the
             // one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -123,10 +123,10 @@ namespace Il2CppGameLevel
             // on as a zero pointer instead of being rejected here.
             var intPtr = stackalloc IntPtr[1]
             {
-              IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) board)
+              IL2CPP.Il2CppObjectBaseToPtr(board)
             };
             // Virtual lookup on the native object, matching how the getters dispatch.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAnimUIOver_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

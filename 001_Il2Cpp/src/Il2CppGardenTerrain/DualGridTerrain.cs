@@ -45,7 +45,7 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 		{
 			// The field offset is fetched on every access from the field info resolved in the
 			// static constructor, which C# guarantees has run before this line.
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_logicMap));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_logicMap));
 			nint objectPtr = *(nint*)fieldPtr;
 			// A zero slot means the native field is unset. It maps to null here rather than to a
 			// wrapper around a null pointer.
@@ -56,7 +56,7 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 			// Reference fields go through the GC write barrier so the IL2CPP collector sees the
 			// new reference. A plain pointer store could leave the new object unreachable to it.
 			// Il2CppObjectBaseToPtr yields zero for a null value, which clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_logicMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_logicMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -67,13 +67,13 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderMap));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderMap));
 			nint objectPtr = *(nint*)fieldPtr;
 			return objectPtr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Tilemaps.Tilemap>(objectPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -81,13 +81,13 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_grass));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_grass));
 			nint objectPtr = *(nint*)fieldPtr;
 			return objectPtr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Tilemaps.TileBase>(objectPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_grass)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_grass)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -95,13 +95,13 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_soil));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_soil));
 			nint objectPtr = *(nint*)fieldPtr;
 			return objectPtr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Tilemaps.TileBase>(objectPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_soil)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_soil)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -113,13 +113,13 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderTiles));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderTiles));
 			nint objectPtr = *(nint*)fieldPtr;
 			return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Tilemaps.TileBase>>(objectPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderTiles)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_renderTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -131,13 +131,13 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_pending));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_pending));
 			nint objectPtr = *(nint*)fieldPtr;
 			return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<UnityEngine.Vector3Int>>(objectPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_pending)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_pending)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,11 +149,11 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_rebuilding));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_rebuilding));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rebuilding)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rebuilding)) = value;
 		}
 	}
 
@@ -165,11 +165,11 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			return *(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellSize));
+			return *(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellSize));
 		}
 		set
 		{
-			*(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellSize)) = value;
+			*(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellSize)) = value;
 		}
 	}
 
@@ -177,11 +177,11 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		get
 		{
-			return *(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellGap));
+			return *(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellGap));
 		}
 		set
 		{
-			*(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellGap)) = value;
+			*(global::UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppGardenTerrain.DualGridTerrain.NativeFieldInfoPtr_appliedCellGap)) = value;
 		}
 	}
 
@@ -196,10 +196,10 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 		{
 			// Fails early with a managed exception if this wrapper no longer has a native object,
 			// before any native call is made.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exc = default(global::System.IntPtr);
 			// A null argument array is valid only because the getter takes no parameters.
-			global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed Vector2. Unboxing gives a pointer into that box, and
 			// the dereference copies the value out.
@@ -211,10 +211,10 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	[CallerCount(3)]
 	public unsafe void RefreshCellLayout()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		// The return value is ignored because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception caught by il2cpp_runtime_invoke into a managed one. It must run
 		// before any result is used.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -224,9 +224,9 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void OnEnable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,9 +234,9 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void OnDisable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -244,18 +244,18 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void Changed(UnityEngine.Tilemaps.Tilemap changedMap, Il2CppReferenceArray<UnityEngine.Tilemaps.Tilemap.SyncTile> changes)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		// The argument slots must follow the native parameter order, map first and changes second.
 		// A null argument is passed as a zero pointer.
 		nint* ptr = stackalloc nint[2]
 		{
-			(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)changedMap),
-			(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)changes),
+			(nint)IL2CPP.Il2CppObjectBaseToPtr(changedMap),
+			(nint)IL2CPP.Il2CppObjectBaseToPtr(changes),
 		};
 		// The pointers live on this frame's stack, and that is enough because the native call does
 		// not keep ptr after it returns.
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -265,9 +265,9 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		// Calling this Unity message by hand runs the native body immediately, outside Unity's own
 		// late-update pass.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -277,9 +277,9 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		// Called from four places, per CallerCount. The native body decides which queued cells are
 		// drawn.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -289,9 +289,9 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 	{
 		// The native body controls how the rebuilding flag is set during the call. Code reading
 		// the flag from outside should not assume its value.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Rebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr_Rebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -305,7 +305,7 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppGardenTerrain.DualGridTerrain>.NativeClassPtr))
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppGardenTerrain.DualGridTerrain.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

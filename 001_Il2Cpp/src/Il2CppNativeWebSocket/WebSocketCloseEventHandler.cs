@@ -70,7 +70,7 @@ public sealed partial class WebSocketCloseEventHandler : Il2CppSystem.MulticastD
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -447,7 +447,7 @@ public class FallingNote : MonoBehaviour
 			nint* arguments = stackalloc nint[1];
 			// Reference arguments are passed as object pointers; a null state machine becomes a
 			// zero pointer.
-			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			InvokeNative(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, unboxed, (void**)arguments);
 		}
 
@@ -542,7 +542,7 @@ public class FallingNote : MonoBehaviour
 		{
 			nint unboxed = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			nint* arguments = stackalloc nint[1];
-			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			InvokeNative(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, unboxed, (void**)arguments);
 		}
 

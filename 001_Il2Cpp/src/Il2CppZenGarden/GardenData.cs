@@ -95,7 +95,7 @@ namespace Il2CppZenGarden
         {
             System.IntPtr* ptr = null;
             System.IntPtr ex;
-            IL2CPP.il2cpp_runtime_invoke(GardenData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ex);
+            IL2CPP.il2cpp_runtime_invoke(GardenData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

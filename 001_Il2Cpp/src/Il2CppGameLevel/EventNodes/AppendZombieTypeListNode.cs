@@ -61,13 +61,13 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
   {
     // Checks that the wrapper has a live native object before anything is dispatched; the result
     // is discarded and fetched again in the invoke call.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
     // Looks up the override on the object's actual native class, so a native subclass's version
     // runs. The null argument pointer passes no parameters, and local receives the native
     // exception object, if any.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AppendZombieTypeListNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AppendZombieTypeListNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     // Turns a non-zero exception pointer into a managed exception before the return value is
     // touched.
     Il2CppException.RaiseExceptionIfNecessary(local);
@@ -86,11 +86,11 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261873, XrefRangeEnd = 261877, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
     // Follows the same dispatch steps as GetInputPorts, and only the method handle differs.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AppendZombieTypeListNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AppendZombieTypeListNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
     IntPtr intPtr = num;
     Il2CppReferenceArray<PortDefinition> map;
@@ -105,11 +105,11 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261877, XrefRangeEnd = 261904, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void Execute()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
     // The native method returns nothing, so only the exception pointer is checked after the call.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AppendZombieTypeListNode.NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AppendZombieTypeListNode.NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
   }
 
@@ -125,7 +125,7 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
   {
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
-    IL2CPP.il2cpp_runtime_invoke(AppendZombieTypeListNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IL2CPP.il2cpp_runtime_invoke(AppendZombieTypeListNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
   }
 
@@ -157,7 +157,7 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
     {
       // Stores the native pointer of value into the static field, so native code and every managed
       // wrapper see the change.
-      IL2CPP.il2cpp_field_static_set_value(AppendZombieTypeListNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(AppendZombieTypeListNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -172,7 +172,7 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
     }
     set
     {
-      IL2CPP.il2cpp_field_static_set_value(AppendZombieTypeListNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(AppendZombieTypeListNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -188,7 +188,7 @@ public partial class AppendZombieTypeListNode : EventSuggestedNode
       // Turns the open method handle into a reflection object, closes it over T's native type with
       // MakeGenericMethod, then converts it back to a native method pointer. T needs a resolved
       // native class pointer for this lookup.
-      AppendZombieTypeListNode.MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AppendZombieTypeListNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<AppendZombieTypeListNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]{ Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+      AppendZombieTypeListNode.MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AppendZombieTypeListNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<AppendZombieTypeListNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]{ Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
   }
 }

@@ -50,12 +50,12 @@ public partial class AsciiToStringNode : EventSuggestedNode
   public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
   {
     // Fails early if the wrapper no longer refers to a native object.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
     // Virtual lookup picks the implementation on the object's real native class, and no argument
     // array is needed because the method takes no parameters.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AsciiToStringNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsciiToStringNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
     IntPtr intPtr = num;
     Il2CppReferenceArray<PortDefinition> map;
@@ -72,11 +72,11 @@ public partial class AsciiToStringNode : EventSuggestedNode
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261908, XrefRangeEnd = 261912, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
     // Output ports go through the same steps as input ports, and only the method handle changes.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AsciiToStringNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsciiToStringNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
     IntPtr intPtr = num;
     Il2CppReferenceArray<PortDefinition> map;
@@ -96,7 +96,7 @@ public partial class AsciiToStringNode : EventSuggestedNode
     // constructor on it directly; any exception it throws surfaces here as a managed exception.
     IntPtr* voidPtr = (IntPtr*) null;
     IntPtr local;
-    IL2CPP.il2cpp_runtime_invoke(AsciiToStringNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out local);
+    IL2CPP.il2cpp_runtime_invoke(AsciiToStringNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out local);
     Il2CppException.RaiseExceptionIfNecessary(local);
   }
 
@@ -126,7 +126,7 @@ public partial class AsciiToStringNode : EventSuggestedNode
     {
       // Writes the native pointer of value into the static field, which is the same storage native
       // code reads.
-      IL2CPP.il2cpp_field_static_set_value(AsciiToStringNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(AsciiToStringNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -141,7 +141,7 @@ public partial class AsciiToStringNode : EventSuggestedNode
     }
     set
     {
-      IL2CPP.il2cpp_field_static_set_value(AsciiToStringNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_field_static_set_value(AsciiToStringNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -155,7 +155,7 @@ public partial class AsciiToStringNode : EventSuggestedNode
     {
       // Builds a reflection object from the open handle, closes it over T, and stores the native
       // pointer of the resulting generic method instance.
-      AsciiToStringNode.MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AsciiToStringNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<AsciiToStringNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]{ Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+      AsciiToStringNode.MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AsciiToStringNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<AsciiToStringNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[]) new Il2CppSystem.Type[1]{ Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
   }
 }

@@ -22,11 +22,11 @@ public partial class BindObjectNode : EventSuggestedNode
 	public unsafe override Il2CppReferenceArray<PortDefinition> GetInputPorts()
 	{
 		// This fails before any native lookup if the wrapper has no live native object behind it.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
 		// The method is looked up on the native object's runtime class, so a native subclass's
 		// override runs, not necessarily BindObjectNode's.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		// Native exceptions are rethrown as managed ones here, and this must happen before ptr is
 		// used, since ptr holds no usable array after a throw.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -41,9 +41,9 @@ public partial class BindObjectNode : EventSuggestedNode
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261931, XrefRangeEnd = 261935, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Il2CppReferenceArray<PortDefinition> GetOutputPorts()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(ptr);
 	}
@@ -52,9 +52,9 @@ public partial class BindObjectNode : EventSuggestedNode
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261935, XrefRangeEnd = 261967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Execute()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -68,7 +68,7 @@ public partial class BindObjectNode : EventSuggestedNode
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindObjectNode>.NativeClassPtr))
 	{
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -112,7 +112,7 @@ public partial class BindObjectNode : EventSuggestedNode
 		set
 		{
 			// Assigning null stores zero, which clears the shared array for all instances.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -126,7 +126,7 @@ public partial class BindObjectNode : EventSuggestedNode
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

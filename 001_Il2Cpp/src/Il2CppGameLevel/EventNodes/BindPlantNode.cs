@@ -26,9 +26,9 @@ public partial class BindPlantNode : EventNodeBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261967, XrefRangeEnd = 261992, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Il2CppReferenceArray<PortDefinition> GetInputPorts()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(ptr);
 	}
@@ -37,9 +37,9 @@ public partial class BindPlantNode : EventNodeBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 261992, XrefRangeEnd = 262010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override Il2CppReferenceArray<PortDefinition> GetOutputPorts()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(ptr);
 	}
@@ -48,9 +48,9 @@ public partial class BindPlantNode : EventNodeBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262010, XrefRangeEnd = 262027, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Execute()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -61,11 +61,11 @@ public partial class BindPlantNode : EventNodeBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 262027, XrefRangeEnd = 262036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override int ShowEditorUI(RuntimeNodeUI ui)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ui);
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out obj);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ui);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		// This check must come before the unbox, since ptr2 does not hold a boxed result when the
 		// native call threw.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -83,7 +83,7 @@ public partial class BindPlantNode : EventNodeBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindPlantNode>.NativeClassPtr))
 	{
 		nint obj;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -95,11 +95,11 @@ public partial class BindPlantNode : EventNodeBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _ShowEditorUI_b__4_0(string value)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj;
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -137,11 +137,11 @@ public partial class BindPlantNode : EventNodeBase
 		{
 			// The field is read at its offset within this native object, and the offset is fetched
 			// on every access.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName)));
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the new string reference,
 			// which a raw pointer store would bypass. A null value stores zero.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName), IL2CPP.ManagedStringToIl2Cpp(value));

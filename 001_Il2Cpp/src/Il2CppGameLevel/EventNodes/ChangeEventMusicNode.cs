@@ -47,7 +47,7 @@ public partial class ChangeEventMusicNode : EventSuggestedNode
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ChangeEventMusicNode.NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(ChangeEventMusicNode.NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -61,7 +61,7 @@ public partial class ChangeEventMusicNode : EventSuggestedNode
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ChangeEventMusicNode.NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(ChangeEventMusicNode.NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

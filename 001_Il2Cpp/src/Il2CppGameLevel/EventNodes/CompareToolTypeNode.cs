@@ -44,7 +44,7 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 		{
 			// Stores the native pointer behind the given wrapper, so the native field then refers
 			// to the same array the wrapper wraps.
-			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -62,7 +62,7 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

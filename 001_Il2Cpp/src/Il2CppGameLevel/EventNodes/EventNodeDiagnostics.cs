@@ -75,7 +75,7 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
     }
     // Stores the native pointer behind the wrapper into the static field, replacing the list the
     // game holds.
-    set => IL2CPP.il2cpp_field_static_set_value(EventNodeDiagnostics.NativeFieldInfoPtr_Entries, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+    set => IL2CPP.il2cpp_field_static_set_value(EventNodeDiagnostics.NativeFieldInfoPtr_Entries, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
   }
 
   public sealed partial class Entry : Il2CppSystem.Object
@@ -95,7 +95,7 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
       IntPtr e;
       // The object is allocated first and the native constructor is run on it here. Without this
       // call, its fields keep their zero defaults.
-      IL2CPP.il2cpp_runtime_invoke(EventNodeDiagnostics.Entry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out e);
+      IL2CPP.il2cpp_runtime_invoke(EventNodeDiagnostics.Entry.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out e);
       Il2CppException.RaiseExceptionIfNecessary(e);
     }
 
@@ -119,10 +119,10 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
 
     public unsafe string nodeId
     {
-      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_nodeId)));
+      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_nodeId)));
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A reference field is written through the GC write barrier so the collector sees the new
         // string. Each set allocates a new native string.
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_nodeId)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -131,20 +131,20 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
 
     public unsafe string action
     {
-      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_action)));
+      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_action)));
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_action)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
 
     public unsafe string message
     {
-      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_message)));
+      get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_message)));
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((long) num + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_message)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
@@ -155,11 +155,11 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
       {
         // A plain float is read and written in place at the field offset, because it is not a
         // reference.
-        return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_time));
+        return *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_time));
       }
       set
       {
-        *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_time)) = value;
+        *(float*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_time)) = value;
       }
     }
 
@@ -169,11 +169,11 @@ public abstract partial class EventNodeDiagnostics : Il2CppSystem.Object
       {
         // The flag is stored as one byte, so any nonzero value reads as true. The setter writes
         // only 1 or 0.
-        return *(sbyte*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_error)) != 0;
+        return *(sbyte*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_error)) != 0;
       }
       set
       {
-        *(sbyte*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_error)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(EventNodeDiagnostics.Entry.NativeFieldInfoPtr_error)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

@@ -72,12 +72,12 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264141, XrefRangeEnd = 264145, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       // Looks up the override on the object's actual class, then invokes it on this instance with
       // no arguments; a native exception comes back through the out pointer instead of being
       // thrown.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindObjectListValueNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local, out obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindObjectListValueNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       // Rethrows a reported native exception as a managed one, so a failed call never reaches the
       // return below.
       Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -94,9 +94,9 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264145, XrefRangeEnd = 264149, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindObjectListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local, out obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindObjectListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       IntPtr pointer = num;
       return pointer == IntPtr.Zero ? (Il2CppReferenceArray<PortDefinition>) null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(pointer);
@@ -113,7 +113,7 @@ namespace Il2CppGameLevel.EventNodes
     {
       IntPtr num1;
       IntPtr* voidPP = (IntPtr*) null;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(FindObjectListValueNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num1);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(FindObjectListValueNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num1);
       // A failing native constructor surfaces here as a managed exception, after the object was
       // already allocated.
       Il2CppException.RaiseExceptionIfNecessary(num1);
@@ -143,7 +143,7 @@ namespace Il2CppGameLevel.EventNodes
       {
         // The non-throwing conversion is used, so assigning null stores a zero pointer and the
         // getter then returns null again.
-        IL2CPP.il2cpp_field_static_set_value(FindObjectListValueNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_field_static_set_value(FindObjectListValueNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -160,7 +160,7 @@ namespace Il2CppGameLevel.EventNodes
       }
       set
       {
-        IL2CPP.il2cpp_field_static_set_value(FindObjectListValueNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_field_static_set_value(FindObjectListValueNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
@@ -175,7 +175,7 @@ namespace Il2CppGameLevel.EventNodes
         // Takes the reflection object of the open method, closes it over T's native type and
         // stores the native pointer of that closed method; T must already have a native class
         // pointer registered.
-        MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new MethodInfo(IL2CPP.il2cpp_method_get_object(FindObjectListValueNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<FindObjectListValueNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+        MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(FindObjectListValueNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<FindObjectListValueNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
         {
           Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         }))));

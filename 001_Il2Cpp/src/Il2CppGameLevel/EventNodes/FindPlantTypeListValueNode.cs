@@ -72,11 +72,11 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264173, XrefRangeEnd = 264177, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       // The argument array is null because the method takes no parameters; any native exception is
       // written to the out pointer rather than thrown.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindPlantTypeListValueNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local, out obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindPlantTypeListValueNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       // Converts a non-zero exception pointer into a managed exception, so callers only see a
       // result from a successful call.
       Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -93,9 +93,9 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264177, XrefRangeEnd = 264181, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindPlantTypeListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) local, out obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindPlantTypeListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       IntPtr pointer = num;
       return pointer == IntPtr.Zero ? (Il2CppReferenceArray<PortDefinition>) null : Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(pointer);
@@ -112,7 +112,7 @@ namespace Il2CppGameLevel.EventNodes
     {
       IntPtr num1;
       IntPtr* voidPP = (IntPtr*) null;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(FindPlantTypeListValueNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPP, out num1);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(FindPlantTypeListValueNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPP, out num1);
       // If the native constructor throws, the error is raised here even though the native object
       // has already been allocated.
       Il2CppException.RaiseExceptionIfNecessary(num1);
@@ -142,7 +142,7 @@ namespace Il2CppGameLevel.EventNodes
       set
       {
         // Null is written as a zero pointer because this conversion does not throw on null.
-        IL2CPP.il2cpp_field_static_set_value(FindPlantTypeListValueNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_field_static_set_value(FindPlantTypeListValueNode.NativeFieldInfoPtr_inputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -159,7 +159,7 @@ namespace Il2CppGameLevel.EventNodes
       }
       set
       {
-        IL2CPP.il2cpp_field_static_set_value(FindPlantTypeListValueNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_field_static_set_value(FindPlantTypeListValueNode.NativeFieldInfoPtr_outputs, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
     private sealed partial class MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>
@@ -174,7 +174,7 @@ namespace Il2CppGameLevel.EventNodes
         // Builds a reflection object from the open method, instantiates it with T's native type
         // and keeps the resulting native method pointer; this fails if T has no native class
         // pointer.
-        MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) new MethodInfo(IL2CPP.il2cpp_method_get_object(FindPlantTypeListValueNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<FindPlantTypeListValueNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+        MethodInfoStoreGeneric_GetPortValue_Public_Virtual_T_String_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(FindPlantTypeListValueNode.NativeMethodInfoPtr_GetPortValue_Public_Virtual_T_String_T_0, Il2CppClassPointerStore<FindPlantTypeListValueNode>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
         {
           Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         }))));

@@ -14,7 +14,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
                 // The field address is the object's base pointer plus the field offset from native
                 // metadata, looked up on every access. Il2CppObjectBaseToPtrNotNull throws instead
                 // of letting a dead or null wrapper be read through a zero base.
-                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_controlTemplate)));
+                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_controlTemplate)));
                 System.IntPtr intPtr = *ptr;
                 Il2CppGameLevel.EventNodes.RuntimeNodeUI obj;
 
@@ -37,12 +37,12 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         set
         {
             {
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier rather than a raw pointer write, so
                 // the garbage collector records the new reference; a plain write would skip that
                 // bookkeeping. Il2CppObjectBaseToPtr turns a null value into zero, so assigning
                 // null clears the field.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_controlTemplate)))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_controlTemplate)))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -56,7 +56,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         get
         {
             {
-                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_draftPath)));
+                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_draftPath)));
                 // The native string is copied into a new managed string on each read, so editing
                 // the returned value does not change the field. A null native string yields null.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*ptr);
@@ -65,7 +65,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         set
         {
             {
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Each set allocates a new native string from the managed value, and the write
                 // barrier records it. A null value stores zero.
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_draftPath)))), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -78,14 +78,14 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         get
         {
             {
-                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_workbenchMessage)));
+                global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_workbenchMessage)));
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*ptr);
             }
         }
         set
         {
             {
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.NativeFieldInfoPtr_workbenchMessage)))), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -130,7 +130,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
 
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception arrives through the out pointer rather than being thrown, so this
             // check is what turns it into a managed exception. Without it, a failed native
             // constructor would leave a half-built object and no error.
@@ -150,14 +150,14 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             get
             {
                 {
-                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeId)));
+                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeId)));
                     return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*ptr);
                 }
             }
             set
             {
                 {
-                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeId)))), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
@@ -168,14 +168,14 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             get
             {
                 {
-                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portName)));
+                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portName)));
                     return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*ptr);
                 }
             }
             set
             {
                 {
-                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portName)))), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
@@ -186,7 +186,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             get
             {
                 {
-                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portType)));
+                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portType)));
                     // The enum is stored inline in the object, so it is read straight from the
                     // field address. This relies on PortType having the same width as the native
                     // field.
@@ -196,7 +196,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             set
             {
                 {
-                    *((Il2CppGameLevel.EventNodes.PortType*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portType)))) = value;
+                    *((Il2CppGameLevel.EventNodes.PortType*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_portType)))) = value;
                 }
             }
         }
@@ -206,7 +206,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             get
             {
                 {
-                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_isInput)));
+                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_isInput)));
                     // The native bool is stored inline, so it is read in place from the field
                     // address.
                     return *(bool*)ptr;
@@ -217,7 +217,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             set
             {
                 {
-                    *((bool*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_isInput)))) = value;
+                    *((bool*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_isInput)))) = value;
                 }
             }
         }
@@ -227,7 +227,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             get
             {
                 {
-                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeUI)));
+                    global::System.IntPtr* ptr = (global::System.IntPtr*)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeUI)));
                     System.IntPtr intPtr = *ptr;
                     Il2CppGameLevel.EventNodes.RuntimeNodeUI obj;
 
@@ -246,8 +246,8 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             set
             {
                 {
-                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeUI)))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((global::System.IntPtr)(((byte*)intPtr) + ((int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeFieldInfoPtr_nodeUI)))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -308,7 +308,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
 
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -319,17 +319,17 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         {
             // This pointer is taken first so that a dead wrapper throws before the arguments are
             // built.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr2 = default(global::System.IntPtr);
 
             // The native call takes its arguments as an array of pointers. The array lives on this
             // stack frame, so it is only valid for the length of the call.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)n);
+            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(n);
 
             // The instance pointer is passed as the target, and the single argument goes through
             // the pointer array.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             // The returned native string is copied into a managed string. A zero result gives
@@ -344,13 +344,13 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe bool _ConfirmRestoreDraft_b__96_1(Il2CppGameLevel.EventNodes.EventNodeBase node)
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr2 = default(global::System.IntPtr);
 
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)node);
+            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             // For a value-type return, il2cpp_runtime_invoke hands back a boxed object, so the
@@ -366,13 +366,13 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe string _ShowTemplatePage_b__102_3(Il2CppGameLevel.EventNodes.RuntimeNodeUI node)
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr2 = default(global::System.IntPtr);
 
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)node);
+            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -381,7 +381,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe string _ShowTemplatePage_b__102_1(string path)
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr2 = default(global::System.IntPtr);
 
             // The managed string is turned into a native string before it is passed, because the
@@ -389,7 +389,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             void** ptr = stackalloc void*[1];
             *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -402,15 +402,15 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public unsafe bool _InsertTemplate_b__103_0(Il2CppGameLevel.EventNodes.EventNodeGraphValidator.Issue issue)
         {
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr2 = default(global::System.IntPtr);
 
             // Il2CppObjectBaseToPtr lets a null issue through as zero. What the native method does
             // with that depends on the native code.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)issue);
+            *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(issue);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -112,7 +112,7 @@ namespace Il2CppGameLevel.IZ
                 // The one-slot argument array holds the native pointer of value, which is the
                 // setter's only parameter.
                 void** ptr = stackalloc void*[1];
-                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }

@@ -57,7 +57,7 @@ public partial class BaseConfig : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		IntPtr* intPtr = ptr;
 		// A null plant is passed as a zero pointer rather than throwing.
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)plant);
+		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(plant);
 		*intPtr = intPtr2;
 		// Resolving through the object's vtable runs the override of the native subclass, since
 		// the base method is abstract.

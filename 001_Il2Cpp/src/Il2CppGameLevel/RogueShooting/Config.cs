@@ -40,7 +40,7 @@ public abstract partial class Config : Il2CppSystem.Object
         {
             // The native static field is shared, so this replaces the table for every reader; a
             // null value stores a zero pointer.
-            IL2CPP.il2cpp_field_static_set_value(Il2CppGameLevel.RogueShooting.Config.NativeFieldInfoPtr_configs, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_field_static_set_value(Il2CppGameLevel.RogueShooting.Config.NativeFieldInfoPtr_configs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

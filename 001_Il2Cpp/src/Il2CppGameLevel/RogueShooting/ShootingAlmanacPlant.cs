@@ -244,7 +244,7 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The value must be an Il2Cpp-backed wrapper for the cast to succeed; null stores a
             // null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

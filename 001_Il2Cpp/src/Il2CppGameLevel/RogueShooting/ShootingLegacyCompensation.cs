@@ -51,8 +51,8 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		// Argument slots must follow the native parameter order: slot 0 is save, slot 1 is
 		// persist. Swapping them would hand each object to the wrong parameter type.
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)save);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)persist);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(save);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(persist);
 		// The method is static, so the instance pointer passed is zero.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessLoadedSave_Public_Static_Int32_PlatyerSettings_Action_0, IntPtr.Zero, (void**)ptr, out var exc);
 		// Any native exception is rethrown as a managed one before the result is touched, because
@@ -68,7 +68,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	public unsafe static int MigrateFile(PlatyerSettings save, string path)
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)save);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(save);
 		// The path is converted to a native string, since a managed string cannot be placed in the
 		// argument array directly.
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
@@ -82,7 +82,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 	public unsafe static void SaveSnapshot(PlatyerSettings save, string path)
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)save);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(save);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
 		// The native method returns nothing, so the returned pointer is never unboxed.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveSnapshot_Private_Static_Void_PlatyerSettings_String_0, IntPtr.Zero, (void**)ptr, out var exc);
@@ -121,7 +121,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -135,7 +135,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -149,7 +149,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -163,7 +163,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_2, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -191,7 +191,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			IntPtr raw;
 			// The chained constructor only allocates the native object. This call runs the native
 			// constructor on it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out raw);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out raw);
 			Il2CppException.RaiseExceptionIfNecessary(raw);
 		}
 
@@ -199,10 +199,10 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		public unsafe bool _ProcessLoadedSave_b__2_0(DataRecord<int> record)
 		{
 			// The result is discarded. The pointer is taken again for the invoke below.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)record);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_0_Internal_Boolean_DataRecord_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(record);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_0_Internal_Boolean_DataRecord_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed and is read through the unboxed pointer, the same
 			// way as the int results above.
@@ -212,10 +212,10 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe bool _ProcessLoadedSave_b__2_1(DataRecord<int> record)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)record);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_1_Internal_Boolean_DataRecord_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(record);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_1_Internal_Boolean_DataRecord_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -223,10 +223,10 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		[CallerCount(0)]
 		public unsafe bool _ProcessLoadedSave_b__2_2(DataRecord<PlantType> record)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)record);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_2_Internal_Boolean_DataRecord_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(record);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_2_Internal_Boolean_DataRecord_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -251,15 +251,15 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			{
 				// Instance fields are reached by adding the field's offset to the object's native
 				// address. The offset is asked for on every access rather than kept.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_save));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_save));
 				return (*(IntPtr*)(nint)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatyerSettings>(*(IntPtr*)(nint)intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write goes through the native write barrier so the garbage collector sees
 				// the new reference. Storing the pointer directly at the offset would bypass it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_save)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_save)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -267,14 +267,14 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path));
 				// Each read converts the native string, so callers get a managed copy rather than
 				// the stored object.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The same barrier rule applies as for save. The managed string is first converted
 				// to a native string, and that native string is what gets stored.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -297,7 +297,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			IntPtr raw;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out raw);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out raw);
 			Il2CppException.RaiseExceptionIfNecessary(raw);
 		}
 
@@ -305,10 +305,10 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 291747, XrefRangeEnd = 291748, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _MigrateFile_b__0()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The native method takes no arguments, so no argument array is passed.
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MigrateFile_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out var exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MigrateFile_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -20,12 +20,12 @@ public partial class AppStartGameInfo : Il2CppSystem.Object
 		{
 			// Adds the field's runtime offset to the object's base address, then reads the native
 			// string pointer stored there.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId));
+			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId));
 			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through a write barrier so the native garbage collector sees the new string
 			// reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId)), (nint)IL2CPP.ManagedStringToIl2Cpp(value));
@@ -57,7 +57,7 @@ public partial class AppStartGameInfo : Il2CppSystem.Object
 		nint* intPtr = null;
 		// The constructor takes no arguments, so the argument array is null, and any native
 		// exception comes back in exc.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

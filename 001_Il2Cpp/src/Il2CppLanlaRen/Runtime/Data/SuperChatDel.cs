@@ -50,7 +50,7 @@ public sealed class SuperChatDel : global::Il2CppSystem.ValueType
 		{
 			// The write barrier lets the collector see the new reference; assigning null stores a
 			// zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageIds), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageIds), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
