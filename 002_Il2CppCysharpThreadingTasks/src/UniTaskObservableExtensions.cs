@@ -248,11 +248,11 @@ public static class UniTaskObservableExtensions
 		{
 			get
 			{
-				return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) != 0;
+				return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) != 0;
 			}
 			set
 			{
-				*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) = (value ? ((byte)1) : ((byte)0));
+				*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) = (value ? ((byte)1) : ((byte)0));
 			}
 		}
 
@@ -450,11 +450,11 @@ public static class UniTaskObservableExtensions
 		{
 			get
 			{
-				return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) != 0;
+				return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) != 0;
 			}
 			set
 			{
-				*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) = (value ? ((byte)1) : ((byte)0));
+				*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue)) = (value ? ((byte)1) : ((byte)0));
 			}
 		}
 

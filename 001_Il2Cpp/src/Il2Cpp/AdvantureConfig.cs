@@ -197,11 +197,11 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			{
 				// A value-type field is read straight from the object at its native offset, so no
 				// wrapper or unboxing is involved.
-				return *(PlantType*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType));
+				return *(PlantType*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType));
 			}
 			set
 			{
-				*(PlantType*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType)) = value;
+				*(PlantType*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_needType)) = value;
 			}
 		}
 
@@ -210,7 +210,7 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			get
 			{
 				// A reference field holds a native object pointer; zero means null.
-				IntPtr intPtr = *(IntPtr*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission));
+				IntPtr intPtr = *(IntPtr*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -231,11 +231,11 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 			get
 			{
 				// Read in place at the field offset, like needType.
-				return *(MissionResult*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result));
+				return *(MissionResult*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result));
 			}
 			set
 			{
-				*(MissionResult*)((nint)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result)) = value;
+				*(MissionResult*)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_result)) = value;
 			}
 		}
 	}

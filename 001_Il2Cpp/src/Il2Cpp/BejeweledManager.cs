@@ -616,7 +616,7 @@ public class BejeweledManager : MonoBehaviour
             var intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(Il2Cpp.BejeweledManager.NativeFieldInfoPtr_fakeMoving)); return *(byte*)intPtr != 0;
         }
 
-        set => *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(Il2Cpp.BejeweledManager.NativeFieldInfoPtr_fakeMoving)) = (value ? (byte)1 : (byte)0);
+        set => *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(Il2Cpp.BejeweledManager.NativeFieldInfoPtr_fakeMoving)) = (value ? (byte)1 : (byte)0);
     }
 
     public unsafe float moveSpeed

@@ -85,7 +85,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             // The address is the object pointer plus the field offset. For example, an object at
             // 0x1000 with a field offset of 0x18 reads the pointer stored at 0x1018.
-            var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab));
+            var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab));
             UnityEngine.GameObject gameObject;
             // A zero pointer maps to null, so callers get null rather than a wrapper around no
             // object.
@@ -107,7 +107,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             // The store goes through the garbage collector's write barrier so the native collector
             // sees the new reference. A plain pointer write would skip the barrier, and the
             // referenced object could be collected while this field still holds it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_bigSpikePrefab)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -183,7 +183,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
     {
         get
         {
-            var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes));
+            var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes));
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2Cpp.BigSpikeRock.SpikeState> il2CppReferenceArray;
             if (value == IntPtr.Zero)
             {
@@ -200,7 +200,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             var intPtr = this.Pointer;
             // Replacing the array goes through the write barrier, just like the prefab reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.NativeFieldInfoPtr_spikes)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -490,7 +490,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance));
+                var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance));
                 UnityEngine.GameObject gameObject;
                 if (value == IntPtr.Zero)
                 {
@@ -506,7 +506,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             set
             {
                 var intPtr = this.Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_instance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -518,7 +518,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator));
+                var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator));
                 UnityEngine.Animator animator;
                 if (value == IntPtr.Zero)
                 {
@@ -534,7 +534,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             set
             {
                 var intPtr = this.Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_animator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -545,7 +545,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup));
+                var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup));
                 UnityEngine.Rendering.SortingGroup sortingGroup;
                 if (value == IntPtr.Zero)
                 {
@@ -561,7 +561,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             set
             {
                 var intPtr = this.Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_sortingGroup)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -572,7 +572,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target));
+                var value = *(nint*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target));
                 Il2Cpp.Zombie zombie;
                 if (value == IntPtr.Zero)
                 {
@@ -588,7 +588,7 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
             set
             {
                 var intPtr = this.Pointer;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)(intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_target)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -600,16 +600,16 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (UnityEngine.Vector3*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
-                return *(UnityEngine.Vector3*)value;
+                var value = (UnityEngine.Vector3*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
+                return *value;
             }
 
             set
             {
                 // Value fields are written in place without a write barrier, because they hold no
                 // object reference.
-                var ptr = (UnityEngine.Vector3*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
-                *(UnityEngine.Vector3*)ptr = value;
+                var ptr = (UnityEngine.Vector3*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_position));
+                *ptr = value;
             }
         }
 
@@ -621,14 +621,14 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
-                return *(float*)value;
+                var value = (float*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
+                return *value;
             }
 
             set
             {
-                var ptr = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
-                *(float*)ptr = value;
+                var ptr = (float*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_recoverCountdown));
+                *ptr = value;
             }
         }
 
@@ -639,14 +639,14 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
-                return *(float*)value;
+                var value = (float*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
+                return *value;
             }
 
             set
             {
-                var ptr = (float*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
-                *(float*)ptr = value;
+                var ptr = (float*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_elapsed));
+                *ptr = value;
             }
         }
 
@@ -657,14 +657,14 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
-                return *(bool*)value;
+                var value = (bool*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
+                return *value;
             }
 
             set
             {
-                var ptr = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
-                *(bool*)ptr = value;
+                var ptr = (bool*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_attacking));
+                *ptr = value;
             }
         }
 
@@ -675,14 +675,14 @@ public partial class BigSpikeRock : Il2Cpp.SpikeRock
         {
             get
             {
-                var value = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
-                return *(bool*)value;
+                var value = (bool*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
+                return *value;
             }
 
             set
             {
-                var ptr = (bool*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
-                *(bool*)ptr = value;
+                var ptr = (bool*)(this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BigSpikeRock.SpikeState.NativeFieldInfoPtr_hit));
+                *ptr = value;
             }
         }
 

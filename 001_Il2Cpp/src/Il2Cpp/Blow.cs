@@ -99,7 +99,7 @@ public unsafe partial class Blow : UnityEngine.MonoBehaviour
             // Reference stores go through the GC write barrier so the collector sees the new
             // reference. A raw pointer write would bypass it. Passing null stores a zero
             // reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((IntPtr)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -151,7 +151,7 @@ public unsafe partial class Blow : UnityEngine.MonoBehaviour
         {
             var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as zombie, and null clears the reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((IntPtr)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ironBalloonZombie)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ironBalloonZombie), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -168,7 +168,7 @@ public unsafe partial class Blow : UnityEngine.MonoBehaviour
         {
             var __pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as zombie, and null clears the reference.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((IntPtr)__pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombThrower)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombThrower), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

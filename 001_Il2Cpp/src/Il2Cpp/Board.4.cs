@@ -12,13 +12,13 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveCountDown));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveCountDown));
 		}
 		// The value lands in the game's memory at once, with no range check, clamping or
 		// notification. The game picks it up the next time it reads the field.
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveCountDown)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveCountDown)) = value;
 		}
 	}
 
@@ -26,11 +26,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveMaxTime));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveMaxTime));
 		}
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveMaxTime)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_bigStarActiveMaxTime)) = value;
 		}
 	}
 
@@ -38,11 +38,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarCountDown));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarCountDown));
 		}
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarCountDown)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarCountDown)) = value;
 		}
 	}
 
@@ -50,11 +50,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarMaxTime));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarMaxTime));
 		}
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarMaxTime)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_ultimateStarMaxTime)) = value;
 		}
 	}
 
@@ -62,11 +62,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_lastRandomBuffTime));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_lastRandomBuffTime));
 		}
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_lastRandomBuffTime)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_lastRandomBuffTime)) = value;
 		}
 	}
 
@@ -74,11 +74,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_randomPresentTime));
+			return *(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_randomPresentTime));
 		}
 		set
 		{
-			*(float*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_randomPresentTime)) = value;
+			*(float*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_randomPresentTime)) = value;
 		}
 	}
 
@@ -87,11 +87,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		get
 		{
 			// A native bool takes one byte, so reading through bool* touches only this field.
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStart));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStart));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStart)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStart)) = value;
 		}
 	}
 
@@ -99,11 +99,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStarted));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStarted));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStarted)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isEveStarted)) = value;
 		}
 	}
 
@@ -111,11 +111,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isAutoEve));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isAutoEve));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isAutoEve)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_isAutoEve)) = value;
 		}
 	}
 
@@ -123,11 +123,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_evebalance));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_evebalance));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_evebalance)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_evebalance)) = value;
 		}
 	}
 
@@ -135,11 +135,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_over));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_over));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_over)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_over)) = value;
 		}
 	}
 
@@ -147,11 +147,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_freeCD));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_freeCD));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_freeCD)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_freeCD)) = value;
 		}
 	}
 
@@ -159,11 +159,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_droppedGardenPlant));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_droppedGardenPlant));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_droppedGardenPlant)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_droppedGardenPlant)) = value;
 		}
 	}
 
@@ -171,11 +171,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_cardBank));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_cardBank));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_cardBank)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_cardBank)) = value;
 		}
 	}
 
@@ -186,11 +186,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 			// This field is read and written as a 4-byte int, unlike the neighbouring display
 			// toggles, which are 1-byte bools. The pointer type has to match the native field's
 			// width, or a write spills into the next field.
-			return *(int*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showPlantHealth));
+			return *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showPlantHealth));
 		}
 		set
 		{
-			*(int*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showPlantHealth)) = value;
+			*(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showPlantHealth)) = value;
 		}
 	}
 
@@ -198,11 +198,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showZombieHealth));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showZombieHealth));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showZombieHealth)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showZombieHealth)) = value;
 		}
 	}
 
@@ -210,11 +210,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showBulletDamage));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showBulletDamage));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showBulletDamage)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_showBulletDamage)) = value;
 		}
 	}
 
@@ -222,11 +222,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fallSun));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fallSun));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fallSun)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fallSun)) = value;
 		}
 	}
 
@@ -234,11 +234,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_happyRandomCard));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_happyRandomCard));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_happyRandomCard)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_happyRandomCard)) = value;
 		}
 	}
 
@@ -246,11 +246,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_boss2));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_boss2));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_boss2)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_boss2)) = value;
 		}
 	}
 
@@ -258,11 +258,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_goldHypnoAward));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_goldHypnoAward));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_goldHypnoAward)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_goldHypnoAward)) = value;
 		}
 	}
 
@@ -270,11 +270,11 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fakeTrophy));
+			return *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fakeTrophy));
 		}
 		set
 		{
-			*(bool*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fakeTrophy)) = value;
+			*(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_fakeTrophy)) = value;
 		}
 	}
 
@@ -282,7 +282,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_plane));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_plane));
 			// A zero pointer means the native field holds no object. It maps to null here instead
 			// of a wrapper around address zero.
 			if (num == 0)
@@ -309,7 +309,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_planeRoof));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_planeRoof));
 			if (num == 0)
 			{
 				return null;
@@ -329,7 +329,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		{
 			// Counts are keyed by ZombieType. The dictionary is the game's live instance, so a
 			// missing key needs checking before indexing, and any edit is seen by the game.
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_enermyCountDic));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_enermyCountDic));
 			if (num == 0)
 			{
 				return null;
@@ -350,7 +350,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 			// Values come back typed as Il2CppSystem.Object. Getting the concrete type needs the
 			// interop Cast or TryCast, because a plain C# cast does not go through the IL2CPP type
 			// check.
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_somethings));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_somethings));
 			if (num == 0)
 			{
 				return null;
@@ -370,7 +370,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		{
 			// A non-null result can still wrap a Unity object that has already been destroyed.
 			// Unity's own null comparison tells the two cases apart.
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_maxShieldPlant));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_maxShieldPlant));
 			if (num == 0)
 			{
 				return null;
@@ -390,7 +390,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_controledPlant));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_controledPlant));
 			if (num == 0)
 			{
 				return null;
@@ -410,7 +410,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		{
 			// The same rule holds here: a non-null GameObject may already be destroyed, so check
 			// it with Unity's null comparison before use.
-			nint num = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_background));
+			nint num = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_background));
 			if (num == 0)
 			{
 				return null;

@@ -36,7 +36,7 @@ public class Boss_headAttackOver : StateMachineBehaviour
 		// No arguments are passed; the native constructor is parameterless.
 		void* intPtr = null;
 		nint exc;
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Turns a native exception into a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -44,7 +44,7 @@ public class Boss_headLeave : StateMachineBehaviour
 	{
 		void* intPtr = null;
 		nint exc;
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception is rethrown here, so the new expression does not complete.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -54,7 +54,7 @@ public partial class Bullet_firePea_purple : Bullet_firePea
 	{
 		IntPtr exc;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

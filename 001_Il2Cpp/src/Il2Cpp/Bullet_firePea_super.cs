@@ -47,7 +47,7 @@ public partial class Bullet_firePea_super : Bullet_pierce
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -60,7 +60,7 @@ public partial class Bullet_firePea_super : Bullet_pierce
 		void** args = null;
 		// HitLand, Awake, OnFire, HitZombie and SetPenetrationTime all dispatch through the native
 		// object's actual class, so overrides there take effect.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -96,7 +96,7 @@ public partial class Bullet_firePea_super : Bullet_pierce
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,7 +111,7 @@ public partial class Bullet_firePea_super : Bullet_pierce
 	{
 		IntPtr exc;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -36,7 +36,7 @@ public class Bullet_fireTrack : Bullet
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // The handle is resolved against the object's actual native class, so an override in a
         // native subclass runs instead of this class's version.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         // Must run before anything reads __result, because a native throw leaves the result
         // meaningless.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -49,7 +49,7 @@ public class Bullet_fireTrack : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -60,7 +60,7 @@ public class Bullet_fireTrack : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero pointer means no zombie came back and maps to null. Any other value is handed to
         // the pool, which returns a proxy for that native object.
@@ -78,7 +78,7 @@ public class Bullet_fireTrack : Bullet
     {
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

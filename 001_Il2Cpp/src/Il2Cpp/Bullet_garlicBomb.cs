@@ -36,7 +36,7 @@ public class Bullet_garlicBomb : Bullet
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // Uses virtual dispatch on the native object, so a native subclass override of HitZombie
         // is honoured.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         // Turns a native exception into a managed throw. Without this line, a failed hit would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -50,7 +50,7 @@ public class Bullet_garlicBomb : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -65,7 +65,7 @@ public class Bullet_garlicBomb : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -79,7 +79,7 @@ public class Bullet_garlicBomb : Bullet
     {
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

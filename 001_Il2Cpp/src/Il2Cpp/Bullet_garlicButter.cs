@@ -34,7 +34,7 @@ public class Bullet_garlicButter : Bullet_butter
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // The override is looked up on the object's runtime class rather than called directly,
         // which keeps native virtual dispatch intact.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         // Rethrows any native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -47,7 +47,7 @@ public class Bullet_garlicButter : Bullet_butter
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
         // Virtual lookup again, so a deeper native override of HitLand is the one that runs.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -62,7 +62,7 @@ public class Bullet_garlicButter : Bullet_butter
     {
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

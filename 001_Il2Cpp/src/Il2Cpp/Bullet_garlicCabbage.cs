@@ -34,7 +34,7 @@ public class Bullet_garlicCabbage : Bullet_sunCabbage
         var __args = (void**)null;
         // Dispatched virtually on the object's native class, so a subclass's SetPenetrationTime
         // takes precedence.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         // Converts a native exception into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -51,7 +51,7 @@ public class Bullet_garlicCabbage : Bullet_sunCabbage
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // Virtual lookup means the most derived native HitZombie runs, not necessarily this
         // class's.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -63,7 +63,7 @@ public class Bullet_garlicCabbage : Bullet_sunCabbage
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
         // HitLand takes no arguments, so a null argument array is passed.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -78,7 +78,7 @@ public class Bullet_garlicCabbage : Bullet_sunCabbage
     {
         var __exception = default(System.IntPtr);
         var __args = (void**)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

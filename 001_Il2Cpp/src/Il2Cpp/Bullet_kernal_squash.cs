@@ -88,7 +88,7 @@ public partial class Bullet_kernal_squash : Bullet_squashMelon
 		{
 			get
 			{
-				var value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj));
+				var value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj));
 				UnityEngine.GameObject gameObject;
 				// A zero pointer becomes null instead of a wrapper around nothing.
 				if (value == (IntPtr)0)

@@ -31,7 +31,7 @@ public partial class Bullet_squashMelon : Bullet
 		// wrapper.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// A native exception comes back through intPtr rather than unwinding the stack. This line
 		// turns a non-zero value into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ public partial class Bullet_squashMelon : Bullet
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -63,7 +63,7 @@ public partial class Bullet_squashMelon : Bullet
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squashMelon.NativeMethodInfoPtr_ExtraEffect_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -79,7 +79,7 @@ public partial class Bullet_squashMelon : Bullet
 		void** ptr = null;
 		// Called directly rather than through a virtual lookup, because a constructor is bound to
 		// its exact class.
-		IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -209,7 +209,7 @@ public partial class Bullet_squashMelon : Bullet
 		{
 			IntPtr intPtr;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -223,7 +223,7 @@ public partial class Bullet_squashMelon : Bullet
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.__c__DisplayClass2_0.NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Bullet_squashMelon.__c__DisplayClass2_0.NativeMethodInfoPtr__ExtraEffect_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -25,7 +25,7 @@ public partial class Bullet_squash_bigDoom_ulti : Bullet_squash_doom_ulti
 		IntPtr intPtr;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(hit);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squash_bigDoom_ulti.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_squash_bigDoom_ulti.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -38,7 +38,7 @@ public partial class Bullet_squash_bigDoom_ulti : Bullet_squash_doom_ulti
 	{
 		IntPtr intPtr;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(Bullet_squash_bigDoom_ulti.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Bullet_squash_bigDoom_ulti.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -35,7 +35,7 @@ public partial class Bullet_ultimateKernal : Bullet
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // The virtual lookup on the live object runs the most derived native override of
         // HitZombie. A null zombie is passed as a null pointer.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateKernal.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr1);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateKernal.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr1);
         Il2CppException.RaiseExceptionIfNecessary(ptr1);
     }
 

@@ -48,7 +48,7 @@ public partial class Bullet_ultimateMelon : Bullet_superMelon
         // null pointer.
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateMelon.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr1);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_ultimateMelon.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr1);
         Il2CppException.RaiseExceptionIfNecessary(ptr1);
     }
 

@@ -129,5 +129,5 @@ public class Bullet_ultimateStar : Bullet_star
 	/// Each access fetches the field offset and reads or writes one byte in native memory, so
 	/// nothing is cached and native code sees a write at once.
 	/// </summary>
-	public unsafe bool skin { get => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)); set => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)) = value; }
+	public unsafe bool skin { get => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)); set => *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)) = value; }
 }

@@ -128,7 +128,7 @@ public partial class CherryBlover : Plant
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryBlover.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The bool result comes back boxed, so it is unboxed and read as a bool.
-        return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+        return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
     }
 
     static CherryBlover()

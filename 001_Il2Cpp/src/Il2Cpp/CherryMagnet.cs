@@ -97,7 +97,7 @@ public partial class CherryMagnet : Magnetshroom
 		Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		IntPtr val2 = val;
 		// A zero native result maps to null. Otherwise the pooled Rigidbody2D wrapper is returned.
-		return ((IntPtr)val == IntPtr.Zero) ? null : Runtime.Il2CppObjectPool.Get<Rigidbody2D>(val2);
+		return (val == IntPtr.Zero) ? null : Runtime.Il2CppObjectPool.Get<Rigidbody2D>(val2);
 	}
 
 	[CallerCount(0)]

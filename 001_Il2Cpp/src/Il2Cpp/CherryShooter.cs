@@ -55,6 +55,6 @@ public unsafe class CherryShooter : Il2Cpp.Shooter
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The runtime returns value types boxed. Unboxing gives a pointer to the enum inside the
         // box, and the enum is copied out from there.
-        return *(Il2Cpp.BulletType*)(IntPtr)IL2CPP.il2cpp_object_unbox(__retval);
+        return *(Il2Cpp.BulletType*)IL2CPP.il2cpp_object_unbox(__retval);
     }
 }

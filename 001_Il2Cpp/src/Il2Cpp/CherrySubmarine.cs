@@ -60,7 +60,7 @@ public partial class CherrySubmarine : Zombie
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// The method is private on the native side, so it is invoked directly with no
 		// virtual-table lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -73,7 +73,7 @@ public partial class CherrySubmarine : Zombie
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
 		// Dispatches through the instance's virtual table with the target packed as the single
 		// argument.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is read as a bool from the unboxed value.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -105,7 +105,7 @@ public partial class CherrySubmarine : Zombie
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body1));
 			// A zero pointer maps to null. Otherwise the pooled wrapper for that native object is
 			// returned.
-			return (GameObject)(((nint)intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
+			return (GameObject)((intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
 		}
 		set
 		{
@@ -124,7 +124,7 @@ public partial class CherrySubmarine : Zombie
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body2));
-			return (GameObject)(((nint)intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
+			return (GameObject)((intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
 		}
 		set
 		{

@@ -63,7 +63,7 @@ public partial class ChomperAttackRange(IntPtr ptr) : MonoBehaviour(ptr)
     {
         get
         {
-            var __fieldValue = *(IntPtr*) (((IntPtr)Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper));
+            var __fieldValue = *(IntPtr*) ((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomper));
             // Returns null when the native field is unset.
             return __fieldValue == IntPtr.Zero ? null : Get<Chomper>(__fieldValue);
         }

@@ -19,7 +19,7 @@ public unsafe partial class ChomperBlover : Chomper
             void** __args = null;
             // The method is resolved on the object's own native class, so a native override of
             // ChompRange is the one that runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ChompRange_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed float, so the result is unboxed and read by value.
             return *(float*)IL2CPP.il2cpp_object_unbox(ret);
@@ -43,7 +43,7 @@ public unsafe partial class ChomperBlover : Chomper
     public ChomperBlover() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChomperBlover>.NativeClassPtr))
     {
         void** __args = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -48,7 +48,7 @@ public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
         global::System.IntPtr ptrOut;
         // The method takes no arguments, so no argument array is built.
         void** __args = (void**)null;
-        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptrOut);
+        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptrOut);
         // Each native invoke reports failure only through ptrOut, so this check must directly
         // follow the invoke.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptrOut);
@@ -64,7 +64,7 @@ public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
         {
             (void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collision))
         };
-        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptrOut);
+        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Public_Void_Collider2D_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptrOut);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptrOut);
     }
 
@@ -74,7 +74,7 @@ public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
     {
         global::System.IntPtr ptrOut;
         void** __args = (void**)null;
-        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptrOut);
+        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptrOut);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptrOut);
     }
 
@@ -91,7 +91,7 @@ public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
             (void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(to))
         };
         // The method is static, so the zero pointer is passed in place of an instance.
-        var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirection_Public_Static_Towards_Corner_Corner_0, global::System.IntPtr.Zero, (void**)__args, out ptrOut);
+        var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirection_Public_Static_Towards_Corner_Corner_0, global::System.IntPtr.Zero, __args, out ptrOut);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptrOut);
         // The native call returns the value boxed. It is unboxed and dereferenced to read the
         // Towards value. This only runs after the exception check, so a failed call never reaches
@@ -105,7 +105,7 @@ public unsafe partial class Corner : global::UnityEngine.MonoBehaviour
     {
         global::System.IntPtr ptrOut;
         void** __args = (void**)null;
-        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptrOut);
+        _ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptrOut);
         // Turns an exception thrown by the native constructor into a managed one. Without it a
         // failure would pass silently.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptrOut);

@@ -31,7 +31,7 @@ public partial class DoomPaper : ElitePaperZombie
         {
             // The field offset is looked up on every access, then the raw reference stored at that
             // offset in the native object is read.
-            IntPtr num = *(IntPtr*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head));
+            IntPtr num = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head));
             // A zero reference means the native field is empty. It maps to null rather than to a
             // wrapper around a zero pointer.
             if (num == IntPtr.Zero)
@@ -56,7 +56,7 @@ public partial class DoomPaper : ElitePaperZombie
     {
         get
         {
-            IntPtr num = *(IntPtr*)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry));
+            IntPtr num = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry));
             if (num == IntPtr.Zero)
             {
                 return null;

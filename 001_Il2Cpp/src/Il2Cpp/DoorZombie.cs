@@ -48,7 +48,7 @@ public unsafe partial class DoorZombie : ArmorZombie
             // The store goes through the native GC write barrier so the collector sees the new
             // reference. A plain pointer write could leave the referenced object unseen by the
             // collector.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, (IntPtr)il2cppFieldOffset, il2cppManagedWriteBarierValue);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, il2cppFieldOffset, il2cppManagedWriteBarierValue);
         }
     }
     
@@ -68,7 +68,7 @@ public unsafe partial class DoorZombie : ArmorZombie
             var il2cppObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppFieldOffset = il2cppObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hand2);
             var il2cppManagedWriteBarierValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, (IntPtr)il2cppFieldOffset, il2cppManagedWriteBarierValue);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, il2cppFieldOffset, il2cppManagedWriteBarierValue);
         }
     }
     
@@ -88,7 +88,7 @@ public unsafe partial class DoorZombie : ArmorZombie
             var il2cppObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppFieldOffset = il2cppObjectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hand3);
             var il2cppManagedWriteBarierValue = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, (IntPtr)il2cppFieldOffset, il2cppManagedWriteBarierValue);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectPointer, il2cppFieldOffset, il2cppManagedWriteBarierValue);
         }
     }
     

@@ -42,7 +42,7 @@ public partial class EndoflameShip : MonoBehaviour
 	{
 		// The class pointer must be stored before any lookup below, because each of them reads it
 		// back from the store.
-		Il2CppClassPointerStore<EndoflameShip>.NativeClassPtr = (IntPtr)IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EndoflameShip");
+		Il2CppClassPointerStore<EndoflameShip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EndoflameShip");
 		// Class initialisation runs before any field or method handle is used, so native statics
 		// are ready when a wrapper first touches them.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EndoflameShip>.NativeClassPtr);

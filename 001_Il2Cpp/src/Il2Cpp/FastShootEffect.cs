@@ -48,7 +48,7 @@ public partial class FastShootEffect : PlantEffect
             void** __args__ = null;
             // Virtual lookup is what reaches the EffectType of CherryFastShoot or LotusFastShoot
             // when the object is one of those.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Abstract_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Abstract_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum comes back boxed and is unboxed here.
             return *(EffectType*)IL2CPP.il2cpp_object_unbox(ret);
@@ -66,7 +66,7 @@ public partial class FastShootEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -78,7 +78,7 @@ public partial class FastShootEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -90,7 +90,7 @@ public partial class FastShootEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -147,7 +147,7 @@ public partial class CherryFastShoot : FastShootEffect
 
             void** __args__ = null;
             // Dispatches through the object's class, like the base getter.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(EffectType*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -188,7 +188,7 @@ public partial class LotusFastShoot : FastShootEffect
             IntPtr exc = default(IntPtr);
 
             void** __args__ = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(EffectType*)IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -201,7 +201,7 @@ public partial class FootballBoss : Zombie
         {
             // The field's address is the object pointer plus the offset the runtime reports for
             // this field.
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag1));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag1);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Transform result;
             // A zero pointer means the native field holds no object, and it maps to null.
@@ -230,7 +230,7 @@ public partial class FootballBoss : Zombie
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag2));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag2);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
@@ -254,7 +254,7 @@ public partial class FootballBoss : Zombie
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag3));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag3);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
@@ -278,7 +278,7 @@ public partial class FootballBoss : Zombie
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_roll));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_roll);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
@@ -304,7 +304,7 @@ public partial class FootballBoss : Zombie
         {
             // Reads the list reference the native object holds. The returned wrapper points at
             // that same native list, so edits through it change the boss's list.
-            IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_zombies));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_zombies);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.List<ZombieType> result;
             if (intPtr2 == IntPtr.Zero)
@@ -404,14 +404,14 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___1__state));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___1__state);
                 // Plain int read at the field's offset. An int holds no reference, so the setter
                 // writes in place without a barrier.
                 return *(int*)(void*)intPtr;
             }
             set
             {
-                *(int*)(void*)((IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr___1__state))) = value;
+                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -419,7 +419,7 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___t__builder));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___t__builder);
                 // Boxes a copy of the builder field. Changes made through the returned wrapper do
                 // not reach this instance, and no setter is offered.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, intPtr));
@@ -430,12 +430,12 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_row));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_row);
                 return *(int*)(void*)intPtr;
             }
             set
             {
-                *(int*)(void*)((IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_row))) = value;
+                *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_row)) = value;
             }
         }
 
@@ -443,7 +443,7 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___4__this);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 FootballBoss result;
                 if (intPtr2 == IntPtr.Zero)
@@ -469,7 +469,7 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_flag));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_flag);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 Transform result;
                 if (intPtr2 == IntPtr.Zero)
@@ -493,7 +493,7 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr__timer_5__2));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr__timer_5__2);
                 // The float timer is read and written in place at its offset with no barrier, the
                 // same as the int state field.
                 return *(float*)(void*)intPtr;
@@ -508,7 +508,7 @@ public partial class FootballBoss : Zombie
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___u__1));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___u__1);
                 // Like the builder, this returns a boxed copy of the stored awaiter rather than a
                 // view of it.
                 return new Il2CppCysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, intPtr));

@@ -49,7 +49,7 @@ public partial class GatlingBlackFootball : GatlingFootballZombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0);
         var ___args = stackalloc IntPtr[1];
-        *(IntPtr*)(___args + 0) = IL2CPP.Il2CppObjectBaseToPtr(target);
+        *(___args + 0) = IL2CPP.Il2CppObjectBaseToPtr(target);
         var __retval = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var __exc);
         // A native exception is rethrown here, before the boxed result is unboxed.
         Il2CppException.RaiseExceptionIfNecessary(__exc);

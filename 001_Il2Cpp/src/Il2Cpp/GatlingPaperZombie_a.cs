@@ -72,7 +72,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124399, XrefRangeEnd = 124400, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void Awake()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolves the slot on the runtime object, so a native override such as
             // GatlingPaperZombie_b's runs even when this wrapper method is the one called.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
@@ -84,7 +84,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124400, XrefRangeEnd = 124403, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void AttributeEvent()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -93,7 +93,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 124442, RefRangeEnd = 124443, XrefRangeStart = 124427, XrefRangeEnd = 124442, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void Angry()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Calls the method pointer directly, with no virtual lookup, so only this class's
             // native Angry ever runs.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Angry_Public_Void_0, __this, (void**)null, out var __exception);
@@ -104,7 +104,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124404, XrefRangeEnd = 124414, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void SecondArmorFall()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SecondArmorFall_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -113,7 +113,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124414, XrefRangeEnd = 124427, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual void AnimShoot()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // AnimShoot opens a new virtual slot at this level and is not an override of Zombie's.
             // The lookup still reaches GatlingPaperZombie_b's version on a _b object.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0), __this, (void**)null, out var __exception);
@@ -124,7 +124,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void SecondArmorBroken()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -133,7 +133,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124443, XrefRangeEnd = 124452, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void ChangeArmSpirte(UnityEngine.GameObject arm)
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One slot, because the native method takes a single GameObject argument. The stack
             // buffer only has to live until the call returns.
             void** __args = stackalloc void*[1];

@@ -21,7 +21,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124459, XrefRangeEnd = 124460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void Awake()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch through this class's own Awake entry. Any further native override
             // on the runtime object still wins.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
@@ -32,7 +32,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 124460, XrefRangeEnd = 124463, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void AttributeEvent()
         {
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Refreshes attributes through the native AttributeEvent of this variant. A native
             // exception comes back as a managed one.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
@@ -45,7 +45,7 @@ namespace Il2Cpp
         {
             // Overrides the shooting animation slot that GatlingPaperZombie_a introduced. Calls
             // made through an _a reference also land here.
-            var __this = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0), __this, (void**)null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

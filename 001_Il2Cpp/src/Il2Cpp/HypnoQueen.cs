@@ -29,7 +29,7 @@ public unsafe partial class HypnoQueen : HypnoEmperor
 		// Looks the method up on the object's own native class, so an override in a native
 		// subclass runs instead of HypnoQueen's.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HypnoQueen.NativeMethodInfoPtr_Summon_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)num);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]

@@ -21,7 +21,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103823, XrefRangeEnd = 103846, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override global::Il2Cpp.Bullet Shoot1()
         {
-            var __this = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
             IntPtr* __args = null;
             // The virtual method is resolved on the actual native object, so an override in a
@@ -37,7 +37,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103846, XrefRangeEnd = 103853, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void BulletUpdate(global::Il2Cpp.Bullet bullet)
         {
-            var __this = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
             IntPtr* __args = stackalloc IntPtr[1];
             // A null bullet is converted with the plain form, not the NotNull one, and is passed
@@ -52,7 +52,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103853, XrefRangeEnd = 103869, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override global::UnityEngine.GameObject SearchZombie()
         {
-            var __this = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
             IntPtr* __args = null;
             // Resolved virtually, the same way as Shoot1.

@@ -39,7 +39,7 @@ public class Jackson_c : Il2Cpp.Jackson_b
         // version runs rather than this class's entry.
         var il2cpp_raw_method_ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
         // The null argument array matches a method that takes no parameters.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
         // A native exception comes back through ret_internal and is rethrown here as a managed
         // one; dropping this call would lose it silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
@@ -53,7 +53,7 @@ public class Jackson_c : Il2Cpp.Jackson_b
         System.IntPtr ret_internal;
         var param_iter = (void**)System.IntPtr.Zero;
         var il2cpp_raw_method_ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSummon_Protected_Virtual_Void_0);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
     }
 
@@ -65,7 +65,7 @@ public class Jackson_c : Il2Cpp.Jackson_b
         System.IntPtr ret_internal;
         var param_iter = (void**)System.IntPtr.Zero;
         var il2cpp_raw_method_ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckLose_Protected_Virtual_Void_0);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
     }
 
@@ -81,7 +81,7 @@ public class Jackson_c : Il2Cpp.Jackson_b
         {
             System.IntPtr ret_internal;
             var param_iter = (void**)System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
         }
     }

@@ -33,7 +33,7 @@ public class JalapenoZombie : Il2Cpp.Zombie
         // Virtual lookup on the live object, so an override in a further native subclass is the
         // one invoked.
         var il2cpp_raw_method_ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
         // Rethrows any exception raised inside native Awake as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
     }
@@ -47,7 +47,7 @@ public class JalapenoZombie : Il2Cpp.Zombie
         var param_iter = (void**)System.IntPtr.Zero;
         // Same virtual dispatch as Awake; the method receives no arguments.
         var il2cpp_raw_method_ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_raw_method_ptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
     }
 
@@ -62,7 +62,7 @@ public class JalapenoZombie : Il2Cpp.Zombie
         {
             System.IntPtr ret_internal;
             var param_iter = (void**)System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_iter, out ret_internal);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_iter, out ret_internal);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret_internal);
         }
     }

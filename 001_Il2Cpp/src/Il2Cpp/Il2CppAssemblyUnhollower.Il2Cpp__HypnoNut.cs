@@ -34,7 +34,7 @@ public partial class HypnoNut : global::Il2Cpp.WallNut
         get {
             // The field holds a native array reference, so this reads the raw pointer stored at
             // the object's address plus the field offset.
-            nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hyponos));
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hyponos));
             var objPtr = *(IntPtr*)ptr;
             // A zero pointer maps to null instead of a wrapper around nothing. Otherwise the pool
             // supplies the wrapper.

@@ -23,8 +23,8 @@ public partial class HypnoPot : global::Il2Cpp.Pot
     public unsafe bool a {
         // A value-type field is read and written in place at the field offset. Unlike reference
         // fields, it needs no write barrier.
-        get => *(bool*) ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
-        set => *(bool*) ((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a)) = value;
+        get => *(bool*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
+        set => *(bool*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a)) = value;
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -42,7 +42,7 @@ public partial class HypnoPumpkin : global::Il2Cpp.Pumpkin
     /// </summary>
     public unsafe Il2CppReferenceArray<global::UnityEngine.GameObject> mushes {
         get {
-            nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mushes));
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mushes));
             // The raw pointer sits at the object base plus the field offset, and zero means the
             // field is unset in native memory.
             var objPtr = *(IntPtr*)ptr;
@@ -62,7 +62,7 @@ public partial class HypnoPumpkin : global::Il2Cpp.Pumpkin
     /// </summary>
     public unsafe global::Il2Cpp.Zombie m_zombie {
         get {
-            nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zombie));
+            nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zombie));
             var objPtr = *(IntPtr*)ptr;
             return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.Zombie>(objPtr);
         }

@@ -246,33 +246,33 @@ namespace Il2Cpp
                 // The field offset is looked up on every access and added to the instance address.
                 // A float is a plain value, so the setter writes it directly with no write
                 // barrier.
-                return *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullCD));
+                return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullCD));
             }
             set
             {
-                *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullCD)) = value;
+                *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullCD)) = value;
             }
         }
         public unsafe float eventCooldown
         {
             get
             {
-                return *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCooldown));
+                return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCooldown));
             }
             set
             {
-                *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCooldown)) = value;
+                *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventCooldown)) = value;
             }
         }
         public unsafe float CD
         {
             get
             {
-                return *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CD));
+                return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CD));
             }
             set
             {
-                *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CD)) = value;
+                *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CD)) = value;
             }
         }
         public unsafe bool isPickUp
@@ -281,22 +281,22 @@ namespace Il2Cpp
             {
                 // Read and written as a single byte at the field offset. The same applies to
                 // avaliable.
-                return *(bool*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPickUp));
+                return *(bool*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPickUp));
             }
             set
             {
-                *(bool*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPickUp)) = value;
+                *(bool*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPickUp)) = value;
             }
         }
         public unsafe bool avaliable
         {
             get
             {
-                return *(bool*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliable));
+                return *(bool*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliable));
             }
             set
             {
-                *(bool*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliable)) = value;
+                *(bool*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliable)) = value;
             }
         }
         public unsafe Image cdMask
@@ -304,7 +304,7 @@ namespace Il2Cpp
             get
             {
                 // The field holds a raw native object pointer, not a managed reference.
-                IntPtr pointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cdMask));
+                IntPtr pointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cdMask));
                 // A zero pointer maps to null. Otherwise the pool returns a wrapper for the native
                 // object.
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Image>(pointer);
@@ -323,7 +323,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultParent));
+                IntPtr pointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultParent));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(pointer);
             }
             set
@@ -337,7 +337,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouse));
+                IntPtr pointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouse));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Mouse>(pointer);
             }
             set
@@ -351,7 +351,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
+                IntPtr pointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Collider2D>(pointer);
             }
             set
@@ -365,7 +365,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+                IntPtr pointer = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(pointer);
             }
             set
@@ -380,11 +380,11 @@ namespace Il2Cpp
             get
             {
                 // Same direct float access as fullCD.
-                return *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolSpeed));
+                return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolSpeed));
             }
             set
             {
-                *(float*)((IntPtr)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolSpeed)) = value;
+                *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coolSpeed)) = value;
             }
         }
 

@@ -81,7 +81,7 @@ public partial class InitBoard : MonoBehaviour
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -123,7 +123,7 @@ public partial class InitBoard : MonoBehaviour
 			// pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -284,11 +284,11 @@ public partial class InitBoard : MonoBehaviour
 	{
 		get
 		{
-			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) = (byte)(value ? 1 : 0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ready)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -303,7 +303,7 @@ public partial class InitBoard : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -318,7 +318,7 @@ public partial class InitBoard : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + ((nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

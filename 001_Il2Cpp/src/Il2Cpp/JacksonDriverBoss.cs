@@ -101,7 +101,7 @@ public partial class JacksonDriverBoss : Zombie
 		// One-slot native argument array on the stack, holding only the collider pointer.
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -120,7 +120,7 @@ public partial class KelpEffect : ZombieEffect
         {
             var fieldAddress = (nint*) ((byte*) this.Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kelp));
             UnityEngine.GameObject kelpObject;
-            nint kelpPointer = *(nint*) fieldAddress;
+            nint kelpPointer = *fieldAddress;
             // A zero pointer becomes null rather than a wrapper around address zero; otherwise the
             // pool hands back a managed GameObject wrapper for that pointer.
             kelpObject = kelpPointer == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(kelpPointer);
@@ -128,7 +128,7 @@ public partial class KelpEffect : ZombieEffect
         }
         set
         {
-            var objectPointer = (nint) this.Pointer;
+            var objectPointer = this.Pointer;
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a plain pointer write could let the GameObject be collected while this field still
             // points at it.

@@ -36,7 +36,7 @@ namespace Il2Cpp
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
 				// A zero pointer becomes null rather than a wrapper around nothing.
-				if ((IntPtr)intPtr2 == IntPtr.Zero)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -66,7 +66,7 @@ namespace Il2Cpp
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KelpNut.NativeFieldInfoPtr_arm1)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
-				if ((IntPtr)intPtr2 == IntPtr.Zero)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -93,7 +93,7 @@ namespace Il2Cpp
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KelpNut.NativeFieldInfoPtr_arm2)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
-				if ((IntPtr)intPtr2 == IntPtr.Zero)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -35,7 +35,7 @@ public partial class Kirov_a : Zombie
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 			// This has to run before unboxing, because when the native side threw, the return
 			// pointer is not a boxed float.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -56,7 +56,7 @@ public partial class Kirov_a : Zombie
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -89,7 +89,7 @@ public partial class Kirov_a : Zombie
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -103,7 +103,7 @@ public partial class Kirov_a : Zombie
 		// than rejected here.
 		void** intPtr = stackalloc void*[1];
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(target);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -114,7 +114,7 @@ public partial class Kirov_a : Zombie
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -129,7 +129,7 @@ public partial class Kirov_a : Zombie
 	{
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -174,11 +174,11 @@ public partial class Kirov_a : Zombie
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentCount_k__BackingField)) = value;
 		}
 	}
 }

@@ -24,7 +24,7 @@ public partial class Kirov_b : Kirov_a
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -62,7 +62,7 @@ public partial class Kirov_b : Kirov_a
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -76,7 +76,7 @@ public partial class Kirov_b : Kirov_a
 	{
 		IntPtr num = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -92,7 +92,7 @@ public partial class LanternMagnet : Magnetshroom
         get
         {
             // A zero reference at the field offset means the field is unset, and it maps to null.
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine));
             return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<ParticleSystem>(fieldValue) : null;
         }
         set
@@ -100,7 +100,7 @@ public partial class LanternMagnet : Magnetshroom
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes through the GC write barrier so the collector sees the new reference. A null
             // value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -106,7 +106,7 @@ public partial class LanternNut : WallNut
         get
         {
             // Zero at the field offset means no light is set, and it maps to null.
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lanternLight));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lanternLight));
             return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(fieldValue) : null;
         }
         set
@@ -114,7 +114,7 @@ public partial class LanternNut : WallNut
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector tracks the reference.
             // Null clears it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lanternLight), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lanternLight), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -128,11 +128,11 @@ public partial class LanternNut : WallNut
         {
             // Returns a copy. Changing a component of the result leaves the field unchanged. To
             // raise the light by 1, read it, add (0, 1, 0), and assign the whole Vector3 back.
-            return *(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightPos));
+            return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightPos));
         }
         set
         {
-            *(Vector3*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightPos)) = value;
+            *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightPos)) = value;
         }
     }
 }

@@ -925,7 +925,7 @@ namespace Il2Cpp
 					// The field offset is looked up from the field info on every access and added
 					// to this object's native address. The stored pointer is then read from there,
 					// and zero means the field holds null.
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass46_0.NativeFieldInfoPtr_excludeTypes);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass46_0.NativeFieldInfoPtr_excludeTypes);
 					IntPtr value = *(IntPtr*)intPtr;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<ZombieType>>(value);
 				}
@@ -1002,7 +1002,7 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass92_0.NativeFieldInfoPtr_centerPlant);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass92_0.NativeFieldInfoPtr_centerPlant);
 					IntPtr value = *(IntPtr*)intPtr;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(value);
 				}
@@ -1024,7 +1024,7 @@ namespace Il2Cpp
 				{
 					// Reads the enum in place at this object's field offset. The result is a copy,
 					// so changing it does not touch the field.
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass92_0.NativeFieldInfoPtr_plantType);
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass92_0.NativeFieldInfoPtr_plantType);
 					return *(PlantType*)intPtr;
 				}
 				// PlantType is an enum value with no object reference, so it is written straight

@@ -56,7 +56,7 @@ public partial class LegionSniperZombie : Zombie
 		IntPtr intPtr2;
 		// Dispatch goes through the object's runtime class, so a native subclass override of
 		// ChangeArmSpirte is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -71,7 +71,7 @@ public partial class LegionSniperZombie : Zombie
 		void** intPtr = (void**)ptr;
 		IntPtr intPtr2;
 		// A value-type result comes back boxed, so the bool has to be unboxed below.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 		// Checked before unboxing, so a failed call raises here instead of reading a result that
 		// was never produced.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -242,7 +242,7 @@ public partial class LegionSniperZombie : Zombie
 			IntPtr intPtr2;
 			// Called directly rather than through virtual lookup. A null p is passed as a null
 			// native reference, and the bool result comes back boxed.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__AnimShoot_b__4_0_Internal_Boolean_Plant_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__AnimShoot_b__4_0_Internal_Boolean_Plant_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}

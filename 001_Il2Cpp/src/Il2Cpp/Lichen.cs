@@ -49,7 +49,7 @@ public unsafe partial class Lichen : Plant
         // Native invoke takes an array of argument pointers; one stack slot is enough for the
         // single zombie argument.
         nint* ptrStore = stackalloc nint[1];
-        *(nint*)ptrStore = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        *ptrStore = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // SummonWeapon is private and non-virtual, so its method pointer is invoked directly
         // without a virtual lookup.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonWeapon_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrStore, out exception);
@@ -106,7 +106,7 @@ public unsafe partial class Lichen : Plant
     {
         get
         {
-            nint nativeField = *(nint*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weapon));
+            nint nativeField = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weapon));
             GameObject gameObject;
             // A zero slot means the native field holds no object, and null is returned instead of
             // a wrapper.
@@ -125,7 +125,7 @@ public unsafe partial class Lichen : Plant
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier; a plain pointer store
             // would leave the collector unaware of the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((nint) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weapon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weapon), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -161,7 +161,7 @@ public unsafe partial class Lichen : Plant
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;
             nint* ptrStore = stackalloc nint[1];
-            *(nint*)ptrStore = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            *ptrStore = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Same unboxing as in MoveNext; the single argument slot holds the state machine's
             // object pointer, or zero when it is null.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptrStore, out exception);
@@ -205,12 +205,12 @@ public unsafe partial class Lichen : Plant
             {
                 // The field is a plain int, so it is read and written in place at its offset
                 // without a write barrier.
-                nint numPtr = (nint) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint numPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 return *(int*) numPtr;
             }
             set
             {
-                int* numPtr = (int*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                int* numPtr = (int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 *numPtr = value;
             }
         }
@@ -219,7 +219,7 @@ public unsafe partial class Lichen : Plant
         {
             get
             {
-                nint nativeField = (nint) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                nint nativeField = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                 // Boxing copies the builder out of the routine's memory, so changes made to the
                 // returned value never reach the native field.
                 return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, nativeField));
@@ -230,7 +230,7 @@ public unsafe partial class Lichen : Plant
         {
             get
             {
-                nint nativeField = *(nint*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint nativeField = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 global::Il2Cpp.Lichen lichen;
                 if (nativeField == 0L)
                 {
@@ -245,7 +245,7 @@ public unsafe partial class Lichen : Plant
             set
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((nint) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -254,7 +254,7 @@ public unsafe partial class Lichen : Plant
             get
             {
                 // A zero slot yields a null zombie rather than a wrapper.
-                nint nativeField = *(nint*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
+                nint nativeField = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie));
                 Zombie zombie;
                 if (nativeField == 0L)
                 {
@@ -269,7 +269,7 @@ public unsafe partial class Lichen : Plant
             set
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((nint) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -278,7 +278,7 @@ public unsafe partial class Lichen : Plant
             get
             {
                 // Zero in this slot means no copied object is held, and null is returned.
-                nint nativeField = *(nint*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__copy_5__2));
+                nint nativeField = *(nint*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__copy_5__2));
                 GameObject gameObject;
                 if (nativeField == 0L)
                 {
@@ -293,7 +293,7 @@ public unsafe partial class Lichen : Plant
             set
             {
                 nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint) ((nint) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__copy_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__copy_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -302,12 +302,12 @@ public unsafe partial class Lichen : Plant
             get
             {
                 // The timer is a plain float, read and written in place like the state field.
-                nint numPtr = (nint) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                nint numPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3);
                 return *(float*) numPtr;
             }
             set
             {
-                float* numPtr = (float*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
+                float* numPtr = (float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timer_5__3));
                 *numPtr = value;
             }
         }
@@ -316,7 +316,7 @@ public unsafe partial class Lichen : Plant
         {
             get
             {
-                nint nativeField = (nint) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                nint nativeField = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                 // The awaiter is a boxed copy as well, and there is no setter to write it back.
                 return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, nativeField));
             }

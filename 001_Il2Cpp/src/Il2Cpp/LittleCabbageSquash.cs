@@ -65,7 +65,7 @@ namespace Il2Cpp
 			void** ptr = null;
 			// These methods take no arguments, so a null argument array is passed; any native
 			// exception is written to intPtr instead of being thrown.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Rethrows a captured native exception as a managed one, so failures in the game's
 			// code reach the caller.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -79,7 +79,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -91,7 +91,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_Die_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr_Die_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -105,7 +105,7 @@ namespace Il2Cpp
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LittleCabbageSquash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -60,7 +60,7 @@ namespace Il2Cpp
                 // A native exception is rethrown here as a managed one, so callers see failures
                 // from the game code as ordinary exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
             }
         }
         
@@ -222,7 +222,7 @@ namespace Il2Cpp
                 // Instance methods on a value type take a pointer to the struct data, not to the
                 // box. The box is therefore unboxed first, and changes land in the boxed copy this
                 // wrapper holds.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___ret_throw_exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___ret_throw_exc);
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
             }
             
@@ -236,7 +236,7 @@ namespace Il2Cpp
                 // buffer only lives for the duration of this call.
                 IntPtr* reference = stackalloc IntPtr[1];
                 *reference = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                var obj = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)reference, out ___ret_throw_exc);
+                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)reference, out ___ret_throw_exc);
                 Il2CppException.RaiseExceptionIfNecessary(___ret_throw_exc);
             }
             

@@ -135,7 +135,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			// Parameterless native calls still need a valid address for the argument array, so
 			// this empty slot stands in.
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drawing_Public_get_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drawing_Public_get_MaLiangCanvasData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			// Turns an exception raised inside the game code into a managed exception here, rather
 			// than letting it pass silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -154,7 +154,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			// il2cpp_runtime_invoke finishes before the method returns.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Drawing_Private_set_Void_MaLiangCanvasData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Drawing_Private_set_Void_MaLiangCanvasData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -167,7 +167,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tool_Public_get_Int32_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tool_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed int. Unboxing gives the address of the value, which
 			// is copied out here.
@@ -186,7 +186,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
 			void* array = default(void*);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -205,7 +205,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnColorPicked_Public_add_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnColorPicked_Public_add_Void_Action_1_Color_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -222,7 +222,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnColorPicked_Public_rem_Void_Action_1_Color_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnColorPicked_Public_rem_Void_Action_1_Color_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -237,7 +237,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -253,7 +253,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Point_Private_Vector2_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Point_Private_Vector2_PointerEventData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result comes back boxed. The Vector2 is copied out of the box, so the caller owns an
 		// independent value.
@@ -272,7 +272,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -284,7 +284,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -296,7 +296,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -310,7 +310,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStroke_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStroke_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -325,7 +325,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -336,7 +336,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -347,7 +347,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		IntPtr exception;
 		void* array = default(void*);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -377,12 +377,12 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference. The int and Vector2 fields below hold no references and are written
 			// in place.
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -495,9 +495,9 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -515,9 +515,9 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
-				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect)), (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

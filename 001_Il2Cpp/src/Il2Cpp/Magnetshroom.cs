@@ -276,7 +276,7 @@ namespace Il2Cpp
                 // Reference stores go through the garbage collector's write barrier so the native
                 // collector sees the new reference. The value-type setters in this class store
                 // directly because they hold no references.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom.NativeFieldInfoPtr_targetItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom.NativeFieldInfoPtr_targetItem), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -493,7 +493,7 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom._MoveObject_d__16.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom._MoveObject_d__16.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -509,7 +509,7 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom._MoveObject_d__16.NativeFieldInfoPtr_obj)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Il2Cpp.Magnetshroom._MoveObject_d__16.NativeFieldInfoPtr_obj), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             

@@ -58,7 +58,7 @@ namespace Il2Cpp
             // Each argument is passed as a native object pointer in an 8-byte slot. Only slot 0 is
             // filled here, and the rest of the 32 bytes is left as it is.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(state);
             // The first argument to il2cpp_runtime_invoke is the native method handle, and
             // IntPtr.Zero is the instance pointer because the call is static.
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildConstraintsFromRevealed_Private_Static_List_1_Constraint_GameState_0, IntPtr.Zero, (void**)__0, out var __exception);
@@ -80,9 +80,9 @@ namespace Il2Cpp
             // order: constraints in slot 0, state in slot 1, mineGrid in slot 2. The 32-byte block
             // leaves one slot unused.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
-            *(IntPtr*)((byte*)__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *(IntPtr*)(__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
             // A zero instance pointer is passed because the native method is static.
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConstraintPropagation_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
@@ -98,9 +98,9 @@ namespace Il2Cpp
         {
             // Same three-slot layout as the other deduction passes, in the same parameter order.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
-            *(IntPtr*)((byte*)__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *(IntPtr*)(__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyAdvancedInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -112,9 +112,9 @@ namespace Il2Cpp
         {
             // Same three-slot layout as the other deduction passes, in the same parameter order.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
-            *(IntPtr*)((byte*)__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *(IntPtr*)(__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyOverlapInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -126,9 +126,9 @@ namespace Il2Cpp
         {
             // Same three-slot layout as the other deduction passes, in the same parameter order.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
-            *(IntPtr*)((byte*)__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(constraints);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(state);
+            *(IntPtr*)(__0 + 8 * 2) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTrueProbabilityInference_Private_Static_Boolean_List_1_Constraint_GameState_Il2CppObjectBase_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -141,8 +141,8 @@ namespace Il2Cpp
             // Slot 0 holds list1 and slot 1 holds list2. The native comparison receives them in
             // that order, so swapping the arguments changes which list is tested against which.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSubset_Private_Static_Boolean_List_1_Vector2Int_List_1_Vector2Int_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -155,8 +155,8 @@ namespace Il2Cpp
             // list1 goes in slot 0 and list2 in slot 1. A difference is not symmetric, so the
             // argument order matters.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Difference_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             // A zero return becomes null. Otherwise the pool wraps the returned native list.
@@ -171,8 +171,8 @@ namespace Il2Cpp
             // list1 goes in slot 0 and list2 in slot 1, in the order the native method declares
             // them.
             byte* __0 = stackalloc byte[32];
-            *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
-            *(IntPtr*)((byte*)__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
+            *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(list1);
+            *(IntPtr*)(__0 + 8 * 1) = IL2CPP.Il2CppObjectBaseToPtr(list2);
             var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Intersection_Private_Static_List_1_Vector2Int_List_1_Vector2Int_List_1_Vector2Int_0, IntPtr.Zero, (void**)__0, out var __exception);
             if (__exception != (IntPtr)0) throw new Il2CppInterop.Runtime.Il2CppException(__exception);
             // A zero return becomes null. Otherwise the pool wraps the returned native list.
@@ -265,7 +265,7 @@ namespace Il2Cpp
             {
                 // Only one argument is passed, so one 8-byte slot is enough.
                 byte* __0 = stackalloc byte[8];
-                *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(other);
+                *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(other);
                 // The instance pointer comes from Il2CppObjectBaseToPtrNotNull, which throws
                 // rather than calling into native code with no target object.
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameState_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__0, out var __exception);
@@ -277,7 +277,7 @@ namespace Il2Cpp
             {
                 var __this = Il2CppObjectBaseToPtrNotNull(this);
                 byte* __0 = stackalloc byte[8];
-                *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+                *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
                 // This is an instance call, so the native object behind this wrapper is the target
                 // and mineGrid is the single argument.
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAllSafeCellsRevealed_Public_Boolean_Il2CppObjectBase_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__0, out var __exception);
@@ -292,7 +292,7 @@ namespace Il2Cpp
             {
                 var __this = Il2CppObjectBaseToPtrNotNull(this);
                 byte* __0 = stackalloc byte[8];
-                *(IntPtr*)((byte*)__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
+                *(IntPtr*)(__0 + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(mineGrid);
                 // This is an instance call on this wrapper's native object, with mineGrid as the
                 // only argument.
                 var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnrevealedSafeCount_Public_Int32_Il2CppObjectBase_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__0, out var __exception);

@@ -62,7 +62,7 @@ public partial class MoneyCorn : Cornpult
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr3 = intPtr2;
 		// Native code may return no bullet, and a zero pointer becomes null.
-		return ((IntPtr)intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(intPtr3);
 	}
 
 	[CallerCount(1)]
@@ -78,7 +78,7 @@ public partial class MoneyCorn : Cornpult
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer means native code returned no zombie and becomes null. Otherwise the pool
 		// supplies a managed wrapper.
-		return ((IntPtr)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr2);
 	}
 
 	[CallerCount(0)]

@@ -32,7 +32,7 @@ namespace Il2Cpp
             // The method is looked up on the object's runtime class, so an override in a native
             // subclass runs instead of this class's version. Each slot in __args holds the address
             // of a local, and the native side reads the object pointer from there.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var ___exception);
             if (___exception != IntPtr.Zero)
             {
                 // Raises a native exception as a managed one, so the caller sees a game-side
@@ -49,7 +49,7 @@ namespace Il2Cpp
             var ___zombie = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             var ___zombie_encoded = ___zombie;
             void** __args = stackalloc void*[1]{&___zombie_encoded};
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var ___exception);
             if (___exception != IntPtr.Zero)
             {
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -62,7 +62,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var ___exception);
             if (___exception != IntPtr.Zero)
             {
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -77,7 +77,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var ___exception);
             if (___exception != IntPtr.Zero)
             {
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -93,7 +93,7 @@ namespace Il2Cpp
         public MoneyUmbrella() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoneyUmbrella>.NativeClassPtr))
         {
             void** __args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var ___exception);
             if (___exception != IntPtr.Zero)
             {
                 Il2CppException.RaiseExceptionIfNecessary(___exception);

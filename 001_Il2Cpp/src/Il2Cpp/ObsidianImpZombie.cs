@@ -63,7 +63,7 @@ public partial class ObsidianImpZombie : Zombie
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The bool comes back boxed as a runtime object, so it is unboxed and read through the
         // data pointer.
-        return *(bool*) IL2CPP.il2cpp_object_unbox((IntPtr) __result);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
     }
 
     [CallerCount(0)]

@@ -27,7 +27,7 @@ public partial class ObsidianTallNutZombie : WallNutZombie
 		*(IntPtr*)parms = IL2CPP.Il2CppObjectBaseToPtr(arm);
 		// Looks up the override on the native object's runtime class, so a further subclass's
 		// version runs, just as a managed virtual call would.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ptr);
 		// A native exception comes back through ptr and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
@@ -40,7 +40,7 @@ public partial class ObsidianTallNutZombie : WallNutZombie
 		IntPtr ptr;
 		// No arguments, so no argument array is passed.
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetJalaed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -53,7 +53,7 @@ public partial class ObsidianTallNutZombie : WallNutZombie
 		void** parms = null;
 		// Constructors are not virtual, so the method pointer is invoked directly with no
 		// per-object lookup.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -100,11 +100,11 @@ public class PassiveStar : MonoBehaviour
 	{
 		Il2CppClassPointerStore<PassiveStar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PassiveStar");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr);
-		NativeFieldInfoPtr_mask = IL2CPP.GetIl2CppField((IntPtr) Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, "mask");
-		NativeFieldInfoPtr_rectTransform = IL2CPP.GetIl2CppField((IntPtr) Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, "rectTransform");
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667054);
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667055);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667056);
+		NativeFieldInfoPtr_mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, "mask");
+		NativeFieldInfoPtr_rectTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, "rectTransform");
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667054);
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667055);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PassiveStar>.NativeClassPtr, 100667056);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_mask;

@@ -67,20 +67,20 @@ public partial class Plant : Entity
         {
             // The field offset is looked up again on every access, and the value is read straight
             // from object memory.
-            get => *(int*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-            set => *(int*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+            get => *(int*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+            set => *(int*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
         }
 
         /// <summary>
         /// Read-only: returns a box built from the field's address.
         /// </summary>
-        public AsyncVoidMethodBuilder __t__builder => new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, ((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
+        public AsyncVoidMethodBuilder __t__builder => new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, (Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
 
         public Plant __4__this
         {
             get
             {
-                var __fieldValue = *(IntPtr*) (((IntPtr)Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                var __fieldValue = *(IntPtr*) ((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 // A zero pointer comes back as null. Anything else is returned as a Plant wrapper.
                 return __fieldValue == IntPtr.Zero ? null : Get<Plant>(__fieldValue);
             }
@@ -96,11 +96,11 @@ public partial class Plant : Entity
         /// <summary>
         /// Plain value fields are read and written in place with no barrier.
         /// </summary>
-        public float timer { get => *(float*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)); set => *(float*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value; }
+        public float timer { get => *(float*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)); set => *(float*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value; }
 
-        public bool force { get => *(bool*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_force)); set => *(bool*)(((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_force)) = value; }
+        public bool force { get => *(bool*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_force)); set => *(bool*)((Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_force)) = value; }
 
-        public Il2CppCysharp.Threading.Tasks.UniTask.Awaiter __u__1 => new Il2CppCysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, ((IntPtr) Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
+        public Il2CppCysharp.Threading.Tasks.UniTask.Awaiter __u__1 => new Il2CppCysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, (Il2CppObjectBaseToPtrNotNull(this)) + (IntPtr) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
     }
  #endregion
 }

@@ -52,7 +52,7 @@ public partial class PlantFireEffect : PlantEffect
             void** __args__ = null;
             // The lookup resolves against the object's actual native class, so a subclass override
             // is reached.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the enum boxed, so the value is read out of the box.
             return *(EffectType*)IL2CPP.il2cpp_object_unbox(ret);
@@ -72,7 +72,7 @@ public partial class PlantFireEffect : PlantEffect
         void** __args__ = stackalloc void*[1];
         // The plant goes across as its native pointer, with no null check at this point.
         __args__[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(plant);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         // Any exception raised natively is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -84,7 +84,7 @@ public partial class PlantFireEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -96,7 +96,7 @@ public partial class PlantFireEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public partial class PlantFireEffect : PlantEffect
         IntPtr exc = default(IntPtr);
 
         void** __args__ = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args__, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRemove_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -471,42 +471,42 @@ namespace Il2Cpp
 				// Reads the int straight from object memory at the field's offset, without calling
 				// any native code. With the object at 0x1000 and an offset of 0x10, the value is
 				// read from 0x1010.
-				get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalPlantTypes));
+				get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalPlantTypes));
 				// Writes straight into native memory. No native setter or check runs, so any
 				// value, including a negative one, is stored as given.
-				set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalPlantTypes)) = value;
+				set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalPlantTypes)) = value;
 			}
 
 			public unsafe int TotalMixRecipes
 			{
-				get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalMixRecipes));
-				set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalMixRecipes)) = value;
+				get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalMixRecipes));
+				set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_TotalMixRecipes)) = value;
 			}
 
 			public unsafe int MaxTreeDepth
 			{
-				get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxTreeDepth));
-				set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxTreeDepth)) = value;
+				get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxTreeDepth));
+				set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxTreeDepth)) = value;
 			}
 
 			public unsafe PlantType PlantWithMostChildren
 			{
 				// The enum is read with the size of PlantType, which has to match the size of the
 				// native field for the read to land correctly.
-				get => *(PlantType*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_PlantWithMostChildren));
-				set => *(PlantType*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_PlantWithMostChildren)) = value;
+				get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_PlantWithMostChildren));
+				set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_PlantWithMostChildren)) = value;
 			}
 
 			public unsafe int MaxChildrenCount
 			{
-				get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxChildrenCount));
-				set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxChildrenCount)) = value;
+				get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxChildrenCount));
+				set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_MaxChildrenCount)) = value;
 			}
 
 			public unsafe int BasicPlantCount
 			{
-				get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_BasicPlantCount));
-				set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_BasicPlantCount)) = value;
+				get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_BasicPlantCount));
+				set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantMixTreeManager.MixTreeStatistics.NativeFieldInfoPtr_BasicPlantCount)) = value;
 			}
 		}
 	}

@@ -135,7 +135,7 @@ public partial class Plant_snowBird : Plantwalker
         // The argument array has one slot per parameter and lives on the stack for the call only.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant_snowBird.NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant_snowBird.NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
         // A managed exception is thrown here if the native call raised one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -174,7 +174,7 @@ public partial class Plant_snowBird : Plantwalker
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant_snowBird.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant_snowBird.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -187,7 +187,7 @@ public partial class Plant_snowBird : Plantwalker
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
         // This native method is private and not virtual. It is called directly with no virtual
         // lookup, so subclasses cannot redirect it.
-        IL2CPP.il2cpp_runtime_invoke(Plant_snowBird.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(Plant_snowBird.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -105,12 +105,12 @@ namespace Il2Cpp
             {
                 // The field offset comes from native metadata on each access, and the value is
                 // read straight from the object's memory.
-                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_thePortalRow));
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_thePortalRow));
             }
 
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_thePortalRow)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_thePortalRow)) = value;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_next));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_next));
                 Portal result;
                 // A zero pointer means no object is referenced and maps to null. Otherwise the
                 // pool supplies the managed wrapper for that native object.
@@ -139,7 +139,7 @@ namespace Il2Cpp
                 // The store goes through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer write could let it miss the object. A null value
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -147,7 +147,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_pre));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_pre));
                 Portal result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -163,7 +163,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -171,7 +171,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_axis));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_axis));
                 Transform result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -187,7 +187,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_axis)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_axis)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -197,12 +197,12 @@ namespace Il2Cpp
             {
                 // The enum is stored as a 32-bit integer in native memory and is cast on both read
                 // and write.
-                return (Towards)(*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_Towards)));
+                return (Towards)(*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_Towards)));
             }
 
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)Portal.NativeFieldInfoPtr_Towards)) = (int)value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Portal.NativeFieldInfoPtr_Towards)) = (int)value;
             }
         }
 

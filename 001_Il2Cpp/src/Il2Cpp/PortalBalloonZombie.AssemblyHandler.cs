@@ -165,11 +165,11 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 	{
 		get
 		{
-			return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake));
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)) = value;
 		}
 	}
 
@@ -178,7 +178,7 @@ public partial class PortalBalloonZombie : IronBalloonZombie
 		get
 		{
 			// Reads the raw reference stored in the native field.
-			IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeTarget));
 			// A zero field value reads as null rather than as an empty wrapper.
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PortalBalloonZombie>(value);
 		}

@@ -56,7 +56,7 @@ public class PotatoMine_rise : StateMachineBehaviour
 	{
 		void* intPtr = null;
 		nint exc;
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -87,7 +87,7 @@ public class PreludeMusic : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is fetched from the runtime on every access and added to the
             // object's base address to reach the stored reference.
-            IntPtr intPtr2 = *(IntPtr*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic.NativeFieldInfoPtr_audioSource));
+            IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic.NativeFieldInfoPtr_audioSource));
             AudioSource result;
             // A zero pointer means the native field is empty, so null is returned instead of
             // wrapping an invalid address.
@@ -109,7 +109,7 @@ public class PreludeMusic : MonoBehaviour
             // The store goes through the runtime's write barrier so the native garbage collector
             // records the new reference; a plain pointer write here could let the collector miss
             // it while the field still points at the object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic.NativeFieldInfoPtr_audioSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic.NativeFieldInfoPtr_audioSource), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -228,11 +228,11 @@ public class PreludeMusic : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___1__state));
+                return *(int*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -241,7 +241,7 @@ public class PreludeMusic : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = *(IntPtr*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___2__current));
+                IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___2__current));
                 Il2CppSystem.Object result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -258,7 +258,7 @@ public class PreludeMusic : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Like the audioSource setter, a reference store, so it goes through the write
                 // barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -267,7 +267,7 @@ public class PreludeMusic : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr2 = *(IntPtr*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___4__this));
                 PreludeMusic result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -284,7 +284,7 @@ public class PreludeMusic : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference store back to the owning component, so it goes through the write
                 // barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -297,11 +297,11 @@ public class PreludeMusic : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(float*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__time_5__2));
+                return *(float*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__time_5__2));
             }
             set
             {
-                *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__time_5__2)) = value;
+                *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__time_5__2)) = value;
             }
         }
 
@@ -310,11 +310,11 @@ public class PreludeMusic : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(float*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__duringTime_5__3));
+                return *(float*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__duringTime_5__3));
             }
             set
             {
-                *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__duringTime_5__3)) = value;
+                *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PreludeMusic._PreludeOver_d__3.NativeFieldInfoPtr__duringTime_5__3)) = value;
             }
         }
 

@@ -20,14 +20,14 @@ public class Present : Plant
         {
             // The offset is fetched from the field handle on each read. The NotNull conversion
             // throws rather than dereferencing a null object pointer.
-            nint address = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff);
+            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff);
             // Reads exactly one byte, matching a one-byte native bool. The managed type must keep
             // the native field's width, or neighbouring memory is read.
             return *(bool*)address;
         }
         set
         {
-            *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
         }
     }
 
@@ -35,14 +35,14 @@ public class Present : Plant
     {
         get
         {
-            nint address = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minCost);
+            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minCost);
             // Reads four bytes as a signed int. Nothing here clamps the value, so negatives or any
             // other stored value come back unchanged.
             return *(int*)address;
         }
         set
         {
-            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minCost)) = value;
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minCost)) = value;
         }
     }
 
@@ -50,12 +50,12 @@ public class Present : Plant
     {
         get
         {
-            nint address = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulti);
+            nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulti);
             return *(bool*)address;
         }
         set
         {
-            *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulti)) = value;
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulti)) = value;
         }
     }
 

@@ -17,7 +17,7 @@ public partial class Preview : MonoBehaviour
 		{
 			// The field sits at an offset reported by the runtime, so the layout is read rather
 			// than assumed.
-			nint num = (nint)(byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis);
 			nint num2 = *(nint*)num;
 			// A zero pointer means the field is unset and maps to null.
 			return (num2 != 0) ? Il2CppObjectPool.Get<Transform>(num2) : null;
@@ -27,7 +27,7 @@ public partial class Preview : MonoBehaviour
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the write barrier so the garbage collector sees the new
 			// reference; null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(byte*)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

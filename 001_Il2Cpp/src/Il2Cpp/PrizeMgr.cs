@@ -82,7 +82,7 @@ namespace Il2Cpp
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The call takes no arguments, so null is passed for the argument array. The native
             // exception, if any, comes back through exc rather than being thrown.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             // A native exception is rethrown here as a managed one. Without this check, a failure
             // inside the game method would go unnoticed by the caller.
@@ -100,7 +100,7 @@ namespace Il2Cpp
             // Update is virtual on the native side, so it is first resolved against the object's
             // runtime class. A subclass override then runs instead of the base body. Calling the
             // stored pointer directly, as Start does, would skip any override.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -114,7 +114,7 @@ namespace Il2Cpp
         public unsafe void PostionUpdate()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_PostionUpdate_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostionUpdate_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -129,7 +129,7 @@ namespace Il2Cpp
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Click is resolved the same way as Update, so an override in a native subclass is the
             // one that runs.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Click_Protected_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Click_Protected_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -143,7 +143,7 @@ namespace Il2Cpp
         public unsafe void Clicked()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Clicked_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clicked_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -157,7 +157,7 @@ namespace Il2Cpp
         public unsafe void AdvantureSettings()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_AdvantureSettings_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvantureSettings_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -172,7 +172,7 @@ namespace Il2Cpp
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // GoBack is dispatched virtually. An override on the object's runtime class takes
             // precedence over the base method.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoBack_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GoBack_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -186,13 +186,13 @@ namespace Il2Cpp
         public unsafe Il2CppSystem.Collections.IEnumerator MoveAndScaleObject()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_MoveAndScaleObject_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveAndScaleObject_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero native result becomes null; any other result is wrapped through the object
             // pool. The returned enumerator does nothing until it is stepped, for example by
             // handing it to StartCoroutine on this component.
-            return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>((IntPtr)___ret);
+            return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___ret);
         }
         
         /// <summary>
@@ -203,7 +203,7 @@ namespace Il2Cpp
         public unsafe void RestartBoss2()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_RestartBoss2_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestartBoss2_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -217,12 +217,12 @@ namespace Il2Cpp
         public unsafe Il2CppSystem.Collections.IEnumerator LightOutT()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_LightOutT_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightOutT_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same null rule as MoveAndScaleObject. The returned enumerator only runs while
             // something keeps calling MoveNext on it.
-            return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>((IntPtr)___ret);
+            return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___ret);
         }
         
         /// <summary>
@@ -236,7 +236,7 @@ namespace Il2Cpp
         {
             // The native constructor runs on the object allocated above. Its field initial values
             // exist only after this call returns.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -249,7 +249,7 @@ namespace Il2Cpp
         public unsafe void _GoBack_b__15_0()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__GoBack_b__15_0_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GoBack_b__15_0_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -270,13 +270,13 @@ namespace Il2Cpp
                 // address. For example, an object at 0x2000 with offset 0x1C is read at 0x201C.
                 // Nothing is cached on the managed side, so a value written by native code is seen
                 // on the next read.
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_horizontalSpeed)); return *(float*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalSpeed)); return *(float*) __pointer;
             }
             set
             {
                 // Plain float store with no write barrier. Value fields hold no object references,
                 // so the collector does not need to track them.
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_horizontalSpeed)); *((float*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalSpeed)); *((float*)__pointer) = value;
             }
         }
         
@@ -284,11 +284,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_verticalSpeed)); return *(float*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalSpeed)); return *(float*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_verticalSpeed)); *((float*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalSpeed)); *((float*)__pointer) = value;
             }
         }
         
@@ -296,11 +296,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_gravity)); return *(float*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity)); return *(float*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_gravity)); *((float*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity)); *((float*)__pointer) = value;
             }
         }
         
@@ -313,11 +313,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_velocity)); return *(UnityEngine.Vector2*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_velocity)); return *(UnityEngine.Vector2*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_velocity)); *((UnityEngine.Vector2*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_velocity)); *((UnityEngine.Vector2*)__pointer) = value;
             }
         }
         
@@ -329,11 +329,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_startPosition)); return *(UnityEngine.Vector2*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition)); return *(UnityEngine.Vector2*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_startPosition)); *((UnityEngine.Vector2*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition)); *((UnityEngine.Vector2*)__pointer) = value;
             }
         }
         
@@ -345,11 +345,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_isLand)); return *(bool*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLand)); return *(bool*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_isLand)); *((bool*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLand)); *((bool*)__pointer) = value;
             }
         }
         
@@ -357,11 +357,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_isClicked)); return *(bool*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isClicked)); return *(bool*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_isClicked)); *((bool*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isClicked)); *((bool*)__pointer) = value;
             }
         }
         
@@ -369,11 +369,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_selectAdv)); return *(bool*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAdv)); return *(bool*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_selectAdv)); *((bool*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectAdv)); *((bool*)__pointer) = value;
             }
         }
         
@@ -381,11 +381,11 @@ namespace Il2Cpp
         {
             get
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_fake)); return *(bool*) __pointer;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)); return *(bool*) __pointer;
             }
             set
             {
-                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr_fake)); *((bool*)__pointer) = value;
+                var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fake)); *((bool*)__pointer) = value;
             }
         }
         
@@ -440,7 +440,7 @@ namespace Il2Cpp
             public unsafe void System_IDisposable_Dispose()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -456,7 +456,7 @@ namespace Il2Cpp
                 // Guard call. It throws before stepping if the state object has no live native
                 // object behind it.
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call hands the bool back boxed. Unboxing gives a pointer to its
@@ -475,10 +475,10 @@ namespace Il2Cpp
                 get
                 {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)___ret);
+                    return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
                 }
             }
             
@@ -491,7 +491,7 @@ namespace Il2Cpp
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -507,10 +507,10 @@ namespace Il2Cpp
                 get
                 {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)___ret);
+                    return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
                 }
             }
             
@@ -530,11 +530,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___1__state)); return *(int*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)); return *(int*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___1__state)); *((int*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)); *((int*)__pointer) = value;
                 }
             }
             
@@ -547,14 +547,14 @@ namespace Il2Cpp
                 {
                     // A zero pointer in the field reads back as null. Any other pointer is wrapped
                     // through Il2CppObjectPool.
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___2__current)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___objectPointer);
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___objectPointer);
                 }
                 set
                 {
                     // Object fields must be stored through the GC write barrier rather than by a
                     // raw pointer write, so the collector records the new reference. Assigning
                     // null stores a zero pointer and clears the field.
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___2__current)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -566,14 +566,14 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___4__this)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.PrizeMgr>(___objectPointer);
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.PrizeMgr>(___objectPointer);
                 }
                 set
                 {
                     // The back reference to the owning PrizeMgr is an object field, so it takes
                     // the same write barrier as the current value. A raw store here could leave
                     // the collector unaware of the reference.
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___4__this)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -585,11 +585,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialScale_5__2)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialScale_5__2)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialScale_5__2)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialScale_5__2)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -600,11 +600,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetScale_5__3)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetScale_5__3)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetScale_5__3)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetScale_5__3)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -616,11 +616,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__speed_5__4)); return *(float*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speed_5__4)); return *(float*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__speed_5__4)); *((float*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__speed_5__4)); *((float*)__pointer) = value;
                 }
             }
             
@@ -631,11 +631,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__col_5__5)); return *(UnityEngine.Color*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__col_5__5)); return *(UnityEngine.Color*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__col_5__5)); *((UnityEngine.Color*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__col_5__5)); *((UnityEngine.Color*)__pointer) = value;
                 }
             }
             
@@ -647,11 +647,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__t_5__6)); return *(float*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__6)); return *(float*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__t_5__6)); *((float*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__6)); *((float*)__pointer) = value;
                 }
             }
         }
@@ -707,7 +707,7 @@ namespace Il2Cpp
             public unsafe void System_IDisposable_Dispose()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -721,7 +721,7 @@ namespace Il2Cpp
             public unsafe bool MoveNext()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same unboxing as LightOutT's MoveNext. The boxed bool is only read once the
@@ -739,10 +739,10 @@ namespace Il2Cpp
                 get
                 {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)___ret);
+                    return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
                 }
             }
             
@@ -754,7 +754,7 @@ namespace Il2Cpp
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -769,10 +769,10 @@ namespace Il2Cpp
                 get
                 {
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return ((IntPtr)___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)___ret);
+                    return (___ret) == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___ret);
                 }
             }
             
@@ -792,11 +792,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___1__state)); return *(int*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)); return *(int*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___1__state)); *((int*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)); *((int*)__pointer) = value;
                 }
             }
             
@@ -807,13 +807,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___2__current)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___objectPointer);
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(___objectPointer);
                 }
                 set
                 {
                     // Same write barrier rule as in LightOutT's state object. Object fields are
                     // never written with a plain pointer store.
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___2__current)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -825,13 +825,13 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___4__this)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.PrizeMgr>(___objectPointer);
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); var ___objectPointer = *(IntPtr*) __pointer; return ___objectPointer == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.PrizeMgr>(___objectPointer);
                 }
                 set
                 {
                     // Write barrier store for the owning PrizeMgr, for the same reason as the
                     // current value above.
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr___4__this)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) ((byte*) __pointer + 0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -843,11 +843,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialPosition_5__2)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialPosition_5__2)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialPosition_5__2)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialPosition_5__2)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -858,11 +858,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialScale_5__3)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialScale_5__3)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__initialScale_5__3)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initialScale_5__3)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -874,11 +874,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetPosition_5__4)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetPosition_5__4)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetPosition_5__4)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetPosition_5__4)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -889,11 +889,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetScale_5__5)); return *(UnityEngine.Vector3*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetScale_5__5)); return *(UnityEngine.Vector3*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__targetScale_5__5)); *((UnityEngine.Vector3*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetScale_5__5)); *((UnityEngine.Vector3*)__pointer) = value;
                 }
             }
             
@@ -905,11 +905,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__moveSpeed_5__6)); return *(float*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__moveSpeed_5__6)); return *(float*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__moveSpeed_5__6)); *((float*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__moveSpeed_5__6)); *((float*)__pointer) = value;
                 }
             }
             
@@ -920,11 +920,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__t_5__7)); return *(float*) __pointer;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__7)); return *(float*) __pointer;
                 }
                 set
                 {
-                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset((IntPtr) NativeFieldInfoPtr__t_5__7)); *((float*)__pointer) = value;
+                    var __pointer = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__7)); *((float*)__pointer) = value;
                 }
             }
         }

@@ -52,7 +52,7 @@ public class ProtalZombie : DoorZombie
 		IntPtr val;
 		// Dispatch goes through the object's virtual method table, so a native subclass override
 		// runs rather than always this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// Native exceptions come back through val and are raised here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
@@ -63,7 +63,7 @@ public class ProtalZombie : DoorZombie
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DropArmor_Public_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer means no armour object was returned, so the result is null rather than a
@@ -76,7 +76,7 @@ public class ProtalZombie : DoorZombie
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoseHeadEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -86,7 +86,7 @@ public class ProtalZombie : DoorZombie
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -108,7 +108,7 @@ public class ProtalZombie : DoorZombie
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -88,7 +88,7 @@ public partial class PuffSquash : Plant
         }
         set
         {
-            *(byte*)((byte*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(PuffSquash.NativeFieldInfoPtr_back)) = (byte)(value ? 1 : 0);
+            *((byte*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(PuffSquash.NativeFieldInfoPtr_back)) = (byte)(value ? 1 : 0);
         }
     }
 

@@ -27,7 +27,7 @@ public partial class RogueSelectCard : UIButton
 		get
 		{
 			// A zero pointer at the field offset means no menu has been assigned.
-			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_menu));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_menu));
 			if (intPtr == (IntPtr)0)
 			{
 				return null;
@@ -41,7 +41,7 @@ public partial class RogueSelectCard : UIButton
 			// The write barrier keeps the native garbage collector aware of the new reference; a
 			// plain pointer store could let it free or move the menu. Assigning null stores zero,
 			// which the getter reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((nint)val + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_menu), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -49,14 +49,14 @@ public partial class RogueSelectCard : UIButton
 	{
 		get
 		{
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_weakUlti)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_weakUlti)) != 0;
 		}
 		set
 		{
 			// Native bools take one byte, written as 1 or 0; the getters treat any nonzero byte as
 			// true.
 			byte b = (byte)(value ? 1 : 0);
-			byte* intPtr = (byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_weakUlti));
+			byte* intPtr = (byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_weakUlti));
             *intPtr = b;
 		}
 	}
@@ -65,12 +65,12 @@ public partial class RogueSelectCard : UIButton
 	{
 		get
 		{
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_random)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_random)) != 0;
 		}
 		set
 		{
 			byte b = (byte)(value ? 1 : 0);
-			byte* intPtr = (byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_random));
+			byte* intPtr = (byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_random));
             *intPtr = b;
 		}
 	}
@@ -81,11 +81,11 @@ public partial class RogueSelectCard : UIButton
 		{
 			// The native field is read in place, so PlantType must have the same size as the
 			// native enum.
-			return *(PlantType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_thePlantType));
+			return *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_thePlantType));
 		}
 		set
 		{
-            *((PlantType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_thePlantType))) = value;
+            *((PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_thePlantType))) = value;
         }
 	}
 
@@ -93,12 +93,12 @@ public partial class RogueSelectCard : UIButton
 	{
 		get
 		{
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_get)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_get)) != 0;
 		}
 		set
 		{
 			byte b = (byte)(value ? 1 : 0);
-			byte* intPtr = (byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_get));
+			byte* intPtr = (byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RogueSelectCard.NativeFieldInfoPtr_get));
             *intPtr = b;
 		}
 	}

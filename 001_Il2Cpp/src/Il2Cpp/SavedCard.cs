@@ -44,12 +44,12 @@ public partial class SavedCard : Il2CppSystem.Object
     {
         get
         {
-            return *(Il2Cpp.PlantType*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_plantType));
+            return *(Il2Cpp.PlantType*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_plantType));
         }
 
         set
         {
-            *(Il2Cpp.PlantType*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_plantType)) = value;
+            *(Il2Cpp.PlantType*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_plantType)) = value;
         }
     }
     
@@ -59,12 +59,12 @@ public partial class SavedCard : Il2CppSystem.Object
         {
             // The flag is one byte at the field's offset and, like plantType, needs no write
             // barrier.
-            return *(bool*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_extra));
+            return *(bool*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_extra));
         }
 
         set
         {
-            *(bool*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_extra)) = value;
+            *(bool*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCard.NativeFieldInfoPtr_extra)) = value;
         }
     }
 }

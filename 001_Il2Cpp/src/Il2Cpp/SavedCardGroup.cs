@@ -43,7 +43,7 @@ public partial class SavedCardGroup : Il2CppSystem.Object
         get
         {
             // Each read builds a new managed string from the native one.
-            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCardGroup.NativeFieldInfoPtr_name)));
+            return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCardGroup.NativeFieldInfoPtr_name)));
         }
 
         set
@@ -59,7 +59,7 @@ public partial class SavedCardGroup : Il2CppSystem.Object
         {
             // The wrapper refers to the stored native list itself, so adding or removing through
             // it changes this group's cards.
-            var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.SavedCard>>(*(System.IntPtr*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCardGroup.NativeFieldInfoPtr_savedCards)));
+            var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.SavedCard>>(*(System.IntPtr*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SavedCardGroup.NativeFieldInfoPtr_savedCards)));
             return returnValue;
         }
 

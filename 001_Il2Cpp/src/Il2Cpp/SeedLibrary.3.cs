@@ -11,7 +11,7 @@ public partial class SeedLibrary : UnityEngine.MonoBehaviour
             {
                 // Reads the pointer stored at the field's offset, e.g. offset 16 reads 16 bytes
                 // past the object's start.
-                var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.SeedLibrary>(*(System.IntPtr*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SeedLibrary._SetNormalCards_d__15.NativeFieldInfoPtr___4__this)));
+                var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.SeedLibrary>(*(System.IntPtr*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SeedLibrary._SetNormalCards_d__15.NativeFieldInfoPtr___4__this)));
                 return returnValue;
             }
 

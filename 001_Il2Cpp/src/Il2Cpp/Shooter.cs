@@ -62,7 +62,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100604, RefRangeEnd = 100617, XrefRangeStart = 100601, XrefRangeEnd = 100604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public override unsafe void Update()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The slot is resolved on the object's own class, so an override in a native subclass runs
         // instead of Shooter's body.
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), __this, (void**) null, out var __exception);
@@ -75,7 +75,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100622, RefRangeEnd = 100632, XrefRangeStart = 100617, XrefRangeEnd = 100622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public override unsafe void FixedUpdate()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -84,7 +84,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 100632, XrefRangeEnd = 100645, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public unsafe void OnShoot()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // OnShoot, PublicShoot1, AnimShoot, AnimShoot2 and the constructor call their cached
         // method directly, with no virtual lookup, so subclass overrides are not reached through
         // them.
@@ -96,7 +96,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 82990, RefRangeEnd = 82994, XrefRangeStart = 82990, XrefRangeEnd = 82994, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public unsafe Bullet PublicShoot1()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PublicShoot1_Public_Bullet_0, __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero native result becomes null rather than a wrapper, so callers must handle a shot
@@ -109,7 +109,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100659, RefRangeEnd = 100671, XrefRangeStart = 100645, XrefRangeEnd = 100659, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public unsafe Bullet AnimShoot()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Public_Bullet_0, __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         var __result = __ret == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Bullet>(__ret);
@@ -120,7 +120,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100671, RefRangeEnd = 100672, XrefRangeStart = 100671, XrefRangeEnd = 100671, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public unsafe void AnimShoot2()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot2_Protected_Void_0, __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -129,7 +129,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100684, RefRangeEnd = 100685, XrefRangeStart = 100672, XrefRangeEnd = 100684, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public virtual unsafe Bullet Shoot1()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Shoot1 and Shoot2 go through virtual lookup like Update, so subclasses may produce a
         // different bullet.
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_New_Bullet_0), __this, (void**) null, out var __exception);
@@ -142,7 +142,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 100685, XrefRangeEnd = 100697, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public virtual unsafe Bullet Shoot2()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot2_Protected_Virtual_New_Bullet_0), __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         var __result = __ret == IntPtr.Zero ? null! : Il2CppObjectPool.Get<Bullet>(__ret);
@@ -153,7 +153,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 18408, RefRangeEnd = 18482, XrefRangeStart = 18408, XrefRangeEnd = 18482, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public virtual unsafe BulletType GetBulletType()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0), __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Value-type results come back boxed from the invoke, so the enum is read out of the box's
@@ -165,7 +165,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 18408, RefRangeEnd = 18482, XrefRangeStart = 18408, XrefRangeEnd = 18482, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public virtual unsafe BulletMoveWay GetBulletMoveWay()
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_New_BulletMoveWay_0), __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(BulletMoveWay*) IL2CPP.il2cpp_object_unbox(__ret);
@@ -175,7 +175,7 @@ public class Shooter : Attacker
     [CachedScanResults(RefRangeStart = 100698, RefRangeEnd = 100809, XrefRangeStart = 100697, XrefRangeEnd = 100698, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] 
     public unsafe Shooter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooter>.NativeClassPtr))
     {
-        var __this = (IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**) null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

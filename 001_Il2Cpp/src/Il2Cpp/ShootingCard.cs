@@ -85,13 +85,13 @@ namespace Il2Cpp
             {
                 // Field address is the object's native address plus the field offset; every access
                 // goes to native memory and nothing is cached in the wrapper.
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(ShootingCard.NativeFieldInfoPtr_thePlantType);
                 return *(PlantType*)intPtr;
             }
             set
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(ShootingCard.NativeFieldInfoPtr_thePlantType);
                 *(PlantType*)intPtr = value;
             }

@@ -43,7 +43,7 @@ public class Shulkflower_shootloop : StateMachineBehaviour
 	{
 		void* intPtr = null;
 		nint exc;
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// If the native constructor throws, this rethrows it and the wrapper is not returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -37,7 +37,7 @@ public partial class SmallIceShroom : Plant
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
         // A null collision is passed on as a null native pointer. The method is private and not
         // virtual, so it is called directly.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -49,7 +49,7 @@ public partial class SmallIceShroom : Plant
         // before the object can be used.
         IntPtr exc;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

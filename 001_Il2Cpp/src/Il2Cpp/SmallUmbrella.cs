@@ -44,7 +44,7 @@ public partial class SmallUmbrella : Plant
         void** ptr = null;
         // The virtual lookup picks the override for the object's runtime class, so a subclass's
         // native Awake runs instead of this one.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         // Turns a native exception raised by the call into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -57,7 +57,7 @@ public partial class SmallUmbrella : Plant
         IntPtr exc;
         void** ptr = null;
         // Resolved virtually, like Awake, so native overrides of AttributeEvent still apply.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -70,7 +70,7 @@ public partial class SmallUmbrella : Plant
         // Slot 0 of this stack buffer holds the single argument handed to il2cpp_runtime_invoke.
         void** ptr = stackalloc void*[(int)checked(unchecked((ulong)1) * (ulong)sizeof(void*))];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -83,7 +83,7 @@ public partial class SmallUmbrella : Plant
         void** ptr = null;
         // Private and not virtual, so it is invoked directly and no override is looked up. It
         // takes no arguments, so the argument pointer is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimBlock_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimBlock_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,7 +93,7 @@ public partial class SmallUmbrella : Plant
     {
         IntPtr exc;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -40,7 +40,7 @@ public partial class SniperLily : LilyPad
         void** ptr = null;
         // Dispatches virtually, so an override of Start on the object's runtime class is the one
         // that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -53,7 +53,7 @@ public partial class SniperLily : LilyPad
         void** ptr = null;
         // Goes through the same virtual lookup as Start. The native update is reached through this
         // path.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MixUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MixUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -67,7 +67,7 @@ public partial class SniperLily : LilyPad
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The argument goes through Il2CppObjectBaseToPtr rather than the NotNull form, so a null
         // obj is passed as a null pointer. It is not rejected here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlantShoot_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlantShoot_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,7 +79,7 @@ public partial class SniperLily : LilyPad
         // throws, the wrapper still points at that allocation.
         IntPtr exc;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

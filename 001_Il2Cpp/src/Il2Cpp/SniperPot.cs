@@ -36,7 +36,7 @@ public partial class SniperPot : PeaPot
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
         // Resolved virtually, so a native override on the object's runtime class takes over from
         // SniperPot's own OnPlantShoot. A null obj reaches the native code as a null pointer.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlantShoot_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlantShoot_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -48,7 +48,7 @@ public partial class SniperPot : PeaPot
         // exception it raises is rethrown below.
         IntPtr exc;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

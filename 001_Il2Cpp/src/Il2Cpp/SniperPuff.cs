@@ -51,7 +51,7 @@ public unsafe partial class SniperPuff : Shooter
         void** __args = null;
         // Resolves the override on the runtime object, so a native subclass's version runs rather
         // than this class's own body.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         // Rethrows a native exception as a managed one before any return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -62,7 +62,7 @@ public unsafe partial class SniperPuff : Shooter
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr = ptr;
         // A zero pointer becomes null rather than a wrapper around an empty object.
@@ -75,7 +75,7 @@ public unsafe partial class SniperPuff : Shooter
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr = ptr;
         // Callers must handle null when no bullet is produced.
@@ -88,7 +88,7 @@ public unsafe partial class SniperPuff : Shooter
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateAttackCountDown_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -98,7 +98,7 @@ public unsafe partial class SniperPuff : Shooter
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot2_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr = ptr;
         return (ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(intPtr));
@@ -124,7 +124,7 @@ public unsafe partial class SniperPuff : Shooter
     public SniperPuff() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SniperPuff>.NativeClassPtr)) {
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -141,5 +141,5 @@ public unsafe partial class SniperPuff : Shooter
     /// native property logic runs. For example, with an offset of 0x40 the int is the four bytes
     /// starting 0x40 past the base. The offset is looked up again on every access.
     /// </summary>
-    public int shootCount { get => *(int*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)); set => *(int*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)) = value; }
+    public int shootCount { get => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)); set => *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)) = value; }
 }

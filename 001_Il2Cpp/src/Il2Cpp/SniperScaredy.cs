@@ -37,7 +37,7 @@ public unsafe partial class SniperScaredy : SniperPea
         void** __args = null;
         // Dispatches through the runtime object's method table, so the most-derived native
         // override runs.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -47,7 +47,7 @@ public unsafe partial class SniperScaredy : SniperPea
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr = ptr;
         // A zero result maps to null rather than to a wrapper.
@@ -60,7 +60,7 @@ public unsafe partial class SniperScaredy : SniperPea
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNearZombies_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNearZombies_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         // Any native exception surfaces here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -70,7 +70,7 @@ public unsafe partial class SniperScaredy : SniperPea
     public SniperScaredy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SniperScaredy>.NativeClassPtr)) {
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

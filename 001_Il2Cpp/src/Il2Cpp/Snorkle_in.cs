@@ -39,7 +39,7 @@ public class Snorkle_in : StateMachineBehaviour
 		nint exc;
 		// The constructor handle must be resolved already, which the static constructor
 		// guarantees.
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

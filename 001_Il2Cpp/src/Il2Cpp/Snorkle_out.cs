@@ -36,7 +36,7 @@ public class Snorkle_out : StateMachineBehaviour
 		// Null because the native constructor takes no arguments.
 		void* intPtr = null;
 		nint exc;
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Converts a non-zero native exception pointer into a thrown managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -32,7 +32,7 @@ public unsafe partial class SnowGatlingPuff : IcePuff
         IntPtr exception;
         void** __args = null;
         // Resolves the override on the runtime object rather than calling this pointer directly.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr = ptr;
         // Zero becomes null, so callers must allow for no bullet.
@@ -44,7 +44,7 @@ public unsafe partial class SnowGatlingPuff : IcePuff
     public SnowGatlingPuff() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SnowGatlingPuff>.NativeClassPtr)) {
         IntPtr exception;
         void** __args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -60,5 +60,5 @@ public unsafe partial class SnowGatlingPuff : IcePuff
     /// Reads and writes the native field in place at the looked-up offset, treating it as a
     /// one-byte bool. No native setter logic runs.
     /// </summary>
-    public bool skin { get => *(bool*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)); set => *(bool*)(((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)) = value; }
+    public bool skin { get => *(bool*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)); set => *(bool*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skin)) = value; }
 }

@@ -130,7 +130,7 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_theCardType);
                 // Enum is read by value at the field offset, so the managed FunctionCardType must
                 // have the same underlying size as the native one.
@@ -138,7 +138,7 @@ namespace Il2Cpp
             }
             set
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_theCardType);
                 *(FunctionCardType*)intPtr = value;
             }
@@ -148,7 +148,7 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_onClicked);
                 // The field holds a native object reference; zero maps to null and anything else
                 // to a pooled managed wrapper.
@@ -165,7 +165,7 @@ namespace Il2Cpp
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A reference store must go through the GC write barrier so the native collector
                 // tracks the new delegate; passing null stores zero and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_onClicked),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_onClicked),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -174,7 +174,7 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_onClickedThis);
                 // Same null handling as onClicked: zero gives null, otherwise a pooled
                 // Action<SpecialCard> wrapper.
@@ -190,7 +190,7 @@ namespace Il2Cpp
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier for the same reason as onClicked.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClickedThis),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClickedThis),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -199,14 +199,14 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_d);
                 // Raw float at the field offset; no range is enforced on write.
                 return *(float*)intPtr;
             }
             set
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_d);
                 *(float*)intPtr = value;
             }
@@ -216,14 +216,14 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_cool);
                 // Read and written as a one-byte bool at the field offset.
                 return *(bool*)intPtr;
             }
             set
             {
-                var intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(SpecialCard.NativeFieldInfoPtr_cool);
                 *(bool*)intPtr = value;
             }

@@ -74,12 +74,12 @@ public partial class SpriteSlider : UnityEngine.MonoBehaviour
         {
             // The value is read and written in place, with no write barrier since it holds no
             // reference. No range is enforced here.
-            return *(float*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_value));
+            return *(float*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_value));
         }
 
         set
         {
-            *(float*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_value)) = value;
+            *(float*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_value)) = value;
         }
     }
     
@@ -90,12 +90,12 @@ public partial class SpriteSlider : UnityEngine.MonoBehaviour
             // Vector2 is a struct, so this returns a copy. Setting x on the result leaves the
             // field unchanged. Read, change and assign back instead, e.g. p =
             // slider.startPosition; p.x = 2f; slider.startPosition = p.
-            return *(UnityEngine.Vector2*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_startPosition));
+            return *(UnityEngine.Vector2*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_startPosition));
         }
 
         set
         {
-            *(UnityEngine.Vector2*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_startPosition)) = value;
+            *(UnityEngine.Vector2*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_startPosition)) = value;
         }
     }
     
@@ -105,12 +105,12 @@ public partial class SpriteSlider : UnityEngine.MonoBehaviour
         {
             // Also returns a copy. Change a component by assigning the whole vector back, e.g. s =
             // slider.originalSize; s.y = 0.5f; slider.originalSize = s.
-            return *(UnityEngine.Vector2*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_originalSize));
+            return *(UnityEngine.Vector2*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_originalSize));
         }
 
         set
         {
-            *(UnityEngine.Vector2*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_originalSize)) = value;
+            *(UnityEngine.Vector2*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_originalSize)) = value;
         }
     }
     
@@ -119,7 +119,7 @@ public partial class SpriteSlider : UnityEngine.MonoBehaviour
         get
         {
             // The wrapper refers to the renderer held by this slider, not a copy of it.
-            var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.SpriteRenderer>(*(System.IntPtr*)((System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_spriteRenderer)));
+            var returnValue = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.SpriteRenderer>(*(System.IntPtr*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SpriteSlider.NativeFieldInfoPtr_spriteRenderer)));
             return returnValue;
         }
 

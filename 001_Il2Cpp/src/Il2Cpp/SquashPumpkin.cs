@@ -77,7 +77,7 @@ public class SquashPumpkin : Pumpkin
             IntPtr __exception;
             // This getter is not virtual, so the stored method pointer is invoked directly with no
             // arguments.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_get_Squash_Private_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_get_Squash_Private_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             // A native exception comes back through the out value. It must be checked right after
             // each invoke, or the failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -96,7 +96,7 @@ public class SquashPumpkin : Pumpkin
         // The method is resolved against the object's actual native class before the call. That
         // way an override in a native subclass runs. Invoking the stored pointer directly would
         // always run this class's version.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr) global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -108,7 +108,7 @@ public class SquashPumpkin : Pumpkin
         var __exception = new global::System.IntPtr(null);
         // The target is resolved virtually here too, as in Awake, so that native overrides of the
         // event are honoured.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr) global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -121,7 +121,7 @@ public class SquashPumpkin : Pumpkin
     public unsafe SquashPumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SquashPumpkin>.NativeClassPtr))
     {
         var __exception = new global::System.IntPtr(null);
-        var __result0 = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SquashPumpkin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -143,7 +143,7 @@ public class SquashPumpkin : Pumpkin
             // The field offset is a byte count from the start of the native object. If the object
             // sits at 0x1000 and the offset is 0x38, the reference is read from 0x1038. A zero
             // there becomes null; anything else is wrapped through the object pool.
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
@@ -152,7 +152,7 @@ public class SquashPumpkin : Pumpkin
             // The write goes through the runtime's write barrier rather than a plain pointer store
             // so that the native garbage collector sees the new reference. A raw store could let
             // the collector miss it. The other reference setters below follow the same rule.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -161,13 +161,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_jala));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_jala));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_jala)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_jala), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -176,13 +176,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_lour));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_lour));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_lour)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_lour), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -191,13 +191,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_melon));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_melon));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_melon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_melon), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -206,13 +206,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_nuclear));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_nuclear));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_nuclear)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_nuclear), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -221,13 +221,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_corn));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_corn));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_corn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_squashPrefab_corn), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -236,13 +236,13 @@ public class SquashPumpkin : Pumpkin
         get
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_littleSquash));
+            var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_littleSquash));
             return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.LittleSquash>(__value);
         }
         set
         {
             var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_littleSquash)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.NativeFieldInfoPtr_littleSquash), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -283,7 +283,7 @@ public class SquashPumpkin : Pumpkin
         public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr))
         {
             var __exception = new global::System.IntPtr(null);
-            var __result0 = IL2CPP.il2cpp_runtime_invoke((IntPtr) global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -297,13 +297,13 @@ public class SquashPumpkin : Pumpkin
             get
             {
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __value = *(IntPtr*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this));
+                var __value = *(IntPtr*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this));
                 return __value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.SquashPumpkin>(__value);
             }
             set
             {
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -314,13 +314,13 @@ public class SquashPumpkin : Pumpkin
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The plant type is a value stored inline in the object. It is read and written
                 // straight at the offset, with no write barrier, because it is not a reference.
-                return *(global::Il2Cpp.PlantType*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr_fromType));
+                return *(global::Il2Cpp.PlantType*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr_fromType));
             }
             // Writing a value field needs no barrier, unlike the reference fields above.
             set
             {
                 var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(global::Il2Cpp.PlantType*) ((IntPtr) __pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr_fromType)) = value;
+                *(global::Il2Cpp.PlantType*) (__pointer + (int) IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SquashPumpkin.__c__DisplayClass10_0.NativeFieldInfoPtr_fromType)) = value;
             }
         }
     }

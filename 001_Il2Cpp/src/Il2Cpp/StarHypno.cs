@@ -82,7 +82,7 @@ public partial class StarHypno : Plant
 			get
 			{
 				// Field offsets come from the runtime, so the layout is never hard-coded here.
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
 				IntPtr intPtr = *(IntPtr*)(void*)offset;
 				// A zero field maps to null; anything else goes through the object pool.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
@@ -92,7 +92,7 @@ public partial class StarHypno : Plant
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields go through the GC write barrier so the native collector tracks
 				// the new pointer. The value fields below (pt, at, k) are plain stores.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -100,12 +100,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt);
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt);
 				return *(PlantType*)(void*)offset;
 			}
 			set
 			{
-				*(PlantType*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt)) = value;
+				*(PlantType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt)) = value;
 			}
 		}
 
@@ -113,12 +113,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at);
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at);
 				return *(int*)(void*)offset;
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at)) = value;
 			}
 		}
 
@@ -165,12 +165,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k);
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k);
 				return *(int*)(void*)offset;
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k)) = value;
 			}
 		}
 
@@ -178,14 +178,14 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
 				IntPtr intPtr = *(IntPtr*)(void*)offset;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c__DisplayClass0_0>(intPtr);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -135,7 +135,7 @@ public class Submarine_c : Submarine_b
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the collector tracks the new
             // reference. A plain pointer store would bypass that tracking.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) (ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shoot2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shoot2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

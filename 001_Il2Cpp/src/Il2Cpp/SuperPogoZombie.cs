@@ -70,12 +70,12 @@ public class SuperPogoZombie : PogoZombie
 			// Nothing checks the type, so the pointer cast must match the field's native type,
 			// which is float here.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitTime));
-			return *(float*)(nint)intPtr;
+			return *(float*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitTime));
-			*(float*)(nint)intPtr = value;
+			*(float*)intPtr = value;
 		}
 	}
 
@@ -85,12 +85,12 @@ public class SuperPogoZombie : PogoZombie
 		{
 			// Read as a single byte, the size of a C# bool.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumped));
-			return *(bool*)(nint)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumped));
-			*(bool*)(nint)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -99,12 +99,12 @@ public class SuperPogoZombie : PogoZombie
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loseJumper));
-			return *(bool*)(nint)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loseJumper));
-			*(bool*)(nint)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -115,12 +115,12 @@ public class SuperPogoZombie : PogoZombie
 			// Same pattern as waitTime: a float read at the field's offset, and a direct in-place
 			// write in the setter.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpX));
-			return *(float*)(nint)intPtr;
+			return *(float*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpX));
-			*(float*)(nint)intPtr = value;
+			*(float*)intPtr = value;
 		}
 	}
 

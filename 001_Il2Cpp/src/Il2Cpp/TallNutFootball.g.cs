@@ -19,7 +19,7 @@ public unsafe partial class TallNutFootball : WallNut
     {
         IntPtr asyncException;
         void** __args = null;
-        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out asyncException);
+        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out asyncException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
     }
     

@@ -134,11 +134,11 @@ namespace Il2Cpp
             get
             {
                 // The field offset is asked for on every access, not cached.
-                return *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range));
+                return *(Vector2*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range));
             }
             set
             {
-                *(Vector2*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range)) = value;
+                *(Vector2*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_range)) = value;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grab));
+                IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grab));
                 // A zero field maps to null, so an unassigned grab reads as null.
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldValue);
             }
@@ -167,7 +167,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_main));
+                IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_main));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(fieldValue);
             }
             set
@@ -181,7 +181,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grabSort));
+                IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp.NativeFieldInfoPtr_grabSort));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<SortingGroup>(fieldValue);
             }
             set
@@ -322,11 +322,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state));
+                    return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___2__current));
+                    IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___2__current));
                     return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
                 }
                 set
@@ -348,7 +348,7 @@ namespace Il2Cpp
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___4__this));
+                    IntPtr fieldValue = *(IntPtr*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr___4__this));
                     return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Tanglekelp>(fieldValue);
                 }
                 set
@@ -365,11 +365,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2));
+                    return *(float*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2));
                 }
                 set
                 {
-                    *(float*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2)) = value;
+                    *(float*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Tanglekelp._Moving_d__11.NativeFieldInfoPtr__timer_5__2)) = value;
                 }
             }
 

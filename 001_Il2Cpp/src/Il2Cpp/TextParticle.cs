@@ -23,11 +23,11 @@ public class TextParticle : Particle
         // lookup below reads it.
         Il2CppClassPointerStore<TextParticle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TextParticle");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextParticle>.NativeClassPtr);
-        NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField((IntPtr) Il2CppClassPointerStore<TextParticle>.NativeClassPtr, "text");
+        NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextParticle>.NativeClassPtr, "text");
         // Methods are found by metadata token, fields by name.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667049);
-        NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667050);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667051);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667049);
+        NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667050);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextParticle>.NativeClassPtr, 100667051);
     }
 
     [CallerCount(0)]

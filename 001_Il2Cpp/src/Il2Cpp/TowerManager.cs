@@ -56,7 +56,7 @@ namespace Il2Cpp
 				IntPtr intPtr2 = intPtr;
 				TowerManager result;
 				// A zero pointer means no manager is stored, and the getter returns null.
-				if ((IntPtr)intPtr2 == global::System.IntPtr.Zero)
+				if (intPtr2 == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -78,7 +78,7 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TowerManager.NativeFieldInfoPtr_board)));
 				Board result;
-				if ((IntPtr)intPtr == global::System.IntPtr.Zero)
+				if (intPtr == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -325,9 +325,9 @@ public unsafe class TowerUpgradeMenu : BaseMenu
     public unsafe int basicCost
     {
         // The offset is resolved on each get and set, like the reference fields above.
-        get => *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicCost));
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicCost));
         // basicCost is a plain int and holds no object reference. So it is read and written at the
         // field offset directly, with no write barrier.
-        set => *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicCost)) = value;
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basicCost)) = value;
     }
 }

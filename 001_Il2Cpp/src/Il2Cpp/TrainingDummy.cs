@@ -156,8 +156,8 @@ public partial class TrainingDummy : Zombie
 		IntPtr zero = IntPtr.Zero;
 		// One argument slot, holding the object pointer of target.
 		void** obj = stackalloc void*[1];
-		*obj = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(target);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The boolean result comes back boxed and is read through the unboxed pointer.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -269,7 +269,7 @@ public partial class TrainingDummy : Zombie
 			// Reference fields must be stored through the GC write barrier so the collector sees
 			// the new reference. A plain pointer write into the native object would skip the
 			// barrier. A null value becomes a zero pointer, which empties the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages)), (nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -331,9 +331,9 @@ public partial class TrainingDummy : Zombie
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** obj = stackalloc void*[1];
-		*obj = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(z);
+		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
 		// Passes z as the only argument. The native result is a boxed bool.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_0_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_0_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -377,10 +377,10 @@ public partial class TrainingDummy : Zombie
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** obj = stackalloc void*[1];
-			*obj = (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(a);
+			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Passes a as the only argument. The native result is a boxed long, read through the
 			// unboxed pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_1_Internal_Int64_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_1_Internal_Int64_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -24,7 +24,7 @@ public partial class TravelPackage1 : TravelPackage
 			// This reads the native reference straight from the field's runtime offset and skips
 			// the Spawns getter. A zero pointer means the field is unset and yields null, not a
 			// wrapper.
-			IntPtr intPtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Spawns_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Spawns_k__BackingField));
 			Dictionary<int, global::Il2CppSystem.Collections.Generic.List<ZombieType>> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -43,7 +43,7 @@ public partial class TravelPackage1 : TravelPackage
 			// The store goes through the IL2CPP write barrier so the native garbage collector sees
 			// the new reference; a raw pointer write would skip that barrier. Passing null clears
 			// the field, because value is converted with the helper that accepts null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Spawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Spawns_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,7 +56,7 @@ public partial class TravelPackage1 : TravelPackage
 			IntPtr intPtr = default(IntPtr);
 			// The override is resolved on the object's actual native class, so a subclass's
 			// LandRoute wins over this one. The bool comes back boxed.
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_LandRoute_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_LandRoute_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// This must run before the unbox. If the native getter threw, x is not a valid box and
 			// the exception pointer holds the error.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +68,7 @@ public partial class TravelPackage1 : TravelPackage
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Debuffs_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Debuffs_k__BackingField));
 			Il2CppSystem.Collections.Generic.List<TravelDebuff> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -84,7 +84,7 @@ public partial class TravelPackage1 : TravelPackage
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Debuffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage1.NativeFieldInfoPtr__Debuffs_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -94,7 +94,7 @@ public partial class TravelPackage1 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ZombieType*)(void*)IL2CPP.il2cpp_object_unbox(x);
 		}
@@ -107,7 +107,7 @@ public partial class TravelPackage1 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_Spawns_Public_Virtual_get_Dictionary_2_Int32_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_Spawns_Public_Virtual_get_Dictionary_2_Int32_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native dictionary stays null, so callers must check it before indexing stages
 			// by int key.
@@ -122,7 +122,7 @@ public partial class TravelPackage1 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_Debuffs_Public_Virtual_get_List_1_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_Debuffs_Public_Virtual_get_List_1_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (x == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TravelDebuff>>(x);
 		}

@@ -23,7 +23,7 @@ public partial class TravelPackage2 : TravelPackage
 		{
 			// This is a direct read at the runtime field offset, bypassing Spawns. Zero means
 			// unset and returns null.
-			IntPtr intPtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Spawns_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Spawns_k__BackingField));
 			Dictionary<int, global::Il2CppSystem.Collections.Generic.List<ZombieType>> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -41,7 +41,7 @@ public partial class TravelPackage2 : TravelPackage
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the stored dictionary. A null
 			// value is allowed and empties the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Spawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Spawns_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -54,7 +54,7 @@ public partial class TravelPackage2 : TravelPackage
 			IntPtr intPtr = default(IntPtr);
 			// The lookup goes through the object's runtime class so native subclasses can override
 			// LandRoute. The result must be unboxed to read the bool.
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_LandRoute_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_LandRoute_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// This throws the native exception before x is unboxed, because x is meaningless when
 			// the getter failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -66,7 +66,7 @@ public partial class TravelPackage2 : TravelPackage
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Debuffs_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Debuffs_k__BackingField));
 			Il2CppSystem.Collections.Generic.List<TravelDebuff> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -82,7 +82,7 @@ public partial class TravelPackage2 : TravelPackage
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Debuffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(TravelPackage2.NativeFieldInfoPtr__Debuffs_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -92,7 +92,7 @@ public partial class TravelPackage2 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ZombieType*)(void*)IL2CPP.il2cpp_object_unbox(x);
 		}
@@ -105,7 +105,7 @@ public partial class TravelPackage2 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_Spawns_Public_Virtual_get_Dictionary_2_Int32_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_Spawns_Public_Virtual_get_Dictionary_2_Int32_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null from the native getter is passed through as null rather than an empty
 			// dictionary.
@@ -120,7 +120,7 @@ public partial class TravelPackage2 : TravelPackage
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr x = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_Debuffs_Public_Virtual_get_List_1_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_Debuffs_Public_Virtual_get_List_1_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native list returns null, so iterating debuffs needs a null check first.
 			return (x == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TravelDebuff>>(x);

@@ -73,7 +73,7 @@ namespace Il2Cpp
             {
                 // The field offset comes from the runtime, not a fixed layout. A zero pointer
                 // yields null instead of a wrapper around nothing.
-                IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
+                IntPtr fieldValue = *(IntPtr*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpriteRenderer>(fieldValue);
             }
             set
@@ -89,7 +89,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ice));
+                IntPtr fieldValue = *(IntPtr*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ice));
                 return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Sprite>(fieldValue);
             }
             set
@@ -105,11 +105,11 @@ namespace Il2Cpp
             {
                 // The native bool is one byte: any nonzero value reads as true, and the setter
                 // writes only 0 or 1.
-                return *(byte*)((nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezed)) != 0;
+                return *(byte*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezed)) != 0;
             }
             set
             {
-                *(byte*)((nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezed)) = (byte)(value ? 1 : 0);
+                *(byte*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezed)) = (byte)(value ? 1 : 0);
             }
         }
 

@@ -36,7 +36,7 @@ public class UlimateWinterMelon_summonEnd : StateMachineBehaviour
 		void* intPtr = null;
 		nint exc;
 		// Invokes the native constructor on the object allocated by the chained call.
-		IntPtr value = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Rethrows native constructor exceptions as managed ones.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

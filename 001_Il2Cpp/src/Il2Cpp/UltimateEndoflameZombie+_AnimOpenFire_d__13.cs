@@ -30,7 +30,7 @@ public partial class UltimateEndoflameZombie
         {
             IntPtr intPtr = default(IntPtr);
             void** param_ = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie._AnimOpenFire_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie._AnimOpenFire_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -47,7 +47,7 @@ public partial class UltimateEndoflameZombie
             // 32-bit.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie._AnimOpenFire_d__13.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie._AnimOpenFire_d__13.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             // A native exception comes back through intPtr and is rethrown here as a managed one,
             // so nothing after a failed call runs.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

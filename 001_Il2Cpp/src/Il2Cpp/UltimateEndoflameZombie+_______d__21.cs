@@ -33,7 +33,7 @@ public partial class UltimateEndoflameZombie
             IntPtr intPtr = default(IntPtr);
             void** param_ = null;
             // The stored handle is invoked directly without a virtual lookup.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToPlantStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToPlantStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -49,7 +49,7 @@ public partial class UltimateEndoflameZombie
             // Exactly one argument slot, since 1 * sizeof(void*) / sizeof(void*) is 1.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToPlantStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToPlantStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             // A native exception returned in intPtr is rethrown here as managed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

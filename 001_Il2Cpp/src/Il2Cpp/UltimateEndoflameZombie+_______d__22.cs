@@ -34,7 +34,7 @@ public partial class UltimateEndoflameZombie
             void** param_ = null;
             // Virtual lookup is not done here; the method handle is used as stored, since the
             // struct type cannot be subclassed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToZombieStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToZombieStateMachine.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param_, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -50,7 +50,7 @@ public partial class UltimateEndoflameZombie
             // A single pointer slot: 1 * sizeof(void*) / sizeof(void*) is always 1.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToZombieStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.FadeToZombieStateMachine.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             // Turns a native exception reported through intPtr into a managed one before
             // returning.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

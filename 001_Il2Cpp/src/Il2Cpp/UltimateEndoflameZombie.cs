@@ -63,7 +63,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -75,7 +75,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -86,7 +86,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -100,7 +100,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_AnimOpenFire_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_AnimOpenFire_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -110,7 +110,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_AnimOpenFire2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_AnimOpenFire2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -125,7 +125,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_ZombieUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_ZombieUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -139,7 +139,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -153,7 +153,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_Void_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_Void_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -167,7 +167,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the struct out of the returned box. A native exception has already been rethrown
         // above, so this read only happens after a successful call.
@@ -183,7 +183,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(UniTaskVoid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -200,7 +200,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -216,7 +216,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boxed bool is read as one byte, and any nonzero value counts as true.
         return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -232,7 +232,7 @@ public partial class UltimateEndoflameZombie : Zombie
     {
         IntPtr intPtr = default(IntPtr);
         void** param_ = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -426,7 +426,7 @@ public partial class UltimateEndoflameZombie : Zombie
         }
         set
         {
-            *(byte*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateEndoflameZombie.NativeFieldInfoPtr_field_Private_Boolean_0))) = (value ? ((byte)1) : ((byte)0));
+            *((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateEndoflameZombie.NativeFieldInfoPtr_field_Private_Boolean_0))) = (value ? ((byte)1) : ((byte)0));
         }
     }
 

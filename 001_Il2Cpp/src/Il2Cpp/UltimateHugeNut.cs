@@ -338,7 +338,7 @@ public partial class UltimateHugeNut : WallNut
 				// This stores a reference into a heap object, so it goes through the GC write
 				// barrier. A raw pointer write could leave the collector unaware of the new
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)num2, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num2, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -118,7 +118,7 @@ namespace Il2Cpp
                 // The field holds a raw native reference; zero means the stack was never assigned
                 // and comes back as null rather than as a wrapper around address zero. Non-zero
                 // pointers go through the object pool, so repeated reads can share one wrapper.
-                IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.NativeFieldInfoPtr_lines)).ToPointer();
+                IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.NativeFieldInfoPtr_lines)).ToPointer();
                 return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Stack<UltimateLanternSplit.DamageLine>>(intPtr);
             }
             set
@@ -127,7 +127,7 @@ namespace Il2Cpp
                 // References must be stored through the write barrier so the native garbage
                 // collector learns of the new reference; a plain pointer store here could let the
                 // stack be collected while the lantern still points at it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.NativeFieldInfoPtr_lines), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.NativeFieldInfoPtr_lines), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -272,11 +272,11 @@ namespace Il2Cpp
                 {
                     // Value-type fields are read and written straight at their offset, with no
                     // write barrier, because they hold no reference the collector must track.
-                    return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_column)).ToPointer();
+                    return *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_column)).ToPointer();
                 }
                 set
                 {
-                    *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_column)).ToPointer() = value;
+                    *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_column)).ToPointer() = value;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_leftLine)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_leftLine)).ToPointer();
                     // Returns null when no neighbour is linked on this side.
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<UltimateLanternSplit.DamageLine>(intPtr);
                 }
@@ -294,7 +294,7 @@ namespace Il2Cpp
                     IntPtr pointer = Pointer;
                     // Neighbour links are references, so they go through the write barrier like
                     // every other reference field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_leftLine), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_leftLine), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -303,14 +303,14 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_rightLine)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_rightLine)).ToPointer();
                     // Returns null when no neighbour is linked on this side.
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<UltimateLanternSplit.DamageLine>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_rightLine), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_rightLine), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -319,14 +319,14 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_plant)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_plant)).ToPointer();
                     // The owning plant; null when the field was never assigned.
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Plant>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_plant), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_plant), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -335,13 +335,13 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_holePrefab)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_holePrefab)).ToPointer();
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_holePrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_holePrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -350,13 +350,13 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_gameObject)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_gameObject)).ToPointer();
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_gameObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_gameObject), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -365,14 +365,14 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr pointer = Pointer;
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_r)).ToPointer();
+                    IntPtr intPtr = *(IntPtr*)(pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_r)).ToPointer();
                     // The line's renderer, named r in native code; null until it is assigned.
                     return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<LineRenderer>(intPtr);
                 }
                 set
                 {
                     IntPtr pointer = Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_r), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_r), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -414,11 +414,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(float*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_damageTimer)).ToPointer();
+                    return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_damageTimer)).ToPointer();
                 }
                 set
                 {
-                    *(float*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_damageTimer)).ToPointer() = value;
+                    *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_damageTimer)).ToPointer() = value;
                 }
             }
 
@@ -429,11 +429,11 @@ namespace Il2Cpp
             {
                 get
                 {
-                    return *(float*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_explodeTimer)).ToPointer();
+                    return *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_explodeTimer)).ToPointer();
                 }
                 set
                 {
-                    *(float*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_explodeTimer)).ToPointer() = value;
+                    *(float*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(UltimateLanternSplit.DamageLine.NativeFieldInfoPtr_explodeTimer)).ToPointer() = value;
                 }
             }
         }

@@ -16,7 +16,7 @@ public class UltimateMinigun : Shooter
 			// reports. No range is checked, so zero, negative or NaN values go straight into the
 			// native field.
 			float* ptr = (float*)(void*)(dat + (int)IL2CPP.il2cpp_field_get_offset(UltimateMinigun.NativeFieldInfoPtr_damageMultiplier));
-			return *(float*)ptr;
+			return *ptr;
 		}
 		set
 		{

@@ -186,7 +186,7 @@ public partial class UltimateStar : Il2Cpp.StarFruit
 		{
 			// Reads the reference stored at the object's base address plus the field offset. A
 			// stored zero is returned as null.
-			return *(IntPtr*)(void*)((IntPtr)(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3)) == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(*(IntPtr*)(void*)((IntPtr)(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3)));
+			return *(IntPtr*)(void*)((((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3)) == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(*(IntPtr*)(void*)((((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3)));
 		}
 
 		set
@@ -194,7 +194,7 @@ public partial class UltimateStar : Il2Cpp.StarFruit
 			var __this = (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this));
 			// The write goes through the GC write barrier so the collector sees the new reference.
 			// A null value stores zero.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)__this, (IntPtr)((IntPtr)__this + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3)), (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? global::System.IntPtr.Zero : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3), (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? global::System.IntPtr.Zero : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 
@@ -203,14 +203,14 @@ public partial class UltimateStar : Il2Cpp.StarFruit
 		get
 		{
 			// Reads the reference the same way as star3, using this field's offset.
-			return *(IntPtr*)(void*)((IntPtr)(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab)) == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(*(IntPtr*)(void*)((IntPtr)(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab)));
+			return *(IntPtr*)(void*)((((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab)) == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(*(IntPtr*)(void*)((((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab)));
 		}
 
 		set
 		{
 			var __this = (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) == null ? 0 : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this));
 			// Uses the write barrier like star3. A null value clears the field.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)__this, (IntPtr)((IntPtr)__this + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab)), (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? global::System.IntPtr.Zero : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __this + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_star3Prefab), (((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? global::System.IntPtr.Zero : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)));
 		}
 	}
 

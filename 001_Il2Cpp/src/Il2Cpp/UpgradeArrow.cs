@@ -65,7 +65,7 @@ namespace Il2Cpp
 				IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UpgradeArrow.NativeFieldInfoPtr_plant)));
 				TowerPlant result;
 				// A zero reference maps to null rather than to a wrapper around nothing.
-				if ((IntPtr)intPtr == global::System.IntPtr.Zero)
+				if (intPtr == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -91,7 +91,7 @@ namespace Il2Cpp
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UpgradeArrow.NativeFieldInfoPtr_back)));
 				SpriteRenderer result;
-				if ((IntPtr)intPtr == global::System.IntPtr.Zero)
+				if (intPtr == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -20,8 +20,8 @@ public class WaterSplashCtrl : MonoBehaviour
         // Must run before the method lookups, which read this class pointer.
         Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WaterSplashCtrl");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr);
-        NativeMethodInfoPtr_Die_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr, 100667052);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken((IntPtr) Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr, 100667053);
+        NativeMethodInfoPtr_Die_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr, 100667052);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WaterSplashCtrl>.NativeClassPtr, 100667053);
     }
 
     [CallerCount(0)]

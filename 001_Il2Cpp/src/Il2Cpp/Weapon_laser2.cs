@@ -34,7 +34,7 @@ namespace Il2Cpp
 		{
 			get
 			{
-				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_r));
+				nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_r));
 				// Reads the raw object pointer. Zero maps to null, and anything else gets a
 				// wrapper from the object pool.
 				nint objectPtr = *(nint*)fieldAddress;
@@ -59,11 +59,11 @@ namespace Il2Cpp
 			{
 				// Value fields are read and written in place with no write barrier, since they
 				// hold no object reference.
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionCount));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionCount));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionCount)) = value;
 			}
 		}
 
@@ -71,11 +71,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMaxY));
+				return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMaxY));
 			}
 			set
 			{
-				*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMaxY)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMaxY)) = value;
 			}
 		}
 
@@ -83,11 +83,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMinY));
+				return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMinY));
 			}
 			set
 			{
-				*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMinY)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser2.NativeFieldInfoPtr_reflectionMinY)) = value;
 			}
 		}
 

@@ -24,7 +24,7 @@ public partial class Zombie : Entity
         void** ptrToValueArray = null;
         // Non-virtual call: the fixed method info is invoked directly, so a derived class cannot
         // replace FlashUpdate through this path.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         // Errors from the native side come back only through exc; this is what turns them into
         // managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public partial class Zombie : Entity
         void** ptrToValueArray = null;
         // Virtual dispatch: the method is looked up on the object's runtime class, so an override
         // in a derived native class runs instead of the base body.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayEatSound2_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -50,7 +50,7 @@ public partial class Zombie : Entity
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** ptrToValueArray = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttackUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttackUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public partial class Zombie : Entity
         };
         // Resolved per call on the runtime class, so a derived zombie's own attack rules decide
         // the answer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         // Rethrows a native exception as a managed one before the unbox below; without it a failed
         // call would be read as if it had returned a bool.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +89,7 @@ public partial class Zombie : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(collision)
         };
         // Dispatched virtually, so derived classes can react to trigger entry differently.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -104,7 +104,7 @@ public partial class Zombie : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(collision)
         };
         // Dispatched virtually, same as trigger entry.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerExit2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerExit2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -120,7 +120,7 @@ public partial class Zombie : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(plant)
         };
         // Looked up on the runtime class, so the boolean answer can differ per derived zombie.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLadder_Protected_Virtual_New_Boolean_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLadder_Protected_Virtual_New_Boolean_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -133,7 +133,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Virtual: a derived class's cancel logic runs in place of the base one.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CancelAttack_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CancelAttack_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -145,7 +145,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Virtual, so each derived class can choose its own eating sound.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayEatSound_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayEatSound_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -162,7 +162,7 @@ public partial class Zombie : Entity
         };
         // Invoked directly without virtual lookup, so overriding is not possible through this
         // call.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackBrain_Private_Void_Brain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackBrain_Private_Void_Brain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -178,7 +178,7 @@ public partial class Zombie : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie)
         };
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackZombie_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -190,7 +190,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Virtual, so the falling sound can be replaced per derived class.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayFallSound_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayFallSound_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -203,7 +203,7 @@ public partial class Zombie : Entity
         void** ptrToValueArray = null;
         // Virtual, so removal can be extended by derived classes; the method name is kept as the
         // native side spells it.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestoryZombie_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DestoryZombie_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -215,7 +215,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call; the returned enumerator is wrapped below only when it is non-null.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecreaseTransparent_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecreaseTransparent_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         Il2CppSystem.Collections.IEnumerator result;
@@ -242,7 +242,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Invoked directly, so item dropping is the same for every derived class.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropItem_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -254,7 +254,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropKilledAward_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropKilledAward_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -266,7 +266,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootingDropSun_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootingDropSun_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -278,7 +278,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropWheat_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropWheat_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -290,7 +290,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCardInRandomTravel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCardInRandomTravel_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -302,7 +302,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call with no virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DropCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -319,7 +319,7 @@ public partial class Zombie : Entity
             (void*)IL2CPP.Il2CppObjectBaseToPtr(colors)
         };
         // Direct call; the mixed colour comes back boxed and is unboxed below.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMixColor_Private_Color_List_1_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMixColor_Private_Color_List_1_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         // Must come before the unbox, since a native throw leaves no boxed Color behind.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Color comes back boxed like any value type, and dereferencing the unbox pointer copies
@@ -335,7 +335,7 @@ public partial class Zombie : Entity
         IntPtr exc;
         void** ptrToValueArray = null;
         // Direct call, so every derived class shares the same scare behaviour through this path.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scared_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToValueArray, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scared_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptrToValueArray, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -143,7 +143,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1888)]
 	public unsafe BoardVictory()
-		: this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardVictory>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardVictory>.NativeClassPtr))
 	{
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);

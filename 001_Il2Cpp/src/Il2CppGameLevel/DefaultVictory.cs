@@ -56,7 +56,7 @@ public partial class DefaultVictory : BoardVictory
 	[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1888)]
 	public unsafe DefaultVictory()
-		: this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultVictory>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultVictory>.NativeClassPtr))
 	{
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);

@@ -250,8 +250,8 @@ public sealed partial class DualGridTerrain : MonoBehaviour
 		// A null argument is passed as a zero pointer.
 		nint* ptr = stackalloc nint[2]
 		{
-			(nint)IL2CPP.Il2CppObjectBaseToPtr(changedMap),
-			(nint)IL2CPP.Il2CppObjectBaseToPtr(changes),
+			IL2CPP.Il2CppObjectBaseToPtr(changedMap),
+			IL2CPP.Il2CppObjectBaseToPtr(changes),
 		};
 		// The pointers live on this frame's stack, and that is enough because the native call does
 		// not keep ptr after it returns.

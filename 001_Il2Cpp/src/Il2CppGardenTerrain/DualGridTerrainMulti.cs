@@ -102,7 +102,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 			IntPtr intPtr;
 			// A native exception does not unwind into managed code. It comes back through the out
 			// pointer instead.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CellSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// This has to run before the unbox, because after a failure there is no boxed result
 			// to read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -122,7 +122,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCellLayout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -136,7 +136,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -146,7 +146,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -165,7 +165,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(changedMap);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(changes);
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Changed_Private_Void_Tilemap_Il2CppReferenceArray_1_SyncTile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -179,7 +179,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -194,7 +194,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 		IntPtr intPtr;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(tile);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_MaterialOf_Private_Int32_TileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaterialOf_Private_Int32_TileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -208,7 +208,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -218,7 +218,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_Rebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -232,7 +232,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DualGridTerrainMulti>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -17,12 +17,12 @@ namespace Il2CppZenGarden
                 // This throws if the wrapper has no native object behind it. The field offset
                 // comes from the field pointer set in the static constructor.
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPages));
+                return *(int*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPages));
             }
             set
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPages)) = value;
+                *(int*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPages)) = value;
             }
         }
 
@@ -35,12 +35,12 @@ namespace Il2CppZenGarden
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinCount));
+                return *(int*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinCount));
             }
             set
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinCount)) = value;
+                *(int*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coinCount)) = value;
             }
         }
 
@@ -49,7 +49,7 @@ namespace Il2CppZenGarden
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory));
+                global::System.IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory));
                 // A zero native pointer reads back as null. Any other pointer comes back as a
                 // wrapper from the object pool.
                 return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppZenGarden.Inventory>(intPtr2);
@@ -59,7 +59,7 @@ namespace Il2CppZenGarden
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the native collector sees the new
                 // reference. Assigning null stores a zero pointer and clears the field.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inventory), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -72,13 +72,13 @@ namespace Il2CppZenGarden
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allPlants));
+                global::System.IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allPlants));
                 return (intPtr2 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Il2CppZenGarden.GardenPlantData>>(intPtr2);
             }
             set
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allPlants)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allPlants), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -137,7 +137,7 @@ public partial class BindPlantNode : EventNodeBase
 		{
 			// The field is read at its offset within this native object, and the offset is fetched
 			// on every access.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName)));
 		}
 		set
 		{

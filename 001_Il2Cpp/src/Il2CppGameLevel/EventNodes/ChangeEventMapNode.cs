@@ -103,7 +103,7 @@ namespace Il2CppGameLevel.EventNodes
             // 1.
             void** ptr = stackalloc void*[(int)((uint)sizeof(IntPtr) / (uint)sizeof(void*))];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native int comes back boxed, so it is unboxed here before being returned.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -36,7 +36,7 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 			// zero pointer yields null; otherwise Il2CppObjectPool supplies the managed wrapper
 			// for that native array.
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value((IntPtr)(void*)NativeFieldInfoPtr_inputs, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_inputs, &value);
 			IntPtr intPtr = value;
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Il2CppGameLevel.EventNodes.PortDefinition>>(intPtr);
 		}
@@ -44,7 +44,7 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 		{
 			// Stores the native pointer behind the given wrapper, so the native field then refers
 			// to the same array the wrapper wraps.
-			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -56,13 +56,13 @@ public partial class CompareToolTypeNode : global::Il2CppGameLevel.EventNodes.Ev
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value((IntPtr)(void*)NativeFieldInfoPtr_outputs, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_outputs, &value);
 			IntPtr intPtr = value;
 			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Il2CppGameLevel.EventNodes.PortDefinition>>(intPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value((IntPtr)(void*)NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_outputs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

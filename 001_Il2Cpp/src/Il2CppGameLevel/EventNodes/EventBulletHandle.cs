@@ -42,7 +42,7 @@ namespace Il2CppGameLevel.EventNodes
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num;
 				void** intPtr = null;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventBulletHandle.NativeMethodInfoPtr_get_Value_Public_get_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(EventBulletHandle.NativeMethodInfoPtr_get_Value_Public_get_Bullet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr intPtr2 = num2;
 				Bullet result;

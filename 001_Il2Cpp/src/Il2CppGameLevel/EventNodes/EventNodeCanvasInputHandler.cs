@@ -36,7 +36,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		// IntPtr.Zero is passed as the instance because the native method is static and has no
 		// receiver.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBoxSelection_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBoxSelection_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		// Turns any exception thrown on the native side into a managed one. Without this check, a
 		// native failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		// The target is a private native method. Invoking it through its method pointer goes
 		// around its accessibility, so managed code can run the box selection step directly.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectNodesInBox_Private_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectNodesInBox_Private_Static_Void_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -62,7 +62,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -73,7 +73,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPan_Public_Static_Void_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,7 +88,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		// The event data goes in as its native object pointer, not a managed reference.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleScrollZoom_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleScrollZoom_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -101,7 +101,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		// The call yields a boxed object, not a bare bool, so it cannot be returned as is.
-		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A value-type result comes back boxed. Unboxing yields a pointer to the raw bool, which
 		// is read here. This must come after the exception check, because no valid result exists
@@ -117,7 +117,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLeftClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLeftClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -129,7 +129,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleRightClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleRightClick_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -141,7 +141,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDropVariableAsset_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDropVariableAsset_Public_Static_Void_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -152,7 +152,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asset);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNodeTypeFromAsset_Private_Static_String_VariableAsset_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNodeTypeFromAsset_Private_Static_String_VariableAsset_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is copied into a new managed string, so the result stays valid
 		// regardless of the native object's lifetime.
@@ -167,7 +167,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPositionOnCanvas_Public_Static_Vector2_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPositionOnCanvas_Public_Static_Vector2_EventNodeCanvas_PointerEventData_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed result is read directly as a managed Vector2. This relies on both sides
 		// sharing the same two-float layout.
@@ -183,7 +183,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(canvas);
 		// Same boxed-bool pattern as the pointer-over-interface check. The answer reflects only
 		// the native state at the moment of the call.
-		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
 	}

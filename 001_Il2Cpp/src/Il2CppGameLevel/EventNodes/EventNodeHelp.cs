@@ -91,7 +91,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         get
         {
             nint returnedException;
-            var num = (nint)IL2CPP.il2cpp_runtime_invoke(
+            var num = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_get_Topics_Public_Static_get_IReadOnlyList_1_Topic_0, (nint)0, null,
                 out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -112,7 +112,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         // only for the duration of the invoke.
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
-        var num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Entry_EventNodeBase_0,
+        var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Entry_EventNodeBase_0,
             (nint)0, (void**)ptr, out returnedException);
         // Must run before the result is wrapped, so a native failure surfaces here rather than
         // through whatever pointer came back.
@@ -130,7 +130,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         nint returnedException;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
-        var value = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Title_Public_Static_String_EventNodeBase_0,
+        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Title_Public_Static_String_EventNodeBase_0,
             (nint)0, (void**)ptr, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         return IL2CPP.Il2CppStringToManaged(value);
@@ -143,7 +143,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         nint returnedException;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
-        var value = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Summary_Public_Static_String_EventNodeBase_0,
+        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Summary_Public_Static_String_EventNodeBase_0,
             (nint)0, (void**)ptr, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         return IL2CPP.Il2CppStringToManaged(value);
@@ -162,7 +162,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         nint* ptr = stackalloc nint[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(graph);
-        var value = (nint)IL2CPP.il2cpp_runtime_invoke(
+        var value = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_Details_Public_Static_String_EventNodeBase_EventNodeGraph_0, (nint)0, (void**)ptr,
             out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -180,7 +180,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
         nint returnedException;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-        var value2 = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Escape_Private_Static_String_String_0,
+        var value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Escape_Private_Static_String_String_0,
             (nint)0, (void**)ptr, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
         return IL2CPP.Il2CppStringToManaged(value2);
@@ -614,7 +614,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
             // Invoked with this object as the instance, not as a static call, so it runs against
             // this object's port and linked fields.
-            var value = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AppendPorts_b__0_Internal_Boolean_NodeConnection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnedException);
+            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AppendPorts_b__0_Internal_Boolean_NodeConnection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             // The native invoke returns value-type results boxed, so the bool is read by unboxing
             // the returned object.
@@ -631,7 +631,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
             // Same calling pattern as the NodeConnection overload, but it takes a
             // NodeInputDefault; the two are separate native methods with separate tokens.
-            var value = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AppendPorts_b__1_Internal_Boolean_NodeInputDefault_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnedException);
+            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AppendPorts_b__1_Internal_Boolean_NodeInputDefault_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }

@@ -40,7 +40,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             {
                 unsafe
                 {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     // Reference stores go through the GC write barrier so the native collector
                     // sees the new reference; a plain pointer write would skip that.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -62,7 +62,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             {
                 unsafe
                 {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -82,7 +82,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             {
                 unsafe
                 {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_complete)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -102,7 +102,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             {
                 unsafe
                 {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iteration)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -122,7 +122,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             {
                 unsafe
                 {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeout)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -215,7 +215,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
         {
             get
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     // A zero pointer means the native field is null and maps to C# null; any other
                     // value is wrapped through the object pool.
                     var __result = *(IntPtr*) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0));
@@ -223,7 +223,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             }
             set
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     // Setting null stores a zero pointer and detaches this step from its captured
                     // condition state.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass3_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -316,13 +316,13 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
         {
             get
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     var __result = *(IntPtr*) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventNodeRuntime>(__result);
             }
             set
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -335,13 +335,13 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
         {
             get
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     var __result = *(IntPtr*) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saved));
                     return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventNodeRuntime.Context>(__result);
             }
             set
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saved)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -354,13 +354,13 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
         {
             get
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     var __result = *(IntPtr*) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin));
                     return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventNodeBase>(__result);
             }
             set
             {
-                    var __this = (IntPtr) Pointer;
+                    var __this = Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) (((byte*) __this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_origin)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

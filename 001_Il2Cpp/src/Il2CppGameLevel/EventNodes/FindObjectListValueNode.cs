@@ -72,7 +72,7 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264141, XrefRangeEnd = 264145, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       // Looks up the override on the object's actual class, then invokes it on this instance with
       // no arguments; a native exception comes back through the out pointer instead of being
@@ -94,7 +94,7 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264145, XrefRangeEnd = 264149, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindObjectListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);

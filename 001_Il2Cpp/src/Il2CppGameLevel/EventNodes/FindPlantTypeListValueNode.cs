@@ -72,7 +72,7 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264173, XrefRangeEnd = 264177, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       // The argument array is null because the method takes no parameters; any native exception is
       // written to the out pointer rather than thrown.
@@ -93,7 +93,7 @@ namespace Il2CppGameLevel.EventNodes
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 264177, XrefRangeEnd = 264181, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
     {
-      IntPtr obj = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* local = (IntPtr*) null;
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FindPlantTypeListValueNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) local, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);

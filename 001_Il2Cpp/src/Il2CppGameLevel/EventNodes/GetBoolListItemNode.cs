@@ -25,7 +25,7 @@ public partial class GetBoolListItemNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = default(void**);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// A native exception is rethrown here as a managed one, so the result is read only after a
 		// call that did not throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public partial class GetBoolListItemNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = default(void**);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr2;
 		Il2CppReferenceArray<PortDefinition> result;
@@ -80,7 +80,7 @@ public partial class GetBoolListItemNode : EventSuggestedNode
 	{
 		IntPtr exc;
 		void** ptr = default(void**);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

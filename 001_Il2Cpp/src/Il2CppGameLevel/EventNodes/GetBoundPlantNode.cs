@@ -22,7 +22,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = default(void**);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr2;
 		Il2CppReferenceArray<PortDefinition> result;
@@ -45,7 +45,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = default(void**);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr2;
 		Il2CppReferenceArray<PortDefinition> result;
@@ -75,7 +75,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		// call.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
@@ -91,7 +91,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 	{
 		IntPtr exc;
 		void** ptr = default(void**);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -108,7 +108,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +160,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		{
 			// Reads the string reference at object base plus field offset, and each get builds a
 			// new managed string from it.
-			IntPtr value = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
 		}
 		set
@@ -168,7 +168,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector tracks the new
 			// string reference. A plain pointer store would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

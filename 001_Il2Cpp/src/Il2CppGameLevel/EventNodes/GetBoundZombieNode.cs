@@ -117,7 +117,7 @@ namespace Il2CppGameLevel.EventNodes
           get {
             // Reads the string reference at the field's native offset inside this object and
             // converts it to a managed string.
-            var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName);
+            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
           }
           set {

@@ -47,7 +47,7 @@ public partial class ListVariableNode : VariableNode
 			void** ptr = null;
 			// The handle is invoked directly, with no virtual lookup, so the method this class
 			// declares always runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ListVariableNode.NativeMethodInfoPtr_get_Value_Public_get_ListVariableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ListVariableNode.NativeMethodInfoPtr_get_Value_Public_get_ListVariableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			// Must run before the return value is used, because after a native exception the
 			// returned pointer means nothing.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ public partial class ListVariableNode : VariableNode
 		void** ptr = null;
 		// The handle is first resolved against the object's runtime class, so an override in a
 		// native subclass runs instead of this class's method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ListVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppReferenceArray<PortDefinition> result;
@@ -101,7 +101,7 @@ public partial class ListVariableNode : VariableNode
 	{
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(ListVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ListVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

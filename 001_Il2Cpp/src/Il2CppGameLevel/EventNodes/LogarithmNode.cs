@@ -47,7 +47,7 @@ public partial class LogarithmNode : EventSuggestedNode
 		void** ptr = null;
 		// The method takes no arguments, so a null argument array is passed; the exception slot is
 		// filled if the native code throws.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LogarithmNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LogarithmNode.NativeMethodInfoPtr_GetInputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		// Converts a recorded native exception into a managed throw before the result pointer is
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ public partial class LogarithmNode : EventSuggestedNode
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LogarithmNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LogarithmNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppReferenceArray<PortDefinition> result;
@@ -104,7 +104,7 @@ public partial class LogarithmNode : EventSuggestedNode
 		// throws.
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(LogarithmNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(LogarithmNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -73,8 +73,8 @@ public partial class OnStageEnterNode : EventNodeBase
   public override unsafe void Execute()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-      NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+      NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
   }
 
@@ -87,8 +87,8 @@ public partial class OnStageEnterNode : EventNodeBase
     // rather than rejected here.
     var array = stackalloc IntPtr[1];
     *array = IL2CPP.Il2CppObjectBaseToPtr(ui);
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-      NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+      NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
     // The native int comes back boxed and is unboxed to read it. The result is not checked for
     // zero.
@@ -101,8 +101,8 @@ public partial class OnStageEnterNode : EventNodeBase
   {
     // The native constructor is invoked directly, not virtually, on the object just allocated by
     // the chained constructor.
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
   }
 
@@ -114,8 +114,8 @@ public partial class OnStageEnterNode : EventNodeBase
     var array = stackalloc IntPtr[1];
     *array = IL2CPP.ManagedStringToIl2Cpp(value);
     // Invoked directly by method pointer, with no virtual lookup.
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0,
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowEditorUI_b__4_0_Private_Void_String_0,
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
   }
 

@@ -70,8 +70,8 @@ public partial class OnWaveClearedNode : EventNodeBase
   public override unsafe void Execute()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-      NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+      NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
   }
 
@@ -84,8 +84,8 @@ public partial class OnWaveClearedNode : EventNodeBase
   {
     // Invoked directly on the object allocated by the chained constructor, not virtually. A native
     // failure is rethrown as a managed exception.
-    var num = (IntPtr)(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr));
+    var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
     Il2CppException.RaiseExceptionIfNecessary(ptr);
   }
 

@@ -79,7 +79,7 @@ namespace Il2CppGameLevel.EventNodes
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores the string through the garbage collector's write barrier so the collector
                 // tracks the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PortDefinition.NativeFieldInfoPtr_portName)), (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PortDefinition.NativeFieldInfoPtr_portName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         

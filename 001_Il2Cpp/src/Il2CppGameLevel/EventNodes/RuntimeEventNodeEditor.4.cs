@@ -130,7 +130,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
 
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.PortData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // A native exception arrives through the out pointer rather than being thrown, so this
             // check is what turns it into a managed exception. Without it, a failed native
             // constructor would leave a half-built object and no error.
@@ -308,7 +308,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             void** ptr = null;
 
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -329,7 +329,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
 
             // The instance pointer is passed as the target, and the single argument goes through
             // the pointer array.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__CreateGroup_b__65_0_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             // The returned native string is copied into a managed string. A zero result gives
@@ -350,7 +350,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             void** ptr = stackalloc void*[1];
             *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ConfirmRestoreDraft_b__96_1_Internal_Boolean_EventNodeBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             // For a value-type return, il2cpp_runtime_invoke hands back a boxed object, so the
@@ -372,7 +372,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             void** ptr = stackalloc void*[1];
             *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_3_Internal_String_RuntimeNodeUI_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -389,7 +389,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             void** ptr = stackalloc void*[1];
             *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__ShowTemplatePage_b__102_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -410,7 +410,7 @@ public partial class RuntimeEventNodeEditor : UnityEngine.MonoBehaviour
             void** ptr = stackalloc void*[1];
             *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(issue);
 
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppGameLevel.EventNodes.RuntimeEventNodeEditor.__c.NativeMethodInfoPtr__InsertTemplate_b__103_0_Internal_Boolean_Issue_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -34,7 +34,7 @@ namespace Il2CppGameLevel.IZ
                 void** ptr = null;
                 // The call goes through the object's virtual slot, so an override in a native
                 // subclass of Day5 is honoured, not just this class's body.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Level_Protected_Virtual_get_IZlevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 // A native exception raised during the call is rethrown here as a managed one
                 // before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -52,7 +52,7 @@ namespace Il2CppGameLevel.IZ
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -66,7 +66,7 @@ namespace Il2CppGameLevel.IZ
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -81,7 +81,7 @@ namespace Il2CppGameLevel.IZ
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 void** ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native string is converted into a managed string before returning.
                 return IL2CPP.Il2CppStringToManaged(ptr2);
@@ -96,7 +96,7 @@ namespace Il2CppGameLevel.IZ
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_Rules_Public_Virtual_get_List_1_CollapseRule_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr2 = intPtr;
                 // A zero native pointer maps to null; otherwise the pool hands back a wrapper for
@@ -113,7 +113,7 @@ namespace Il2CppGameLevel.IZ
                 // setter's only parameter.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -127,7 +127,7 @@ namespace Il2CppGameLevel.IZ
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr2 = intPtr;
                 return (Il2CppSystem.Collections.Generic.List<Il2Cpp.ZombieType>)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.ZombieType>>(intPtr2));
@@ -137,11 +137,11 @@ namespace Il2CppGameLevel.IZ
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277264, XrefRangeEnd = 277362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Day5()
-            : this(IL2CPP.il2cpp_object_new((IntPtr)(void*)Il2CppClassPointerStore<Day5>.NativeClassPtr))
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Day5>.NativeClassPtr))
         {
             IntPtr ex;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(Day5.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+            IL2CPP.il2cpp_runtime_invoke(Day5.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -107,7 +107,7 @@ public partial class Day7 : IZLevelData
             vararg[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr functionPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Rules_Public_Virtual_set_Void_List_1_CollapseRule_0);
             IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(functionPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*) vararg, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(functionPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vararg, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

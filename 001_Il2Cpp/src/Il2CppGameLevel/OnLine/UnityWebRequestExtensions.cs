@@ -103,7 +103,7 @@ namespace Il2CppGameLevel.OnLine
                 // The native method runs on the unboxed struct data, not on the box, so the state
                 // machine's fields are updated in place inside this boxed instance and stay
                 // visible through the properties below.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out var __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             
@@ -241,7 +241,7 @@ namespace Il2CppGameLevel.OnLine
                 void** __args = null;
                 // Runs on the unboxed data, like the other state machine, so the state and awaiter
                 // fields change in place.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out var __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             

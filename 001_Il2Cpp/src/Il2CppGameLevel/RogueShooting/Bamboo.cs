@@ -33,7 +33,7 @@ public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
       void** __args = null;
       // The method is looked up on the object's own class, so a native override in a subclass runs
       // instead of Bamboo's version.
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ret);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out ret);
       // A native exception comes back through ret and is rethrown here as a managed exception, so
       // no result is read after a failure.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -51,10 +51,10 @@ public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
       System.IntPtr ret;
       void** __args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ret);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out ret);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
       // The native getter returns the enum boxed, so it is unboxed and copied out by value.
-      return *(Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((System.IntPtr)__result0);
+      return *(Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
     }
   }
 
@@ -67,9 +67,9 @@ public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
       System.IntPtr ret;
       void** __args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ret);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out ret);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
-      var __result1 = (System.IntPtr)__result0;
+      var __result1 = __result0;
       Il2CppSystem.Collections.Generic.List<Il2CppGameLevel.RogueShooting.BaseBuff> __result2;
 
       // A native null list becomes null instead of a wrapper around a zero pointer. Otherwise the
@@ -89,7 +89,7 @@ public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
     // Native code takes one argument slot that holds the plant's object pointer.
     System.IntPtr* __args = stackalloc System.IntPtr[1];
     *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(plant);
-    var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ret);
+    var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out ret);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
   }
 
@@ -100,7 +100,7 @@ public partial class Bamboo : Il2CppGameLevel.RogueShooting.BaseConfig
     void** __args = null;
     // The native constructor is called directly, not through virtual lookup, on the object just
     // allocated by the chained constructor.
-    var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
+    var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ret);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
   }
 

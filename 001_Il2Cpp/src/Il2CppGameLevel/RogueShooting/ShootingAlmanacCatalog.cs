@@ -52,7 +52,7 @@ namespace Il2CppGameLevel.RogueShooting
         public static global::Il2CppGameLevel.RogueShooting.ShootingAlmanacDirectory Build()
         {
             // (no args)
-            global::System.IntPtr ptr = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_Build_Public_Static_ShootingAlmanacDirectory_0, global::System.IntPtr.Zero, (void**) null, out global::System.IntPtr ___exception_ptr);
+            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_Build_Public_Static_ShootingAlmanacDirectory_0, global::System.IntPtr.Zero, (void**) null, out global::System.IntPtr ___exception_ptr);
             // Any native exception is rethrown here, before the returned pointer is used, because
             // after a throw that pointer is not a usable object.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
@@ -74,7 +74,7 @@ namespace Il2CppGameLevel.RogueShooting
             // The managed string is turned into a native string so it can go in the argument
             // array. The array has one slot to match the method's single parameter.
             ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
-            global::System.IntPtr ptr = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_ResolveNames_Private_Static_String_String_0, global::System.IntPtr.Zero, ___param_array, out global::System.IntPtr ___exception_ptr);
+            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_ResolveNames_Private_Static_String_String_0, global::System.IntPtr.Zero, ___param_array, out global::System.IntPtr ___exception_ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // The exception check above has already passed, so the result pointer is a native
             // string and is converted back to a managed one.
@@ -91,7 +91,7 @@ namespace Il2CppGameLevel.RogueShooting
             // String name
             void** ___param_array = stackalloc void*[1];
             ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-            global::System.IntPtr ptr = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_ParsePlant_Private_Static_PlantType_String_0, global::System.IntPtr.Zero, ___param_array, out global::System.IntPtr ___exception_ptr);
+            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.NativeMethodInfoPtr_ParsePlant_Private_Static_PlantType_String_0, global::System.IntPtr.Zero, ___param_array, out global::System.IntPtr ___exception_ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             // A value type comes back boxed. Unboxing gives a pointer to the enum value, which is
             // read here. The exception check must come first, since after a throw the pointer is
@@ -178,7 +178,7 @@ namespace Il2CppGameLevel.RogueShooting
                 void** ___param_array = null;
                 // il2cpp_object_new only allocates memory. The native constructor is then run on
                 // the new object, with this passed as the instance.
-                global::System.IntPtr ___ret = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___param_array, out global::System.IntPtr ___exception_ptr);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___param_array, out global::System.IntPtr ___exception_ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
             }
 
@@ -192,7 +192,7 @@ namespace Il2CppGameLevel.RogueShooting
                 // item may be null. It is then passed as a zero pointer and the native method
                 // decides what happens.
                 ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-                global::System.IntPtr ___ret = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_0_Internal_PlantType_ShootingAlmanacIndexedPortrait_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_0_Internal_PlantType_ShootingAlmanacIndexedPortrait_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 // The PlantType comes back boxed and is read from the unboxed pointer, in the same
                 // way as ParsePlant.
@@ -206,7 +206,7 @@ namespace Il2CppGameLevel.RogueShooting
                 global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** ___param_array = stackalloc void*[1];
                 ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-                global::System.IntPtr ___ret = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_1_Internal_String_ShootingAlmanacIndexedPortrait_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_1_Internal_String_ShootingAlmanacIndexedPortrait_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
             }
@@ -218,7 +218,7 @@ namespace Il2CppGameLevel.RogueShooting
                 global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** ___param_array = stackalloc void*[1];
                 ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-                global::System.IntPtr ___ret = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_2_Internal_String_ShootingAlmanacIndexedEntry_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_2_Internal_String_ShootingAlmanacIndexedEntry_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
             }
@@ -231,7 +231,7 @@ namespace Il2CppGameLevel.RogueShooting
                 global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** ___param_array = stackalloc void*[1];
                 ___param_array[0] = (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
-                global::System.IntPtr ___ret = (global::System.IntPtr) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__ResolveNames_b__2_0_Internal_String_Match_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
+                global::System.IntPtr ___ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppGameLevel.RogueShooting.ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__ResolveNames_b__2_0_Internal_String_Match_0, ptr, ___param_array, out global::System.IntPtr ___exception_ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
             }

@@ -99,7 +99,7 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr dummy;
-            nint value = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buffs_Public_get_IReadOnlyList_1_ShootingAlmanacBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out dummy);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buffs_Public_get_IReadOnlyList_1_ShootingAlmanacBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out dummy);
             Il2CppException.RaiseExceptionIfNecessary(dummy);
             nint num = value;
             // A null native list comes back as null, not as an empty wrapper.

@@ -206,7 +206,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed and is read through the unboxed pointer, the same
 			// way as the int results above.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -217,7 +217,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(record);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_1_Internal_Boolean_DataRecord_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -228,7 +228,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(record);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessLoadedSave_b__2_2_Internal_Boolean_DataRecord_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c(IntPtr pointer)
@@ -252,7 +252,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 				// Instance fields are reached by adding the field's offset to the object's native
 				// address. The offset is asked for on every access rather than kept.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_save));
-				return (*(IntPtr*)(nint)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatyerSettings>(*(IntPtr*)(nint)intPtr);
+				return (*(IntPtr*)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatyerSettings>(*(IntPtr*)intPtr);
 			}
 			set
 			{
@@ -270,7 +270,7 @@ public abstract partial class ShootingLegacyCompensation : Il2CppSystem.Object
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_path));
 				// Each read converts the native string, so callers get a managed copy rather than
 				// the stored object.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{

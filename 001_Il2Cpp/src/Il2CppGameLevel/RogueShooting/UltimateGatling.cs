@@ -325,7 +325,7 @@ public partial class UltimateGatling : BaseConfig
 					// The offset comes from the runtime field info, not a fixed layout. It is
 					// added to this object's address, so the value is read in place and not
 					// through a copy.
-					return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				}
 				// The write goes straight into native memory. The int width must match the native
 				// field, or neighbouring fields are overwritten.
@@ -352,7 +352,7 @@ public partial class UltimateGatling : BaseConfig
 				get
 				{
 					// This reads eight bytes. The width must stay long to match the native field.
-					return *(long*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentValue_5__2));
+					return *(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentValue_5__2));
 				}
 				set
 				{

@@ -42,7 +42,7 @@ namespace Il2CppLanlaRen.Runtime
 			// the slot points at the raw value data rather than at the boxed object.
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enter));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Enter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Enter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Without this check, a native exception reported through intPtr would be dropped and
 			// Invoke would look as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -60,7 +60,7 @@ namespace Il2CppLanlaRen.Runtime
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enter));
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(callback);
 			*(long*)(ptr + 2) = (long)IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Enter_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Enter_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A zero native result maps to null. Otherwise the pool supplies a managed
@@ -78,7 +78,7 @@ namespace Il2CppLanlaRen.Runtime
 			// argument.
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveEnterEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

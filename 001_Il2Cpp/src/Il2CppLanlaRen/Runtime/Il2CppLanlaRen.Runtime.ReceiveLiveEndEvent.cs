@@ -43,7 +43,7 @@ namespace Il2CppLanlaRen.Runtime
 			// slot holds the address of its data.
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(liveEnd));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Exceptions thrown by native handlers come back through intPtr. This line raises them
 			// here instead of ignoring them.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,7 +61,7 @@ namespace Il2CppLanlaRen.Runtime
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(liveEnd));
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(callback);
 			*(long*)(ptr + 2) = (long)IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveEnd_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveEnd_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A zero pointer becomes null. Any other pointer is turned into a pooled managed
@@ -77,7 +77,7 @@ namespace Il2CppLanlaRen.Runtime
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveEndEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

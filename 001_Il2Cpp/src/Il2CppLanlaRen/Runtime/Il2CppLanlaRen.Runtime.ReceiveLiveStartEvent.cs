@@ -42,7 +42,7 @@ namespace Il2CppLanlaRen.Runtime
 			// wrapper, which is the form the native invoke receives for this slot.
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(liveStart));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveStart_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_LiveStart_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// Turns the out exception pointer into a managed exception when it is set, so that a
 			// failure inside a native handler reaches the caller.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,7 +61,7 @@ namespace Il2CppLanlaRen.Runtime
 			*(long*)ptr = (long)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(liveStart));
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(callback);
 			*(long*)(ptr + 2) = (long)IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveStart_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LiveStart_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A null result stands for a zero pointer. Any other value is wrapped through the
@@ -77,7 +77,7 @@ namespace Il2CppLanlaRen.Runtime
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReceiveLiveStartEvent.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

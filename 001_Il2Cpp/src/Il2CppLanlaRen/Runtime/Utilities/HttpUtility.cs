@@ -109,7 +109,7 @@ namespace Il2CppLanlaRen.Runtime.Utilities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** ptr = null;
                 nint num;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HttpUtility.HttpQsCollection.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HttpUtility.HttpQsCollection.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native string result is converted back to a managed string.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -123,7 +123,7 @@ namespace Il2CppLanlaRen.Runtime.Utilities
             public unsafe HttpQsCollection() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppLanlaRen.Runtime.Utilities.HttpUtility.HttpQsCollection>.NativeClassPtr)) {
                 void** ptr = null;
                 nint num;
-                IL2CPP.il2cpp_runtime_invoke(HttpUtility.HttpQsCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+                IL2CPP.il2cpp_runtime_invoke(HttpUtility.HttpQsCollection.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
             public HttpQsCollection(System.IntPtr pointer) : base(pointer) { }

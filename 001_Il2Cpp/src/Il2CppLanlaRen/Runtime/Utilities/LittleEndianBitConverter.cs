@@ -26,7 +26,7 @@ namespace Il2CppLanlaRen.Runtime.Utilities
         public unsafe LittleEndianBitConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppLanlaRen.Runtime.Utilities.LittleEndianBitConverter>.NativeClassPtr)) {
             void** ptr = null;
             nint num;
-            IL2CPP.il2cpp_runtime_invoke(LittleEndianBitConverter.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IL2CPP.il2cpp_runtime_invoke(LittleEndianBitConverter.NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         public override unsafe bool IsLittleEndian {
@@ -37,7 +37,7 @@ namespace Il2CppLanlaRen.Runtime.Utilities
                 nint num;
                 // The getter is resolved against this object's runtime class, so a native override
                 // in a subclass runs instead of this class's own method.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianBitConverter.NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LittleEndianBitConverter.NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native call returns a boxed bool, which is unboxed and read in place.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -50,10 +50,10 @@ namespace Il2CppLanlaRen.Runtime.Utilities
         /// </summary>
         public unsafe bool _IsLittleEndian_k__BackingField {
             set {
-                *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LittleEndianBitConverter.NativeFieldInfoPtr__IsLittleEndian_k__BackingField)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LittleEndianBitConverter.NativeFieldInfoPtr__IsLittleEndian_k__BackingField)) = value;
             }
             get {
-                return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LittleEndianBitConverter.NativeFieldInfoPtr__IsLittleEndian_k__BackingField));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LittleEndianBitConverter.NativeFieldInfoPtr__IsLittleEndian_k__BackingField));
             }
         }
         /// <summary>
