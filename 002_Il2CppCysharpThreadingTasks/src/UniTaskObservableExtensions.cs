@@ -191,7 +191,7 @@ public static class UniTaskObservableExtensions
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promise));
 				// The slot holds a reference, so one more dereference yields the referenced
 				// object's pointer.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<UniTaskCompletionSource<T>>(intPtr2);
 			}
 			set
@@ -208,7 +208,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposable));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<SingleAssignmentDisposable>(intPtr2);
 			}
 			set
@@ -405,7 +405,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promise));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<UniTaskCompletionSource<T>>(intPtr2);
 			}
 			set
@@ -420,7 +420,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposable));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<SingleAssignmentDisposable>(intPtr2);
 			}
 			set
@@ -589,7 +589,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Exception>(intPtr2);
 			}
 			set
@@ -710,7 +710,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subject));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<AsyncSubject<T>>(intPtr2);
 			}
 			set
@@ -840,7 +840,7 @@ public static class UniTaskObservableExtensions
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subject));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<AsyncSubject<AsyncUnit>>(intPtr2);
 			}
 			set

@@ -222,7 +222,7 @@ public partial class AdvantureConfig : Il2CppSystem.Object
 				IntPtr intPtr = this.Pointer;
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference; a plain pointer write would bypass it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass15_0.NativeFieldInfoPtr_mission)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -43,7 +43,7 @@ namespace Il2Cpp
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The native collector's write barrier must record the new reference, or it may
                 // miss it. A null value stores a zero pointer and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AdvantureHelpMenu.NativeFieldInfoPtr_sampleText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AdvantureHelpMenu.NativeFieldInfoPtr_sampleText)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -67,7 +67,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AdvantureHelpMenu.NativeFieldInfoPtr_contant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AdvantureHelpMenu.NativeFieldInfoPtr_contant)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

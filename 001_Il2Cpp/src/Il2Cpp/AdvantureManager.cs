@@ -81,7 +81,7 @@ public partial class AdvantureManager : MonoBehaviour
 		get
 		{
 			// The field offset is fetched from the field info on every access, never cached here.
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award));
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AdvantureAward>(ptr);
 		}
 		set
@@ -89,7 +89,7 @@ public partial class AdvantureManager : MonoBehaviour
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// References are stored through the garbage collector's write barrier so the collector
 			// sees the new reference. A plain pointer write would skip that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_award))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -97,13 +97,13 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(ptr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,13 +111,13 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission));
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission));
 			return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<AdvantureMission>(ptr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mission))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -127,12 +127,12 @@ public partial class AdvantureManager : MonoBehaviour
 		{
 			// The pointer cast requires an unmanaged type, so this value holds no object
 			// reference. It is read and written in place with no write barrier.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
-			return *(AdvantureLevel*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+			return *(AdvantureLevel*)ptr;
 		}
 		set
 		{
-			*(AdvantureLevel*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+			*(AdvantureLevel*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
 		}
 	}
 
@@ -143,12 +143,12 @@ public partial class AdvantureManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode));
-			return *(bool*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode));
+			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hardMode)) = value;
 		}
 	}
 

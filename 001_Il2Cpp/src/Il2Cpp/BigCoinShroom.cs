@@ -36,7 +36,7 @@ public partial class BigCoinShroom : Producer
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The runtime returns value types boxed. Unbox only after the exception check, because a
 		// failed call leaves no result to read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value2);
 	}
 
 	[CallerCount(0)]

@@ -111,7 +111,7 @@ public class BlackElephantZombie : ElephantZombie
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reached only when the invoke raised nothing. Unbox gives the address of the bool
 			// inside the returned object, and that value is copied out.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public __c(IntPtr pointer)
@@ -157,7 +157,7 @@ public class BlackElephantZombie : ElephantZombie
             IntPtr pointer = IntPtr.Zero;
             if (intPtr != IntPtr.Zero)
             {
-                pointer = *(IntPtr*)(void*)intPtr;
+                pointer = *(IntPtr*)intPtr;
             }
             HashSet<Zombie> result;
             if (!(pointer != IntPtr.Zero))

@@ -301,7 +301,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 			// so the native garbage collector records the new reference. A raw store could leave
 			// the referenced object unseen by the collector. Il2CppObjectBaseToPtr gives zero for
 			// a null value, so assigning null clears the field.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_plane)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_plane)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -319,7 +319,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		set
 		{
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_planeRoof)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_planeRoof)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -339,7 +339,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		set
 		{
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_enermyCountDic)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_enermyCountDic)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -360,7 +360,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		set
 		{
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_somethings)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_somethings)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -382,7 +382,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 			// As with the other reference fields, the setter writes a pointer only. The plant
 			// keeps its own state, and nothing on the plant is updated to match.
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_maxShieldPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_maxShieldPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -400,7 +400,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 		set
 		{
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_controledPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_controledPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -423,7 +423,7 @@ public unsafe partial class Board : UnityEngine.MonoBehaviour
 			// GameObject stays in the scene, and the new one is not moved or activated by this
 			// call.
 			nint nativeObjectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)(void*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_background)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(nativeObjectPointer, (nint)((byte*)nativeObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.Board.NativeFieldInfoPtr_background)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

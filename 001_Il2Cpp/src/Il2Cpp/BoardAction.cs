@@ -40,7 +40,7 @@ public partial class BoardAction : Il2CppSystem.Object
 			// The write goes through the GC write barrier because the field holds an object
 			// reference. Storing the pointer straight into memory would leave the collector
 			// unaware of the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), value2);
 		}
 	}
 
@@ -191,7 +191,7 @@ public partial class BoardAction : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native bool result comes back boxed, so it is unboxed and read from the box's
 			// data.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -201,7 +201,7 @@ public partial class BoardAction : Il2CppSystem.Object
 			void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(p) };
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetSmallDoom_b__2_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public __c(IntPtr pointer)
@@ -278,7 +278,7 @@ public partial class BoardAction : Il2CppSystem.Object
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// This is an object reference, so the store goes through the write barrier, the
 				// same as the board setter.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value2);
 			}
 		}
 
@@ -311,7 +311,7 @@ public partial class BoardAction : Il2CppSystem.Object
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The back-reference to the owning BoardAction is a reference field and needs the
 				// write barrier too.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value2);
 			}
 		}
 
@@ -369,7 +369,7 @@ public partial class BoardAction : Il2CppSystem.Object
 				IntPtr pointer = base.Pointer;
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// A null action stores a zero pointer. Later reads of this field return null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action)), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action)), value2);
 			}
 		}
 
@@ -430,7 +430,7 @@ public partial class BoardAction : Il2CppSystem.Object
 			// here. False means the sequence has finished.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		[CallerCount(0)]

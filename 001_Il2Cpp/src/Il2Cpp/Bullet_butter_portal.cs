@@ -26,7 +26,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_butter_portal.NativeFieldInfoPtr_holePrefab);
-                IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                IntPtr intPtr = *(IntPtr*)ptr;
                 GameObject result;
                 // A zero pointer in the field maps to null, not to a wrapper around nothing.
                 if (intPtr == IntPtr.Zero)
@@ -67,7 +67,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The result comes back boxed. It is read only after the exception check, so a failed
             // call never reaches this unbox.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         /// <summary>

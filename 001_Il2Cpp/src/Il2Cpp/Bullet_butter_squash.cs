@@ -74,7 +74,7 @@ namespace Il2Cpp
                 get
                 {
                     IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_butter_squash.__c__DisplayClass0_0.NativeFieldInfoPtr_obj);
-                    IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                    IntPtr intPtr = *(IntPtr*)ptr;
                     GameObject result;
                     // An empty field reads back as null.
                     if (intPtr == IntPtr.Zero)

@@ -22,14 +22,14 @@ public partial class Bullet_cabbage_small : Bullet_sunCabbage
 		{
 			// The offset is fetched on every access, and the byte at that address is read as a
 			// bool.
-			byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smallEffect);
+			byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smallEffect);
 			return *(bool*)intPtr;
 		}
 		set
 		{
 			// The write goes straight into native memory with no runtime call, so no native code
 			// runs and no exception check is needed.
-			byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smallEffect);
+			byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smallEffect);
 			*(bool*)intPtr = value;
 		}
 	}

@@ -54,7 +54,7 @@ public partial class Bullet_cabbage_three : Bullet_cabbage
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The runtime returns the bool boxed; unboxing reads it back. This read is reached only
 		// once the exception check above has passed.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	static Bullet_cabbage_three()

@@ -108,7 +108,7 @@ public partial class Bullet_kernal_squash : Bullet_squashMelon
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the garbage collector's write barrier so the collector
 				// sees the new reference. Null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obj)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -71,7 +71,7 @@ public partial class Bullet_melon_portal : Bullet_melon
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_b__2_0_Internal_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed to read the result.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static __c()

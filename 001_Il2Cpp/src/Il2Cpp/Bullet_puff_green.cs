@@ -29,7 +29,7 @@ public partial class Bullet_puff_green : Bullet
             // the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed bool, and unboxing gives a pointer to its value.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 

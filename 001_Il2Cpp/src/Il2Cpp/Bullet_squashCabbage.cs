@@ -36,7 +36,7 @@ public class Bullet_squashCabbage : Bullet
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_littleCabbagePrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer maps to null. Any other value is mapped to a managed wrapper by the
 			// object pool.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
@@ -59,7 +59,7 @@ public class Bullet_squashCabbage : Bullet
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_small));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{

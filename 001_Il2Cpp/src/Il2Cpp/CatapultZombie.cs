@@ -123,7 +123,7 @@ public partial class CatapultZombie : Zombie
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so it is unboxed before reading.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -187,14 +187,14 @@ public partial class CatapultZombie : Zombie
 			// The field offset is fetched on every access instead of being cached, and is added to
 			// the object's base address.
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Il2Cpp.CatapultZombie.NativeFieldInfoPtr_shooting));
-			return *(bool*)(void*)ptr;
+			return *(bool*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Il2Cpp.CatapultZombie.NativeFieldInfoPtr_shooting));
 			// Stored as a single byte, with 1 for true and 0 for false.
 			byte b = (byte)(value ? 1u : 0u);
-			*(sbyte*)(void*)ptr = (sbyte)b;
+			*(sbyte*)ptr = (sbyte)b;
 		}
 	}
 
@@ -203,7 +203,7 @@ public partial class CatapultZombie : Zombie
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Il2Cpp.CatapultZombie.NativeFieldInfoPtr__target));
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			Plant result;
 			// A zero field means no target and maps to null instead of a wrapper.
 			if (intPtr != IntPtr.Zero)
@@ -234,12 +234,12 @@ public partial class CatapultZombie : Zombie
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Il2Cpp.CatapultZombie.NativeFieldInfoPtr_basketballNum));
 			// Read and written as a raw 32-bit int with no range check, so negative or any other
 			// values pass straight through.
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Il2Cpp.CatapultZombie.NativeFieldInfoPtr_basketballNum));
-			*(int*)(void*)ptr = value;
+			*(int*)ptr = value;
 		}
 	}
 }

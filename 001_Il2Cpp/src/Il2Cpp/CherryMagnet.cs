@@ -232,7 +232,7 @@ public partial class CherryMagnet : Magnetshroom
 			// The field address is the object pointer plus the field offset, looked up on each
 			// access. For example, an object at 0x1000 with offset 0x40 gives 0x1040.
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attrackCenter));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			if (intPtr != IntPtr.Zero)
 			{
 				return Runtime.Il2CppObjectPool.Get<Transform>(intPtr);
@@ -245,7 +245,7 @@ public partial class CherryMagnet : Magnetshroom
 			// Reference fields must be stored through the GC write barrier so the native collector
 			// notices the new reference. A plain pointer write could leave the object unseen and
 			// let it be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attrackCenter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attrackCenter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -256,7 +256,7 @@ public partial class CherryMagnet : Magnetshroom
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravitationalForce));
 			// This reads the raw four-byte float at the field offset. No conversion or range check
 			// is applied.
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
@@ -269,7 +269,7 @@ public partial class CherryMagnet : Magnetshroom
 		get
 		{
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minDistance));
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
@@ -282,7 +282,7 @@ public partial class CherryMagnet : Magnetshroom
 		get
 		{
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
@@ -297,7 +297,7 @@ public partial class CherryMagnet : Magnetshroom
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPosition));
 			// The Vector2 is copied out by value. Changing the returned struct leaves the stored
 			// field untouched unless it is assigned back through the setter.
-			return *(Vector2*)(void*)num;
+			return *(Vector2*)num;
 		}
 		set
 		{
@@ -311,7 +311,7 @@ public partial class CherryMagnet : Magnetshroom
 		{
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRow));
 			// The row index is returned as stored. No bounds check happens on this side.
-			return *(int*)(void*)num;
+			return *(int*)num;
 		}
 		set
 		{
@@ -324,7 +324,7 @@ public partial class CherryMagnet : Magnetshroom
 		get
 		{
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCount));
-			return *(int*)(void*)num;
+			return *(int*)num;
 		}
 		set
 		{
@@ -369,7 +369,7 @@ public partial class CherryMagnet : Magnetshroom
 			// il2cpp_runtime_invoke returns value types boxed, so the bool is unboxed here. This
 			// only runs after the exception check, so a thrown native exception never reaches the
 			// unbox.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 
 		public unsafe Il2CppSystem.Object agr
@@ -439,7 +439,7 @@ public partial class CherryMagnet : Magnetshroom
 				// The state value controls where MoveNext resumes. Writing it directly changes
 				// which step runs next.
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)num;
+				return *(int*)num;
 			}
 			set
 			{
@@ -452,7 +452,7 @@ public partial class CherryMagnet : Magnetshroom
 			get
 			{
 				IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				if (intPtr != IntPtr.Zero)
 				{
 					return Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
@@ -464,7 +464,7 @@ public partial class CherryMagnet : Magnetshroom
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The yielded reference is stored through the write barrier, for the same reason
 				// as the reference field above.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -37,7 +37,7 @@ public partial class CherryShooterZ : PeaShooterZ
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing gives a pointer into the box; reading it as BulletType relies on the native
 		// return type matching.
-		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(BulletType*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -48,7 +48,7 @@ public partial class CherryShooterZ : PeaShooterZ
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletDamage_Protected_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unbox read as GetBulletType, here as a 32-bit int.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -34,7 +34,7 @@ public partial class CherrySquash : Squash
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Range_Protected_Virtual_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			// The native call returns the Vector2 boxed. It is unboxed and copied out by value.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

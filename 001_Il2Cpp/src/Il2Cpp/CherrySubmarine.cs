@@ -76,7 +76,7 @@ public partial class CherrySubmarine : Zombie
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back boxed and is read as a bool from the unboxed value.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -102,7 +102,7 @@ public partial class CherrySubmarine : Zombie
 		get
 		{
 			// Reads the raw reference stored at the field's offset inside the native object.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body1));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body1));
 			// A zero pointer maps to null. Otherwise the pooled wrapper for that native object is
 			// returned.
 			return (GameObject)((intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
@@ -112,7 +112,7 @@ public partial class CherrySubmarine : Zombie
 			IntPtr Il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -123,13 +123,13 @@ public partial class CherrySubmarine : Zombie
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body2));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body2));
 			return (GameObject)((intPtr != 0) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null);
 		}
 		set
 		{
 			IntPtr Il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -28,7 +28,7 @@ public partial class ChomperSquash : Squash
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The Vector2 comes back boxed. Dereferencing the unboxed pointer copies it out of the
             // native box.
-            return *(UnityEngine.Vector2*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
+            return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
         }
     }
 

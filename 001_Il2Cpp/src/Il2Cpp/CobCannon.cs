@@ -29,7 +29,7 @@ public partial class CobCannon : global::Il2Cpp.Plant
 			// The field sits at the native object's address plus its offset. Reading it as bool
 			// reads a single byte.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliable);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		// Writes straight into native memory, so no native setter or change logic runs when this
 		// flag changes.
@@ -44,7 +44,7 @@ public partial class CobCannon : global::Il2Cpp.Plant
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstLoad);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{

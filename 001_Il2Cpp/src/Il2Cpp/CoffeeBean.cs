@@ -188,8 +188,8 @@ public partial class CoffeeBean : Plant
             {
                 // The field is read at its native offset inside the object, so the offset lookup
                 // must succeed before any access.
-                IntPtr num = (IntPtr)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item));
-                IntPtr num2 = *(IntPtr*)(void*)num;
+                IntPtr num = (IntPtr)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item));
+                IntPtr num2 = *(IntPtr*)num;
                 Il2Cpp.Plant result;
                 if (!(num2 == IntPtr.Zero))
                 {
@@ -206,7 +206,7 @@ public partial class CoffeeBean : Plant
                 // The write barrier tells the garbage collector about the new reference. A raw
                 // pointer store could let the referenced plant be collected or moved without
                 // notice.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -228,7 +228,7 @@ public partial class CoffeeBean : Plant
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AnimDie_b__0_Internal_Boolean_CardUI_0, base.Pointer, (void**)intPtr, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is unboxed to get the raw bool value.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
 
         public __c__DisplayClass2_0(IntPtr pointer)

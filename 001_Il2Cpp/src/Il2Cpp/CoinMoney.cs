@@ -131,12 +131,12 @@ namespace Il2Cpp
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theCoinType));
                 // The field is read in place as a 32-bit int. Values written here go straight into
                 // native memory.
-                return *(int*)(void*)num;
+                return *(int*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theCoinType));
-                *(int*)(void*)num = value;
+                *(int*)num = value;
             }
         }
 
@@ -145,12 +145,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveType));
-                return *(int*)(void*)num;
+                return *(int*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoveType));
-                *(int*)(void*)num = value;
+                *(int*)num = value;
             }
         }
 
@@ -159,12 +159,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moneyPrice));
-                return *(int*)(void*)num;
+                return *(int*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moneyPrice));
-                *(int*)(void*)num = value;
+                *(int*)num = value;
             }
         }
 
@@ -174,7 +174,7 @@ namespace Il2Cpp
             {
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
                 // The field holds a raw native object pointer, not a managed reference.
-                IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                IntPtr intPtr = *(IntPtr*)ptr;
                 // A zero pointer in the field comes back as null. Any other pointer is handed to
                 // the object pool, which returns a managed wrapper for that native Transform.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
@@ -182,7 +182,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+                IntPtr ptr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
                 // Storing through the GC write barrier, not a raw pointer write, lets the native
                 // collector track the new reference held by this object. The plain
                 // Il2CppObjectBaseToPtr conversion is used here, so a null Transform can be
@@ -196,12 +196,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveSpeed));
-                return *(float*)(void*)num;
+                return *(float*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveSpeed));
-                *(float*)(void*)num = value;
+                *(float*)num = value;
             }
         }
 
@@ -211,12 +211,12 @@ namespace Il2Cpp
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLand));
                 // The native bool takes one byte. Any nonzero byte reads as true.
-                return *(byte*)(void*)num != 0;
+                return *(byte*)num != 0;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLand));
-                *(byte*)(void*)num = (value ? ((byte)1) : ((byte)0));
+                *(byte*)num = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -225,12 +225,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalSpeed));
-                return *(float*)(void*)num;
+                return *(float*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalSpeed));
-                *(float*)(void*)num = value;
+                *(float*)num = value;
             }
         }
 
@@ -239,12 +239,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalSpeed));
-                return *(float*)(void*)num;
+                return *(float*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalSpeed));
-                *(float*)(void*)num = value;
+                *(float*)num = value;
             }
         }
 
@@ -253,12 +253,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity));
-                return *(float*)(void*)num;
+                return *(float*)num;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity));
-                *(float*)(void*)num = value;
+                *(float*)num = value;
             }
         }
 
@@ -269,12 +269,12 @@ namespace Il2Cpp
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_velocity));
                 // Vector2 is returned as a copy. Changing a member of the result leaves the native
                 // field untouched, so assign a whole Vector2 through the setter instead.
-                return *(Vector2*)(void*)value;
+                return *(Vector2*)value;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_velocity));
-                *(Vector2*)(void*)num = value;
+                *(Vector2*)num = value;
             }
         }
 
@@ -283,12 +283,12 @@ namespace Il2Cpp
             get
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition));
-                return *(Vector2*)(void*)value;
+                return *(Vector2*)value;
             }
             set
             {
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startPosition));
-                *(Vector2*)(void*)num = value;
+                *(Vector2*)num = value;
             }
         }
     }

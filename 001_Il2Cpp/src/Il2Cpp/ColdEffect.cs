@@ -61,7 +61,7 @@ public partial class ColdEffect : ZombieEffect
             // exception before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The boolean comes back boxed, so the raw value is read through the unboxed pointer.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
         }
     }
 
@@ -76,7 +76,7 @@ public partial class ColdEffect : ZombieEffect
             IntPtr* intPtr = (IntPtr*)0;
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            return *(EffectType*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+            return *(EffectType*)IL2CPP.il2cpp_object_unbox(num2);
         }
     }
 
@@ -133,7 +133,7 @@ public partial class ColdEffect : ZombieEffect
             // The address is the object pointer plus the field's byte offset. The offset is
             // widened through uint so it is never sign-extended.
             IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duration));
-            return *(float*)(void*)value;
+            return *(float*)value;
         }
         set
         {
@@ -147,7 +147,7 @@ public partial class ColdEffect : ZombieEffect
         get
         {
             IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coldSpeed));
-            return *(float*)(void*)value;
+            return *(float*)value;
         }
         set
         {

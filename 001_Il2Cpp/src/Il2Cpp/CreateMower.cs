@@ -132,8 +132,8 @@ public class CreateMower : Il2CppSystem.Object
 		get
 		{
 			// The field sits at this object's native address plus the field's offset.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathDic));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathDic));
+			IntPtr intPtr = *(IntPtr*)value;
 			Il2CppSystem.Collections.Generic.Dictionary<MowerType, string> result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -147,7 +147,7 @@ public class CreateMower : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector see the stored reference. A
 			// plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathDic)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PathDic)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

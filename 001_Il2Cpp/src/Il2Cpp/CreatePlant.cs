@@ -180,7 +180,7 @@ public partial class CreatePlant : MonoBehaviour
 		// The native call returns its bool boxed, so the result has to be unboxed and read through
 		// a pointer. RaiseExceptionIfNecessary runs first because after a native exception there
 		// is no boxed result to unbox.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(4)]
@@ -195,7 +195,7 @@ public partial class CreatePlant : MonoBehaviour
 		// the next line.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasWaterPumpkinSupport_Private_Static_Boolean_IReadOnlyList_1_Plant_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -239,7 +239,7 @@ public partial class CreatePlant : MonoBehaviour
 		// the managed side.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InTheSameBox_Public_Boolean_Plant_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	// Places a plant of the given type in the given cell of the board and returns it; bound in the
@@ -784,7 +784,7 @@ public partial class CreatePlant : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This call returns a boxed int, not a bool, so it is read through an int pointer
 			// after unboxing.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -796,7 +796,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckBox_b__13_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -808,7 +808,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasDoubleBoxPlant_b__14_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -820,7 +820,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasDoubleBoxPlant_b__14_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -832,7 +832,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindNeedPlants_b__16_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -844,7 +844,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindNeedPlants_b__16_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -856,7 +856,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckMix_b__22_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -868,7 +868,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckMix_b__22_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -879,7 +879,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckMix_b__22_2_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -890,7 +890,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckMix_b__22_3_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -901,7 +901,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -912,7 +912,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -923,7 +923,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_2_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -934,7 +934,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_3_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -945,7 +945,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_4_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -956,7 +956,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_5_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -967,7 +967,7 @@ public partial class CreatePlant : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__MixFail_b__23_6_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -1029,7 +1029,7 @@ public partial class CreatePlant : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetPlant_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Result is unboxed only after any native exception has been raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>

@@ -66,7 +66,7 @@ public class DifficultyMgr : MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A null value writes zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -92,7 +92,7 @@ public class DifficultyMgr : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

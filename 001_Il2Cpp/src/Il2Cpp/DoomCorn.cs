@@ -69,7 +69,7 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the enum boxed; unboxing gives a pointer to the value, which
 			// is read as BulletType.
-			return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(BulletType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -79,7 +79,7 @@ namespace Il2Cpp
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(BulletType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -187,7 +187,7 @@ namespace Il2Cpp
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CopyShoot_b__7_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native bool comes back boxed and is unboxed before it is read.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			public __c(IntPtr pointer)

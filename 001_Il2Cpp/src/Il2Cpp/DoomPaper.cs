@@ -45,7 +45,7 @@ public partial class DoomPaper : ElitePaperZombie
             IntPtr intPtr = this.Pointer;
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. Assigning null stores zero and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head)), value?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head)), value?.Pointer ?? IntPtr.Zero);
         }
     }
 
@@ -66,7 +66,7 @@ public partial class DoomPaper : ElitePaperZombie
         set
         {
             IntPtr intPtr = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry)), value?.Pointer ?? IntPtr.Zero);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(DoomPaper.NativeFieldInfoPtr_head_angry)), value?.Pointer ?? IntPtr.Zero);
         }
     }
 

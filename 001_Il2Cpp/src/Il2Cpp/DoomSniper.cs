@@ -132,7 +132,7 @@ namespace Il2Cpp
             nint num2 = IL2CPP.il2cpp_runtime_invoke(DoomSniper.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns a boxed bool, which is unboxed and read here.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
         }
 
         [CallerCount(111)]

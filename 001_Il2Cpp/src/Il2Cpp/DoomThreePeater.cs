@@ -59,7 +59,7 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The enum arrives boxed. BulletType must have the same underlying size as the native
             // enum, or the wrong number of bytes is read.
-            return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(BulletType*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]

@@ -34,7 +34,7 @@ public partial class Driver_a : Zombie
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smoke);
 			// The native field holds a raw object pointer, and zero means no object.
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			GameObject result;
 			// A zero pointer becomes null and gets no wrapper.
 			if (num2 == 0)
@@ -102,7 +102,7 @@ public partial class Driver_a : Zombie
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so it is unboxed before reading.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

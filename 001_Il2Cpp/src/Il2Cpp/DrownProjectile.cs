@@ -155,12 +155,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_land);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_land);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -170,12 +170,12 @@ public partial class DrownProjectile : AirProjectile
 		{
 			// The four bytes are read as-is, with no range check.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime);
-			return *(float*)(void*)value;
+			return *(float*)value;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_existTime);
-			*(float*)(void*)value2 = value;
+			*(float*)value2 = value;
 		}
 	}
 
@@ -184,12 +184,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -198,7 +198,7 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPlant);
-			IntPtr intPtr = *(IntPtr*)(void*)obj;
+			IntPtr intPtr = *(IntPtr*)obj;
 			// A zero pointer in the field returns null. Otherwise the shared pooled wrapper for
 			// that native object is returned.
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Plant>(intPtr) : null;
@@ -218,12 +218,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontal);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontal);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -232,12 +232,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_free);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_free);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -246,12 +246,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_big);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_big);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -260,12 +260,12 @@ public partial class DrownProjectile : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cold);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cold);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 }

@@ -39,7 +39,7 @@ public partial class EmberEffect : ZombieEffect
             IntPtr* intPtr = (IntPtr*)0;
             IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EffectType_Public_Virtual_get_EffectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            return *(EffectType*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+            return *(EffectType*)IL2CPP.il2cpp_object_unbox(num2);
         }
     }
 

@@ -185,7 +185,7 @@ public partial class EndoflameShip : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// il2cpp_runtime_invoke hands value-type results back boxed, so the int is read out of the
 		// box's data.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	/// <summary>
@@ -489,7 +489,7 @@ public partial class EndoflameShip : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			// The bool result arrives boxed and is unboxed here, the same way the int is in
 			// GetRefractCount.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		/// <summary>
@@ -505,7 +505,7 @@ public partial class EndoflameShip : MonoBehaviour
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__UpdateRow_b__16_1_Internal_Single_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			// The float result arrives boxed and is read out of the box.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		[CallerCount(0)]
@@ -517,7 +517,7 @@ public partial class EndoflameShip : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__GetZombie_b__17_0_Internal_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		[CallerCount(0)]
@@ -529,7 +529,7 @@ public partial class EndoflameShip : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__GetZombie_b__17_1_Internal_Single_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		public __c(IntPtr pointer)

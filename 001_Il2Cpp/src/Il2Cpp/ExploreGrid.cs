@@ -45,8 +45,8 @@ public class ExploreGrid : MonoBehaviour
 		{
 			// The offset is read from the field info on every access, so the native layout is
 			// never hard-coded here.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<PrePlantData> result;
 			// A zero pointer means the native field is empty. It maps to null rather than to a
 			// wrapper around address zero.
@@ -65,7 +65,7 @@ public class ExploreGrid : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write would bypass that tracking.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -73,8 +73,8 @@ public class ExploreGrid : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_images));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_images));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<Image> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -89,7 +89,7 @@ public class ExploreGrid : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_images)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_images)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -99,11 +99,11 @@ public class ExploreGrid : MonoBehaviour
 		{
 			// Vector2Int is a value type holding no references. It is copied straight from object
 			// memory, and the setter needs no write barrier.
-			return *(Vector2Int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_box)));
+			return *(Vector2Int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_box)));
 		}
 		set
 		{
-			*(Vector2Int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_box))) = value;
+			*(Vector2Int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_box))) = value;
 		}
 	}
 
@@ -111,8 +111,8 @@ public class ExploreGrid : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			ExploreMakeMenu result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -127,7 +127,7 @@ public class ExploreGrid : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -56,7 +56,7 @@ public partial class ExploreMakeCard
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A plain pointer write could leave the target unnoticed and
 				// collected. A null value stores zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -70,7 +70,7 @@ public partial class ExploreMakeCard
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -84,7 +84,7 @@ public partial class ExploreMakeCard
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -147,7 +147,7 @@ public partial class ExploreMakeCard
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it is unboxed here. True means the coroutine
 			// has another step.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -30,7 +30,7 @@ public class FireMelon : global::Il2Cpp.Melonpult
         nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the result and copies the enum value out by value.
-        return *(global::Il2Cpp.BulletType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+        return *(global::Il2Cpp.BulletType*)IL2CPP.il2cpp_object_unbox(ptr);
     }
 
     [CallerCount(0)]

@@ -59,7 +59,7 @@ public class FireSniper : global::Il2Cpp.SniperPea
         {
             // The field offset is read from the runtime on every access, so no native layout is
             // hardcoded here. The slot holds a raw object reference.
-            nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointPrefab));
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointPrefab));
             // Zero means the field holds no FirePoint and is returned as null.
             return value == 0 ? null : Il2CppObjectPool.Get<global::Il2Cpp.FirePoint>(value);
         }
@@ -68,7 +68,7 @@ public class FireSniper : global::Il2Cpp.SniperPea
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier so the collector sees
             // the new reference. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -77,13 +77,13 @@ public class FireSniper : global::Il2Cpp.SniperPea
         get
         {
             // The int is returned as stored, with no range check.
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restPointCount));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restPointCount));
         }
         // A plain store is enough here, because an int holds no reference and needs no write
         // barrier.
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restPointCount)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restPointCount)) = value;
         }
     }
 
@@ -92,11 +92,11 @@ public class FireSniper : global::Il2Cpp.SniperPea
         get
         {
             // No relation to restPointCount is enforced on this side.
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usedCount));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usedCount));
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usedCount)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usedCount)) = value;
         }
     }
 
@@ -106,13 +106,13 @@ public class FireSniper : global::Il2Cpp.SniperPea
         {
             // Follows the same rules as pointPrefab: zero maps to null, and writes go through the
             // barrier.
-            nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_main));
+            nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_main));
             return value == 0 ? null : Il2CppObjectPool.Get<global::Il2Cpp.FirePoint>(value);
         }
         set
         {
             nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_main)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_main)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -130,7 +130,7 @@ public class FireSniper : global::Il2Cpp.SniperPea
         nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnClicked_Public_Virtual_Boolean_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool comes back boxed and is read out of the box.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
     }
 
     [CallerCount(0)]

@@ -234,7 +234,7 @@ namespace Il2Cpp
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed bool, and this unboxes it. The exception check
 				// above runs first, so a failed call throws before the result is read.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current

@@ -79,7 +79,7 @@ public partial class FlagGameManager : MonoBehaviour
 		get
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			IntPtr intPtr = *(IntPtr*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 			// A zero field maps to null instead of a wrapper.
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -93,7 +93,7 @@ public partial class FlagGameManager : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the collector sees the new
 			// reference. A plain pointer store would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -102,7 +102,7 @@ public partial class FlagGameManager : MonoBehaviour
 		get
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flags));
+			IntPtr intPtr = *(IntPtr*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flags));
 			if (!(intPtr == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ContestedFlag>>(intPtr);
@@ -113,7 +113,7 @@ public partial class FlagGameManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flags)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flags)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -123,14 +123,14 @@ public partial class FlagGameManager : MonoBehaviour
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The float is stored inline in the object, so it is read directly without pooling.
-			return *(float*)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+			return *(float*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
 			// Value fields need no write barrier, so a direct store is enough.
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
+			*(float*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
 		}
 	}
 }

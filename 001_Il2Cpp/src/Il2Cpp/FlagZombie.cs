@@ -23,7 +23,7 @@ public partial class FlagZombie : Zombie
             // The field sits at a byte offset from the start of the native object, and the raw
             // reference stored there is read directly.
             IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flag));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             GameObject obj;
             // A zero reference maps to null rather than to a wrapper.
             if (intPtr2 == (IntPtr)0)
@@ -51,7 +51,7 @@ public partial class FlagZombie : Zombie
         {
             // Read the same way as flag: offset from the object start, and zero gives null.
             IntPtr intPtr = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flagHand));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             GameObject obj;
             if (intPtr2 == (IntPtr)0)
             {

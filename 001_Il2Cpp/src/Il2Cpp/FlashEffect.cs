@@ -100,7 +100,7 @@ public partial class FlashEffect : global::Il2CppSystem.Object
 		{
 			IntPtr num = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(FlashEffect.NativeFieldInfoPtr_spriteRenderers));
 			// Reads the raw reference stored in the native field.
-			IntPtr intPtr = *((IntPtr*)(void*)num);
+			IntPtr intPtr = *((IntPtr*)num);
 
             // A zero reference maps to null; otherwise the pool returns a managed wrapper for the
             // native list.
@@ -109,7 +109,7 @@ public partial class FlashEffect : global::Il2CppSystem.Object
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(FlashEffect.NativeFieldInfoPtr_spriteRenderers));
+			IntPtr intPtr = (IntPtr)((byte*)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(FlashEffect.NativeFieldInfoPtr_spriteRenderers));
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new list; a plain pointer write would skip it.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));

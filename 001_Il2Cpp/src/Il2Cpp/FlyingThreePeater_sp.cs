@@ -68,7 +68,7 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the GC write barrier so the collector sees
 				// the new reference; the value fields only need a plain write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -120,7 +120,7 @@ public partial class FlyingThreePeater_sp : SuperThreePeater_sp
 				// Same barrier rule as the owner field, because the board is also a managed
 				// reference.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

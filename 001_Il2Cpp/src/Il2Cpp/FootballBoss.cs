@@ -202,7 +202,7 @@ public partial class FootballBoss : Zombie
             // The field's address is the object pointer plus the offset the runtime reports for
             // this field.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag1);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Transform result;
             // A zero pointer means the native field holds no object, and it maps to null.
             if (intPtr2 == IntPtr.Zero)
@@ -231,7 +231,7 @@ public partial class FootballBoss : Zombie
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag2);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -255,7 +255,7 @@ public partial class FootballBoss : Zombie
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_flag3);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -279,7 +279,7 @@ public partial class FootballBoss : Zombie
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_roll);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Transform result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -305,7 +305,7 @@ public partial class FootballBoss : Zombie
             // Reads the list reference the native object holds. The returned wrapper points at
             // that same native list, so edits through it change the boss's list.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss.NativeFieldInfoPtr_zombies);
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.List<ZombieType> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -407,7 +407,7 @@ public partial class FootballBoss : Zombie
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___1__state);
                 // Plain int read at the field's offset. An int holds no reference, so the setter
                 // writes in place without a barrier.
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -431,7 +431,7 @@ public partial class FootballBoss : Zombie
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_row);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
@@ -444,7 +444,7 @@ public partial class FootballBoss : Zombie
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_FlagUpdate_d__8.NativeFieldInfoPtr___4__this);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 FootballBoss result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -470,7 +470,7 @@ public partial class FootballBoss : Zombie
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr_flag);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Transform result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -496,7 +496,7 @@ public partial class FootballBoss : Zombie
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FootballBoss._FlagUpdate_d__8.NativeFieldInfoPtr__timer_5__2);
                 // The float timer is read and written in place at its offset with no barrier, the
                 // same as the int state field.
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {

@@ -41,12 +41,12 @@ public class FruitNinjaSelectWindow : BaseWindow
 		{
 			// The offset is read at runtime. FruitBuffType must match the native field's size, or
 			// neighbouring memory is read.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_buffType));
-			return *(FruitBuffType*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_buffType));
+			return *(FruitBuffType*)intPtr;
 		}
 		set
 		{
-			*(FruitBuffType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_buffType)) = value;
+			*(FruitBuffType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_buffType)) = value;
 		}
 	}
 
@@ -54,12 +54,12 @@ public class FruitNinjaSelectWindow : BaseWindow
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_set));
-			return *(bool*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_set));
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_set)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FruitNinjaSelectWindow.NativeFieldInfoPtr_set)) = value;
 		}
 	}
 

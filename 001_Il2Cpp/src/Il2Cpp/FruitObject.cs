@@ -45,7 +45,7 @@ public partial class FruitObject : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the result and copies the Team value out, so the caller never holds a
 			// pointer into the box.
-			return *(Team*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(Team*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -110,7 +110,7 @@ public partial class FruitObject : MonoBehaviour
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanAttack_Public_Virtual_Final_New_Boolean_IDamageable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed and is unboxed the same way as Team.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	/// <summary>
@@ -202,7 +202,7 @@ public partial class FruitObject : MonoBehaviour
 			// Reference fields are stored through the GC write barrier. A plain pointer store
 			// would bypass it, and the collector might not see the new reference. A null value
 			// stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slicedPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slicedPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -232,7 +232,7 @@ public partial class FruitObject : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -250,7 +250,7 @@ public partial class FruitObject : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

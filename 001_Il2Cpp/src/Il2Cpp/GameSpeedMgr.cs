@@ -59,7 +59,7 @@ public partial class GameSpeedMgr : MonoBehaviour
             // Stores through the runtime's write barrier so the native garbage collector tracks
             // the new reference; a plain pointer write would skip that. A null value clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider)), intPtr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slider)), intPtr);
         }
     }
 
@@ -92,7 +92,7 @@ public partial class GameSpeedMgr : MonoBehaviour
 
             IntPtr objectPointer = il2CppObjectBase.Pointer;
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tmp)), intPtr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tmp)), intPtr);
         }
     }
 

@@ -196,7 +196,7 @@ namespace Il2Cpp
                 // offset is looked up from the cached handle on every access.
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GodManager.NativeFieldInfoPtr_custom));
                 // Reads the native bool in place, so the value reflects the game's current state.
-                return *(bool*)(void*)fieldAddress;
+                return *(bool*)fieldAddress;
             }
             set
             {
@@ -209,7 +209,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GodManager.NativeFieldInfoPtr_toggle));
-                return *(bool*)(void*)fieldAddress;
+                return *(bool*)fieldAddress;
             }
             set
             {
@@ -222,7 +222,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GodManager.NativeFieldInfoPtr_currentPlants));
-                IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr objectPtr = *(IntPtr*)fieldAddress;
                 Dictionary<PlantType, Plant> result;
                 if (objectPtr == IntPtr.Zero)
                 {
@@ -251,7 +251,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GodManager.NativeFieldInfoPtr_cardBaseTypes));
-                IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr objectPtr = *(IntPtr*)fieldAddress;
                 Dictionary<CardUI, PlantType> result;
                 if (objectPtr == IntPtr.Zero)
                 {

@@ -386,7 +386,7 @@ namespace Il2Cpp
                 // The native bool comes back boxed, so it is unboxed before reading. A native
                 // exception has already been raised by this point, so intPtr here is a boxed
                 // result.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -468,7 +468,7 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    *(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(_SunBright_d__12.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(_SunBright_d__12.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -540,7 +540,7 @@ namespace Il2Cpp
                 }
                 set
                 {
-                    *(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(_SunBright_d__12.NativeFieldInfoPtr__i_5__2)) = value;
+                    *(float*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(_SunBright_d__12.NativeFieldInfoPtr__i_5__2)) = value;
                 }
             }
 

@@ -50,7 +50,7 @@ public unsafe partial class HypnoTorch : TorchWood
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native call returns the bool boxed. Unboxing yields a pointer to the raw value,
 		// which is read here.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(val2);
 	}
 
 	[CallerCount(0)]

@@ -336,7 +336,7 @@ namespace Il2Cpp
                     // levelNumber is a plain int, so it is read and written at its offset
                     // directly. No write barrier is needed because no reference is stored.
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_levelNumber));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
@@ -471,7 +471,7 @@ namespace Il2Cpp
                     // The state is a plain int at its offset, read and written in place without a
                     // barrier.
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___1__state));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {

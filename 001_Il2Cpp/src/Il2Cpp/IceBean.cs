@@ -107,7 +107,7 @@ public unsafe partial class IceBean : Plant
 			// Checked before the unbox on the next line, which reads the returned bool from its
 			// box.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
 
 		public __c(IntPtr pointer)

@@ -28,7 +28,7 @@ public class PotatoSquash : Squash
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed; unboxing yields a pointer into that box, and the
 			// Vector2 is copied out here.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
 
@@ -131,7 +131,7 @@ public class PotatoSquashBody : Plant
 			nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FixedUpdate_b__0_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result is boxed and unboxed the same way as other value results.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		public __c(nint pointer)

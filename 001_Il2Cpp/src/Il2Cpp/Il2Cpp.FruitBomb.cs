@@ -108,7 +108,7 @@ public partial class FruitBomb : MonoBehaviour
 		{
 			// Reads the field at its native offset in the object.
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FruitBomb.NativeFieldInfoPtr_explosionPrefab));
-			IntPtr num = *(IntPtr*)(void*)obj;
+			IntPtr num = *(IntPtr*)obj;
 			// A zero field yields null instead of a wrapper around a dead pointer.
 			return (num == (IntPtr)0) ? ((GameObject)null) : Il2CppObjectPool.Get<GameObject>(num);
 		}
@@ -127,7 +127,7 @@ public partial class FruitBomb : MonoBehaviour
 		get
 		{
 			IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(FruitBomb.NativeFieldInfoPtr_rb));
-			IntPtr num = *(IntPtr*)(void*)obj;
+			IntPtr num = *(IntPtr*)obj;
 			return (num == (IntPtr)0) ? ((Rigidbody2D)null) : Il2CppObjectPool.Get<Rigidbody2D>(num);
 		}
 		set

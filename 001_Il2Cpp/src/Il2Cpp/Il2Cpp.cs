@@ -89,12 +89,12 @@ namespace Il2Cpp
             {
                 // The field offset is read from the field info on every access, and the int is
                 // read straight from object memory.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_cells));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_cells));
                 return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_cells)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_cells)) = value;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_corners));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_corners));
                 // The field holds a pointer to the native array object, not the Vector3 values
                 // themselves, so it is read as a pointer first.
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -129,7 +129,7 @@ namespace Il2Cpp
                 // A reference stored into a native object must go through the runtime's write
                 // barrier so the collector sees the new array. A plain pointer store here would
                 // let the collector miss the reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_corners)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MaLiangGrid.NativeFieldInfoPtr_corners)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -187,7 +187,7 @@ namespace Il2Cpp
                 // A value-type result comes back from il2cpp_runtime_invoke as a boxed object, so
                 // the int is read out of the box. The exception check above must come first,
                 // because after a native exception there is no usable box to unbox.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -250,12 +250,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CircleOutline.NativeFieldInfoPtr_outlineWidth));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CircleOutline.NativeFieldInfoPtr_outlineWidth));
                 return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CircleOutline.NativeFieldInfoPtr_outlineWidth)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CircleOutline.NativeFieldInfoPtr_outlineWidth)) = value;
             }
         }
     }

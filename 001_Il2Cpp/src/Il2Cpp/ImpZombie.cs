@@ -401,7 +401,7 @@ public partial class ImpZombie : Zombie
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed and read. A zero result
 			// pointer would make this read invalid.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		/// <summary>
@@ -583,7 +583,7 @@ public partial class ImpZombie : Zombie
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// As in the other MoveNext, the boxed bool result is unboxed and read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		public unsafe global::Il2CppSystem.Object GenericCurrent

@@ -316,7 +316,7 @@ namespace Il2Cpp
                 // plain pointer write, so the native garbage collector sees the new reference.
                 // Assigning null stores a zero pointer. The other reference setters below follow
                 // the same rule.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cdMask)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cdMask)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe GameObject defaultParent
@@ -330,7 +330,7 @@ namespace Il2Cpp
             {
                 IntPtr pointer = Pointer;
                 // Same write-barrier rule as cdMask.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultParent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultParent)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Mouse mouse
@@ -344,7 +344,7 @@ namespace Il2Cpp
             {
                 IntPtr pointer = Pointer;
                 // Same write-barrier rule as cdMask.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouse)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Collider2D col
@@ -358,7 +358,7 @@ namespace Il2Cpp
             {
                 IntPtr pointer = Pointer;
                 // Same write-barrier rule as cdMask.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Board board
@@ -372,7 +372,7 @@ namespace Il2Cpp
             {
                 IntPtr pointer = Pointer;
                 // Same write-barrier rule as cdMask.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe float coolSpeed

@@ -41,7 +41,7 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			// The offset is asked of the runtime on each access and added to the object's base
 			// address.
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col)));
 			// A zero pointer maps to null instead of a wrapper around nothing. Other values go
 			// through the pool, which hands back the managed wrapper for that native object.
 			return (*(System.IntPtr*)intPtr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.Collider2D>(*(System.IntPtr*)intPtr);
@@ -51,7 +51,7 @@ public unsafe partial class InGame_openBag : UIButton
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the write barrier so the native garbage collector records the
 			// new reference. Passing a null value clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -60,11 +60,11 @@ public unsafe partial class InGame_openBag : UIButton
 		get
 		{
 			// The field is read and written as a single byte holding a bool.
-			return *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_busy)));
+			return *(bool*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_busy)));
 		}
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_busy))) = value;
+			*(bool*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_busy))) = value;
 		}
 	}
 
@@ -169,11 +169,11 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			get
 			{
-				return *(int*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___1__state)));
+				return *(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___1__state)));
 			}
 			set
 			{
-				*(int*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___1__state))) = value;
+				*(int*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___1__state))) = value;
 			}
 		}
 
@@ -181,7 +181,7 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___t__builder)));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___t__builder)));
 				// This boxes the struct found at the field's address, and the box is a copy.
 				// Changes made through the returned value do not reach the field, and there is no
 				// setter.
@@ -193,14 +193,14 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___4__this)));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___4__this)));
 				return (*(System.IntPtr*)intPtr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.InGame_openBag>(*(System.IntPtr*)intPtr);
 			}
 			set
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store uses the write barrier, as in col, and a null value clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -208,14 +208,14 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr__buttom_5__2)));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr__buttom_5__2)));
 				return (*(System.IntPtr*)intPtr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.GameObject>(*(System.IntPtr*)intPtr);
 			}
 			set
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store uses the write barrier, as in col, and a null value clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr__buttom_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr__buttom_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -223,7 +223,7 @@ public unsafe partial class InGame_openBag : UIButton
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___u__1)));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.InGame_openBag._ShowCards_d__5.NativeFieldInfoPtr___u__1)));
 				// This is boxed from the field's address as a copy, like __t__builder. Changes to
 				// it are not written back.
 				return new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppCysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, intPtr));

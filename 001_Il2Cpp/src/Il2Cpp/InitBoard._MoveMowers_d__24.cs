@@ -80,7 +80,7 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed as an object, so it has to be unboxed before
                 // it is read.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
             
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__get_Current

@@ -71,7 +71,7 @@ public partial class InitBoard : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero pointer in the slot maps to null. Otherwise the object pool supplies the
 				// managed wrapper for that native object.
 				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<InitBoard>(intPtr2) : null;
@@ -108,7 +108,7 @@ public partial class InitBoard : MonoBehaviour
 			IntPtr intPtr = (IntPtr)(void*)null;
 			// The native method runs on the struct itself, so it receives the unboxed data
 			// pointer, not the box.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr, out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Rethrows any exception the native call reported through exc as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -297,7 +297,7 @@ public partial class InitBoard : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Board>(intPtr2) : null;
 		}
 		set
@@ -312,7 +312,7 @@ public partial class InitBoard : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uI));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<InGameUI>(intPtr2) : null;
 		}
 		set
@@ -436,7 +436,7 @@ public partial class InitBoard : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = (IntPtr)(void*)null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCard_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -451,7 +451,7 @@ public partial class InitBoard : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = (IntPtr)(void*)null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

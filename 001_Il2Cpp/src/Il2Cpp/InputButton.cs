@@ -25,7 +25,7 @@ public partial class InputButton : UIButton
 			// reports for keyCode. Il2CppObjectBaseToPtrNotNull throws if this wrapper has no
 			// native object behind it.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyCode));
-			return *(KeyCode*)(void*)intPtr;
+			return *(KeyCode*)intPtr;
 		}
 		set
 		{

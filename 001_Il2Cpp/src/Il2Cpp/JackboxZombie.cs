@@ -208,7 +208,7 @@ public partial class JackboxZombie : Zombie
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr2);
         }
         set
@@ -216,7 +216,7 @@ public partial class JackboxZombie : Zombie
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector tracks the new
             // reference. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -227,7 +227,7 @@ public partial class JackboxZombie : Zombie
             // Value fields are read straight from the object's memory at the field offset, with no
             // boxing.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSourcePlaying));
-            return *(bool*)(void*)intPtr;
+            return *(bool*)intPtr;
         }
         // No write barrier is needed here, because a bool holds no object reference.
         set
@@ -245,7 +245,7 @@ public partial class JackboxZombie : Zombie
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_popCountDown));
-            return *(float*)(void*)intPtr;
+            return *(float*)intPtr;
         }
         set
         {
@@ -262,7 +262,7 @@ public partial class JackboxZombie : Zombie
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalCountDown));
-            return *(float*)(void*)intPtr;
+            return *(float*)intPtr;
         }
         set
         {

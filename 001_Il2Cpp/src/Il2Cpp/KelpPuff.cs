@@ -24,7 +24,7 @@ public partial class KelpPuff : Plant
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_r);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero field gives null. Otherwise the pool returns a managed wrapper for the native
 			// object.
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<SpriteRenderer>(intPtr2) : null;
@@ -43,7 +43,7 @@ public partial class KelpPuff : Plant
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gold);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Sprite>(intPtr2) : null;
 		}
 		set

@@ -40,7 +40,7 @@ public partial class Kirov_a : Zombie
 			// pointer is not a boxed float.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime returns value types boxed, so the float is read from the box's payload.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -58,7 +58,7 @@ public partial class Kirov_a : Zombie
 			void** intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -105,7 +105,7 @@ public partial class Kirov_a : Zombie
 		*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(0)]

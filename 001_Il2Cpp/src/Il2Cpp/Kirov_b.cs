@@ -26,7 +26,7 @@ public partial class Kirov_b : Kirov_a
 			void** intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CrashNeedCount_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -23,7 +23,7 @@ public partial class LanternSplit : LanternPea
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TargetCount_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Rethrows any native exception as a managed one before the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
     }
 

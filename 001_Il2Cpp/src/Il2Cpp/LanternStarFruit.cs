@@ -22,8 +22,8 @@ public partial class LanternStarFruit : StarFruit
         {
             // The field's native offset is added to the object's address, and the raw reference
             // stored there is read.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             ParticleSystem result;
             // A zero pointer becomes null rather than a wrapper around nothing.
             if (intPtr2 == IntPtr.Zero)
@@ -42,7 +42,7 @@ public partial class LanternStarFruit : StarFruit
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector sees the new reference.
             // A null value stores a zero pointer, which the getter reads back as null.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightShine)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -51,7 +51,7 @@ public partial class LaunchEffect : ZombieEffect
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field address is the object pointer plus the native field offset. With an offset
             // of 16, the byte 16 past the object start is read.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LaunchEffect.NativeFieldInfoPtr_state));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LaunchEffect.NativeFieldInfoPtr_state));
             // Reads native memory directly, so the value is never cached on the managed side.
             return *(bool*)ptr;
         }
@@ -60,7 +60,7 @@ public partial class LaunchEffect : ZombieEffect
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes straight into native memory; no native logic runs on the change.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LaunchEffect.NativeFieldInfoPtr_state));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LaunchEffect.NativeFieldInfoPtr_state));
             *(bool*)ptr = value;
         }
     }

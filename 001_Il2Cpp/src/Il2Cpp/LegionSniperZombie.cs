@@ -76,7 +76,7 @@ public partial class LegionSniperZombie : Zombie
 		// was never produced.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// Unboxing yields a pointer to the bool inside the box, which is read once and returned.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	[CallerCount(0)]
@@ -244,7 +244,7 @@ public partial class LegionSniperZombie : Zombie
 			// native reference, and the bool result comes back boxed.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__AnimShoot_b__4_0_Internal_Boolean_Plant_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 }

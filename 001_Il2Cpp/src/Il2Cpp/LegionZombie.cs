@@ -255,7 +255,7 @@ public class LegionZombie : Zombie
 			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_particle);
 			// A zero native pointer comes back as null. Otherwise the pool supplies a wrapper for
 			// that pointer.
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ParticleSystem>(*(IntPtr*)(void*)intPtr) : null;
+			return (!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ParticleSystem>(*(IntPtr*)intPtr) : null;
 		}
 		set
 		{
@@ -314,7 +314,7 @@ public class LegionZombie : Zombie
 			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie.NativeFieldInfoPtr_teammate);
 			// A zero pointer in the native field means there is no teammate, and the getter yields
 			// null.
-			return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)(void*)intPtr) : null;
+			return (!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)intPtr) : null;
 		}
 		set
 		{
@@ -452,7 +452,7 @@ public class LegionZombie : Zombie
 			get
 			{
 				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___2__current);
-				return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(*(IntPtr*)(void*)intPtr) : null;
+				return (!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(*(IntPtr*)intPtr) : null;
 			}
 			set
 			{
@@ -469,7 +469,7 @@ public class LegionZombie : Zombie
 			{
 				// A zero pointer here yields null instead of a LegionZombie wrapper.
 				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LegionZombie._DelayExplode_d__21.NativeFieldInfoPtr___4__this);
-				return (!(*(IntPtr*)(void*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)(void*)intPtr) : null;
+				return (!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LegionZombie>(*(IntPtr*)intPtr) : null;
 			}
 			set
 			{

@@ -80,7 +80,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_board));
-                IntPtr objectPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr objectPtr = *(IntPtr*)fieldAddress;
                 Board result;
                 if (objectPtr == IntPtr.Zero)
                 {
@@ -108,7 +108,7 @@ namespace Il2Cpp
                 // timer is read and written in place as a native float, so a write is seen by the
                 // next native Update.
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LightShadowManager.NativeFieldInfoPtr_timer));
-                return *(float*)(void*)fieldAddress;
+                return *(float*)fieldAddress;
             }
             set
             {

@@ -178,7 +178,7 @@ public partial class LoseMenuBtn : MonoBehaviour
             // A reference store into a managed heap object goes through the GC write barrier. A
             // raw pointer write would hide the new reference from the collector. A null value
             // stores zero, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

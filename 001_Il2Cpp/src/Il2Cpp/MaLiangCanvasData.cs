@@ -115,7 +115,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Revision_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -132,7 +132,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanUndo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -146,7 +146,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanRedo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -304,7 +304,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Texture_k__BackingField);
-			IntPtr val = *(IntPtr*)(void*)intPtr;
+			IntPtr val = *(IntPtr*)intPtr;
 			Texture2D result;
 			if (val != IntPtr.Zero)
 			{
@@ -332,12 +332,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Revision_k__BackingField);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Revision_k__BackingField);
-			*(int*)(void*)intPtr = value;
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -350,12 +350,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color);
-			return *(Color32*)(void*)intPtr;
+			return *(Color32*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color);
-			*(Color32*)(void*)intPtr = value;
+			*(Color32*)intPtr = value;
 		}
 	}
 
@@ -364,12 +364,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius);
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Radius);
-			*(int*)(void*)intPtr = value;
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -378,12 +378,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Eraser);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Eraser);
-			*(bool*)(void*)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -396,7 +396,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pixels);
-			IntPtr val = *(IntPtr*)(void*)intPtr;
+			IntPtr val = *(IntPtr*)intPtr;
 			Il2CppStructArray<Color32> result;
 			if (val != IntPtr.Zero)
 			{
@@ -422,7 +422,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undo);
-			IntPtr val = *(IntPtr*)(void*)intPtr;
+			IntPtr val = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<Color32>> result;
 			if (val != IntPtr.Zero)
 			{
@@ -447,7 +447,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_redo);
-			IntPtr val = *(IntPtr*)(void*)intPtr;
+			IntPtr val = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<Il2CppStructArray<Color32>> result;
 			if (val != IntPtr.Zero)
 			{
@@ -469,12 +469,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_painting);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_painting);
-			*(bool*)(void*)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -487,12 +487,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previous);
-			return *(Vector2*)(void*)intPtr;
+			return *(Vector2*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previous);
-			*(Vector2*)(void*)intPtr = value;
+			*(Vector2*)intPtr = value;
 		}
 	}
 
@@ -501,12 +501,12 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasPrevious);
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasPrevious);
-			*(bool*)(void*)intPtr = value;
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -515,7 +515,7 @@ public partial class MaLiangCanvasData : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeBase);
-			IntPtr val = *(IntPtr*)(void*)intPtr;
+			IntPtr val = *(IntPtr*)intPtr;
 			Il2CppStructArray<Color32> result;
 			if (val != IntPtr.Zero)
 			{

@@ -25,7 +25,7 @@ public partial class MaLiangCanvasData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr val = *(IntPtr*)(void*)intPtr;
+				IntPtr val = *(IntPtr*)intPtr;
 				MaLiangCanvasData result;
 				if (val != IntPtr.Zero)
 				{
@@ -47,12 +47,12 @@ public partial class MaLiangCanvasData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
-				return *(Color32*)(void*)intPtr;
+				return *(Color32*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
-				*(Color32*)(void*)intPtr = value;
+				*(Color32*)intPtr = value;
 			}
 		}
 
@@ -64,7 +64,7 @@ public partial class MaLiangCanvasData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queue);
-				IntPtr val = *(IntPtr*)(void*)intPtr;
+				IntPtr val = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.Queue<int> result;
 				if (val != IntPtr.Zero)
 				{

@@ -102,7 +102,7 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // This reads the bool from inside the box. The boxed object itself is never handed
                 // to the caller.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -122,7 +122,7 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The Color comes back boxed and is copied out of the box by value, so changing
                 // the result does not change the picker.
-                return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -197,7 +197,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_menu);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 // A zero pointer means the native field is unset. It is returned as null instead
                 // of being wrapped.
                 if (objectField == (IntPtr)0)
@@ -225,7 +225,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_saturationValue);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (RawImage)null;
@@ -247,7 +247,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_hueStrip);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (RawImage)null;
@@ -269,7 +269,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_colorMarker);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (RectTransform)null;
@@ -291,7 +291,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_hueMarker);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (RectTransform)null;
@@ -313,7 +313,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_hexLabel);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (TextMeshProUGUI)null;
@@ -335,7 +335,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_currentColor);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (Image)null;
@@ -354,7 +354,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_OnChanged);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (Il2CppSystem.Action<Color>)null;
@@ -398,7 +398,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_colorTexture);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (Texture2D)null;
@@ -420,7 +420,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_hueTexture);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (Texture2D)null;
@@ -498,7 +498,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaLiangColorPicker.NativeFieldInfoPtr_colorPixels);
-                IntPtr objectField = *(IntPtr*)(void*)fieldPtr;
+                IntPtr objectField = *(IntPtr*)fieldPtr;
                 if (objectField == (IntPtr)0)
                 {
                     return (Il2CppStructArray<Color32>)null;

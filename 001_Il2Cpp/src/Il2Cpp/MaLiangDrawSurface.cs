@@ -171,7 +171,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed int. Unboxing gives the address of the value, which
 			// is copied out here.
-			return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -188,7 +188,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			void* array = default(void*);
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsShape_Private_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &array, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -257,7 +257,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result comes back boxed. The Vector2 is copied out of the box, so the caller owns an
 		// independent value.
-		return *(UnityEngine.Vector2*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(UnityEngine.Vector2*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -370,9 +370,9 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 		{
 			// The field offset is looked up on every access and added to the object's native
 			// address.
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MaLiangCanvasData>(intPtr) : null;
 		}
 		set
@@ -381,7 +381,7 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference. The int and Vector2 fields below hold no references and are written
 			// in place.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Drawing_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -468,13 +468,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tool_k__BackingField));
-			return *(int*)(void*)pointer;
+			return *(int*)pointer;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tool_k__BackingField)) = value;
 		}
 	}
@@ -488,15 +488,15 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<UnityEngine.Color>>(intPtr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnColorPicked)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -508,15 +508,15 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.RectTransform>(intPtr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rect)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -528,13 +528,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointer));
-			return *(int*)(void*)pointer;
+			return *(int*)pointer;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointer)) = value;
 		}
 	}
@@ -547,13 +547,13 @@ public class MaLiangDrawSurface : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			IntPtr pointer = (IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			IntPtr pointer = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeStart));
-			return *(UnityEngine.Vector2*)(void*)pointer;
+			return *(UnityEngine.Vector2*)pointer;
 		}
 		set
 		{
-			*(UnityEngine.Vector2*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+			*(UnityEngine.Vector2*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 				+ global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shapeStart)) = value;
 		}
 	}

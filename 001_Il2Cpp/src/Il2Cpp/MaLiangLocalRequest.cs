@@ -37,7 +37,7 @@ public partial class MaLiangLocalRequest : Il2CppSystem.Object
         get
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_request));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr intPtr = *(IntPtr*)num;
             UnityWebRequest val;
             // A zero pointer means no object is stored, so null is returned instead of a wrapper.
             if (!(intPtr == IntPtr.Zero))
@@ -62,7 +62,7 @@ public partial class MaLiangLocalRequest : Il2CppSystem.Object
         get
         {
             nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operation));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr intPtr = *(IntPtr*)num;
             UnityWebRequestAsyncOperation val;
             if (!(intPtr == IntPtr.Zero))
             {
@@ -100,7 +100,7 @@ public partial class MaLiangLocalRequest : Il2CppSystem.Object
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed bool, which is unboxed to read the value.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 

@@ -221,7 +221,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
             // The store goes through the runtime's write barrier instead of a plain pointer write,
             // so the garbage collector learns of the new reference. A raw write could let the
             // native string be collected while this field still points at it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enumName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enumName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -234,7 +234,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -278,7 +278,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -291,7 +291,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -316,7 +316,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appearance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appearance)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -341,7 +341,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_candidates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_candidates)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -469,7 +469,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enumName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enumName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -482,7 +482,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -692,7 +692,7 @@ public class MaLiangRecognitionResult : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -162,6 +162,6 @@ public abstract partial class MapData_cs : Il2CppSystem.Object
 		// Turns a native exception into a managed one before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The runtime returns the enum boxed, so it is unboxed and read as a SceneType.
-		return *(SceneType*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+		return *(SceneType*)IL2CPP.il2cpp_object_unbox(num2);
 	}
 }

@@ -144,7 +144,7 @@ public class MelonNut : WallNut
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime hands value-type results back boxed, so the enum is read from the unboxed
 		// data.
-		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(BulletType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -325,7 +325,7 @@ public class MelonNut : WallNut
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckBullet_b__12_0_Internal_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static __c()
@@ -398,15 +398,15 @@ public class MelonNut : WallNut
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalBullet));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (*(IntPtr*)(void*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<Bullet>(intPtr) : null;
+				IntPtr intPtr = *(IntPtr*)num;
+				return (*(IntPtr*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<Bullet>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the GC write barrier so the collector sees
 				// the new reference. A null value stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalBullet)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalBullet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -415,13 +415,13 @@ public class MelonNut : WallNut
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (*(IntPtr*)(void*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<MelonNut>(intPtr) : null;
+				IntPtr intPtr = *(IntPtr*)num;
+				return (*(IntPtr*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<MelonNut>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -533,13 +533,13 @@ public class MelonNut : WallNut
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (*(IntPtr*)(void*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+				IntPtr intPtr = *(IntPtr*)num;
+				return (*(IntPtr*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -548,13 +548,13 @@ public class MelonNut : WallNut
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (*(IntPtr*)(void*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<MelonNut>(intPtr) : null;
+				IntPtr intPtr = *(IntPtr*)num;
+				return (*(IntPtr*)num != IntPtr.Zero) ? Il2CppObjectPool.Get<MelonNut>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -607,7 +607,7 @@ public class MelonNut : WallNut
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// MoveNext's bool comes back boxed. True means the iterator has produced another item,
 			// readable through Current.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>

@@ -39,12 +39,12 @@ public partial class MissionData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
-			return *(AdvantureLevel*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+			return *(AdvantureLevel*)ptr;
 		}
 		set
 		{
-			*(AdvantureLevel*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+			*(AdvantureLevel*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
 		}
 	}
 
@@ -55,12 +55,12 @@ public partial class MissionData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result));
-			return *(MissionResult*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result));
+			return *(MissionResult*)ptr;
 		}
 		set
 		{
-			*(MissionResult*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result)) = value;
+			*(MissionResult*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result)) = value;
 		}
 	}
 
@@ -70,7 +70,7 @@ public partial class MissionData : Il2CppSystem.Object
 		{
 			// A zero pointer becomes null. Otherwise the pool supplies a wrapper for the native
 			// list.
-			IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedResult));
+			IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedResult));
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<MissionResult>>(ptr);
 		}
 		set
@@ -78,7 +78,7 @@ public partial class MissionData : Il2CppSystem.Object
 			var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Replacing the list reference goes through the write barrier because the field holds
 			// an object reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedResult))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ((IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedResult))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -143,7 +143,7 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Only reached when no exception was raised. The boxed value is then read straight
                 // from its payload.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             [CallerCount(0)]
@@ -156,7 +156,7 @@ namespace Il2Cpp
                 // Same call shape as the method above, bound to the second method handle.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.MixBomb.__c__DisplayClass1_0.NativeMethodInfoPtr__AttributeEvent_b__1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             public __c__DisplayClass1_0(IntPtr pointer) : base(pointer)

@@ -25,7 +25,7 @@ public partial class ModularizationUI : MonoBehaviour
 			// The field is read at this object's native address plus the field offset; this needs
 			// a live native object behind the wrapper.
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu);
-			nint num = *(nint*)(void*)obj;
+			nint num = *(nint*)obj;
 			BaseMenu result;
 			if (num != 0)
 			{
@@ -44,7 +44,7 @@ public partial class ModularizationUI : MonoBehaviour
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the GC write barrier so the native collector tracks the new
 			// reference; a plain store at the offset would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingMenu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

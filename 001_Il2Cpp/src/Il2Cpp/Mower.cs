@@ -45,7 +45,7 @@ public partial class Mower : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the int boxed. It is unboxed and read as a 4-byte int, so the
             // native getter must keep returning Int32.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

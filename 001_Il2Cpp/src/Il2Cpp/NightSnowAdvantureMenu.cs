@@ -70,7 +70,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitLevels_b__2_0_Internal_Boolean_TheButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native invoke returns a boxed bool, which is unboxed and read in place.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		public static unsafe global::Il2Cpp.NightSnowAdvantureMenu.__c __9
@@ -161,12 +161,12 @@ public class NightSnowAdvantureMenu : BaseMenu
 			get
 			{
 				// The field offset is queried from the runtime on every access, not cached.
-				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID));
-				return *(int*)(void*)addr;
+				nint addr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID));
+				return *(int*)addr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelID)) = value;
 			}
 		}
 
@@ -174,8 +174,8 @@ public class NightSnowAdvantureMenu : BaseMenu
 		{
 			get
 			{
-				nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num = *(nint*)(void*)addr;
+				nint addr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = *(nint*)addr;
 				return (num != 0) ? Il2CppObjectPool.Get<global::Il2Cpp.NightSnowAdvantureMenu>(num) : null;
 			}
 			set
@@ -183,7 +183,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier rule as the levels setter, because this field holds an object
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -202,8 +202,8 @@ public class NightSnowAdvantureMenu : BaseMenu
 	{
 		get
 		{
-			nint addr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
-			nint num = *(nint*)(void*)addr;
+			nint addr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels));
+			nint num = *(nint*)addr;
 			// A zero native pointer maps to null. Otherwise the pool hands back a wrapper for that
 			// address.
 			return (num != 0) ? Il2CppObjectPool.Get<List<TheButton>>(num) : null;
@@ -213,7 +213,7 @@ public class NightSnowAdvantureMenu : BaseMenu
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new list. A raw pointer write could let it be collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levels)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -38,7 +38,7 @@ public partial class NormalZombie : Zombie
         var __pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_duck));
         // A zero slot becomes null. Any other value is wrapped as a managed GameObject through the
         // object pool.
-        __result = *(IntPtr*) (void*) __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(*(IntPtr*) (void*) __pointer);
+        __result = *(IntPtr*) __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(*(IntPtr*) __pointer);
         return __result;
     }
     set {

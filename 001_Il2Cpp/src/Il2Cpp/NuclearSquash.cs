@@ -46,7 +46,7 @@ namespace Il2Cpp
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed Vector2. Unboxing yields a pointer into that
 				// box, and the struct is copied out by value.
-				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 

@@ -45,7 +45,7 @@ public partial class NutPumpkin : Pumpkin
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nut)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nut)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -40,12 +40,12 @@ public partial class ObsidianPotatoNut : UltimateTallNut
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is fetched on each access and added to the object's base address.
 			// Casting through uint keeps it unsigned when it is widened.
-			return *(float*)((IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storgedDamage))).ToPointer();
+			return *(float*)((IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storgedDamage))).ToPointer();
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storgedDamage))).ToPointer() = value;
+			*(float*)((IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storgedDamage))).ToPointer() = value;
 		}
 	}
 

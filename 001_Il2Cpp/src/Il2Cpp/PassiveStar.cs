@@ -64,7 +64,7 @@ public class PassiveStar : MonoBehaviour
 			// Reads the reference stored at the mask field's offset. A zero reference returns
 			// null.
 			IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mask));
-			IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
+			IntPtr intPtr2 = *(IntPtr*) intPtr;
 			return intPtr2 == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		set
@@ -81,7 +81,7 @@ public class PassiveStar : MonoBehaviour
 		{
 			// Same read as mask: a zero reference gives null.
 			IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
-			IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
+			IntPtr intPtr2 = *(IntPtr*) intPtr;
 			return intPtr2 == IntPtr.Zero ? (RectTransform) null : Il2CppObjectPool.Get<RectTransform>(intPtr2);
 		}
 		set

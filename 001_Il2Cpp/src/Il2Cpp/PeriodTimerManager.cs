@@ -76,7 +76,7 @@ namespace Il2Cpp
 					// The field offset is looked up on every access and added to the object's
 					// native base address.
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval);
-					return *(Single*)(void*) ptr;
+					return *(Single*)ptr;
 				}
 				set {
 				*(Single*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)) = value;
@@ -87,7 +87,7 @@ namespace Il2Cpp
 			{
 				get {
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingTime);
-					return *(Single*)(void*) ptr;
+					return *(Single*)ptr;
 				}
 				set {
 				*(Single*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingTime)) = value;
@@ -100,7 +100,7 @@ namespace Il2Cpp
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action);
 					// A zero field value maps to null. Otherwise the pool hands back a wrapper for
 					// the native delegate.
-					return *(IntPtr*) (void*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*) (void*) ptr);
+					return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(*(IntPtr*) ptr);
 				}
 				set {
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -115,7 +115,7 @@ namespace Il2Cpp
 			{
 				get {
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycle);
-					return *(bool*)(void*) ptr;
+					return *(bool*)ptr;
 				}
 				set {
 				*(bool*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycle)) = value;
@@ -126,7 +126,7 @@ namespace Il2Cpp
 			{
 				get {
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_end);
-					return *(bool*)(void*) ptr;
+					return *(bool*)ptr;
 				}
 				set {
 				*(bool*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_end)) = value;
@@ -137,7 +137,7 @@ namespace Il2Cpp
 			{
 				get {
 					var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposed);
-					return *(bool*)(void*) ptr;
+					return *(bool*)ptr;
 				}
 				set {
 				*(bool*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disposed)) = value;
@@ -199,7 +199,7 @@ namespace Il2Cpp
 		{
 			get {
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timers);
-				return *(IntPtr*) (void*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Timer>>(*(IntPtr*) (void*) ptr);
+				return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Timer>>(*(IntPtr*) ptr);
 			}
 			set {
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -121,7 +121,7 @@ public partial class PetHorse : MiniPet
         {
             // The field address is the native object pointer plus the field's offset, and the slot
             // holds a raw object pointer.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horsePrefab));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horsePrefab));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             GameObject result;
             // A zero slot maps to null instead of a wrapper.
@@ -140,7 +140,7 @@ public partial class PetHorse : MiniPet
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a plain pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horsePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horsePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -219,14 +219,14 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 // The state is read as a raw int at the field's offset; there is no wrapper object
                 // for it.
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
         
@@ -234,7 +234,7 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 // il2cpp_value_box copies the builder out of the field into a new box. Changes
                 // made through the returned wrapper do not reach this state machine, and there is
                 // no setter.
@@ -246,7 +246,7 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horse));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horse));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 GameObject result;
                 if (intPtr2 == (IntPtr)0)
@@ -263,7 +263,7 @@ public partial class PetHorse : MiniPet
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier store as horsePrefab, applied to the boxed struct's field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horse)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horse)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -271,7 +271,7 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 PetHorse result;
                 if (intPtr2 == (IntPtr)0)
@@ -287,7 +287,7 @@ public partial class PetHorse : MiniPet
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -295,12 +295,12 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
             }
         }
         
@@ -312,7 +312,7 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetZombies_5__2));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetZombies_5__2));
                 // A zero slot means the set has not been created yet and yields null.
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.HashSet<Zombie> result;
@@ -329,7 +329,7 @@ public partial class PetHorse : MiniPet
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetZombies_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetZombies_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -337,7 +337,7 @@ public partial class PetHorse : MiniPet
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 // Like the builder, the awaiter comes back as a boxed copy of the field, so it is
                 // read-only from here.
                 return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));

@@ -86,7 +86,7 @@ public partial class PetImp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native invoke returns value types boxed, so the bool must be unboxed before it is
 			// read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public __c(nint pointer)

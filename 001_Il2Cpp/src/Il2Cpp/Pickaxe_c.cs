@@ -86,12 +86,12 @@ public class Pickaxe_c : Pickaxe_b
             // A value-type field is read in place at its native offset, so no write barrier is
             // needed in the setter.
             var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
-            return *(Boolean*)(void*)intPtr;
+            return *(Boolean*)intPtr;
         }
         set
         {
             var intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
-            *(Boolean*)(void*)intPtr = value;
+            *(Boolean*)intPtr = value;
         }
     }
 

@@ -46,7 +46,7 @@ public partial class Plant : Entity
 			// game's garbage collector records the new reference. A raw store could leave the
 			// referenced plant looking unreachable. A null value becomes a zero pointer, which
 			// clears the link.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_snakeNext)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_snakeNext)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -71,7 +71,7 @@ public partial class Plant : Entity
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Only this plant's field changes. The other plant's snakeNext is left as it was, so
 			// callers must update both sides to keep the chain consistent in both directions.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_snakePre)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_snakePre)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -98,7 +98,7 @@ public partial class Plant : Entity
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -125,7 +125,7 @@ public partial class Plant : Entity
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_connectPlant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_connectPlant)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -148,7 +148,7 @@ public partial class Plant : Entity
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_jalapuff)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Plant.NativeFieldInfoPtr_jalapuff)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

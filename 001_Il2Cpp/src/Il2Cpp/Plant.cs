@@ -239,7 +239,7 @@ public partial class Plant : Entity
 		// The invoke returns value types boxed. Unbox yields a pointer to the payload, which must
 		// be read as the exact native return type. This comes after the exception check because
 		// result is not valid when exc is set.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -287,7 +287,7 @@ public partial class Plant : Entity
 		IntPtr exc;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant.NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(14040)]
@@ -335,7 +335,7 @@ public partial class Plant : Entity
 		IntPtr exc;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant.NativeMethodInfoPtr_OnEat_Public_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe virtual PlantType PreviewType
@@ -349,7 +349,7 @@ public partial class Plant : Entity
 			// reported.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant.NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -363,7 +363,7 @@ public partial class Plant : Entity
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Plant.NativeMethodInfoPtr_get_AttributeCountdownMaximum_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -376,7 +376,7 @@ public partial class Plant : Entity
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Plant.NativeMethodInfoPtr_get_AttributeCountdown_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -391,7 +391,7 @@ public partial class Plant : Entity
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Plant.NativeMethodInfoPtr_get_Active_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -407,7 +407,7 @@ public partial class Plant : Entity
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The BoxType value is read straight from the unboxed memory, so its underlying size
 			// must match the native enum.
-			return *(BoxType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(BoxType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -436,7 +436,7 @@ public partial class Plant : Entity
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant.NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

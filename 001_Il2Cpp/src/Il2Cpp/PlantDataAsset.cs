@@ -41,8 +41,8 @@ public partial class PlantDataAsset : ScriptableObject
 				// The address is the native object pointer plus the field's offset. The offset is
 				// fetched on every access, so the field handle from the static constructor must be
 				// set first.
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 			}
 			set
 			{
@@ -50,7 +50,7 @@ public partial class PlantDataAsset : ScriptableObject
 				// Reference fields go through the runtime's write barrier so its garbage collector
 				// registers the new string. A plain pointer store here could leave the string
 				// collected while the field still points at it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)(void*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -58,12 +58,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
-				return *(float*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
+				return *(float*)num;
 			}
 			set
 			{
-				*(float*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval))) = value;
+				*(float*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval))) = value;
 			}
 		}
 
@@ -71,12 +71,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_produceInterval));
-				return *(float*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_produceInterval));
+				return *(float*)num;
 			}
 			set
 			{
-				*(float*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_produceInterval))) = value;
+				*(float*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_produceInterval))) = value;
 			}
 		}
 
@@ -84,12 +84,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDamage));
-				return *(int*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDamage));
+				return *(int*)num;
 			}
 			set
 			{
-				*(int*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDamage))) = value;
+				*(int*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackDamage))) = value;
 			}
 		}
 
@@ -97,12 +97,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth));
-				return *(int*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth));
+				return *(int*)num;
 			}
 			set
 			{
-				*(int*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth))) = value;
+				*(int*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth))) = value;
 			}
 		}
 
@@ -110,12 +110,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
-				return *(float*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
+				return *(float*)num;
 			}
 			set
 			{
-				*(float*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd))) = value;
+				*(float*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd))) = value;
 			}
 		}
 
@@ -123,12 +123,12 @@ public partial class PlantDataAsset : ScriptableObject
 		{
 			get
 			{
-				nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
-				return *(int*)(void*)num;
+				nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost));
+				return *(int*)num;
 			}
 			set
 			{
-				*(int*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost))) = value;
+				*(int*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cost))) = value;
 			}
 		}
 
@@ -180,12 +180,12 @@ public partial class PlantDataAsset : ScriptableObject
 	{
 		get
 		{
-			nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats));
-			return *(bool*)(void*)num;
+			nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats));
+			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)(void*)((nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats))) = value;
+			*(bool*)(void*)((nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStats))) = value;
 		}
 	}
 
@@ -197,8 +197,8 @@ public partial class PlantDataAsset : ScriptableObject
 	{
 		get
 		{
-			nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-			IntPtr ptr = *(IntPtr*)(void*)num;
+			nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+			IntPtr ptr = *(IntPtr*)num;
 			PlantValues result;
 			// An unset native field reads as null. Otherwise the pool hands back a wrapper for
 			// that pointer.
@@ -217,7 +217,7 @@ public partial class PlantDataAsset : ScriptableObject
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null value becomes a zero pointer and clears the native field. The barrier is
 			// needed for the same reason as for strings.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)(void*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -225,13 +225,13 @@ public partial class PlantDataAsset : ScriptableObject
 	{
 		get
 		{
-			nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+			nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)(void*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notes)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -239,13 +239,13 @@ public partial class PlantDataAsset : ScriptableObject
 	{
 		get
 		{
-			nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+			nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)(void*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -257,8 +257,8 @@ public partial class PlantDataAsset : ScriptableObject
 	{
 		get
 		{
-			nint num = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories));
-			IntPtr ptr = *(IntPtr*)(void*)num;
+			nint num = (nint)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories));
+			IntPtr ptr = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.List<string> result;
 			if (!(ptr == IntPtr.Zero))
 			{
@@ -273,7 +273,7 @@ public partial class PlantDataAsset : ScriptableObject
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)(void*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(((byte*)intPtr) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_categories)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,7 +296,7 @@ public partial class PlantDataAsset : ScriptableObject
 			// a usable object.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned pointer addresses the boxed value's payload, which is read as the enum.
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(source);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(source);
 		}
 	}
 
@@ -324,7 +324,7 @@ public partial class PlantDataAsset : ScriptableObject
 			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasStats_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed bool is unboxed only after the exception check has passed.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(source);
 		}
 	}
 
@@ -338,7 +338,7 @@ public partial class PlantDataAsset : ScriptableObject
 			IntPtr exc = default(IntPtr);
 			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_get_Layer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Layer*)(void*)IL2CPP.il2cpp_object_unbox(source);
+			return *(Layer*)IL2CPP.il2cpp_object_unbox(source);
 		}
 	}
 

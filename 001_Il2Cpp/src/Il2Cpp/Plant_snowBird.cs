@@ -61,12 +61,12 @@ public partial class Plant_snowBird : Plantwalker
             // The field is read in place at its native offset. The NotNull conversion throws if
             // this proxy has no native object behind it.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_be));
-            return *(bool*)(void*)intPtr;
+            return *(bool*)intPtr;
         }
         set
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_be));
-            *(bool*)(void*)intPtr = value;
+            *(bool*)intPtr = value;
         }
     }
 
@@ -76,7 +76,7 @@ public partial class Plant_snowBird : Plantwalker
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_changeSprite));
             // The field holds a raw native reference.
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             GameObject gameObject;
             // A zero pointer means the field is unset. It maps to null instead of a wrapper around
             // address zero.
@@ -95,7 +95,7 @@ public partial class Plant_snowBird : Plantwalker
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference. A null value is written as a zero pointer, which clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_changeSprite)));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Plant_snowBird.NativeFieldInfoPtr_changeSprite)));
         }
     }
 
@@ -113,7 +113,7 @@ public partial class Plant_snowBird : Plantwalker
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Plant_snowBird.NativeMethodInfoPtr_get_Reverse_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value-type results boxed. The bool is read out of the box.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -49,7 +49,7 @@ public partial class PoisonEffect : ZombieEffect
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the float at object pointer plus field offset; with an offset of 20, the bytes
             // at object start plus 20 are read.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_duration));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_duration));
             return *(float*)ptr;
         }
 
@@ -58,7 +58,7 @@ public partial class PoisonEffect : ZombieEffect
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Any float, including a negative value or NaN, is stored exactly as given; nothing
             // here checks the range.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_duration));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_duration));
             *(float*)ptr = value;
         }
     }
@@ -69,7 +69,7 @@ public partial class PoisonEffect : ZombieEffect
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Read live from native memory, so each call sees the latest native value.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_timer));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_timer));
             return *(float*)ptr;
         }
 
@@ -77,7 +77,7 @@ public partial class PoisonEffect : ZombieEffect
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes directly into native memory, with no native logic run on the change.
-            var ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_timer));
+            var ptr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PoisonEffect.NativeFieldInfoPtr_timer));
             *(float*)ptr = value;
         }
     }

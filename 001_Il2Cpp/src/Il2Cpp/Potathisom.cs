@@ -145,7 +145,7 @@ public class Potathisom : PotatoMine
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native result arrives boxed and must be unboxed to read the bool. Any exception
 			// has already been raised above, so a failed call never reaches this unbox.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 
 		public __c(IntPtr pointer) : base(pointer)

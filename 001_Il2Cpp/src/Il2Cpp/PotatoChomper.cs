@@ -36,7 +36,7 @@ public partial class PotatoChomper : Chomper
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the float boxed, so the result is unboxed and read as a 4-byte
 			// float.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 

@@ -153,7 +153,7 @@ public class PreludeMusic : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back the bool as a boxed native object, so the pointer is unboxed
             // and read as a bool rather than compared to zero.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>

@@ -34,12 +34,12 @@ public class ProtalZombie : DoorZombie
 			// The field offset is looked up from the runtime on every access and applied to the
 			// native object address. The NotNull conversion keeps this pointer arithmetic off a
 			// wrapper that has no native object.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount));
+			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootCount)) = value;
 		}
 	}
 

@@ -121,7 +121,7 @@ namespace Il2Cpp
             {
                 // The field offset is looked up on every access, and the stored reference is then
                 // read straight from the object's memory.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particle));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particle));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 // A zero reference maps to null rather than to a wrapper around nothing.
                 return ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ParticleSystem>(intPtr2));
@@ -132,7 +132,7 @@ namespace Il2Cpp
                 // Reference stores go through the GC write barrier so the collector tracks the new
                 // reference. A plain pointer write would skip that. A null value stores a zero
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particle)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -142,7 +142,7 @@ namespace Il2Cpp
             {
                 // This is the same raw read as for particle, and a zero reference likewise maps to
                 // null.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particleGroup));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particleGroup));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 return ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SortingGroup>(intPtr2));
             }
@@ -150,7 +150,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // This is written through the write barrier for the same reason as particle.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particleGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuickJacksonZombie.NativeFieldInfoPtr_particleGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

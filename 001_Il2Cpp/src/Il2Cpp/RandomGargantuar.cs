@@ -63,11 +63,11 @@ namespace Il2Cpp
             {
                 // A bool is stored inline in the object, so it is read and written directly at the
                 // field offset. No write barrier is needed because no reference is stored.
-                return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RandomGargantuar.NativeFieldInfoPtr_summon));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RandomGargantuar.NativeFieldInfoPtr_summon));
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RandomGargantuar.NativeFieldInfoPtr_summon)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RandomGargantuar.NativeFieldInfoPtr_summon)) = value;
             }
         }
 

@@ -47,7 +47,7 @@ namespace Il2Cpp
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the GC write barrier so the native collector sees the new
                 // reference. A plain pointer write would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHead)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe int level
@@ -55,12 +55,12 @@ namespace Il2Cpp
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level);
-                return *(int*)(void*)num;
+                return *(int*)num;
             }
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+                *(int*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
             }
         }
         public unsafe bool refreshable
@@ -68,12 +68,12 @@ namespace Il2Cpp
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshable);
-                return *(bool*)(void*)num;
+                return *(bool*)num;
             }
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(sbyte*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshable)) = (value ? ((sbyte)1) : ((sbyte)0));
+                *(sbyte*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshable)) = (value ? ((sbyte)1) : ((sbyte)0));
             }
         }
         /// <summary>

@@ -157,7 +157,7 @@ public partial class ScaryPot : GridItem
 			// native layout of the loaded assembly. Value-type fields like this enum are read and
 			// written in place and need no barrier.
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_thePlantType));
-			return *(PlantType*)(void*)pointer;
+			return *(PlantType*)pointer;
 		}
 		set
 		{
@@ -170,7 +170,7 @@ public partial class ScaryPot : GridItem
 		get
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_theZombieType));
-			return *(ZombieType*)(void*)pointer;
+			return *(ZombieType*)pointer;
 		}
 		set
 		{
@@ -183,7 +183,7 @@ public partial class ScaryPot : GridItem
 		get
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_anim));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			// A zero field means no Animator is assigned, and it reads as null.
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Animator>(intPtr);
 		}
@@ -193,7 +193,7 @@ public partial class ScaryPot : GridItem
 			// Reference fields must be written through the GC write barrier so the native
 			// collector sees the new reference. A plain pointer store could let the object be
 			// freed while it is still referenced. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -203,7 +203,7 @@ public partial class ScaryPot : GridItem
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_hit));
 			// The native bool occupies one byte at the field offset.
-			return *(bool*)(void*)pointer;
+			return *(bool*)pointer;
 		}
 		set
 		{
@@ -216,13 +216,13 @@ public partial class ScaryPot : GridItem
 		get
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_iconSprite));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<SpriteRenderer>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_iconSprite)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_iconSprite)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -231,13 +231,13 @@ public partial class ScaryPot : GridItem
 		get
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_back));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<SpriteRenderer>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_back)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot.NativeFieldInfoPtr_back)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -507,7 +507,7 @@ public partial class ScaryPot : GridItem
 			get
 			{
 				IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot._AllHit_d__9.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)pointer;
+				return *(int*)pointer;
 			}
 			set
 			{
@@ -522,13 +522,13 @@ public partial class ScaryPot : GridItem
 				// This is the value the last MoveNext produced; both Current properties report it
 				// through the native getters.
 				IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot._AllHit_d__9.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr = *(IntPtr*)(void*)pointer;
+				IntPtr intPtr = *(IntPtr*)pointer;
 				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot._AllHit_d__9.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScaryPot._AllHit_d__9.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -189,7 +189,7 @@ public partial class ScaryPotManager : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the enum boxed, so it is unboxed and read as a ZombieType. Any
 		// exception has already been raised above, before this read.
-		return *(ZombieType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(ZombieType*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(1888)]

@@ -145,10 +145,10 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchRT));
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchRT));
                 // Reads the raw object pointer stored in the field. A zero pointer is returned as
                 // null rather than being wrapped.
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 RenderTexture result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -167,7 +167,7 @@ namespace Il2Cpp
                 // Reference fields are stored through the GC write barrier rather than a plain
                 // pointer write, so the collector sees the new reference. Il2CppObjectBaseToPtr,
                 // unlike the NotNull form, accepts null, so assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchRT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchRT)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -175,14 +175,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_width));
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_width));
                 // Value-type field: read directly at its offset. No boxing or GC barrier is
                 // involved.
-                return *(int*)(void*)pointer;
+                return *(int*)pointer;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_width)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_width)) = value;
             }
         }
 
@@ -190,12 +190,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_height));
-                return *(int*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_height));
+                return *(int*)pointer;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_height)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_height)) = value;
             }
         }
 
@@ -203,8 +203,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushTexture));
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushTexture));
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 Texture2D result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -220,7 +220,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store, as for scratchRT. A null texture stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -228,12 +228,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushSize));
-                return *(float*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushSize));
+                return *(float*)pointer;
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushSize)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_brushSize)) = value;
             }
         }
 
@@ -241,12 +241,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_interpolationSteps));
-                return *(int*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_interpolationSteps));
+                return *(int*)pointer;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_interpolationSteps)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_interpolationSteps)) = value;
             }
         }
 
@@ -254,12 +254,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_showDebugLog));
-                return *(bool*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_showDebugLog));
+                return *(bool*)pointer;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_showDebugLog)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_showDebugLog)) = value;
             }
         }
 
@@ -271,12 +271,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchProgress));
-                return *(float*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchProgress));
+                return *(float*)pointer;
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchProgress)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_scratchProgress)) = value;
             }
         }
 
@@ -284,8 +284,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_lockIcon));
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_lockIcon));
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 Image result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -301,7 +301,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store. Null clears the icon reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_lockIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_lockIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -312,7 +312,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_thePlantType));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_thePlantType));
                 // The nullable struct lives inline in the object, so its bytes at the field offset
                 // are boxed into a new native object and then wrapped. The result is a boxed
                 // value, not a view of the field, so changing it does not write back. There is no
@@ -328,7 +328,7 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_theZombieType));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_theZombieType));
                 // Same inline-struct boxing as thePlantType. The result does not write back to the
                 // field.
                 return new Il2CppSystem.Nullable<ZombieType>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ZombieType>>.NativeClassPtr, intPtr));
@@ -339,8 +339,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_image));
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_image));
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 Image result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -356,7 +356,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store. Null clears the reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -364,8 +364,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_tempMaterial));
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_tempMaterial));
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 Material result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -381,7 +381,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store. Null clears the material reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_tempMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_tempMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -389,8 +389,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_rectTransform));
-                IntPtr pointer2 = *(IntPtr*)(void*)pointer;
+                IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_rectTransform));
+                IntPtr pointer2 = *(IntPtr*)pointer;
                 RectTransform result;
                 if ((pointer2 != IntPtr.Zero))
                 {
@@ -406,7 +406,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store. Null clears the reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ScratchCell.NativeFieldInfoPtr_rectTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

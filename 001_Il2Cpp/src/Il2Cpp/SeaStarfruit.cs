@@ -19,7 +19,7 @@ public unsafe partial class SeaStarfruit : StarFruit
 			// again on every access. A proxy with no native object throws here instead of reading
 			// memory.
 			IntPtr intPtr = (IntPtr)((nuint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_growLevel));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		// Any int is written straight into native memory with no range check, and the game reads
 		// the new value from there.

@@ -91,7 +91,7 @@ public partial class SimpleReflector : MonoBehaviour
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
 		}
 	}
 
@@ -106,7 +106,7 @@ public partial class SimpleReflector : MonoBehaviour
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count2)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count2)) = value;
 		}
 	}
 }

@@ -104,7 +104,7 @@ public partial class SniperCattail : CattailPlant
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SniperCattail.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed; it is unboxed to read the value.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(49)]

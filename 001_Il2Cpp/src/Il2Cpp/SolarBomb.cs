@@ -120,7 +120,7 @@ public partial class SolarBomb : MonoBehaviour
             // The field offset is looked up on every access and added to the object's native base
             // address. The slot itself holds a pointer to the board.
             IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer maps to null. Otherwise the pool returns a managed wrapper for the
 			// native object.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr2);
@@ -202,7 +202,7 @@ public partial class SolarBomb : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the bool boxed. Unboxing comes only after the exception
 			// check, so a failed call never reaches this dereference.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 		
         public __c(IntPtr pointer) : base(pointer)

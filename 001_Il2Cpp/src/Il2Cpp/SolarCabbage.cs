@@ -167,8 +167,8 @@ public class SolarCabbage : Il2Cpp.Thrower
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is read from the runtime on every access and added to the native
 			// object's address.
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_back));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_back));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			// A zero slot means the native field is unset and maps to null rather than to a
 			// wrapper around nothing.
 			if (intPtr3 == IntPtr.Zero)
@@ -184,7 +184,7 @@ public class SolarCabbage : Il2Cpp.Thrower
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector see the new reference; a plain
 			// pointer store would skip it. Assigning null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_back)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_back)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -193,8 +193,8 @@ public class SolarCabbage : Il2Cpp.Thrower
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBombPrefab));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBombPrefab));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			if (intPtr3 == IntPtr.Zero)
 			{
 				return null;
@@ -204,7 +204,7 @@ public class SolarCabbage : Il2Cpp.Thrower
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBombPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBombPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

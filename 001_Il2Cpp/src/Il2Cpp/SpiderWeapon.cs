@@ -89,12 +89,12 @@ public partial class SpiderWeapon : AirProjectile
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMindControl);
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMindControl);
-			*(byte*)(void*)value2 = (value ? ((byte)1) : ((byte)0));
+			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -103,7 +103,7 @@ public partial class SpiderWeapon : AirProjectile
 		get
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
-			IntPtr intPtr = *(IntPtr*)(void*)obj;
+			IntPtr intPtr = *(IntPtr*)obj;
 			// A zero field returns null rather than a wrapper.
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Board>(intPtr) : null;
 		}
@@ -123,12 +123,12 @@ public partial class SpiderWeapon : AirProjectile
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageType);
 			// Reads and writes exactly the size of the managed enum. That size must match the
 			// native field, or neighbouring bytes are read or overwritten.
-			return *(DamageType*)(void*)value;
+			return *(DamageType*)value;
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageType);
-			*(DamageType*)(void*)value2 = value;
+			*(DamageType*)value2 = value;
 		}
 	}
 }

@@ -29,7 +29,7 @@ public partial class StarHypno : Plant
 		// result to read.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the bool boxed, so it is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	/// <summary>
@@ -83,7 +83,7 @@ public partial class StarHypno : Plant
 			{
 				// Field offsets come from the runtime, so the layout is never hard-coded here.
 				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
-				IntPtr intPtr = *(IntPtr*)(void*)offset;
+				IntPtr intPtr = *(IntPtr*)offset;
 				// A zero field maps to null; anything else goes through the object pool.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
 			}
@@ -101,7 +101,7 @@ public partial class StarHypno : Plant
 			get
 			{
 				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt);
-				return *(PlantType*)(void*)offset;
+				return *(PlantType*)offset;
 			}
 			set
 			{
@@ -114,7 +114,7 @@ public partial class StarHypno : Plant
 			get
 			{
 				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at);
-				return *(int*)(void*)offset;
+				return *(int*)offset;
 			}
 			set
 			{
@@ -166,7 +166,7 @@ public partial class StarHypno : Plant
 			get
 			{
 				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k);
-				return *(int*)(void*)offset;
+				return *(int*)offset;
 			}
 			set
 			{
@@ -179,7 +179,7 @@ public partial class StarHypno : Plant
 			get
 			{
 				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
-				IntPtr intPtr = *(IntPtr*)(void*)offset;
+				IntPtr intPtr = *(IntPtr*)offset;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c__DisplayClass0_0>(intPtr);
 			}
 			set

@@ -61,7 +61,7 @@ public unsafe partial class Submarine_a : Zombie
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so the result is read from the unboxed payload.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]

@@ -20,8 +20,8 @@ public unsafe partial class Submarine_b : Submarine_a
 		{
 			// Reads the field at its native offset inside the object. A zero pointer becomes null,
 			// and any other value becomes a pooled wrapper.
-			IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletPrefab));
-			IntPtr num2 = *(IntPtr*)(void*)num;
+			IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletPrefab));
+			IntPtr num2 = *(IntPtr*)num;
 			if (!(num2 == IntPtr.Zero))
 			{
 				return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(num2);
@@ -33,7 +33,7 @@ public unsafe partial class Submarine_b : Submarine_a
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the native collector tracks the new
 			// reference. A null value clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletPrefab)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletPrefab)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 

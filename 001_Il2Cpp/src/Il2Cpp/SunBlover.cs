@@ -57,7 +57,7 @@ public partial class SunBlover : Blover
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed, so it is unboxed and read in place.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		[CallerCount(14040)]

@@ -129,7 +129,7 @@ public partial class SunChomper : Chomper
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// runtime_invoke returns the bool boxed. It is unboxed and read in place, so a call
 			// that returned no object cannot be read here.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object agn
@@ -233,7 +233,7 @@ public partial class SunChomper : Chomper
 				// The store goes through the GC write barrier so the native collector sees the new
 				// reference. A raw pointer write here could let the referenced object be collected
 				// or missed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -252,7 +252,7 @@ public partial class SunChomper : Chomper
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as __2__current. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -163,7 +163,7 @@ public partial class SuperGatlingBlover : SuperSnowGatling
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the enum boxed; unboxing reads its value from the returned
 		// object.
-		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(BulletType*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -43,7 +43,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			// This must run before the unbox, because when the native getter throws, val holds no
 			// usable result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(float*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
 
@@ -61,7 +61,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			IntPtr* intPtr = null;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SuperGatlingGloom.NativeMethodInfoPtr_get_MaxRow_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(int*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
 
@@ -139,7 +139,7 @@ public partial class SuperGatlingGloom : GloomShroom
 		IntPtr* intPtr = null;
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(SuperGatlingGloom.NativeMethodInfoPtr_Method_Internal_Static_Vector2_PDM_0, (IntPtr)0, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(Vector2*)IL2CPP.il2cpp_object_unbox(val);
 	}
 
 	/// <summary>
@@ -190,7 +190,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			set
 			{
@@ -216,7 +216,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr_bullet));
-				IntPtr nativeObjectPointer = *(IntPtr*)(void*)ptr;
+				IntPtr nativeObjectPointer = *(IntPtr*)ptr;
 				Bullet result;
 				if (!(nativeObjectPointer == IntPtr.Zero))
 				{
@@ -230,7 +230,7 @@ public partial class SuperGatlingGloom : GloomShroom
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the reference through the GC write barrier so the collector sees it. The
 				// int and Vector2 fields are written directly because they hold no references.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr_bullet)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr_bullet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -239,7 +239,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr___4__this));
-				IntPtr nativeObjectPointer = *(IntPtr*)(void*)ptr;
+				IntPtr nativeObjectPointer = *(IntPtr*)ptr;
 				SuperGatlingGloom result;
 				if (!(nativeObjectPointer == IntPtr.Zero))
 				{
@@ -251,7 +251,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_BulletUpdate_d__9.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -349,7 +349,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			set
 			{
@@ -374,7 +374,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr___4__this));
-				IntPtr nativeObjectPointer = *(IntPtr*)(void*)ptr;
+				IntPtr nativeObjectPointer = *(IntPtr*)ptr;
 				SuperGatlingGloom result;
 				if (!(nativeObjectPointer == IntPtr.Zero))
 				{
@@ -387,7 +387,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			{
 				// Goes through the GC write barrier because this field holds a reference.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -399,7 +399,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr_count));
-				return *(int*)(void*)ptr;
+				return *(int*)ptr;
 			}
 			set
 			{
@@ -415,7 +415,7 @@ public partial class SuperGatlingGloom : GloomShroom
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(_KeepOneShooting_d__7.NativeFieldInfoPtr__pos_5__2));
-				return *(Vector2*)(void*)ptr;
+				return *(Vector2*)ptr;
 			}
 			set
 			{

@@ -47,7 +47,7 @@ public partial class SuperHorse : Zombie
             // The field offset is looked up from the field info on every access. The bool is then
             // read in place inside the native object.
             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summoned);
-            return *(bool*)(void*)intPtr;
+            return *(bool*)intPtr;
         }
         set
         {
@@ -62,7 +62,7 @@ public partial class SuperHorse : Zombie
             // The field holds a native object pointer, so this reads the address at the field's
             // offset rather than the list itself.
             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackEnergys);
-            nint intPtr2 = *(nint*)(void*)intPtr;
+            nint intPtr2 = *(nint*)intPtr;
             // A zero pointer in the field comes back as null. Anything else is returned as the
             // pooled managed wrapper for that native list.
             return (!(intPtr2 == 0)) ? Il2CppObjectPool.Get<List<SortingGroup>>(intPtr2) : null;
@@ -190,7 +190,7 @@ public partial class SuperHorse : Zombie
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BulletType_Protected_Virtual_New_get_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxes the result and copies the enum value out of the box.
-            return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(BulletType*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 

@@ -33,7 +33,7 @@ public class SuperKirov : KirovAirship
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the float boxed. Unboxing gives a pointer to the raw
 			// value, which is read here.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 

@@ -29,7 +29,7 @@ public class SuperLadderZombie : LadderZombie
 			// The field offset is read from the runtime, so changes to the native field layout
 			// need no change here.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_redLadder);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero native reference reads as null. Otherwise the pool returns the wrapper for
 			// that pointer.
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<Sprite>(intPtr2) : null;
@@ -48,7 +48,7 @@ public class SuperLadderZombie : LadderZombie
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ladder);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<GridLadder>(intPtr2) : null;
 		}
 		set

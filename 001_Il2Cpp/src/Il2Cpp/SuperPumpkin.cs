@@ -132,8 +132,8 @@ namespace Il2Cpp
             {
                 // The field sits at the object's address plus the offset the runtime reports. For
                 // example, an object at 0x1000 with offset 0x18 is read at 0x1018.
-                IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly));
-                IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly));
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
                 LittleFly result;
                 // An empty slot reads as null instead of a wrapper around address zero.
                 if (valuePtr == IntPtr.Zero)
@@ -151,7 +151,7 @@ namespace Il2Cpp
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the garbage collector's write barrier so the collector
                 // sees the new reference. A raw pointer write could let the collector miss it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -162,8 +162,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly2));
-                IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly2));
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
                 LittleFly result;
                 if (valuePtr == IntPtr.Zero)
                 {
@@ -178,7 +178,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -189,8 +189,8 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly3));
-                IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly3));
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
                 LittleFly result;
                 if (valuePtr == IntPtr.Zero)
                 {
@@ -205,7 +205,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SuperPumpkin.NativeFieldInfoPtr_littleFly3)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -123,12 +123,12 @@ public class SwordLichen : Lichen
         {
             // The offset is looked up on every access and added to the boxed object's address.
             // Offsets are relative to the object start, so no header size is added here.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SwordLichen.NativeFieldInfoPtr_zhanhou));
-            return *(bool*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SwordLichen.NativeFieldInfoPtr_zhanhou));
+            return *(bool*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SwordLichen.NativeFieldInfoPtr_zhanhou)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SwordLichen.NativeFieldInfoPtr_zhanhou)) = value;
         }
     }
 
@@ -203,12 +203,12 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___1__state));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -216,7 +216,7 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___t__builder));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___t__builder));
                 // Boxes a copy of the builder. Changes made through the returned wrapper never
                 // reach the field, and there is no setter to write one back.
                 return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, intPtr));
@@ -227,8 +227,8 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___4__this));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SwordLichen swordLichen;
                 // A zero native reference maps to null. Otherwise the object pool supplies a
                 // wrapper for that pointer.
@@ -248,7 +248,7 @@ public class SwordLichen : Lichen
                 // Reference fields are stored through the GC write barrier so the collector sees
                 // the new reference. A plain pointer store would bypass it. A null value stores
                 // zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -256,15 +256,15 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___u__1));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___u__1));
                 // Reads the awaiter straight from native memory as a struct. This holds only while
                 // the managed layout of YieldAwaitable.Awaiter matches the native one byte for
                 // byte.
-                return *(YieldAwaitable.Awaiter*)(void*)intPtr;
+                return *(YieldAwaitable.Awaiter*)intPtr;
             }
             set
             {
-                *(YieldAwaitable.Awaiter*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___u__1)) = value;
+                *(YieldAwaitable.Awaiter*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_AnimShoot_d__4.NativeFieldInfoPtr___u__1)) = value;
             }
         }
     }
@@ -341,12 +341,12 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___1__state));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -354,7 +354,7 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___t__builder));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___t__builder));
                 return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, intPtr));
             }
         }
@@ -363,8 +363,8 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___4__this));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SwordLichen swordLichen;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -379,7 +379,7 @@ public class SwordLichen : Lichen
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -387,8 +387,8 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr_zombie));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr_zombie));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Zombie zombie;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -403,7 +403,7 @@ public class SwordLichen : Lichen
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr_zombie)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -415,8 +415,8 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__copy_5__2));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__copy_5__2));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 GameObject gameObject;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -431,7 +431,7 @@ public class SwordLichen : Lichen
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__copy_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__copy_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -443,12 +443,12 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__timer_5__3));
-                return *(float*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__timer_5__3));
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__timer_5__3)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr__timer_5__3)) = value;
             }
         }
 
@@ -456,7 +456,7 @@ public class SwordLichen : Lichen
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___u__1));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_SummonWeapon_d__3.NativeFieldInfoPtr___u__1));
                 // Boxes a copy of the awaiter. There is no setter, so this field can be read here
                 // but not replaced.
                 return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));

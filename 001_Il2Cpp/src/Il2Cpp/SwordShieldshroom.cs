@@ -25,12 +25,12 @@ public class SwordShieldshroom : Swordshroom
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is looked up on each access and added to the object's address. A
 			// float is stored in place, so it needs no write barrier.
-			return *(float*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(SwordShieldshroom.NativeFieldInfoPtr_time));
+			return *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(SwordShieldshroom.NativeFieldInfoPtr_time));
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(SwordShieldshroom.NativeFieldInfoPtr_time)) = value;
+			*(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(SwordShieldshroom.NativeFieldInfoPtr_time)) = value;
 		}
 	}
 

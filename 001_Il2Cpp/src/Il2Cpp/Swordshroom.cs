@@ -43,7 +43,7 @@ public unsafe class Swordshroom : Shooter
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the raw reference stored in the field. Zero means the field is unset, and it
 			// maps to null instead of a wrapper.
-			nint num2 = *(IntPtr*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p1));
+			nint num2 = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p1));
 			SortingGroup result;
 			if (num2 == 0)
 			{
@@ -60,7 +60,7 @@ public unsafe class Swordshroom : Shooter
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A null value is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -69,7 +69,7 @@ public unsafe class Swordshroom : Shooter
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = *(IntPtr*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p2));
+			nint num2 = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p2));
 			SortingGroup result;
 			if (num2 == 0)
 			{
@@ -84,7 +84,7 @@ public unsafe class Swordshroom : Shooter
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr_p2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -116,12 +116,12 @@ public unsafe class Swordshroom : Shooter
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr__AttackRange_k__BackingField));
+			return *(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr__AttackRange_k__BackingField));
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(float*)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr__AttackRange_k__BackingField)) = value;
+			*(float*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(Swordshroom.NativeFieldInfoPtr__AttackRange_k__BackingField)) = value;
 		}
 	}
 

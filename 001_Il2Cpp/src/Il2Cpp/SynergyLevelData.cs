@@ -146,11 +146,11 @@ public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 		get
 		{
 			// The field offset is fetched on each access and added to the object's base address.
-			return *(int*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__ActiveCount_k__BackingField));
+			return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__ActiveCount_k__BackingField));
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__ActiveCount_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__ActiveCount_k__BackingField)) = value;
 		}
 	}
 
@@ -158,7 +158,7 @@ public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Description_k__BackingField)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Description_k__BackingField)));
 		}
 		set
 		{
@@ -166,7 +166,7 @@ public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 			// The string field takes a reference, so it is written through the GC write barrier. A
 			// plain pointer store, as the numeric fields use, would hide the new reference from
 			// the collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(returnAddress, (nint)((byte*)(void*)returnAddress + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Description_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(returnAddress, (nint)((byte*)returnAddress + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Description_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -174,11 +174,11 @@ public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value_k__BackingField));
+			return *(float*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value_k__BackingField));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value_k__BackingField)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value_k__BackingField)) = value;
 		}
 	}
 
@@ -186,11 +186,11 @@ public unsafe partial class SynergyLevelData : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value2_k__BackingField));
+			return *(float*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value2_k__BackingField));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value2_k__BackingField)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SynergyLevelData.NativeFieldInfoPtr__Value2_k__BackingField)) = value;
 		}
 	}
 }

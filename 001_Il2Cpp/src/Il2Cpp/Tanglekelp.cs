@@ -275,7 +275,7 @@ namespace Il2Cpp
                 IntPtr nativeMethodResult = IL2CPP.il2cpp_runtime_invoke(Tanglekelp._Moving_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var ___exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                 // The native call returns its bool boxed, so it is unboxed before being read.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(nativeMethodResult);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(nativeMethodResult);
             }
             /// <summary>
             /// Reads the native generic IEnumerator&lt;object&gt;.Current, giving the value

@@ -126,7 +126,7 @@ public partial class Test : MonoBehaviour
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier. Passing null stores a zero
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -143,7 +143,7 @@ public partial class Test : MonoBehaviour
 		// Plain value data is written directly, without a write barrier.
 		set
 		{
-			*(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__accumulatedRootMotionDelta)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__accumulatedRootMotionDelta)) = value;
 		}
 	}
 
@@ -167,7 +167,7 @@ public partial class Test : MonoBehaviour
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rb), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rb), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -179,7 +179,7 @@ public partial class Test : MonoBehaviour
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copy)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copy)) = value;
 		}
 	}
 }

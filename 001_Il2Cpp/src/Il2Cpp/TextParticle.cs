@@ -81,7 +81,7 @@ public class TextParticle : Particle
         {
             // Reads the raw reference stored at the field's offset in the native object.
             IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text));
-            IntPtr intPtr2 = *(IntPtr*) (void*) intPtr;
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // A zero reference gives null, not a wrapper.
             return intPtr2 == IntPtr.Zero ? (Transform) null : Il2CppObjectPool.Get<Transform>(intPtr2);
         }

@@ -135,12 +135,12 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 			{
 				// The offset is added to the start of the boxed object, so it already includes the
 				// object header.
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -148,7 +148,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 				// Boxes the struct found at that offset, which yields a copy. Changes made to the
 				// returned builder do not reach the field.
 				return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, ptr));
@@ -159,12 +159,12 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interval));
-				return *(float*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interval));
+				return *(float*)ptr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interval)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interval)) = value;
 			}
 		}
 
@@ -172,12 +172,12 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycleCount));
-				return *(int*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycleCount));
+				return *(int*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycleCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cycleCount)) = value;
 			}
 		}
 
@@ -185,8 +185,8 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStart));
-				IntPtr intPtr = *(IntPtr*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStart));
+				IntPtr intPtr = *(IntPtr*)ptr;
 				Il2CppSystem.Action result;
 				// A zero pointer maps to null. Otherwise the pool returns a managed wrapper for
 				// the native delegate.
@@ -206,7 +206,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 				// Reference fields are stored through the GC write barrier so the native collector
 				// sees the new delegate. Assigning null stores a zero pointer and clears the
 				// field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStart)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStart)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -214,12 +214,12 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_immediately));
-				return *(bool*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_immediately));
+				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_immediately)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_immediately)) = value;
 			}
 		}
 
@@ -227,8 +227,8 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCycle));
-				IntPtr intPtr = *(IntPtr*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCycle));
+				IntPtr intPtr = *(IntPtr*)ptr;
 				Il2CppSystem.Action result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -243,7 +243,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCycle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCycle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -251,8 +251,8 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnEnd));
-				IntPtr intPtr = *(IntPtr*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnEnd));
+				IntPtr intPtr = *(IntPtr*)ptr;
 				Il2CppSystem.Action result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -267,7 +267,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnEnd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnEnd)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -275,7 +275,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
 				// Like the builder, this returns a boxed copy of the token, not a view of the
 				// field.
 				return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, ptr));
@@ -286,12 +286,12 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__executedCount_5__2));
-				return *(int*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__executedCount_5__2));
+				return *(int*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__executedCount_5__2)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__executedCount_5__2)) = value;
 			}
 		}
 
@@ -299,7 +299,7 @@ public abstract partial class TimePeriod : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				// Returns a boxed copy of the awaiter; the field itself stays unchanged if the
 				// copy is modified.
 				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, ptr));

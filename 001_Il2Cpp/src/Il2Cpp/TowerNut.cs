@@ -41,7 +41,7 @@ public partial class TowerNut : TowerPlant
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed, so the result is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(3)]

@@ -86,7 +86,7 @@ public partial class TowerProducer : TowerPlant
 			{
 				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// Reads are plain pointer loads; only stores need the barrier.
-				IntPtr handle = *(IntPtr*)(void*)value;
+				IntPtr handle = *(IntPtr*)value;
 				Object result;
 				if (handle == IntPtr.Zero)
 				{
@@ -115,7 +115,7 @@ public partial class TowerProducer : TowerPlant
 			get
 			{
 				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr handle = *(IntPtr*)(void*)value;
+				IntPtr handle = *(IntPtr*)value;
 				TowerProducer result;
 				if (handle == IntPtr.Zero)
 				{
@@ -192,7 +192,7 @@ public partial class TowerProducer : TowerPlant
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The return value is unboxed only after a native exception has been rethrown, so a
 			// failed call never reaches the unbox.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -287,7 +287,7 @@ public partial class TowerProducer : TowerPlant
 		// after any native exception has been rethrown.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -170,7 +170,7 @@ public partial class Tower_threeMine : TowerPlant
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The invoke returns a boxed bool, which is unboxed here. This is only valid after the
 		// exception check, since a failed call returns no box.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(0)]
@@ -222,7 +222,7 @@ public partial class Tower_threeMine : TowerPlant
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing must come after the exception check, for the same reason as in Shootable.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(0)]
@@ -233,7 +233,7 @@ public partial class Tower_threeMine : TowerPlant
 		IntPtr exc = default(IntPtr);
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(1)]

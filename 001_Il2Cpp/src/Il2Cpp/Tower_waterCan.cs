@@ -51,7 +51,7 @@ public partial class Tower_waterCan : TowerPlant
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckGrave_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result arrives boxed; it is unboxed and read as a bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -64,7 +64,7 @@ public partial class Tower_waterCan : TowerPlant
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckZombie_Protected_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]

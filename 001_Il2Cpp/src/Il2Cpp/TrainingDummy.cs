@@ -55,7 +55,7 @@ public partial class TrainingDummy : Zombie
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native getter returns its float boxed, so the value is read through the unboxed
 			// pointer.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -69,7 +69,7 @@ public partial class TrainingDummy : Zombie
 			void* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Average10SecDPS_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -83,7 +83,7 @@ public partial class TrainingDummy : Zombie
 			void* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastDamage_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -160,7 +160,7 @@ public partial class TrainingDummy : Zombie
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The boolean result comes back boxed and is read through the unboxed pointer.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -228,13 +228,13 @@ public partial class TrainingDummy : Zombie
 		{
 			// Reads the 64-bit value straight from the field's offset in the native object. No
 			// native accessor runs.
-			return *(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDamage));
+			return *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDamage));
 		}
 		// Value-type fields hold no reference, so they are written directly without a write
 		// barrier.
 		set
 		{
-			*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDamage)) = value;
+			*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastDamage)) = value;
 		}
 	}
 
@@ -242,11 +242,11 @@ public partial class TrainingDummy : Zombie
 	{
 		get
 		{
-			return *(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSecondDamage));
+			return *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSecondDamage));
 		}
 		set
 		{
-			*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSecondDamage)) = value;
+			*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSecondDamage)) = value;
 		}
 	}
 
@@ -254,7 +254,7 @@ public partial class TrainingDummy : Zombie
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages));
 			// A zero pointer means the native field holds no queue and maps to null. Otherwise the
 			// pool returns a wrapper around the existing native queue.
 			if (!(intPtr == (IntPtr)0))
@@ -269,7 +269,7 @@ public partial class TrainingDummy : Zombie
 			// Reference fields must be stored through the GC write barrier so the collector sees
 			// the new reference. A plain pointer write into the native object would skip the
 			// barrier. A null value becomes a zero pointer, which empties the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_last10SecondDamages)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -278,11 +278,11 @@ public partial class TrainingDummy : Zombie
 		get
 		{
 			// A raw float at the field's offset. Native code reads whatever is written here.
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpsUpdateTimer));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpsUpdateTimer));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpsUpdateTimer)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dpsUpdateTimer)) = value;
 		}
 	}
 
@@ -292,11 +292,11 @@ public partial class TrainingDummy : Zombie
 		{
 			// Reading or writing this backing field directly skips the native CurrentDPS accessors
 			// bound in the static constructor.
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDPS_k__BackingField));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDPS_k__BackingField));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDPS_k__BackingField)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentDPS_k__BackingField)) = value;
 		}
 	}
 
@@ -305,11 +305,11 @@ public partial class TrainingDummy : Zombie
 		get
 		{
 			// Same as the CurrentDPS backing field: no native accessor runs on read or write.
-			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Average10SecDPS_k__BackingField));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Average10SecDPS_k__BackingField));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Average10SecDPS_k__BackingField)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Average10SecDPS_k__BackingField)) = value;
 		}
 	}
 
@@ -317,11 +317,11 @@ public partial class TrainingDummy : Zombie
 	{
 		get
 		{
-			return *(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamage));
+			return *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamage));
 		}
 		set
 		{
-			*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamage)) = value;
+			*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamage)) = value;
 		}
 	}
 
@@ -335,7 +335,7 @@ public partial class TrainingDummy : Zombie
 		// Passes z as the only argument. The native result is a boxed bool.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_0_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[Serializable]
@@ -382,7 +382,7 @@ public partial class TrainingDummy : Zombie
 			// unboxed pointer.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TakeDamage_b__17_1_Internal_Int64_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c(IntPtr pointer)

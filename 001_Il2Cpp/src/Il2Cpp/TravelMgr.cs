@@ -210,7 +210,7 @@ public partial class TravelMgr : MonoBehaviour
             // The native call returns the bool boxed, and unbox yields a pointer to its payload.
             // This line runs only after the exception check. A native call that threw therefore
             // never reaches the unbox with an empty result.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CallerCount(0)]
@@ -222,7 +222,7 @@ public partial class TravelMgr : MonoBehaviour
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(t);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__55_0_Internal_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ public partial class TravelMgr : MonoBehaviour
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value = *(nint*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+                nint value = *(nint*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
                 return (value == 0) ? null : Il2CppObjectPool.Get<Board>(value);
             }
             set
@@ -261,7 +261,7 @@ public partial class TravelMgr : MonoBehaviour
                 // the offset. This lets the native collector see the new reference. A plain
                 // pointer store could leave it unaware that the field now keeps the object alive.
                 // A null value is stored as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -273,13 +273,13 @@ public partial class TravelMgr : MonoBehaviour
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint value = *(nint*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint value = *(nint*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 return (value == 0) ? null : Il2CppObjectPool.Get<TravelMgr>(value);
             }
             set
             {
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -339,11 +339,11 @@ public partial class TravelMgr : MonoBehaviour
                 // This field holds a plain value, not an object reference. It is read and written
                 // in place at its offset, with no pool lookup and no write barrier. The getter
                 // returns a copy, so changing the copy does not touch the native field.
-                return *(InvestBuff*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
+                return *(InvestBuff*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
             }
             set
             {
-                *(InvestBuff*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
+                *(InvestBuff*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
             }
         }
 
@@ -388,11 +388,11 @@ public partial class TravelMgr : MonoBehaviour
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(AdvBuff*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
+                return *(AdvBuff*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
             }
             set
             {
-                *(AdvBuff*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
+                *(AdvBuff*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
             }
         }
 
@@ -437,11 +437,11 @@ public partial class TravelMgr : MonoBehaviour
             get
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(TravelDebuff*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
+                return *(TravelDebuff*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff));
             }
             set
             {
-                *(TravelDebuff*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
+                *(TravelDebuff*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buff)) = value;
             }
         }
 
@@ -662,7 +662,7 @@ public partial class TravelMgr : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The PlantType result comes back boxed and is read from the unboxed payload. This happens
         // only after the exception check has passed.
-        return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>
@@ -719,13 +719,13 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint value = *(nint*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+            nint value = *(nint*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
             return (value == 0) ? null : Il2CppObjectPool.Get<TravelData>(value);
         }
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -738,13 +738,13 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint value = *(nint*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulockedPlants_temp));
+            nint value = *(nint*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulockedPlants_temp));
             return (value == 0) ? null : Il2CppObjectPool.Get<List<PlantType>>(value);
         }
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulockedPlants_temp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulockedPlants_temp)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -827,13 +827,13 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint value = *(nint*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TravelPackage));
+            nint value = *(nint*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TravelPackage));
             return (value == 0) ? null : Il2CppObjectPool.Get<TravelPackage>(value);
         }
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TravelPackage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TravelPackage)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -846,11 +846,11 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageReduction));
+            return *(float*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageReduction));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageReduction)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageReduction)) = value;
         }
     }
 
@@ -867,7 +867,7 @@ public partial class TravelMgr : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuckyStrike_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -880,11 +880,11 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyStrike));
+            return *(float*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyStrike));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyStrike)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyStrike)) = value;
         }
     }
 
@@ -896,11 +896,11 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyDamage));
+            return *(float*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyDamage));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyDamage)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luckyDamage)) = value;
         }
     }
 
@@ -917,7 +917,7 @@ public partial class TravelMgr : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasicDamage_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -926,11 +926,11 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(float*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageAmplification));
+            return *(float*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageAmplification));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageAmplification)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageAmplification)) = value;
         }
     }
 
@@ -947,7 +947,7 @@ public partial class TravelMgr : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DamageAmplification_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(float*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -959,11 +959,11 @@ public partial class TravelMgr : MonoBehaviour
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            return *(bool*)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantZeroHealth));
+            return *(bool*)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantZeroHealth));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantZeroHealth)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantZeroHealth)) = value;
         }
     }
 

@@ -60,7 +60,7 @@ public partial class TravelPackage1 : TravelPackage
 			// This must run before the unbox. If the native getter threw, x is not a valid box and
 			// the exception pointer holds the error.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(x);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(x);
 		}
 	}
 
@@ -96,7 +96,7 @@ public partial class TravelPackage1 : TravelPackage
 			IntPtr intPtr = default(IntPtr);
 			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage1.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(ZombieType*)(void*)IL2CPP.il2cpp_object_unbox(x);
+			return *(ZombieType*)IL2CPP.il2cpp_object_unbox(x);
 		}
 	}
 

@@ -58,7 +58,7 @@ public partial class TravelPackage2 : TravelPackage
 			// This throws the native exception before x is unboxed, because x is meaningless when
 			// the getter failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(x);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(x);
 		}
 	}
 
@@ -94,7 +94,7 @@ public partial class TravelPackage2 : TravelPackage
 			IntPtr intPtr = default(IntPtr);
 			IntPtr x = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelPackage2.NativeMethodInfoPtr_get_RouteBossType_Public_Virtual_get_ZombieType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(ZombieType*)(void*)IL2CPP.il2cpp_object_unbox(x);
+			return *(ZombieType*)IL2CPP.il2cpp_object_unbox(x);
 		}
 	}
 

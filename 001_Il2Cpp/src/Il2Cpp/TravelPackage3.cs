@@ -123,8 +123,8 @@ public partial class TravelPackage3 : TravelPackage
 		get
 		{
 			// Reads the field directly at its runtime offset, bypassing the virtual Spawns getter.
-			IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Spawns_k__BackingField));
-			IntPtr val2 = *(IntPtr*)(void*)val;
+			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Spawns_k__BackingField));
+			IntPtr val2 = *(IntPtr*)val;
 			if (!(val2 == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<Dictionary<int, List<ZombieType>>>(val2);
@@ -136,7 +136,7 @@ public partial class TravelPackage3 : TravelPackage
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier so the collector sees the new reference. A plain
 			// pointer write would skip it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Spawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Spawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -144,8 +144,8 @@ public partial class TravelPackage3 : TravelPackage
 	{
 		get
 		{
-			IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Debuffs_k__BackingField));
-			IntPtr val2 = *(IntPtr*)(void*)val;
+			IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Debuffs_k__BackingField));
+			IntPtr val2 = *(IntPtr*)val;
 			if (!(val2 == IntPtr.Zero))
 			{
 				return Il2CppObjectPool.Get<List<TravelDebuff>>(val2);
@@ -155,7 +155,7 @@ public partial class TravelPackage3 : TravelPackage
 		set
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Debuffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Debuffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

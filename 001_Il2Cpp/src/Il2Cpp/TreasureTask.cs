@@ -41,7 +41,7 @@ public class TreasureTask : Il2CppSystem.Object
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, so the value is read from the unboxed payload.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe float a
@@ -50,12 +50,12 @@ public class TreasureTask : Il2CppSystem.Object
 		{
 			// The offset is looked up on every access. Reads and writes go straight to native
 			// memory, and nothing is cached here.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
-			return *(float*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a));
+			return *(float*)intPtr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_a)) = value;
 		}
 	}
 
@@ -63,12 +63,12 @@ public class TreasureTask : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
-			return *(float*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+			return *(float*)intPtr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
 		}
 	}
 
@@ -76,12 +76,12 @@ public class TreasureTask : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taskType));
-			return *(TaskType*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taskType));
+			return *(TaskType*)intPtr;
 		}
 		set
 		{
-			*(TaskType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taskType)) = value;
+			*(TaskType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_taskType)) = value;
 		}
 	}
 
@@ -89,8 +89,8 @@ public class TreasureTask : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			TreasureManager result;
 			// A zero native reference maps to null, not to a wrapper around nothing.
 			if (intPtr2 == IntPtr.Zero)
@@ -108,7 +108,7 @@ public class TreasureTask : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored through the GC write barrier so the collector sees the new reference. A raw
 			// pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

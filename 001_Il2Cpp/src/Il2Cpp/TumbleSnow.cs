@@ -115,7 +115,7 @@ namespace Il2Cpp
                 nint num = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TumbleSnow.__c.NativeMethodInfoPtr__Start_b__0_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The native call returns the bool boxed, so it must be unboxed before reading.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(num);
             }
 
             public __c(IntPtr pointer) : base(pointer)

@@ -273,7 +273,7 @@ public partial class TypeMgr : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native method returns its bool boxed, so the value is read from the unboxed storage.
 		// This reads exactly one byte.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
 	public unsafe static Il2CppSystem.Collections.Generic.HashSet<PlantType> UncrashablePlants

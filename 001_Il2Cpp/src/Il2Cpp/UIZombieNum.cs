@@ -96,7 +96,7 @@ public partial class UIZombieNum : MonoBehaviour
     get
     {
       IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_t));
-      IntPtr num2 = *(IntPtr*) (void*) num1;
+      IntPtr num2 = *(IntPtr*) num1;
       // A zero pointer in the field means no object and maps to null. Otherwise the pool supplies
       // the managed wrapper for that pointer.
       return num2 == IntPtr.Zero ? (TextMeshProUGUI) null : Il2CppObjectPool.Get<TextMeshProUGUI>(num2);
@@ -115,7 +115,7 @@ public partial class UIZombieNum : MonoBehaviour
     get
     {
       IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_board));
-      IntPtr num2 = *(IntPtr*) (void*) num1;
+      IntPtr num2 = *(IntPtr*) num1;
       return num2 == IntPtr.Zero ? (Board) null : Il2CppObjectPool.Get<Board>(num2);
     }
     set
@@ -145,7 +145,7 @@ public partial class UIZombieNum : MonoBehaviour
     get
     {
       IntPtr num1 = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UIZombieNum.NativeFieldInfoPtr_textUpdate));
-      IntPtr num2 = *(IntPtr*) (void*) num1;
+      IntPtr num2 = *(IntPtr*) num1;
       // A null here means no text update hook is attached.
       return num2 == IntPtr.Zero ? (Il2CppSystem.Action<TextMeshProUGUI>) null : Il2CppObjectPool.Get<Il2CppSystem.Action<TextMeshProUGUI>>(num2);
     }

@@ -38,8 +38,8 @@ namespace Il2Cpp
             {
                 // The field holds a raw object pointer at a runtime-reported offset from the start
                 // of the native object.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_angrySprites));
-                IntPtr objectPtr = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_angrySprites));
+                IntPtr objectPtr = *(IntPtr*)intPtr;
                 // A zero pointer maps to null. Otherwise the pool hands back a managed wrapper for
                 // the native list.
                 return (objectPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.SpriteRenderer>>(objectPtr) : null;
@@ -47,7 +47,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr destinationField = (IntPtr)((byte*)(void*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_angrySprites));
+                IntPtr destinationField = (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_angrySprites));
                 IntPtr object2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the runtime's write barrier so the garbage collector sees
                 // the new reference. Writing the pointer straight into the field would skip that.
@@ -60,14 +60,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_normalSprites));
-                IntPtr objectPtr = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_normalSprites));
+                IntPtr objectPtr = *(IntPtr*)intPtr;
                 return (objectPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.SpriteRenderer>>(objectPtr) : null;
             }
             set
             {
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr destinationField = (IntPtr)((byte*)(void*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_normalSprites));
+                IntPtr destinationField = (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_normalSprites));
                 IntPtr object2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, destinationField, object2);
             }
@@ -77,14 +77,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_nextStageTimer));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_nextStageTimer));
                 // Value fields are read and written in place. They hold no object reference, so no
                 // write barrier is needed.
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_nextStageTimer)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_nextStageTimer)) = value;
             }
         }
 
@@ -92,13 +92,13 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_jumping));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_jumping));
                 // The field is read as a one-byte bool in the native object's memory.
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_jumping)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(UltimateDolphin.NativeFieldInfoPtr_jumping)) = value;
             }
         }
 

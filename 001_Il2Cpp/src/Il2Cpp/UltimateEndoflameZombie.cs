@@ -171,7 +171,7 @@ public partial class UltimateEndoflameZombie : Zombie
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the struct out of the returned box. A native exception has already been rethrown
         // above, so this read only happens after a successful call.
-        return *(UniTaskVoid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>
@@ -185,7 +185,7 @@ public partial class UltimateEndoflameZombie : Zombie
         void** param_ = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateEndoflameZombie.NativeMethodInfoPtr_Method_Private_UniTaskVoid_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(UniTaskVoid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     /// <summary>
@@ -219,7 +219,7 @@ public partial class UltimateEndoflameZombie : Zombie
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateEndoflameZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boxed bool is read as one byte, and any nonzero value counts as true.
-        return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+        return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
     }
 
     /// <summary>

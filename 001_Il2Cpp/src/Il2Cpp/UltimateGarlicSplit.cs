@@ -95,7 +95,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the enum boxed. Unboxing reads the value out, and the result
             // is not checked for zero first.
-            return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(BulletType*)IL2CPP.il2cpp_object_unbox(value);
         }
 
         [CallerCount(0)]

@@ -391,7 +391,7 @@ public partial class UltimateGloom : IceGloom
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateGloom.NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed. It is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]

@@ -292,13 +292,13 @@ public partial class UltimateHugeNut : WallNut
 			{
 				// Reads at the runtime-reported field offset from the object pointer. The layout
 				// comes from the native class, not from this declaration.
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)num;
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				*(int*)(void*)num = value;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				*(int*)num = value;
 			}
 		}
 
@@ -306,7 +306,7 @@ public partial class UltimateHugeNut : WallNut
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 				// Boxing copies the builder. Changes made through the returned wrapper never reach
 				// this field.
 				return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, ptr));
@@ -317,9 +317,9 @@ public partial class UltimateHugeNut : WallNut
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// Zero maps to null.
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				UltimateHugeNut result;
 				if (num2 == 0)
 				{
@@ -334,7 +334,7 @@ public partial class UltimateHugeNut : WallNut
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num2 = (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				// This stores a reference into a heap object, so it goes through the GC write
 				// barrier. A raw pointer write could leave the collector unaware of the new
 				// reference.
@@ -346,14 +346,14 @@ public partial class UltimateHugeNut : WallNut
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				return *(float*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+				return *(float*)num;
 			}
 			set
 			{
 				// A plain float needs no write barrier. The value lands directly in native memory.
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				*(float*)(void*)num = value;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+				*(float*)num = value;
 			}
 		}
 
@@ -361,7 +361,7 @@ public partial class UltimateHugeNut : WallNut
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				// Also a boxed copy. Completing or altering it here does not change the stored
 				// awaiter.
 				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, ptr));
@@ -646,13 +646,13 @@ public partial class UltimateHugeNut : WallNut
 		{
 			// Instance float read at its native offset. Writes go straight to native memory with
 			// no barrier, since no reference is stored.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
+			return *(float*)num;
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
-			*(float*)(void*)num = value;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cd));
+			*(float*)num = value;
 		}
 	}
 
@@ -661,13 +661,13 @@ public partial class UltimateHugeNut : WallNut
 		get
 		{
 			// Same raw float access as cd.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temperMultiplier));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temperMultiplier));
+			return *(float*)num;
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temperMultiplier));
-			*(float*)(void*)num = value;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temperMultiplier));
+			*(float*)num = value;
 		}
 	}
 

@@ -180,7 +180,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 			// The field's position is the object's native address plus the offset reported for the
 			// field, looked up on every access.
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHypnoPumpkin.NativeFieldInfoPtr_c1);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			GameObject result;
 			// A zero pointer means the native field holds no object, so null is returned instead
 			// of a wrapper.
@@ -209,7 +209,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHypnoPumpkin.NativeFieldInfoPtr_c2);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			GameObject result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -235,7 +235,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateHypnoPumpkin.NativeFieldInfoPtr_hypnoTimer);
 			// The timer is a plain float stored inline, so it is read and written directly, with
 			// no wrapper and no write barrier.
-			return *(float*)(void*)num;
+			return *(float*)num;
 		}
 		set
 		{
@@ -281,7 +281,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 			get
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass7_0.NativeFieldInfoPtr_adder);
-				return *(float*)(void*)num;
+				return *(float*)num;
 			}
 			set
 			{
@@ -342,7 +342,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 			get
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass7_1.NativeFieldInfoPtr_plant);
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				Plant result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -370,7 +370,7 @@ public partial class UltimateHypnoPumpkin : HypnoPumpkin
 				// A zero pointer gives null, so a missing __c__DisplayClass7_0 reference shows up
 				// as null and not as an empty wrapper.
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass7_1.NativeFieldInfoPtr_field_Public___c__DisplayClass7_0_0);
-				IntPtr intPtr = *(IntPtr*)(void*)num;
+				IntPtr intPtr = *(IntPtr*)num;
 				__c__DisplayClass7_0 result;
 				if (intPtr == (IntPtr)0)
 				{

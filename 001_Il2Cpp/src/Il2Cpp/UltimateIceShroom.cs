@@ -118,7 +118,7 @@ public partial class UltimateIceShroom : Plant
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UltimateIceShroom.NativeMethodInfoPtr__AttributeEvent_b__4_0_Private_Single_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the float boxed; it is unboxed and read as a 4-byte value.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]

@@ -122,7 +122,7 @@ public partial class UltimateJackboxZombie : Zombie
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed; it is unboxed and read straight from native memory.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]

@@ -78,7 +78,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed and is unboxed here. This runs only after the
             // exception check, so the result is never read after a failed call.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -102,7 +102,7 @@ namespace Il2Cpp
             // instead of being looked up on the runtime object.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UltimateLevatation.NativeMethodInfoPtr_CheckPlant_Private_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>

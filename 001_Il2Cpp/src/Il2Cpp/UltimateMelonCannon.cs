@@ -26,7 +26,7 @@ public partial class UltimateMelonCannon : MelonCannon
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native result comes back boxed; unboxing yields a pointer to the enum value, read
 		// here.
-		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(BulletType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
     [CallerCount(0)]

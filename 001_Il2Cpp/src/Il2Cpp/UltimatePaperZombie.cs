@@ -280,7 +280,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePaperZombie.NativeMethodInfoPtr_CanAttack_Public_Virtual_Boolean_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native bool comes back boxed, so it is unboxed and read in place.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -334,8 +334,8 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_shoot2));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_shoot2));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero field value reads as null.
 				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr2) : null;
 			}
@@ -344,7 +344,7 @@ namespace Il2Cpp
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference writes go through the GC write barrier so the collector tracks the new
 				// reference. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_shoot2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_shoot2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -354,11 +354,11 @@ namespace Il2Cpp
 			{
 				// A plain int at the field offset. The wrapper has no range check, so any value,
 				// including a negative one, is stored and read as given.
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_paperCount));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_paperCount));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_paperCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_paperCount)) = value;
 			}
 		}
 
@@ -367,11 +367,11 @@ namespace Il2Cpp
 			get
 			{
 				// Same raw int access as paperCount, with no checks in the wrapper.
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_restCount));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_restCount));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_restCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_restCount)) = value;
 			}
 		}
 
@@ -381,11 +381,11 @@ namespace Il2Cpp
 			{
 				// Read and written as a bool at the field offset. Value fields like this need no
 				// write barrier, unlike shoot2.
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_turnZombie));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_turnZombie));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_turnZombie)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.NativeFieldInfoPtr_turnZombie)) = value;
 			}
 		}
 
@@ -431,8 +431,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr___4__this));
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Null when the back reference has not been set.
 					return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UltimatePaperZombie>(intPtr2) : null;
 				}
@@ -440,7 +440,7 @@ namespace Il2Cpp
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A reference write, so it uses the GC write barrier like shoot2.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -449,11 +449,11 @@ namespace Il2Cpp
 				get
 				{
 					// A value-type field, read and written directly with no barrier.
-					return *(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr_target));
+					return *(ZombieType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr_target));
 				}
 				set
 				{
-					*(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr_target)) = value;
+					*(ZombieType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie.__c__DisplayClass12_0.NativeFieldInfoPtr_target)) = value;
 				}
 			}
 
@@ -470,7 +470,7 @@ namespace Il2Cpp
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UltimatePaperZombie.__c__DisplayClass12_0.NativeMethodInfoPtr__SecondArmorFall_b__0_Internal_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Unboxes the returned bool, as CanAttack does.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public __c__DisplayClass12_0(IntPtr pointer) : base(pointer)
@@ -551,11 +551,11 @@ namespace Il2Cpp
 				{
 					// A raw int with no checks in the wrapper. Any value written is stored as
 					// given, and MoveNext reads it back.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___1__state));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 
@@ -566,7 +566,7 @@ namespace Il2Cpp
 					// il2cpp_value_box copies the builder out of the field, so the returned
 					// wrapper is a snapshot. Changes made through it never reach this state
 					// machine, and there is no setter.
-					return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___t__builder))));
+					return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___t__builder))));
 				}
 			}
 
@@ -574,8 +574,8 @@ namespace Il2Cpp
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___4__this));
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Null when the back reference has not been set.
 					return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UltimatePaperZombie>(intPtr2) : null;
 				}
@@ -583,7 +583,7 @@ namespace Il2Cpp
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A reference write inside the box, so it uses the GC write barrier.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -593,7 +593,7 @@ namespace Il2Cpp
 				{
 					// Boxes a copy of the awaiter, like the builder getter. Reading it leaves the
 					// stored awaiter unchanged, and there is no setter.
-					return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___u__1))));
+					return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePaperZombie._SecondArmorFall_d__12.NativeFieldInfoPtr___u__1))));
 				}
 			}
 		}

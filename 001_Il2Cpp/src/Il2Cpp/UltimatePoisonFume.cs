@@ -48,7 +48,7 @@ public class UltimatePoisonFume : Shooter
 			// Reads the raw reference stored at the field's offset inside the native object. The
 			// offset is looked up at each call.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle));
-			IntPtr intPtr2 = ((IntPtr*)(void*)intPtr)[0];
+			IntPtr intPtr2 = ((IntPtr*)intPtr)[0];
 			ParticleSystem particleSystem;
 			// A zero reference becomes null rather than a wrapper around a zero pointer.
 			if (!(intPtr2 == (IntPtr)0))

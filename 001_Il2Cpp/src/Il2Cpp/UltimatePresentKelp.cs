@@ -52,7 +52,7 @@ namespace Il2Cpp
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimatePresentKelp.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns the enum boxed, so it is unboxed and read as BulletType.
-            return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(BulletType*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         [CallerCount(0)]

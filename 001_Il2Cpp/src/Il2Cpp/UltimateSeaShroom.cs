@@ -67,8 +67,8 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heads));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heads));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			// A zero pointer in the native field is returned as null, never as a wrapper around
 			// nothing.
@@ -97,8 +97,8 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tentacles));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tentacles));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -121,8 +121,8 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceTentacles));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceTentacles));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -145,14 +145,14 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status));
-			return *(Status*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status));
+			return *(Status*)intPtr;
 		}
 		// Status is read and written in place by value at the field offset, with no write barrier,
 		// unlike the object fields around it.
 		set
 		{
-			*(Status*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status)) = value;
+			*(Status*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status)) = value;
 		}
 	}
 
@@ -160,8 +160,8 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stem));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stem));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Transform result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -184,8 +184,8 @@ public partial class UltimateSeaShroom : Shooter
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_g));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_g));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			UnityEngine.Rendering.SortingGroup result;
 			if (intPtr2 == IntPtr.Zero)
 			{

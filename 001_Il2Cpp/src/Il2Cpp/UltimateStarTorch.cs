@@ -129,7 +129,7 @@ public partial class UltimateStarTorch : UltimateTorch
 	{
 		get
 		{
-			IntPtr val = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TorchDic_k__BackingField));
+			IntPtr val = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TorchDic_k__BackingField));
 			// A zero in the field slot means the dictionary is null.
 			var intPtr = *(nint*)val;
 			return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<BulletType, Il2CppSystem.ValueTuple<int, int, BulletType, int>>>(intPtr) : null;

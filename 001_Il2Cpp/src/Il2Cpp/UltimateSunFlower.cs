@@ -44,7 +44,7 @@ public partial class UltimateSunflower : Producer
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed, so the value is read out of the box after unboxing.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(val);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 112729, XrefRangeEnd = 112776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -102,7 +102,7 @@ public partial class UltimateSunflower : Producer
 	{
 		get
 		{
-			IntPtr val = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blink));
+			IntPtr val = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blink));
 			var intPtr = *(nint*)val;
 			// Returns null when the field holds no object.
 			return (intPtr != 0) ? Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr) : null;

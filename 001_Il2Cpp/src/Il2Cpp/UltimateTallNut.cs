@@ -80,7 +80,7 @@ public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxing yields a pointer to the payload, which is read here as a 32-bit int holding
 			// the damage cap.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -196,7 +196,7 @@ public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UltimateTallNut.__c.NativeMethodInfoPtr__TakeDamage_b__5_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool comes back boxed and is read from the unboxed payload.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -210,7 +210,7 @@ public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 			// kin is decided natively.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UltimateTallNut.__c.NativeMethodInfoPtr__GetUltimateTallNuts_b__7_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -224,7 +224,7 @@ public partial class UltimateTallNut : global::Il2Cpp.TallNutFootball
 			// must not be swapped.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.UltimateTallNut.__c.NativeMethodInfoPtr__GetUltimateTallNuts_b__7_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public __c(IntPtr pointer)

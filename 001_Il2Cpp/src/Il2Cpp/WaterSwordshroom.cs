@@ -57,7 +57,7 @@ namespace Il2Cpp
 				// A reference store must go through the GC write barrier so the native collector
 				// sees the new reference. A plain pointer write here could let the renderer be
 				// collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterR)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace Il2Cpp
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceR)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -33,12 +33,12 @@ public partial class Weapon_doom
 			{
 				// The field offset is looked up on every access and added to the object's address.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)(void*)intPtr = value;
+				*(int*)intPtr = value;
 			}
 		}
 
@@ -94,12 +94,12 @@ public partial class Weapon_doom
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos_5__2);
-				return *(Vector3*)(void*)intPtr;
+				return *(Vector3*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos_5__2);
-				*(Vector3*)(void*)intPtr = value;
+				*(Vector3*)intPtr = value;
 			}
 		}
 
@@ -111,12 +111,12 @@ public partial class Weapon_doom
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__restCount_5__3);
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__restCount_5__3);
-				*(int*)(void*)intPtr = value;
+				*(int*)intPtr = value;
 			}
 		}
 
@@ -130,7 +130,7 @@ public partial class Weapon_doom
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(14040)]

@@ -34,7 +34,7 @@ public partial class Weapon_doom : PlayerWeapon
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result arrives as a boxed bool; the value is read from the unboxed payload.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -37,7 +37,7 @@ public partial class Weapon_laser : PlayerWeapon
 			// The field holds a raw native reference. A zero pointer becomes null instead of a
 			// wrapper around nothing.
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser.NativeFieldInfoPtr_targetZombies));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.List<Zombie> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -66,7 +66,7 @@ public partial class Weapon_laser : PlayerWeapon
 		{
 			// Same layout as targetZombies: a zero pointer reads as null.
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Weapon_laser.NativeFieldInfoPtr_weapon_Laser_Lights));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			Il2CppSystem.Collections.Generic.List<Weapon_laser_light> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -160,7 +160,7 @@ public partial class Weapon_laser : PlayerWeapon
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Weapon_laser.NativeMethodInfoPtr_CheckLightTarget_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native result comes back boxed, so it is unboxed before the bool is read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -180,7 +180,7 @@ public partial class Weapon_laser : PlayerWeapon
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Weapon_laser.NativeMethodInfoPtr_CheckZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(1)]
@@ -200,7 +200,7 @@ public partial class Weapon_laser : PlayerWeapon
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Weapon_laser.NativeMethodInfoPtr_AddZombie_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -233,7 +233,7 @@ public partial class Weapon_laser : PlayerWeapon
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(z);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Weapon_laser.NativeMethodInfoPtr__SearchZombie_b__8_0_Private_Single_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>

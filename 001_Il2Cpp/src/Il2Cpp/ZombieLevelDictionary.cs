@@ -53,7 +53,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Read only after the exception check above, because a failed call leaves no boxed bool
         // behind result to unbox.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -225,7 +225,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed bool, which is unboxed only after the exception
             // check.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -240,7 +240,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
             // check.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -254,7 +254,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
             // check.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -268,7 +268,7 @@ public abstract class ZombieLevelDictionary : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, which is unboxed only after the exception
             // check.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public __c(IntPtr pointer) : base(pointer)

@@ -68,7 +68,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theHealth));
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             // A raw memory write; no game code runs on assignment, so setting zero or below
             // triggers nothing by itself.

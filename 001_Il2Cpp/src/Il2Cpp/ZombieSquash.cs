@@ -170,14 +170,14 @@ namespace Il2Cpp
 			{
 				// Address is object base plus the field offset. The int is read straight from
 				// native memory with no conversion or locking.
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetRow));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetRow));
 				return *(int*)ptr;
 			}
 			// Writes go straight into the live native object, and game code reading the field sees
 			// them at once.
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetRow)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetRow)) = value;
 			}
 		}
 
@@ -185,12 +185,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetColumn));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetColumn));
 				return *(int*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetColumn)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_targetColumn)) = value;
 			}
 		}
 
@@ -198,12 +198,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_isMindControl));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_isMindControl));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_isMindControl)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_isMindControl)) = value;
 			}
 		}
 
@@ -211,12 +211,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_ZombieType));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_ZombieType));
 				return *(ZombieType*)ptr;
 			}
 			set
 			{
-				*(ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_ZombieType)) = value;
+				*(ZombieType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_ZombieType)) = value;
 			}
 		}
 
@@ -228,12 +228,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_upperPosition));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_upperPosition));
 				return *(Vector2*)ptr;
 			}
 			set
 			{
-				*(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_upperPosition)) = value;
+				*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_upperPosition)) = value;
 			}
 		}
 
@@ -241,12 +241,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_lowerPosition));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_lowerPosition));
 				return *(Vector2*)ptr;
 			}
 			set
 			{
-				*(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_lowerPosition)) = value;
+				*(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_lowerPosition)) = value;
 			}
 		}
 
@@ -257,12 +257,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_moveSpeed));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_moveSpeed));
 				return *(float*)ptr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_moveSpeed)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_moveSpeed)) = value;
 			}
 		}
 
@@ -273,12 +273,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_progress));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_progress));
 				return *(int*)ptr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_progress)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_progress)) = value;
 			}
 		}
 
@@ -286,12 +286,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_jala));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_jala));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_jala)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZombieSquash.NativeFieldInfoPtr_jala)) = value;
 			}
 		}
 	}

@@ -55,7 +55,7 @@ namespace Il2CppAutoChess
                 // returned pointer means nothing when the call failed.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The enum comes back boxed, and unboxing gives a pointer to its value.
-                return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -115,7 +115,7 @@ namespace Il2CppAutoChess
                 // place of this class's getter.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Cost_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -147,7 +147,7 @@ namespace Il2CppAutoChess
             get
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Cost_k__BackingField));
-                return *(int*)(void*)value;
+                return *(int*)value;
             }
             set
             {

@@ -47,7 +47,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A value-type result comes back boxed. Unboxing gives a pointer to the raw enum
 			// value, which is copied out here.
-			return *(ChallengeLevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(ChallengeLevel*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -78,7 +78,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			return *(SceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SceneType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -96,7 +96,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_CardCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -110,7 +110,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoChessLevel.NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -217,7 +217,7 @@ public partial class AutoChessLevel : Il2CppGameLevel.ChallengeLevelData
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool is read from the boxed return only after the exception check above, because a
 		// throwing call leaves no result to unbox.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>

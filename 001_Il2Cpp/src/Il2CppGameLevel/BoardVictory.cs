@@ -208,7 +208,7 @@ public partial class BoardVictory : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier so the collector sees the
 			// new reference; a raw pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Victiory_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Victiory_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

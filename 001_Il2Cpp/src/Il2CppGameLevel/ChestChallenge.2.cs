@@ -50,7 +50,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the int boxed in an object. Unboxing gives a pointer to
 				// its value, which is read as 4 bytes.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -63,7 +63,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CD_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// This is boxed like Cost, but the 4 bytes are read as a float.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(float*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -100,7 +100,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 

@@ -190,7 +190,7 @@ namespace Il2CppGameLevel
                     // native getter runs and nothing is checked; the pointer type must match the
                     // field's size.
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RequiredCount_k__BackingField));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
@@ -205,7 +205,7 @@ namespace Il2CppGameLevel
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PrizeText_k__BackingField));
                     // The field holds a pointer to a native string, which is read and then copied
                     // into a managed string.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
                 {
@@ -224,7 +224,7 @@ namespace Il2CppGameLevel
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundType_k__BackingField));
                     // Read at the width of SoundType, with no check that the stored value is a
                     // defined member.
-                    return *(SoundType*)(void*)intPtr;
+                    return *(SoundType*)intPtr;
                 }
                 set
                 {
@@ -237,7 +237,7 @@ namespace Il2CppGameLevel
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RewardCount_k__BackingField));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
@@ -250,7 +250,7 @@ namespace Il2CppGameLevel
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunValue_k__BackingField));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {

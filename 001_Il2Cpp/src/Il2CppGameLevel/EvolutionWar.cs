@@ -379,7 +379,7 @@ namespace Il2CppGameLevel
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.NativeFieldInfoPtr_configs));
 				// The field holds a reference, so its slot is first read as a pointer. Zero means
 				// no dictionary is set, and null is returned.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.Dictionary<Stage, WarConfig> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -691,7 +691,7 @@ namespace Il2CppGameLevel
 					// Same pattern as configs: read the pointer at the field, return null when it
 					// is zero, and wrap it otherwise.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.WarConfig.NativeFieldInfoPtr__Zombies_k__BackingField));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.List<EvolutionWar.ZombieConfig> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -717,7 +717,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.WarConfig.NativeFieldInfoPtr__Plants_k__BackingField));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.List<EvolutionWar.PlantConfig> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -741,7 +741,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.WarConfig.NativeFieldInfoPtr__BigSkill_k__BackingField));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					EvolutionWar.BigSkill result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1056,7 +1056,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.BigSkill.NativeFieldInfoPtr_onActive));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Action<Il2Cpp.SpecialCard> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1135,7 +1135,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar.__c__DisplayClass37_0.NativeFieldInfoPtr_item));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					EvolutionWar.ZombieConfig result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1261,7 +1261,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar._MainUpdate_d__10.NativeFieldInfoPtr_board));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Board result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1289,7 +1289,7 @@ namespace Il2CppGameLevel
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EvolutionWar._MainUpdate_d__10.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					EvolutionWar result;
 					if (intPtr2 == IntPtr.Zero)
 					{

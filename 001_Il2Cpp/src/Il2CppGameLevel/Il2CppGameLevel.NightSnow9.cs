@@ -50,7 +50,7 @@ public partial class NightSnow9 : NightSnowLevelData
 			// The native getter hands back its int boxed, so the result is unboxed and read in
 			// place. MaxWave, BirdCount and PlantUnlockedIfPassedThisLevel follow the same
 			// pattern.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class NightSnow9 : NightSnowLevelData
 			IntPtr* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -90,7 +90,7 @@ public partial class NightSnow9 : NightSnowLevelData
 			IntPtr* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BirdCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -103,7 +103,7 @@ public partial class NightSnow9 : NightSnowLevelData
 			IntPtr* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlantUnlockedIfPassedThisLevel_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

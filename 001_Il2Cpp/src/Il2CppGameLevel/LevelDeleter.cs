@@ -19,7 +19,7 @@ public partial class LevelDeleter : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelDeleter.NativeFieldInfoPtr_registry));
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			// A zero field means no catalogue is set, so null is returned instead of a wrapper.
 			return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<LevelRegistry>(intPtr) : null;
 		}
@@ -28,7 +28,7 @@ public partial class LevelDeleter : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector notices the new
 			// reference; a raw pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LevelDeleter.NativeFieldInfoPtr_registry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LevelDeleter.NativeFieldInfoPtr_registry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -42,7 +42,7 @@ public partial class Skin_ultimateMelon : SkinLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed. Unboxing gives a pointer to the payload, and
 			// dereferencing copies the level value out of it.
-			return *(SkinLevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SkinLevel*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -56,7 +56,7 @@ public partial class Skin_ultimateMelon : SkinLevelData
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-result handling as Level. The enum is read at its native size.
-			return *(SceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(SceneType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -70,7 +70,7 @@ public partial class Skin_ultimateMelon : SkinLevelData
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxWave_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed Int32 is read directly, and no range check is applied to the wave count.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

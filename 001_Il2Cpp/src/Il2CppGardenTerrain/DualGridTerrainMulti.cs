@@ -108,7 +108,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results arrive boxed. Unboxing yields a pointer to the raw Vector2, which
 			// is copied out on return.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -196,7 +196,7 @@ public sealed partial class DualGridTerrainMulti : MonoBehaviour
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(tile);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaterialOf_Private_Int32_TileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	/// <summary>

@@ -167,7 +167,7 @@ public partial class IWebSocket : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_object_unbox points at the value inside the box, which is read as a
 			// WebSocketState.
-			return *(WebSocketState*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(WebSocketState*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace Il2CppRhythmGame
                 // Rethrows any native exception as a managed one before the result is read, so a
                 // failed call never unboxes a null result.
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
         [CallerCount(1888)]
@@ -82,12 +82,12 @@ namespace Il2CppRhythmGame
                 // pointer type must match the native field's type, or neighbouring fields are
                 // corrupted.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_time);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_time);
-                *(float*)(void*)intPtr = value;
+                *(float*)intPtr = value;
             }
         }
         public unsafe int track
@@ -95,12 +95,12 @@ namespace Il2CppRhythmGame
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_track);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_track);
-                *(int*)(void*)intPtr = value;
+                *(int*)intPtr = value;
             }
         }
         public unsafe NoteType type
@@ -108,12 +108,12 @@ namespace Il2CppRhythmGame
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_type);
-                return *(NoteType*)(void*)intPtr;
+                return *(NoteType*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_type);
-                *(NoteType*)(void*)intPtr = value;
+                *(NoteType*)intPtr = value;
             }
         }
         /// <summary>
@@ -124,12 +124,12 @@ namespace Il2CppRhythmGame
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_spawned);
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_spawned);
-                *(bool*)(void*)intPtr = value;
+                *(bool*)intPtr = value;
             }
         }
         public unsafe float endTime
@@ -137,12 +137,12 @@ namespace Il2CppRhythmGame
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_endTime);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_endTime);
-                *(float*)(void*)intPtr = value;
+                *(float*)intPtr = value;
             }
         }
     }

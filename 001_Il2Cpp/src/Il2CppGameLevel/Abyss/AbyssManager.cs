@@ -211,7 +211,7 @@ public unsafe Il2CppSystem.Collections.Generic.Dictionary<ZombieBuff, Il2CppSyst
 			// Reads the reference stored at the field's offset in the native object. A zero
 			// pointer means unset and is returned as null.
 			IntPtr intPtr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieBuffDescription));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<ZombieBuff, Il2CppSystem.ValueTuple<string, int>>>(intPtr2) : null;
 		}
 		set

@@ -70,7 +70,7 @@ public partial class BindPlantNode : EventNodeBase
 		// native call threw.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The native int result arrives boxed and is unboxed here.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
 	/// <summary>

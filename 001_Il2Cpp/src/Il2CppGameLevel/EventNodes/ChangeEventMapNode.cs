@@ -106,7 +106,7 @@ namespace Il2CppGameLevel.EventNodes
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native int comes back boxed, so it is unboxed here before being returned.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(int*)IL2CPP.il2cpp_object_unbox(value);
         }
 
         [CallerCount(0)]
@@ -150,7 +150,7 @@ namespace Il2CppGameLevel.EventNodes
                 // The field offset comes from the native class layout, so the enum value is read
                 // in place at that offset.
                 IntPtr fieldPtr = (IntPtr)((byte*)value + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scene));
-                return *(SceneType*)(void*)fieldPtr;
+                return *(SceneType*)fieldPtr;
             }
             set
             {
@@ -167,7 +167,7 @@ namespace Il2CppGameLevel.EventNodes
                 IntPtr fieldPtr = (IntPtr)((byte*)value + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reason));
                 // Each read builds a new managed string from the native one, so changes to the
                 // returned string do not reach the node.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {

@@ -109,7 +109,7 @@ public partial class ChangeEventMusicNode : EventSuggestedNode
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChangeEventMusicNode.NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);
 		// The native call returns the int boxed, so it is unboxed and read here.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		return *(int*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(0)]

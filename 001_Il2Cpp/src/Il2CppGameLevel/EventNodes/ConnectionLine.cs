@@ -290,7 +290,7 @@ public class ConnectionLine : UnityEngine.UI.MaskableGraphic
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime boxes value-type results. Unboxing yields a pointer to the payload,
 			// which is read here as a bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -317,7 +317,7 @@ public class ConnectionLine : UnityEngine.UI.MaskableGraphic
 			// Invokes a private native getter and unboxes its result the same way as IsTempLine.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -406,7 +406,7 @@ public class ConnectionLine : UnityEngine.UI.MaskableGraphic
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActualSourcePosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as the bool getters, read here as a Vector3.
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -415,7 +415,7 @@ public class ConnectionLine : UnityEngine.UI.MaskableGraphic
 	{
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActualTargetPosition_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	/// <summary>

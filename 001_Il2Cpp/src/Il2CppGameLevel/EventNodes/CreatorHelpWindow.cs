@@ -104,7 +104,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 				// The field offset is asked of the runtime on each access, so the layout always
 				// comes from the loaded class.
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				Transform result;
 				// A zero pointer stands for a null field and maps to null instead of a wrapper.
 				if (num2 != 0)
@@ -120,7 +120,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				// The store goes through the write barrier so the native garbage collector sees
 				// the new reference, which a raw pointer write would not guarantee. A null value
 				// is written as a zero pointer and clears the field.
@@ -133,7 +133,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				RuntimeNodeUI result;
 				if (num2 != 0)
 				{
@@ -148,7 +148,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -193,7 +193,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				CreatorHelpWindow result;
 				if (num2 != 0)
 				{
@@ -208,7 +208,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				// Same barrier rule as the other reference fields: a null window is stored as
 				// zero.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_window)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -289,8 +289,8 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass10_0_0));
-				nint num2 = *(nint*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass10_0_0));
+				nint num2 = *(nint*)num;
 				__c__DisplayClass10_0 result;
 				if (num2 != 0)
 				{
@@ -365,7 +365,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				Transform result;
 				if (num2 != 0)
 				{
@@ -380,7 +380,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -390,7 +390,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				RuntimeNodeUI result;
 				if (num2 != 0)
 				{
@@ -405,7 +405,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -467,7 +467,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			get
 			{
 				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action));
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = *(nint*)num;
 				Il2CppSystem.Action result;
 				if (num2 != 0)
 				{
@@ -482,7 +482,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			}
 			set
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -536,7 +536,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 			// unboxed from the returned object.
 			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_Static_get_Boolean_0, (nint)0, (void**)intPtr_, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -717,7 +717,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			RuntimeNodeUI result;
 			if (num2 != 0)
 			{
@@ -732,7 +732,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_style)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -745,7 +745,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pagePanel));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			RectTransform result;
 			if (num2 != 0)
 			{
@@ -760,7 +760,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pagePanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -770,7 +770,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heading));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			TextMeshProUGUI result;
 			if (num2 != 0)
 			{
@@ -785,7 +785,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_heading)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -795,7 +795,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			TextMeshProUGUI result;
 			if (num2 != 0)
 			{
@@ -810,7 +810,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -820,7 +820,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scroll));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			ScrollRect result;
 			if (num2 != 0)
 			{
@@ -835,7 +835,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		}
 		set
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scroll)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -849,7 +849,7 @@ public partial class CreatorHelpWindow : MonoBehaviour
 		get
 		{
 			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_topicButtons));
-			nint num2 = *(nint*)(void*)num;
+			nint num2 = *(nint*)num;
 			List<TheButton> result;
 			if (num2 != 0)
 			{

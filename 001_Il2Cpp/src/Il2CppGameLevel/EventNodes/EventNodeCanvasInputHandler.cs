@@ -106,7 +106,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		// A value-type result comes back boxed. Unboxing yields a pointer to the raw bool, which
 		// is read here. This must come after the exception check, because no valid result exists
 		// once an exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(source);
 	}
 
 	[CallerCount(0)]
@@ -171,7 +171,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed result is read directly as a managed Vector2. This relies on both sides
 		// sharing the same two-float layout.
-		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+		return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 	}
 
 	[CallerCount(0)]
@@ -185,7 +185,7 @@ public abstract partial class EventNodeCanvasInputHandler : Il2CppSystem.Object
 		// the native state at the moment of the call.
 		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDraggingOrBoxSelecting_Public_Static_Boolean_EventNodeCanvas_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(source);
 	}
 
 	static EventNodeCanvasInputHandler()

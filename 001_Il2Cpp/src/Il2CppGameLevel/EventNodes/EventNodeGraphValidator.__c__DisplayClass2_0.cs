@@ -66,7 +66,7 @@ public abstract partial class EventNodeGraphValidator
 			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckConnection_b__0_Internal_Boolean_NodeConnection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 			// Native exceptions surface here, before the boxed result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr4);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr4);
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ public abstract partial class EventNodeGraphValidator
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceId));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceId));
 				// Reads the field at its runtime offset and copies the native string into managed
 				// memory on every access.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
@@ -91,7 +91,7 @@ public abstract partial class EventNodeGraphValidator
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores a freshly made native string through the write barrier so the collector
 				// tracks it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceId)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceId)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -99,13 +99,13 @@ public abstract partial class EventNodeGraphValidator
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourcePort));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourcePort));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourcePort)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourcePort)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -113,13 +113,13 @@ public abstract partial class EventNodeGraphValidator
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetId));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetId));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetId)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetId)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -127,13 +127,13 @@ public abstract partial class EventNodeGraphValidator
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPort));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPort));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPort)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPort)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

@@ -87,7 +87,7 @@ public abstract partial class EventNodeGraphValidator : Il2CppSystem.Object
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDelayed_Private_Static_Boolean_EventNodeBase_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed; unboxing reads its value.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	[CachedScanResults(RefRangeStart = 250928, RefRangeEnd = 250934, XrefRangeStart = 250926, XrefRangeEnd = 250928, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -560,7 +560,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             get
             {
                 var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_node);
-                nint value = *(nint*)(void*)address;
+                nint value = *(nint*)address;
                 global::Il2CppGameLevel.EventNodes.EventNodeBase result = value == 0 ? null : Il2CppObjectPool.Get<global::Il2CppGameLevel.EventNodes.EventNodeBase>(value);
                 return result;
             }
@@ -618,7 +618,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             // The native invoke returns value-type results boxed, so the bool is read by unboxing
             // the returned object.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
 
         [CallerCount(0)]
@@ -633,7 +633,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             // NodeInputDefault; the two are separate native methods with separate tokens.
             var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AppendPorts_b__1_Internal_Boolean_NodeInputDefault_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
 
         public __c__DisplayClass12_1(nint pointer) : base(pointer)
@@ -645,7 +645,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             get
             {
                 var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port);
-                nint value = *(nint*)(void*)address;
+                nint value = *(nint*)address;
                 global::Il2CppGameLevel.EventNodes.PortDefinition result = value == 0 ? null : Il2CppObjectPool.Get<global::Il2CppGameLevel.EventNodes.PortDefinition>(value);
                 return result;
             }
@@ -665,7 +665,7 @@ public abstract partial class EventNodeHelp : Il2CppSystem.Object
             get
             {
                 var address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass12_0_0);
-                nint value = *(nint*)(void*)address;
+                nint value = *(nint*)address;
                 global::Il2CppGameLevel.EventNodes.EventNodeHelp.__c__DisplayClass12_0 result = value == 0 ? null : Il2CppObjectPool.Get<global::Il2CppGameLevel.EventNodes.EventNodeHelp.__c__DisplayClass12_0>(value);
                 return result;
             }

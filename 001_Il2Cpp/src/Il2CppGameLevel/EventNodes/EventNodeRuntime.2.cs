@@ -268,7 +268,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
                 // A zero pointer in the field is returned as null rather than wrapped, because the
                 // pool is only given non-zero pointers.
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr___4__this));
-                IntPtr value = *(IntPtr*)(void*)intPtr;
+                IntPtr value = *(IntPtr*)intPtr;
                 EventNodeRuntime result;
                 if (value != IntPtr.Zero)
                 {
@@ -287,7 +287,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
                 // native garbage collector records the new reference; a plain pointer store could
                 // let the target be collected while still referenced. A null value is stored as a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -296,7 +296,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr_node));
-                IntPtr value = *(IntPtr*)(void*)intPtr;
+                IntPtr value = *(IntPtr*)intPtr;
                 EventNodeBase result;
                 if (value != IntPtr.Zero)
                 {
@@ -311,7 +311,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr_node)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass39_0.NativeFieldInfoPtr_node)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -378,7 +378,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this));
-                IntPtr value = *(IntPtr*)(void*)intPtr;
+                IntPtr value = *(IntPtr*)intPtr;
                 EventNodeRuntime result;
                 if (value != IntPtr.Zero)
                 {
@@ -393,7 +393,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventNodeRuntime.__c__DisplayClass3_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -180,7 +180,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass1_0.NativeMethodInfoPtr__SetInput_b__0_Internal_Boolean_NodeInputDefault_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         public __c__DisplayClass1_0(IntPtr pointer) : base(pointer)
@@ -194,7 +194,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
                 // Reads the field at its runtime offset inside the game object; the offset comes
                 // from the game and is not fixed at build time.
                 IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_port);
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
             }
             set
             {
@@ -261,7 +261,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass4_0.NativeMethodInfoPtr__Extract_b__0_Internal_Boolean_EventNodeBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CallerCount(0)]
@@ -274,7 +274,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(edge);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass4_0.NativeMethodInfoPtr__Extract_b__1_Internal_Boolean_NodeConnection_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CallerCount(0)]
@@ -287,7 +287,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(variable);
             IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass4_0.NativeMethodInfoPtr__Extract_b__2_Internal_Boolean_VariableAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         public __c__DisplayClass4_0(IntPtr pointer) : base(pointer)
@@ -300,7 +300,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             {
                 IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_ids);
                 // The field holds a raw game pointer; zero means null and gives a null wrapper.
-                IntPtr intPtr = *(IntPtr*)(void*)value;
+                IntPtr intPtr = *(IntPtr*)value;
                 Il2CppSystem.Collections.Generic.HashSet<string> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -326,7 +326,7 @@ public abstract class EventNodeTemplates : Il2CppSystem.Object
             get
             {
                 IntPtr value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_used);
-                IntPtr intPtr = *(IntPtr*)(void*)value;
+                IntPtr intPtr = *(IntPtr*)value;
                 Il2CppSystem.Collections.Generic.HashSet<VariableAsset> result;
                 if (intPtr == IntPtr.Zero)
                 {

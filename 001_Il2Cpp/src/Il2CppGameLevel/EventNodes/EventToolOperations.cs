@@ -23,7 +23,7 @@ public abstract class EventToolOperations : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventToolOperations.NativeMethodInfoPtr_HeldType_Public_Static_EventToolType_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum result arrives boxed, so it is unboxed and read by value.
-		return *(EventToolType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(EventToolType*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	public EventToolOperations(IntPtr pointer)

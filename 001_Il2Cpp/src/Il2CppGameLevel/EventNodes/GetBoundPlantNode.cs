@@ -77,7 +77,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
 	/// <summary>
@@ -161,7 +161,7 @@ public partial class GetBoundPlantNode : EventNodeBase
 			// Reads the string reference at object base plus field offset, and each get builds a
 			// new managed string from it.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bindingName);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{

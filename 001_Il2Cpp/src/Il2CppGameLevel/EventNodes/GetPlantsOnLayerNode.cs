@@ -100,7 +100,7 @@ public partial class GetPlantsOnLayerNode : global::Il2CppGameLevel.EventNodes.E
             global::System.IntPtr value = (global::System.IntPtr)(((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppGameLevel.EventNodes.GetPlantsOnLayerNode.NativeFieldInfoPtr_layer));
             // Reads sizeof(Layer) bytes. The managed Layer must therefore match the native type's
             // size and layout, or neighbouring fields are read.
-            return *(Layer*)(void*)value;
+            return *(Layer*)value;
         }
         set
         {

@@ -42,7 +42,7 @@ public class ListVariableAsset : VariableAsset
 		{
 			// Read straight from the native object at the field's offset, without invoking any
 			// native getter.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_valueType));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_valueType));
 			return *(EventListValueType*)intPtr;
 		}
 		set
@@ -50,7 +50,7 @@ public class ListVariableAsset : VariableAsset
 			// This is a value-type field, so a plain store is enough and no write barrier is
 			// involved.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(EventListValueType*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_valueType)) = value;
+			*(EventListValueType*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_valueType)) = value;
 		}
 	}
 
@@ -58,7 +58,7 @@ public class ListVariableAsset : VariableAsset
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_values));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_values));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<EventListValue> result;
 			// A zero field maps to null instead of a wrapper around a null pointer.
@@ -78,7 +78,7 @@ public class ListVariableAsset : VariableAsset
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a reference field, so the store goes through the GC write barrier and the
 			// collector sees the new list.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ListVariableAsset.NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -94,7 +94,7 @@ public class ListVariableAsset : VariableAsset
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ListVariableAsset.NativeMethodInfoPtr_IndexOf_Public_Int32_Object_EventNodeRuntime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int result comes back boxed and is unboxed here.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CachedScanResults(RefRangeStart = 256698, RefRangeEnd = 256699, XrefRangeStart = 256690, XrefRangeEnd = 256698, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

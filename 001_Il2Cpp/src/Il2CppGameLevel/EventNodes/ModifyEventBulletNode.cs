@@ -125,7 +125,7 @@ public class ModifyEventBulletNode : EventSuggestedNode
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The invoke returns the int boxed, so the result is unboxed and read as a 32-bit value,
 		// and the native code decides what the number means.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -62,7 +62,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
         // threw.
         Il2CppException.RaiseExceptionIfNecessary(result);
         // Copies the Int32 out of the boxed native result.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
+        return *(int*)IL2CPP.il2cpp_object_unbox(returned);
     }
 
     public NodeEditorControls(IntPtr pointer)
@@ -87,7 +87,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reads the field at its runtime offset inside the native object rather than from
                 // a managed copy.
-                IntPtr value = *(IntPtr*)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed));
+                IntPtr value = *(IntPtr*)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed));
                 // A zero field maps to null instead of a wrapper around a null pointer.
                 if (!(value == IntPtr.Zero))
                 {
@@ -100,7 +100,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the collector tracks the stored
                 // reference; null is stored as zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed)), (value != null) ? value.Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed)), (value != null) ? value.Pointer : IntPtr.Zero);
             }
         }
 
@@ -164,7 +164,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
             get
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr value = *(IntPtr*)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed));
+                IntPtr value = *(IntPtr*)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed));
                 if (!(value == IntPtr.Zero))
                 {
                     return Il2CppObjectPool.Get<global::Il2CppSystem.Action<T>>(value);
@@ -174,7 +174,7 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed)), (value != null) ? value.Pointer : IntPtr.Zero);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changed)), (value != null) ? value.Pointer : IntPtr.Zero);
             }
         }
 
@@ -187,12 +187,12 @@ public abstract partial class NodeEditorControls : Il2CppSystem.Object
             get
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)));
+                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)));
             }
             set
             {
                 IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

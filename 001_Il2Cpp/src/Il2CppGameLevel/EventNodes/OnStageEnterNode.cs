@@ -131,11 +131,11 @@ public partial class OnStageEnterNode : EventNodeBase
     get
     {
       // The field address is the object's base pointer plus the offset taken from the field info.
-      var num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+      var num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stageName));
       // The slot holds a native string reference, which is converted to a managed string on every
       // read.
-      return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
+      return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
     }
     set
     {
@@ -143,7 +143,7 @@ public partial class OnStageEnterNode : EventNodeBase
       // The store goes through the GC write barrier because the field holds a managed reference. A
       // raw pointer write would hide the new string from the collector.
       IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-        (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stageName)),
+        (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stageName)),
           IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }

@@ -100,19 +100,19 @@ public partial class OnWaveClearedNode : EventNodeBase
   {
     get
     {
-      var num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+      var num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wave));
       // The field is a plain int, so it is read straight from the object's base pointer plus the
       // field offset.
-      return *(int*)(void*)num;
+      return *(int*)num;
     }
     set
     {
       // A value-type store needs no GC write barrier, unlike the reference field in the stage
       // node.
-      var num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+      var num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wave));
-      *(int*)(void*)num = value;
+      *(int*)num = value;
     }
   }
 

@@ -36,12 +36,12 @@ public partial class OnWorldPlantEffectNode : EventSuggestedNode
 			// Reads the value in place at the field's offset inside the native object, so every
 			// get sees the current native value. The NotNull conversion throws if this wrapper has
 			// no native object.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect));
 			return *(EventWorldEffect*)num;
 		}
 		set
 		{
-			*(EventWorldEffect*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect)) = value;
+			*(EventWorldEffect*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect)) = value;
 		}
 	}
 
@@ -49,12 +49,12 @@ public partial class OnWorldPlantEffectNode : EventSuggestedNode
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
 		}
 	}
 
@@ -149,7 +149,7 @@ public partial class OnWorldPlantEffectNode : EventSuggestedNode
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns its int boxed, so the result is unboxed and read here. This
 		// assumes the call returned a value whenever no exception was raised.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>

@@ -46,7 +46,7 @@ namespace Il2CppGameLevel.EventNodes
 				// Stores through the GC write barrier because the field holds a managed reference,
 				// so the collector sees the new reference. A null value stores a zero pointer and
 				// clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OnZombieHealthBelowNode.NativeFieldInfoPtr_watched)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(OnZombieHealthBelowNode.NativeFieldInfoPtr_watched)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace Il2CppGameLevel.EventNodes
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlantTypeValueNode.NativeMethodInfoPtr_ShowEditorUI_Public_Virtual_Int32_RuntimeNodeUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intoParams, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int boxed, so it is unboxed here to read the value.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
         }
 
         [CallerCount(0)]

@@ -45,8 +45,8 @@ public partial class RepeatUntilNode : EventSuggestedNode
 		{
 			// The field offset comes from the native field info at run time, so this stays correct
 			// if the native layout moves the field.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pending));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pending));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero pointer maps to null. Otherwise the object pool returns the managed wrapper
 			// for the native object.
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<CancellationTokenSource>(intPtr2) : null;
@@ -57,7 +57,7 @@ public partial class RepeatUntilNode : EventSuggestedNode
 			// The write barrier tells the native garbage collector about the new reference. A
 			// plain pointer store would skip it. A null value is stored as a zero pointer, which
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pending)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pending)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,7 +191,7 @@ public partial class RepeatUntilNode : EventSuggestedNode
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Execute_b__5_0_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed, so it is unboxed and read as one byte-sized bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

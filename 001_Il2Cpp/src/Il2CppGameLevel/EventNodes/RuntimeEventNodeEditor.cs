@@ -184,7 +184,7 @@ public partial class RuntimeEventNodeEditor : MonoBehaviour
             // pointer to the struct inside the box, and the dereference reads the struct out. The
             // exception check must stay above this line, because after a native exception there is
             // no valid box to unbox.
-            return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(Bounds*)IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 

@@ -162,7 +162,7 @@ public partial class SetWaveCountdownPausedNode : global::Il2CppGameLevel.EventN
             global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppGameLevel.EventNodes.SetWaveCountdownPausedNode.NativeFieldInfoPtr_affected);
             // Reads the stored reference straight from native memory. A zero pointer means no
             // board is set and reads back as null.
-            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
             global::Il2Cpp.Board result;
             if (intPtr2 == global::System.IntPtr.Zero)
             {

@@ -170,7 +170,7 @@ public partial class WaitUntilNode : EventSuggestedNode
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boolean result comes back as a boxed native object, so it is unboxed before it is
 		// read.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]

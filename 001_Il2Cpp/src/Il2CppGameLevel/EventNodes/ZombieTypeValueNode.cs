@@ -127,12 +127,12 @@ public partial class ZombieTypeValueNode : EventNodeBase
 		{
 			// The enum is stored inline in the native object, at the offset the runtime reports
 			// for the field.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-			return *(Il2Cpp.ZombieType*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+			return *(Il2Cpp.ZombieType*)intPtr;
 		}
 		set
 		{
-			*(Il2Cpp.ZombieType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
+			*(Il2Cpp.ZombieType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)) = value;
 		}
 	}
 
@@ -140,17 +140,17 @@ public partial class ZombieTypeValueNode : EventNodeBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName));
 			// The field holds a native string pointer, which is converted to a managed string on
 			// every read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier is needed because the field holds a GC reference; a plain store
 			// could let the collector miss the new string.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -183,8 +183,8 @@ public partial class ZombieTypeValueNode : EventNodeBase
 			get
 			{
 				// The field holds a native object pointer. Zero becomes null.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr_button));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr_button));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2Cpp.TheButton result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -200,7 +200,7 @@ public partial class ZombieTypeValueNode : EventNodeBase
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The non-NotNull conversion lets a null value clear the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -211,8 +211,8 @@ public partial class ZombieTypeValueNode : EventNodeBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				ZombieTypeValueNode result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -227,7 +227,7 @@ public partial class ZombieTypeValueNode : EventNodeBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -282,8 +282,8 @@ public partial class ZombieTypeValueNode : EventNodeBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_menu));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_menu));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2Cpp.AlmanacZombieMenu result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -298,7 +298,7 @@ public partial class ZombieTypeValueNode : EventNodeBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_menu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -309,8 +309,8 @@ public partial class ZombieTypeValueNode : EventNodeBase
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				ZombieTypeValueNode.__c__DisplayClass5_0 result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -325,7 +325,7 @@ public partial class ZombieTypeValueNode : EventNodeBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass5_1.NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

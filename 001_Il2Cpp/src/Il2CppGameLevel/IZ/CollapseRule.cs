@@ -80,11 +80,11 @@ public partial class CollapseRule : Il2CppSystem.Object
 		{
 			// Reads the enum straight from the field's offset in the native object. This throws if
 			// the wrapper holds no native object.
-			return *(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
+			return *(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
 		}
 		set
 		{
-			*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)) = value;
+			*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)) = value;
 		}
 	}
 
@@ -92,7 +92,7 @@ public partial class CollapseRule : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rules));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rules));
 			// A zero reference comes back as null, not as an empty wrapper.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<global::Il2CppGameLevel.IZ.Rule>>(intPtr);
 		}
@@ -101,7 +101,7 @@ public partial class CollapseRule : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier so the collector sees the new reference. The value
 			// may be null, but the receiver may not.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rules)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rules)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

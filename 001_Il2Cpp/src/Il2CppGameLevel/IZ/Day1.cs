@@ -53,7 +53,7 @@ public partial class Day1 : IZLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value-type result comes back boxed. It is unboxed and copied out, and the box is
 			// not kept.
-			return *(IZlevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(IZlevel*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -67,7 +67,7 @@ public partial class Day1 : IZLevelData
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same as above: the boxed int is unboxed and copied.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -80,7 +80,7 @@ public partial class Day1 : IZLevelData
 			IntPtr* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -176,7 +176,7 @@ public partial class Day1 : IZLevelData
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<global::Il2CppGameLevel.IZ.CollapseRule>>(intPtr);
 		}
 		set
@@ -184,7 +184,7 @@ public partial class Day1 : IZLevelData
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier, because this field holds a GC-managed list
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -156,7 +156,7 @@ public partial class Day4 : IZLevelData
 			// The native result comes back boxed; it is unboxed and the value copied out. The
 			// exception check above must run first, because no usable result exists when the call
 			// threw.
-			return *(IZlevel*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(IZlevel*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -171,7 +171,7 @@ public partial class Day4 : IZLevelData
 			nint num = default(nint);
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -184,7 +184,7 @@ public partial class Day4 : IZLevelData
 			nint num = default(nint);
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 	}
 
@@ -310,8 +310,8 @@ public partial class Day4 : IZLevelData
 		{
 			// Reads the field directly at its native offset, skipping the virtual Rules getter, so
 			// an override of that getter does not run.
-			nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
-			nint intPtr = *(nint*)(void*)pointer;
+			nint pointer = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
+			nint intPtr = *(nint*)pointer;
 			Il2CppSystem.Collections.Generic.List<CollapseRule> result;
 			if (intPtr != IntPtr.Zero)
 			{
@@ -330,7 +330,7 @@ public partial class Day4 : IZLevelData
 			// The store goes through the GC write barrier so the collector sees the new reference;
 			// a plain pointer write here would bypass that tracking. A null value stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -40,7 +40,7 @@ namespace Il2CppGameLevel.IZ
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The value-type result comes back boxed; unboxing yields a pointer to its data,
                 // which is read as IZlevel.
-                return *(IZlevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(IZlevel*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -54,7 +54,7 @@ namespace Il2CppGameLevel.IZ
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -68,7 +68,7 @@ namespace Il2CppGameLevel.IZ
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day5.NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -163,8 +163,8 @@ namespace Il2CppGameLevel.IZ
             {
                 // The field offset is asked of the runtime on each access instead of being fixed
                 // in code.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Day5.NativeFieldInfoPtr__Rules_k__BackingField));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Day5.NativeFieldInfoPtr__Rules_k__BackingField));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (Il2CppSystem.Collections.Generic.List<CollapseRule>)((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CollapseRule>>(intPtr2));
             }
             set
@@ -172,7 +172,7 @@ namespace Il2CppGameLevel.IZ
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The GC write barrier is required when storing a managed reference into a native
                 // object. A plain pointer store could leave the collector unaware of the new list.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Day5.NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Day5.NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -61,7 +61,7 @@ public partial class Day9 : IZLevelData
 				// A native exception arrives through exc2 and is rethrown here. This must come
 				// before the unbox, whose result means nothing after a failure.
 				Il2CppException.RaiseExceptionIfNecessary(exc2);
-				return *(IZlevel*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(IZlevel*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 	}
@@ -82,7 +82,7 @@ public partial class Day9 : IZLevelData
 				IntPtr* exc = null;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RedLine_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out exc2);
 				Il2CppException.RaiseExceptionIfNecessary(exc2);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 	}
@@ -99,7 +99,7 @@ public partial class Day9 : IZLevelData
 				IntPtr* exc = null;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StartSun_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out exc2);
 				Il2CppException.RaiseExceptionIfNecessary(exc2);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 	}
@@ -214,7 +214,7 @@ public partial class Day9 : IZLevelData
 		{
 			// The offset is zero-extended through uint before it is added. For an offset of 16,
 			// the list pointer is read 16 bytes past the object address.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
+			IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField));
 			return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CollapseRule>>(num) : null;
 		}
 		set
@@ -224,7 +224,7 @@ public partial class Day9 : IZLevelData
 			{
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference. A plain pointer write would skip that.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rules_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -108,7 +108,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 				// The field address is the object pointer plus the field offset.
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object.
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Plant));
-				return *(global::Il2Cpp.PlantType*)(void*)intPtr;
+				return *(global::Il2Cpp.PlantType*)intPtr;
 			}
 			set
 			{
@@ -125,7 +125,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 			get
 			{
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Minimum));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -138,7 +138,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 			get
 			{
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maximum));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -155,7 +155,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 			get
 			{
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RowMinimum));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -168,7 +168,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 			get
 			{
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RowMaximum));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -197,7 +197,7 @@ public abstract partial class PlantWaveFunctionCollapse : Il2CppSystem.Object
 				global::System.IntPtr intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionFilter));
 				// The field holds a reference, so the value read here is a pointer to the delegate
 				// and not the delegate itself.
-				global::System.IntPtr intPtr2 = *(nint*)(void*)intPtr;
+				global::System.IntPtr intPtr2 = *(nint*)intPtr;
 				global::Il2CppSystem.Func<int, int, bool> func2;
 				// A zero pointer means no filter is set. The getter returns null instead of
 				// wrapping address zero.

@@ -402,7 +402,7 @@ public partial class AlmanacShootingMenu : Il2Cpp.BaseMenu
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The exception check above must come first. If the native call threw, there is no boxed
 		// result, and unboxing would read through an invalid pointer.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]

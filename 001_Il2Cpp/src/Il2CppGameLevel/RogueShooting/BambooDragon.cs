@@ -41,7 +41,7 @@ namespace Il2CppGameLevel.RogueShooting
 				// Value-type results come back boxed, so the box is unwrapped and read in place.
 				// PlantType must have the same size as the native enum, or the read picks up the
 				// wrong bytes.
-				return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	
@@ -135,7 +135,7 @@ namespace Il2CppGameLevel.RogueShooting
 					IntPtr exception;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BambooDragon.UniqueBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -170,7 +170,7 @@ namespace Il2CppGameLevel.RogueShooting
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// Quality comes back boxed like PlantType, and the managed enum must match the
 					// native enum's size for this read to be correct.
-					return *(Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -183,7 +183,7 @@ namespace Il2CppGameLevel.RogueShooting
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The weight is unboxed as a 4-byte float. It must stay a float on the native
 					// side for this read to hold.
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(float*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -336,7 +336,7 @@ namespace Il2CppGameLevel.RogueShooting
 					IntPtr exception;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BambooDragon.SuperBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -369,7 +369,7 @@ namespace Il2CppGameLevel.RogueShooting
 					IntPtr exception;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BambooDragon.SuperBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -384,7 +384,7 @@ namespace Il2CppGameLevel.RogueShooting
 					IntPtr exception;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BambooDragon.SuperBuff.NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(int*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		
@@ -395,7 +395,7 @@ namespace Il2CppGameLevel.RogueShooting
 					IntPtr exception;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BambooDragon.SuperBuff.NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(float*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 		

@@ -32,7 +32,7 @@ public partial class BaseConfig : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the enum boxed; unboxing yields a pointer to the value,
 			// which is read as PlantType.
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -74,7 +74,7 @@ public partial class DoomChomper : BaseConfig
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Enums come back boxed, and this copies the value out of the box. The managed
 			// PlantType must therefore have the same size as the runtime enum.
-			return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -207,7 +207,7 @@ public partial class DoomChomper : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Copied out of the box like PlantType on the outer class, with the same size
 				// rule.
-				return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -224,7 +224,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.UniqueUpgrade.NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -256,7 +256,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.UniqueUpgrade.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(global::Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(global::Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -323,7 +323,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.ChompBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -365,7 +365,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.ChompBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(global::Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(global::Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -378,7 +378,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.ChompBuff.NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -396,7 +396,7 @@ public partial class DoomChomper : BaseConfig
 				IntPtr intPtr;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppGameLevel.RogueShooting.DoomChomper.ChompBuff.NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 

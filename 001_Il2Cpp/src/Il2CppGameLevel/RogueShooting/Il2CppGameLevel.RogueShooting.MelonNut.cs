@@ -72,7 +72,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxing gives a pointer into the native box; dereferencing it copies the enum value
             // out.
-            return *(global::Il2Cpp.PlantType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+            return *(global::Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
         }
     }
 
@@ -208,7 +208,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the plant type out of the native box.
-                return *(global::Il2Cpp.PlantType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -264,7 +264,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Dereferences the unboxed pointer to copy the quality value out.
-                return *(global::Il2CppUI.Quality*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2CppUI.Quality*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -284,7 +284,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the int out of the native box.
-                return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -303,7 +303,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Copies the float out of the native box.
-                return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -392,7 +392,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(global::Il2Cpp.PlantType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -446,7 +446,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(global::Il2CppUI.Quality*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2CppUI.Quality*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -463,7 +463,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -480,7 +480,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -690,7 +690,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(global::Il2Cpp.PlantType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2Cpp.PlantType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -744,7 +744,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(global::Il2CppUI.Quality*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(global::Il2CppUI.Quality*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 
@@ -761,7 +761,7 @@ public partial class MelonNut : global::Il2CppGameLevel.RogueShooting.BaseConfig
                 IntPtr* ptr2 = (IntPtr*)(void*)null;
                 IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr3);
             }
         }
 

@@ -204,7 +204,7 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the float boxed. It is unboxed only after the exception check,
 		// so a failed call never reaches the unbox.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 283560, XrefRangeEnd = 283569, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -217,7 +217,7 @@ public partial class ShootingGroupBuff : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The count comes back boxed in the same way and is read as a 32-bit int after the
 		// exception check.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(1888)]

@@ -207,7 +207,7 @@ public partial class ObsidianSpike : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed PlantType returned by the native getter is unboxed and its payload
 				// read in place.
-				return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -222,7 +222,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Same pattern: the boxed float's payload is read after the exception check.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -237,7 +237,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed int's payload is read after the exception check.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -267,7 +267,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed Quality's payload is read after the exception check.
-				return *(global::Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -438,7 +438,7 @@ public partial class ObsidianSpike : BaseConfig
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native predicate returns a boxed bool. Its payload is read only after the
 			// exception check, so a throwing predicate never reaches this read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -451,7 +451,7 @@ public partial class ObsidianSpike : BaseConfig
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OtherUpdate_b__7_1_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -464,7 +464,7 @@ public partial class ObsidianSpike : BaseConfig
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OtherUpdate_b__7_2_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(1888)]
@@ -528,7 +528,7 @@ public partial class ObsidianSpike : BaseConfig
 				// value.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -577,7 +577,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed Quality's payload is read after the exception check.
-				return *(global::Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(global::Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -593,7 +593,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed int's payload is read after the exception check.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -608,7 +608,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed float's payload is read after the exception check.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -679,7 +679,7 @@ public partial class ObsidianSpike : BaseConfig
 				// The int is read and written in place, so a change here alters the native state
 				// machine directly.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -704,7 +704,7 @@ public partial class ObsidianSpike : BaseConfig
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plant);
-				IntPtr ptr = *(IntPtr*)(void*)intPtr;
+				IntPtr ptr = *(IntPtr*)intPtr;
 				global::Il2Cpp.Plant result;
 				if (ptr == (IntPtr)0)
 				{
@@ -731,7 +731,7 @@ public partial class ObsidianSpike : BaseConfig
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr ptr = *(IntPtr*)(void*)intPtr;
+				IntPtr ptr = *(IntPtr*)intPtr;
 				global::Il2CppGameLevel.RogueShooting.ObsidianSpike result;
 				if (ptr == (IntPtr)0)
 				{
@@ -757,7 +757,7 @@ public partial class ObsidianSpike : BaseConfig
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__extraPlants_5__2);
-				IntPtr ptr = *(IntPtr*)(void*)intPtr;
+				IntPtr ptr = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.List<global::Il2Cpp.Plant> result;
 				if (ptr == (IntPtr)0)
 				{
@@ -785,7 +785,7 @@ public partial class ObsidianSpike : BaseConfig
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
 				// The awaiter struct is copied out by value. Changing the returned copy has no
 				// effect on the state machine until it is assigned back through the setter below.
-				return *(global::Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter*)(void*)intPtr;
+				return *(global::Il2CppCysharp.Threading.Tasks.YieldAwaitable.Awaiter*)intPtr;
 			}
 			set
 			{
@@ -888,7 +888,7 @@ public partial class ObsidianSpike : BaseConfig
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum comes back boxed. Its payload is read as a PlantType only after the
 			// exception check, so a failed call never reaches this read.
-			return *(global::Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(global::Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -101,7 +101,7 @@ namespace Il2CppGameLevel.RogueShooting
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back boxed, so the box is unwrapped and read in place.
                 // This read relies on the managed enum having the same size as the native one.
-                return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Il2CppGameLevel.RogueShooting
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Quality_Public_get_Quality_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -165,7 +165,7 @@ namespace Il2CppGameLevel.RogueShooting
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -198,7 +198,7 @@ namespace Il2CppGameLevel.RogueShooting
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The read here is one byte wide, so it relies on the native field being a
                 // one-byte bool.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

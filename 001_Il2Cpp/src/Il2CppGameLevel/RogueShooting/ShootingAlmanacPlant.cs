@@ -45,7 +45,7 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
             // A native exception is rethrown here, before the returned pointer is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(dummy);
             // Value-type results come back boxed, so the enum is read from the unboxed payload.
-            return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -87,7 +87,7 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTerminal_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out dummy);
             Il2CppException.RaiseExceptionIfNecessary(dummy);
             // The boxed result is read as a bool from the unboxed payload.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
     }
 
@@ -169,14 +169,14 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native field offset is measured from the object's start, header included, so it
             // is added to the raw object pointer.
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantType_k__BackingField));
-            return *(Il2Cpp.PlantType*)(void*)intPtr;
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantType_k__BackingField));
+            return *(Il2Cpp.PlantType*)intPtr;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantType_k__BackingField));
-            *(Il2Cpp.PlantType*)(void*)intPtr = value;
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantType_k__BackingField));
+            *(Il2Cpp.PlantType*)intPtr = value;
         }
     }
 
@@ -185,15 +185,15 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are stored through the GC write barrier so the collector sees the
             // new string; each set makes a new native string from the managed value.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -202,13 +202,13 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Role_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Role_k__BackingField));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Role_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Role_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -217,15 +217,15 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTerminal_k__BackingField));
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTerminal_k__BackingField));
             // The flag is read as one byte, so any nonzero byte counts as true.
-            return *(sbyte*)(void*)intPtr != 0;
+            return *(sbyte*)intPtr != 0;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTerminal_k__BackingField));
-            *(bool*)(void*)intPtr = value;
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsTerminal_k__BackingField));
+            *(bool*)intPtr = value;
         }
     }
 
@@ -234,8 +234,8 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField));
-            nint num = *(IntPtr*)(void*)intPtr;
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField));
+            nint num = *(IntPtr*)intPtr;
             // A zero field pointer yields null instead of a wrapper.
             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<ShootingAlmanacBuff>>(num);
         }
@@ -244,7 +244,7 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The value must be an Il2Cpp-backed wrapper for the cast to succeed; null stores a
             // null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffs_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -253,13 +253,13 @@ public sealed partial class ShootingAlmanacPlant : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            intPtr = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PortraitResourcePath_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            intPtr = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PortraitResourcePath_k__BackingField));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PortraitResourcePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PortraitResourcePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -42,11 +42,11 @@ public sealed class ShootingAlmanacRouteLayout : LayoutGroup
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing));
-			return *(float*)(void*)intPtr;
+			return *(float*)intPtr;
 		}
 		set
 		{
-			ref float reference = ref *(float*)(void*)IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing));
+			ref float reference = ref *(float*)IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spacing));
 			reference = value;
 		}
 	}
@@ -60,11 +60,11 @@ public sealed class ShootingAlmanacRouteLayout : LayoutGroup
 		get
 		{
 			IntPtr intPtr = IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowSpacing));
-			return *(float*)(void*)intPtr;
+			return *(float*)intPtr;
 		}
 		set
 		{
-			ref float reference = ref *(float*)(void*)IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowSpacing));
+			ref float reference = ref *(float*)IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowSpacing));
 			reference = value;
 		}
 	}
@@ -127,7 +127,7 @@ public sealed class ShootingAlmanacRouteLayout : LayoutGroup
 		IntPtr gCHandle = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChildWidth_Private_Static_Single_RectTransform_0, IntPtr.Zero, (void**)(&value), out IntPtr allocatedPointer);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(allocatedPointer);
 		// The native float result arrives boxed and is unboxed here before being read.
-		return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(gCHandle);
+		return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(gCHandle);
 	}
 
 	/// <summary>

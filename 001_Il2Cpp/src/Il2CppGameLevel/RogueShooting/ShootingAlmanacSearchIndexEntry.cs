@@ -60,7 +60,7 @@ public sealed partial class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 			// The field offset is fetched from the runtime on every access rather than kept in a
 			// local cache.
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plant));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -76,7 +76,7 @@ public sealed partial class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourcePath));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -127,7 +127,7 @@ public sealed partial class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plant));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -141,7 +141,7 @@ public sealed partial class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configType));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -155,7 +155,7 @@ public sealed partial class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffs));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr intPtr = *(IntPtr*)value;
 			Il2CppReferenceArray<ShootingAlmanacIndexedBuff> result;
 			// A zero field means the plant has no buff array. Returning null here means the object
 			// pool is never asked to wrap a null pointer.
@@ -223,7 +223,7 @@ public sealed partial class ShootingAlmanacIndexedBuff : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -237,7 +237,7 @@ public sealed partial class ShootingAlmanacIndexedBuff : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arguments));
-			IntPtr intPtr = *(IntPtr*)(void*)value;
+			IntPtr intPtr = *(IntPtr*)value;
 			Il2CppStringArray result;
 			if (intPtr != IntPtr.Zero)
 			{
@@ -266,13 +266,13 @@ public sealed partial class ShootingAlmanacIndexedBuff : Il2CppSystem.Object
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxCount));
 			// Reads the int straight from the object's memory at the field offset. There is no
 			// conversion and no null case.
-			return *(int*)(void*)value;
+			return *(int*)value;
 		}
 		// maxCount is a plain int with no reference, so a direct store is enough and no write
 		// barrier is needed.
 		set
 		{
-			*(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxCount)) = value;
+			*(int*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxCount)) = value;
 		}
 	}
 
@@ -281,7 +281,7 @@ public sealed partial class ShootingAlmanacIndexedBuff : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionOverride));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{

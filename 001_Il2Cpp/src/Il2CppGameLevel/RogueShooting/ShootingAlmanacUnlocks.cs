@@ -81,7 +81,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 		// The runtime returns value-type results boxed, so the bool is read out of the box rather
 		// than from intPtr itself.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -97,7 +97,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(entryId);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTacticMaxUnlocked_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -114,7 +114,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(route);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsKnownRoute_Private_Boolean_IReadOnlyList_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -202,7 +202,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			nint* argsRef = null;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Coins_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsRef, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -278,7 +278,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data);
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data);
 			nint value = *(nint*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RogueShootingData>(value);
 		}
@@ -288,7 +288,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			// Reference writes go through the GC write barrier so the native collector tracks the
 			// new reference. A plain pointer store could leave the collector unaware of the object
 			// now held here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -296,14 +296,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog);
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog);
 			nint value = *(nint*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacDirectory>(value);
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -314,14 +314,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeRoutes);
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeRoutes);
 			nint value = *(nint*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2Cpp.PlantType, Il2CppSystem.Collections.Generic.IReadOnlyList<Il2CppSystem.Collections.Generic.List<Il2Cpp.PlantType>>>>(value);
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeRoutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeRoutes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -333,14 +333,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tacticMaxEntries);
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tacticMaxEntries);
 			nint value = *(nint*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(value);
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tacticMaxEntries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tacticMaxEntries)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -351,14 +351,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persist);
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persist);
 			nint value = *(nint*)num;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(value);
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persist)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persist)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -366,7 +366,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchasing);
+			nint num2 = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchasing);
 			// A plain value field with no references, so it is read in place and needs no write
 			// barrier.
 			return *(bool*)num2;
@@ -376,7 +376,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			// The native bool occupies one byte and is written as exactly 1 or 0, so the native
 			// side only ever sees those two values.
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(byte*)((nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchasing))) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchasing))) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -443,14 +443,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacUnlocks>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -458,13 +458,13 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
 				return *(PlantType*)num;
 			}
 			// PlantType is a plain value, so it is stored in place with no write barrier.
 			set
 			{
-				*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+				*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
 			}
 		}
 
@@ -472,14 +472,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstRoute);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstRoute);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstRoute)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstRoute)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -518,7 +518,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(candidate);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsKnownRoute_b__0_Internal_Boolean_List_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c__DisplayClass25_0(nint pointer)
@@ -539,14 +539,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_route);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_route);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<PlantType>>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_route)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_route)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -582,7 +582,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsExpertPlant_b__0_Internal_Boolean_ShootingAlmanacEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c__DisplayClass24_0(nint pointer)
@@ -603,12 +603,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
 				return *(PlantType*)num;
 			}
 			set
 			{
-				*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+				*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
 			}
 		}
 	}
@@ -665,14 +665,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacUnlocks>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -683,7 +683,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 			}
 			set
@@ -691,7 +691,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed value is converted into a native string before it is written through
 				// the barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
@@ -748,14 +748,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacUnlocks>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -763,13 +763,13 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entryId);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entryId);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entryId)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entryId)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
@@ -807,7 +807,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(route);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsPlantUnlocked_b__0_Internal_Boolean_Il2CppStructArray_1_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c__DisplayClass15_0(nint pointer)
@@ -829,14 +829,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacUnlocks>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -844,12 +844,12 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
 				return *(PlantType*)num;
 			}
 			set
 			{
-				*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+				*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
 			}
 		}
 	}
@@ -893,14 +893,14 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog);
 				nint value = *(nint*)num;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacDirectory>(value);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_catalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -937,7 +937,7 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(route);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__1_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public __c__DisplayClass13_1(nint pointer)
@@ -958,13 +958,13 @@ public sealed partial class ShootingAlmanacUnlocks : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oldFreeRoute);
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oldFreeRoute);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oldFreeRoute)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oldFreeRoute)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

@@ -144,7 +144,7 @@ public partial class ShootingManager : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(num);
         // A float result comes back boxed, so the returned object is unboxed and its payload is
         // read as a 4-byte float.
-        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+        return *(float*)IL2CPP.il2cpp_object_unbox(num2);
     }
 
     [CallerCount(0)]
@@ -271,8 +271,8 @@ public partial class ShootingManager : MonoBehaviour
 			// The field's byte offset is looked up at run time and added to the native object
 			// address, so the slot is read in place. A zero slot is returned as null rather than
 			// wrapped.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockCatalog));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockCatalog));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacDirectory>(intPtr2);
 		}
 		set{
@@ -281,7 +281,7 @@ public partial class ShootingManager : MonoBehaviour
 			// The store goes through the GC write barrier so the collector sees the new reference.
 			// A plain pointer write into the native object could leave the assigned object unseen
 			// by the GC. Assigning null stores zero and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockCatalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockCatalog)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
     
@@ -290,14 +290,14 @@ public partial class ShootingManager : MonoBehaviour
     /// </summary>
     public unsafe ShootingAlmanacUnlocks plantUnlocks {
 		get{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantUnlocks));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantUnlocks));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingAlmanacUnlocks>(intPtr2);
 		}
 		set{
 			ShootingManager shootingManager = this;
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(shootingManager);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantUnlocks)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantUnlocks)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
     
@@ -306,14 +306,14 @@ public partial class ShootingManager : MonoBehaviour
     /// </summary>
     public unsafe RogueShootingData unlockData {
 		get{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockData));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockData));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RogueShootingData>(intPtr2);
 		}
 		set{
 			ShootingManager shootingManager = this;
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(shootingManager);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

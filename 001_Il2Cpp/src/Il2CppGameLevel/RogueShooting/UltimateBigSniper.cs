@@ -69,7 +69,7 @@ public partial class UltimateBigSniper : BaseConfig
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The value comes back boxed. The payload behind the unboxed pointer is read as
             // PlantType, so the managed enum must keep the native underlying size.
-            return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 

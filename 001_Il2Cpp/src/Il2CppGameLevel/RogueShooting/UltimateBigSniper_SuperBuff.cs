@@ -62,7 +62,7 @@ public partial class UltimateBigSniper
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed PlantType, read straight from the payload. The managed enum has to keep
                 // the native size.
-                return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -111,7 +111,7 @@ public partial class UltimateBigSniper
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed Quality, read through the unboxed pointer with the same size rule as
                 // PlantType.
-                return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -127,7 +127,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed int giving the stack limit the game reports for this upgrade.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -142,7 +142,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed float giving the draw weight the game reports.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

@@ -61,7 +61,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed PlantType read from the payload. The enum width must match the native one.
-                return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -109,7 +109,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed Quality read through the unboxed pointer.
-                return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -124,7 +124,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed int giving the stack limit the game reports for this upgrade.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -139,7 +139,7 @@ public partial class UltimateBigSniper
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Boxed float giving the draw weight the game reports.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

@@ -78,7 +78,7 @@ public partial class UltimateGatling : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Value-type results come back boxed. Unboxing gives the payload address, which is
 				// read as PlantType, so the managed enum must keep the native size.
-				return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -94,7 +94,7 @@ public partial class UltimateGatling : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is boxed like ShowType's. The Quality enum must match the native
 				// underlying size.
-				return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -108,7 +108,7 @@ public partial class UltimateGatling : BaseConfig
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is boxed. The payload is read as a four-byte float.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -209,7 +209,7 @@ public partial class UltimateGatling : BaseConfig
 				nint exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -223,7 +223,7 @@ public partial class UltimateGatling : BaseConfig
 				nint exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -236,7 +236,7 @@ public partial class UltimateGatling : BaseConfig
 				nint exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -251,7 +251,7 @@ public partial class UltimateGatling : BaseConfig
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is a boxed Int32. Reading it with another width would return garbage.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -439,7 +439,7 @@ public partial class UltimateGatling : BaseConfig
 				nint exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -541,7 +541,7 @@ public partial class UltimateGatling : BaseConfig
 			nint exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -85,7 +85,7 @@ public unsafe class UltimateHypno : BaseConfig
 			// Value-type results come back boxed. Unboxing gives a pointer to the payload, which
 			// is read as PlantType. The type read here must match the native return type exactly,
 			// or the wrong number of bytes is read.
-			return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -199,7 +199,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -265,7 +265,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -337,7 +337,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -382,7 +382,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -402,7 +402,7 @@ public unsafe class UltimateHypno : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed result is read as int. If the native return type changes, this read
 				// has to change with it.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -420,7 +420,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The payload is read as a 4-byte float to match the native Single return type.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -512,7 +512,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2Cpp.PlantType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2Cpp.PlantType*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -557,7 +557,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Il2CppUI.Quality*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(Il2CppUI.Quality*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -575,7 +575,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 
@@ -592,7 +592,7 @@ public unsafe class UltimateHypno : BaseConfig
 				IntPtr* intPtr = null;
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+				return *(float*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 		}
 

@@ -75,7 +75,7 @@ public partial class UltimateSpring : BaseConfig
 				// Value-type results come back boxed, so the box is unboxed and its payload read
 				// as a float. This read is only valid after the exception check above, because a
 				// failed call leaves the pointer without a valid box.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -91,7 +91,7 @@ public partial class UltimateSpring : BaseConfig
 				Il2CppException.RaiseExceptionIfNecessary(exp);
 				// The boxed enum is read back as PlantType. This relies on both sides using the
 				// same underlying size.
-				return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -107,7 +107,7 @@ public partial class UltimateSpring : BaseConfig
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 				Il2CppException.RaiseExceptionIfNecessary(exp);
 				// The boxed Quality value is read directly from the box payload.
-				return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -183,7 +183,7 @@ public partial class UltimateSpring : BaseConfig
 				void* ret = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 				Il2CppException.RaiseExceptionIfNecessary(exp);
-				return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -228,7 +228,7 @@ public partial class UltimateSpring : BaseConfig
 				void* ret = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 				Il2CppException.RaiseExceptionIfNecessary(exp);
-				return *(Quality*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Quality*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -244,7 +244,7 @@ public partial class UltimateSpring : BaseConfig
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 				Il2CppException.RaiseExceptionIfNecessary(exp);
 				// The stack limit is read as a 32-bit int from the boxed result.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -258,7 +258,7 @@ public partial class UltimateSpring : BaseConfig
 				void* ret = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 				Il2CppException.RaiseExceptionIfNecessary(exp);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -336,7 +336,7 @@ public partial class UltimateSpring : BaseConfig
 			void* ret = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ret, out exp);
 			Il2CppException.RaiseExceptionIfNecessary(exp);
-			return *(PlantType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -21,13 +21,13 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_1.NativeFieldInfoPtr_value));
+                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_1.NativeFieldInfoPtr_value));
                 }
                 // A plain store is enough because the field holds a float, not an object
                 // reference, so the GC write barrier does not apply.
                 set
                 {
-                    *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_1.NativeFieldInfoPtr_value)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_1.NativeFieldInfoPtr_value)) = value;
                 }
             }
 

@@ -22,11 +22,11 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr_value));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr_value));
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr_value)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr_value)) = value;
                 }
             }
 
@@ -34,7 +34,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr___4__this));
                     // A zero pointer in the field comes back as null rather than as a wrapper
                     // around zero.
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingManager>(intPtr);
@@ -45,7 +45,7 @@ namespace Il2CppGameLevel.RogueShooting
                     // This is a reference field, so the store goes through the GC write barrier.
                     // That lets the native collector see the new ShootingManager reference, which
                     // a raw pointer write would not.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

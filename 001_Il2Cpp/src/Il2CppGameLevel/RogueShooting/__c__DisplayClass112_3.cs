@@ -26,11 +26,11 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr_value));
+                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr_value));
                 }
                 set
                 {
-                    *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr_value)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr_value)) = value;
                 }
             }
 
@@ -39,7 +39,7 @@ namespace Il2CppGameLevel.RogueShooting
                 get
                 {
                     // A zero pointer yields null, not a wrapper around zero.
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___4__this));
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShootingManager>(intPtr);
                 }
                 set
@@ -47,7 +47,7 @@ namespace Il2CppGameLevel.RogueShooting
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The reference store goes through the GC write barrier so the native
                     // collector tracks the ShootingManager it now points to.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -59,7 +59,7 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___9__8));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___9__8));
                     // An unset field reads as null rather than as a wrapper around a zero pointer.
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Plant>>(intPtr);
                 }
@@ -68,7 +68,7 @@ namespace Il2CppGameLevel.RogueShooting
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The write barrier is required here too, since the field holds a delegate
                     // reference the native GC must see.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___9__8)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_3.NativeFieldInfoPtr___9__8)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

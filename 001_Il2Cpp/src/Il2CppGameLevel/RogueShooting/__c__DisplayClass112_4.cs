@@ -22,13 +22,13 @@ namespace Il2CppGameLevel.RogueShooting
             {
                 get
                 {
-                    return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_4.NativeFieldInfoPtr_value));
+                    return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_4.NativeFieldInfoPtr_value));
                 }
                 // A plain store suffices because a float is not a reference, so no GC write
                 // barrier is needed.
                 set
                 {
-                    *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_4.NativeFieldInfoPtr_value)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass112_4.NativeFieldInfoPtr_value)) = value;
                 }
             }
 

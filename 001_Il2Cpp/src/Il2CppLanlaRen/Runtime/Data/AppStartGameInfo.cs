@@ -20,7 +20,7 @@ public partial class AppStartGameInfo : Il2CppSystem.Object
 		{
 			// Adds the field's runtime offset to the object's base address, then reads the native
 			// string pointer stored there.
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId));
 			return IL2CPP.Il2CppStringToManaged(*(nint*)num);
 		}
 		set
@@ -28,7 +28,7 @@ public partial class AppStartGameInfo : Il2CppSystem.Object
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through a write barrier so the native garbage collector sees the new string
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameId)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

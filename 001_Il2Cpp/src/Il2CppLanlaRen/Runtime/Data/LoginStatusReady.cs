@@ -46,7 +46,7 @@ namespace Il2CppLanlaRen.Runtime.Data
             get
             {
                 IntPtr value = (IntPtr)((void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoginStatusReady.NativeFieldInfoPtr_code);
-                return *(int*)(void*)value;
+                return *(int*)value;
             }
             set
             {
@@ -61,7 +61,7 @@ namespace Il2CppLanlaRen.Runtime.Data
             get
             {
                 IntPtr value = (IntPtr)((void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoginStatusReady.NativeFieldInfoPtr_status);
-                return *(bool*)(void*)value;
+                return *(bool*)value;
             }
             set
             {
