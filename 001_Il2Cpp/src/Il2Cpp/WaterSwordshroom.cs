@@ -122,11 +122,9 @@ namespace Il2Cpp
 			// Throws before any native call if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The method takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
 			// The virtual lookup picks the override for the object's runtime type. A subclass's
 			// native Start runs in place of this class's.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			// Exceptions thrown in native code come back in exc and are rethrown here as managed
 			// exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -137,9 +135,7 @@ namespace Il2Cpp
 		public unsafe override void InfluenceByIceShroom()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,9 +144,7 @@ namespace Il2Cpp
 		public unsafe override void InfluenceByBigsnow()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -159,9 +153,7 @@ namespace Il2Cpp
 		public unsafe override void Charge()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Charge_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Charge_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -194,9 +186,7 @@ namespace Il2Cpp
 		public unsafe override Bullet Shoot1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
 			Bullet result;
@@ -217,9 +207,7 @@ namespace Il2Cpp
 		public unsafe override void OnAfterInitText()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -230,9 +218,7 @@ namespace Il2Cpp
 			// The chained constructor has already allocated the native object; this step runs its
 			// native constructor. The method info is used directly, without virtual lookup, so
 			// only this class's constructor runs.
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -241,10 +227,8 @@ namespace Il2Cpp
 		public unsafe string _OnAfterInitText_b__10_0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
 			// Invoked directly rather than through virtual lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string result is converted to a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);

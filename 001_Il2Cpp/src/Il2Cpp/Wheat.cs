@@ -45,10 +45,8 @@ namespace Il2Cpp
 		public unsafe override void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
 			// Virtual lookup, so the Start override for the runtime type runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -58,9 +56,7 @@ namespace Il2Cpp
 		{
 			// The native object is already allocated by the chained constructor; this runs only
 			// the native Wheat constructor.
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

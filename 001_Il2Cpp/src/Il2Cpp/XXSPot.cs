@@ -29,10 +29,8 @@ namespace Il2Cpp
 		public unsafe XXSPot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XXSPot>.NativeClassPtr))
 		{
 			// Runs the native constructor on the object allocated by the chained constructor.
-			IntPtr intPtr = default(IntPtr);
-			*(long*)(&intPtr) = IntPtr.Zero;
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

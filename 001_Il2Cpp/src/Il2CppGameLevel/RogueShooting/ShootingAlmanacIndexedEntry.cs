@@ -160,8 +160,7 @@ public sealed partial class ShootingAlmanacIndexedEntry : Il2CppSystem.Object
 	{
 		IntPtr exc;
 		// A zero argument array, since the native constructor takes no parameters.
-		IntPtr intPtr = (IntPtr)0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacIndexedEntry.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacIndexedEntry.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
 		// A native exception from the constructor surfaces here as a managed exception, after
 		// allocation has already happened.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

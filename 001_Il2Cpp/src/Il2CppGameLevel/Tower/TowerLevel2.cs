@@ -40,8 +40,7 @@ public class TowerLevel2 : TowerLevelData
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Zeroed so an exception is raised only if the runtime stores one here.
-			IntPtr exc;
-			*(long*)(&exc) = 0L;
+			IntPtr exc = default(IntPtr);
 			// Looked up on the object itself, so a native override in a subclass is the one
 			// called.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TowerLevel2.NativeMethodInfoPtr_get_Level_Protected_Virtual_get_ChallengeLevel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
@@ -58,8 +57,7 @@ public class TowerLevel2 : TowerLevelData
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc;
-			*(long*)(&exc) = 0L;
+			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TowerLevel2.NativeMethodInfoPtr_get_SceneType_Public_Virtual_get_SceneType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(SceneType*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -71,8 +69,7 @@ public class TowerLevel2 : TowerLevelData
 	public unsafe override void SetGirdType(Board board)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		*(long*)(&exc) = 0L;
+		IntPtr exc = default(IntPtr);
 		// One-slot argument array holding the native pointer for board.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(board);
@@ -84,8 +81,7 @@ public class TowerLevel2 : TowerLevelData
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TowerLevel2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TowerLevel2>.NativeClassPtr))
 	{
-		IntPtr exc;
-		*(long*)(&exc) = 0L;
+		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(TowerLevel2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
