@@ -24,12 +24,12 @@ public partial class StarHypno : Plant
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// Resolves the override on the native object's runtime class before invoking, so a
 		// subclass's native OnEat runs and not only this class's body.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEat_Public_Virtual_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Must come before the unbox below, because a native exception leaves no valid boxed
 		// result to read.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the bool boxed, so it is unboxed and read in place.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	/// <summary>
@@ -82,8 +82,8 @@ public partial class StarHypno : Plant
 			get
 			{
 				// Field offsets come from the runtime, so the layout is never hard-coded here.
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
-				IntPtr intPtr = *(IntPtr*)(void*)offset;
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
+				IntPtr intPtr = *(IntPtr*)offset;
 				// A zero field maps to null; anything else goes through the object pool.
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
 			}
@@ -92,7 +92,7 @@ public partial class StarHypno : Plant
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields go through the GC write barrier so the native collector tracks
 				// the new pointer. The value fields below (pt, at, k) are plain stores.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -100,12 +100,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt);
-				return *(PlantType*)(void*)offset;
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt);
+				return *(PlantType*)offset;
 			}
 			set
 			{
-				*(PlantType*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt)) = value;
+				*(PlantType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pt)) = value;
 			}
 		}
 
@@ -113,12 +113,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at);
-				return *(int*)(void*)offset;
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at);
+				return *(int*)offset;
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_at)) = value;
 			}
 		}
 
@@ -165,12 +165,12 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k);
-				return *(int*)(void*)offset;
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k);
+				return *(int*)offset;
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k)) = value;
 			}
 		}
 
@@ -178,14 +178,14 @@ public partial class StarHypno : Plant
 		{
 			get
 			{
-				IntPtr offset = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
-				IntPtr intPtr = *(IntPtr*)(void*)offset;
+				IntPtr offset = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
+				IntPtr intPtr = *(IntPtr*)offset;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c__DisplayClass0_0>(intPtr);
 			}
 			set
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -50,7 +50,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the int boxed in an object. Unboxing gives a pointer to
 				// its value, which is read as 4 bytes.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -63,7 +63,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CD_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// This is boxed like Cost, but the 4 bytes are read as a float.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(float*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -100,7 +100,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -178,7 +178,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)));
 			}
 			set
 			{
@@ -199,12 +199,12 @@ public partial class ChestChallenge : ChallengeLevelData
 			get
 			{
 				// The value is read straight from the object's memory at the field offset.
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Cost_k__BackingField));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Cost_k__BackingField));
 			}
 			// A value-type field holds no reference, so it is written without a write barrier.
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Cost_k__BackingField)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Cost_k__BackingField)) = value;
 			}
 		}
 
@@ -212,11 +212,11 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CD_k__BackingField));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CD_k__BackingField));
 			}
 			set
 			{
-				*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CD_k__BackingField)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CD_k__BackingField)) = value;
 			}
 		}
 
@@ -224,7 +224,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				nint num = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantPool_k__BackingField));
+				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlantPool_k__BackingField));
 				return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.PlantType>>(num) : null;
 			}
 			set
@@ -239,11 +239,11 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotCount_k__BackingField));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotCount_k__BackingField));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotCount_k__BackingField)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SlotCount_k__BackingField)) = value;
 			}
 		}
 
@@ -251,7 +251,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				nint num = *(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rewards_k__BackingField));
+				nint num = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rewards_k__BackingField));
 				return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GamblingReward>>(num) : null;
 			}
 			set
@@ -265,7 +265,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField)));
+				return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField)));
 			}
 			set
 			{
