@@ -10,7 +10,7 @@ namespace Il2CppGameLevel.RogueShooting;
 /// wrapped object and keeps no managed state of its own.
 /// </summary>
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_幸运贷款")]
-public class Shooting_幸运贷款 : BaseDebuff
+public class Shooting_幸运贷款 : Shooting_小鬼当家
 {
 		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 

@@ -11,7 +11,7 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_成群结队")]
-public partial class Shooting_成群结队 : BaseDebuff
+public partial class Shooting_成群结队 : Shooting_小鬼当家
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_locked;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;

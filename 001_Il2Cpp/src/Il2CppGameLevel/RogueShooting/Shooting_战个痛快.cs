@@ -7,7 +7,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_战个痛快")]
-public partial class Shooting_战个痛快 : BaseDebuff
+public partial class Shooting_战个痛快 : Shooting_小鬼当家
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

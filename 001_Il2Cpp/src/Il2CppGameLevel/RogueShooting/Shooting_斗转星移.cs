@@ -12,7 +12,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_斗转星移")]
-    public unsafe partial class Shooting_斗转星移 : BaseDebuff
+    public unsafe partial class Shooting_斗转星移 : Shooting_小鬼当家
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

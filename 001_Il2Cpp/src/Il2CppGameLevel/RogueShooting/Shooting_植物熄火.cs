@@ -9,7 +9,7 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_植物熄火")]
-public partial class Shooting_植物熄火 : BaseDebuff
+public partial class Shooting_植物熄火 : Shooting_小鬼当家
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_timer;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;

@@ -11,7 +11,7 @@ using CancellationToken = Il2CppSystem.Threading.CancellationToken;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_步步紧逼")]
-public class Shooting_步步紧逼 : BaseDebuff
+public class Shooting_步步紧逼 : Shooting_小鬼当家
 {
 	private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 

@@ -9,7 +9,7 @@ namespace Il2CppGameLevel.RogueShooting;
 /// is added.
 /// </summary>
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_永眠之地")]
-public class Shooting_永眠之地 : BaseDebuff
+public class Shooting_永眠之地 : Shooting_小鬼当家
 {
 		private static readonly IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 

@@ -16,7 +16,7 @@ using UnityEngine.Rendering;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_特立独行")]
-    public partial class Shooting_特立独行 : BaseDebuff
+    public partial class Shooting_特立独行 : Shooting_小鬼当家
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

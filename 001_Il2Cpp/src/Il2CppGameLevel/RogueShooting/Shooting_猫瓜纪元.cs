@@ -17,7 +17,7 @@ namespace Il2CppGameLevel.RogueShooting
     /// forwards OnSelect.
     /// </summary>
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_猫瓜纪元")]
-    public class Shooting_猫瓜纪元 : BaseDebuff
+    public class Shooting_猫瓜纪元 : Shooting_小鬼当家
     {
         static Shooting_猫瓜纪元()
         {

@@ -15,7 +15,7 @@ namespace Il2CppGameLevel.RogueShooting
     /// class's native code.
     /// </summary>
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_白银时代")]
-    public class Shooting_白银时代 : BaseDebuff
+    public class Shooting_白银时代 : Shooting_小鬼当家
     {
         static Shooting_白银时代()
         {

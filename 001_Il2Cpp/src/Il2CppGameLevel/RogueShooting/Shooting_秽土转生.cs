@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_秽土转生")]
-public partial class Shooting_秽土转生 : BaseDebuff
+public partial class Shooting_秽土转生 : Shooting_小鬼当家
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_locked;
     private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;

@@ -9,7 +9,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 namespace Il2CppGameLevel.RogueShooting
 {
     [ObfuscatedName("GameLevel.RogueShooting.Shooting_腐朽之息")]
-    public partial class Shooting_腐朽之息 : BaseDebuff
+    public partial class Shooting_腐朽之息 : Shooting_小鬼当家
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

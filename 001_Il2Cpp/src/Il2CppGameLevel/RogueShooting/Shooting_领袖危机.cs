@@ -8,7 +8,7 @@ using global::Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [global::Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.RogueShooting.Shooting_领袖危机")]
-public partial class Shooting_领袖危机 : BaseDebuff
+public partial class Shooting_领袖危机 : Shooting_小鬼当家
 {
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

@@ -12,7 +12,7 @@ using Il2CppSystem.Text;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_首领号令")]
-public class Shooting_首领号令 : BaseDebuff
+public class Shooting_首领号令 : Shooting_小鬼当家
 {
     private static readonly nint NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0;
     private static readonly nint NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0;

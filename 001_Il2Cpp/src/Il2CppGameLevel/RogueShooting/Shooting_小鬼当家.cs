@@ -7,20 +7,20 @@ using Il2Cpp;
 namespace Il2CppGameLevel.RogueShooting;
 
 [ObfuscatedName("GameLevel.RogueShooting.Shooting_小鬼当家")]
-public class BaseDebuff : global::Il2Cpp.BaseDebuff
+public class Shooting_小鬼当家 : global::Il2Cpp.BaseDebuff
 {
 	/// <summary>
 	/// Sets the class pointer first because class init and every method lookup below depend on it.
 	/// </summary>
-	static BaseDebuff()
+	static Shooting_小鬼当家()
 	{
-		Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_小鬼当家");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr);
-		BaseDebuff.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100683139);
-		BaseDebuff.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100683140);
-		BaseDebuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100683141);
-		BaseDebuff.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100683142);
-		BaseDebuff.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, 100683143);
+		Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "Shooting_小鬼当家");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr);
+		Shooting_小鬼当家.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, 100683139);
+		Shooting_小鬼当家.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, 100683140);
+		Shooting_小鬼当家.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, 100683141);
+		Shooting_小鬼当家.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, 100683142);
+		Shooting_小鬼当家.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, 100683143);
 	}
 
 	public unsafe override int Point
@@ -34,7 +34,7 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			IntPtr* exc = null;
 			// Resolves the override on the object's runtime class, so a subclass's getter runs
 			// rather than this one; null arguments because the getter takes none.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuff.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_小鬼当家.NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 			// Must come before unboxing: if the native getter threw, the result pointer is not a
 			// boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -51,7 +51,7 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num;
 			IntPtr* exc = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuff.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_小鬼当家.NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Reads the boxed enum in place, like the int above.
 			return *(global::Il2Cpp.TravelDebuff*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -67,7 +67,7 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num;
 			IntPtr* exc = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_小鬼当家.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Copies the native string into a managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -83,26 +83,26 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 		// One argument slot, holding the board's native pointer.
 		IntPtr* exc = stackalloc IntPtr[1];
 		*exc = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuff.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Shooting_小鬼当家.NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe BaseDebuff() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr))
+	public unsafe Shooting_小鬼当家() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr))
 	{
 		IntPtr num;
 		IntPtr* exc = null;
 		// Called directly rather than through a virtual lookup, because constructors do not
 		// dispatch.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuff.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_小鬼当家.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor.
 	/// </summary>
-	public BaseDebuff(IntPtr pointer) : base(pointer)
+	public Shooting_小鬼当家(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -124,22 +124,22 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 		{
 			// Looked up by name inside the outer class, so the outer class pointer must already be
 			// set.
-			Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseDebuff>.NativeClassPtr, "<>c");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr);
-			BaseDebuff.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr, "<>9");
-			BaseDebuff.__c.NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr, "<>9__6_0");
-			BaseDebuff.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr, 100683145);
-			BaseDebuff.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr, 100683146);
+			Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Shooting_小鬼当家>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr);
+			Shooting_小鬼当家.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr, "<>9");
+			Shooting_小鬼当家.__c.NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr, "<>9__6_0");
+			Shooting_小鬼当家.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr, 100683145);
+			Shooting_小鬼当家.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr, 100683146);
 		}
 
-		public unsafe static BaseDebuff.__c __9
+		public unsafe static Shooting_小鬼当家.__c __9
 		{
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(BaseDebuff.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Shooting_小鬼当家.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
-				BaseDebuff.__c result;
+				Shooting_小鬼当家.__c result;
 				// An unset native static field reads as zero and is returned as null, not as a
 				// wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -148,14 +148,14 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<BaseDebuff.__c>(intPtr2);
+					result = Il2CppObjectPool.Get<Shooting_小鬼当家.__c>(intPtr2);
 				}
 				return result;
 			}
 			set
 			{
 				// Assigning null stores zero and clears the field.
-				IL2CPP.il2cpp_field_static_set_value(BaseDebuff.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Shooting_小鬼当家.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -164,7 +164,7 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(BaseDebuff.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Shooting_小鬼当家.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<Il2CppSystem.Object> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -180,17 +180,17 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			set
 			{
 				// Assigning null clears the cached callback.
-				IL2CPP.il2cpp_field_static_set_value(BaseDebuff.__c.NativeFieldInfoPtr___9__6_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Shooting_小鬼当家.__c.NativeFieldInfoPtr___9__6_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		[CallerCount(1888)]
 		[CachedScanResults(RefRangeStart = 85, RefRangeEnd = 1973, XrefRangeStart = 85, XrefRangeEnd = 1973, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuff.__c>.NativeClassPtr))
+		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Shooting_小鬼当家.__c>.NativeClassPtr))
 		{
 			IntPtr num;
 			IntPtr* exc = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuff.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_小鬼当家.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -204,7 +204,7 @@ public class BaseDebuff : global::Il2Cpp.BaseDebuff
 			*exc = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			// Invoked by its own method pointer with no virtual lookup, so only this class's
 			// version runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BaseDebuff.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Shooting_小鬼当家.__c.NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
