@@ -6,7 +6,7 @@ namespace Il2Cpp;
 public partial class SeedLibrary
 {
     // Class pointer, field handles and constructor of the SetNormalCards state machine whose
-    // members stand in SeedLibrary.3.cs.
+    // members stand in SeedLibrary._SetNormalCards_d__15.Properties.cs.
     public sealed partial class _SetNormalCards_d__15 : Il2CppSystem.ValueType
     {
         private static readonly IntPtr NativeFieldInfoPtr___4__this;

@@ -17,7 +17,7 @@ public sealed partial class EventNodeRuntime : Il2CppSystem.Object
 {
 
     // GameLevel.EventNodes.EventNodeRuntime+<>c__DisplayClass3_0
-    // The ObfuscatedName attribute stands on the other piece of this class (EventNodeRuntime.2.cs).
+    // The ObfuscatedName attribute stands on the other piece of this class (EventNodeRuntime.ContextAndClosures.cs).
     public sealed partial class __c__DisplayClass3_0 : Il2CppSystem.Object
     {
         /// <summary>
