@@ -69,7 +69,12 @@ public class LiveRoomTests : IDisposable
             foreach (var what in new[] { "danmaku", "gift", "super chat", "like", "live end", "live start", "enter", "guard buy" })
                 WaitFor(() => log.ToString().Contains("[ConnectViaCode] " + what + "\n"));
 
-            link.LinkEnd();
+            // A frame leaves the link open; quitting the game ends it.
+            link.SendMessage("Update");
+            await server.Push("LIKE", new JObject());
+            WaitFor(() => log.ToString().Split("[ConnectViaCode] like\n").Length == 3);
+            Assert.Equal(0, server.Ends);
+            link.SendMessage("OnApplicationQuit");
             WaitFor(() => server.Ends == 1 && server.SignedInSockets == 0);
         }
     }

@@ -27,6 +27,7 @@ namespace Il2CppLanlaRen.Runtime
 
 		public async void LinkStart()
 		{
+			instance = this;
 			// The server, the room's identity code and the app id come from the settings; the
 			// server must answer a start with the game and its socket before anything links.
 			data = ConnectData.FromSettings();
@@ -132,7 +133,7 @@ namespace Il2CppLanlaRen.Runtime
 			Debug.LogError("[ConnectViaCode] heartbeat failed: " + json);
 		}
 
-		private void Update()
+		private void OnApplicationQuit()
 		{
 			Instance.LinkEnd();
 		}
